@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement
 		/// Gets the IComponentData object associated with this Component
 		/// </summary>
 		/// <returns>IComponentData.  The object required for storing and retrieving data.</returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Framework)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _acquisitionTypeBaseData; }
@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement
 			oTable.ProductFamily = "AssetManagement";
 			oTable.HasNullRec = true;
 			oTable.Moniker = "Welririx.AssetManagement.AcquisitionType";
-			oTable.TableType = TableType.PhysicalTables | TableType.UsedInALM;
+			oTable.TableType = TableType.Table | TableType.Table;
 
 			// Column ADDBY
 			oColumn = new SchemaColumn();

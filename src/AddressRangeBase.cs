@@ -353,7 +353,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// Data used by the DataAccessor to insert update and delete this component's data
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Implementation)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore {get {return _addressRangeBaseData;}}	
 			
         /// <summary>
@@ -537,7 +537,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AddressRange";
-                        oTable.TableType = TableType.Data;
+                        oTable.TableType = TableType.Table;
 
                         SchemaColumn oSchemaColumn;
                         oSchemaColumn = new SchemaColumn();

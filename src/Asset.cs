@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					res += RollBackTransaction("A_1048_2714");
-					res += new Result(2031, ResultSeverity.RetryError, ex);
+					res += new Result(2031, ResultSeverity.Error, ex);
 				}
 			}
 			return res;
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					res += RollBackTransaction("U_1048_2714");
-					res += new Result(2032, ResultSeverity.RetryError, ex);
+					res += new Result(2032, ResultSeverity.Error, ex);
 				}
 			}
 			return res;
@@ -176,16 +176,16 @@ namespace Welririx.AssetManagement
 		#endregion
 		#region GISLib properties
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Invisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public double LinearFromFeet { get; set; }
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Invisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public double LinearFromMeters { get; set; }
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Invisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public double LinearToFeet { get; set; }
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Invisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public double LinearToMeters { get; set; }
 		#endregion
 		#region Properties
@@ -1138,7 +1138,7 @@ namespace Welririx.AssetManagement
 		/// This method is logically wraped inside BeginTransaction/CommitTransaction.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override Result Delete()
 		{
 			Result res = Result.Success;
@@ -1199,7 +1199,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					res += RollBackTransaction("D_1048_2714");
-					res += new Result(2033, ResultSeverity.RetryError, ex);
+					res += new Result(2033, ResultSeverity.Error, ex);
 				}
 			}
 			return res;
@@ -1210,7 +1210,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.SiteAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteSiteAssoc()
 		{
 			Result res = Result.Success;
@@ -1259,7 +1259,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.ComplexAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteComplexAssoc()
 		{
 			Result res = Result.Success;
@@ -1298,7 +1298,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.IntersectionAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteIntersectionAssoc()
 		{
 			Result res = Result.Success;
@@ -1337,7 +1337,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.StreetSegmentAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteStSegmentAssoc()
 		{
 			Result res = Result.Success;
@@ -1376,7 +1376,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.ServiceLineAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteServiceLineAssoc()
 		{
 			Result res = Result.Success;
@@ -1415,7 +1415,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.MainLineAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteMainLineAssoc()
 		{
 			Result res = Result.Success;
@@ -1454,7 +1454,7 @@ namespace Welririx.AssetManagement
 		/// Reset the DeletableAsset.UsageAreaAssetKey column to default if the associations is currently cited.
 		/// </summary>
 		/// <returns>Result object </returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result DeleteUsageAreaAssoc()
 		{
 			Result res = Result.Success;
@@ -1686,7 +1686,7 @@ namespace Welririx.AssetManagement
 		/// Length-weighted average of the index and deteriorated values over dStart..dEnd. Newer
 		/// inspections win where ranges overlap, because each stretch is scored only once.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result RoadwayIndexAverage(double dStart, double dEnd, IAssetIndexHistory[] TempIndexHistories, ref IAssetIndexHistory oAssetIndexHist)
 		{
 			Result res = Result.Success;
@@ -1814,7 +1814,7 @@ namespace Welririx.AssetManagement
 			return res;
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result GetCurrentIndexes(bool bCurve, ref IAssetIndexHistory[] IndexHistories)
 		{
 			Result rReturn = Result.Success;
@@ -1829,7 +1829,7 @@ namespace Welririx.AssetManagement
 		/// Fills IndexHistories with the latest value for each index. Roadways use an averaged
 		/// value over the requested range instead.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public Result GetCurrentIndexes(bool bCurve, ref IAssetIndexHistory[] IndexHistories, double dFeetFromEntity, double dFeetToEntity)
 		{
 			Result rReturn = Result.Success;
@@ -1943,7 +1943,7 @@ namespace Welririx.AssetManagement
 											else
 											{
 												string msg = ServerApplication.Strings.LoadLocalString("CurveNotFound", this, new string[] { (string)oCurveKey });
-												rReturn = new Result(8925003, ResultSeverity.RetryError, msg);
+												rReturn = new Result(8925003, ResultSeverity.Error, msg);
 											}
 										}
 									}
@@ -2021,7 +2021,7 @@ namespace Welririx.AssetManagement
 											else
 											{
 												string msg = ServerApplication.Strings.LoadLocalString("CurveNotFound", this, new string[] { (string)oCurveKey });
-												rReturn = new Result(8925003, ResultSeverity.RetryError, msg);
+												rReturn = new Result(8925003, ResultSeverity.Error, msg);
 											}
 										}
 									}

@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement
         {
           result += RollBackTransaction("A_1048_1914");
           // Result 2031 carries the exception for Add; Update uses 2032 and Delete 2033.
-          result += new Result(2031, ResultSeverity.Severe, e);
+          result += new Result(2031, ResultSeverity.Fatal, e);
         }
       }
       return result;
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement
         catch (Exception e)
         {
           result += RollBackTransaction("U_1048_1914");
-          result += new Result(2032, ResultSeverity.Severe, e);
+          result += new Result(2032, ResultSeverity.Fatal, e);
         }
       }
       return result;
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement
         catch (Exception e)
         {
           result += RollBackTransaction("D_1048_1914");
-          result += new Result(2033, ResultSeverity.Severe, e);
+          result += new Result(2033, ResultSeverity.Fatal, e);
         }
       }
       return result;

@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Developer)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return this._assetAddressBaseData; }
@@ -666,7 +666,7 @@ namespace Welririx.AssetManagement
 				
 				res = res.Add( tmp );
 				
-				res = res.Add( new Result( 1914000L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorRequired", new string[] { "Address", "AssetAddress" } ) ) );
+				res = res.Add( new Result( 1914000L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "Address", "AssetAddress" } ) ) );
 				
 			}
 			// Check the required keys
@@ -683,12 +683,12 @@ namespace Welririx.AssetManagement
 				
 				res = res.Add( tmp );
 				
-				res = res.Add( new Result( 1914003L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorRequired", new string[] { "Asset", "AssetAddress" } ) ) );
+				res = res.Add( new Result( 1914003L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "Asset", "AssetAddress" } ) ) );
 				
 			}
 			if ( this.IsNull( "COMPADDKEY" ) && this.ComponentStatus != ComponentProcessStatus.NULLREC ) 
 			{
-				res = res.Add( new Result( 1914002L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorRequired", new string[] { "ComponentAddressKey", "AssetAddress" } ) ) );
+				res = res.Add( new Result( 1914002L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "ComponentAddressKey", "AssetAddress" } ) ) );
 			}
 
 			return res;
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement
 				if ( !tmp.IsSuccess ) 
 				{
 					
-					res = res.Add( new Result( 1914001L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Address" } ) ) );
+					res = res.Add( new Result( 1914001L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Address" } ) ) );
 					
 					res = res.Add( tmp );
 					
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement
 				{
 					// Don't try to compare UpdateTimeStamps if the Component was never populated
 					
-					res = res.Add( new Result( 2029L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Address" } ) ) );
+					res = res.Add( new Result( 2029L, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Address" } ) ) );
 					
 				} 
 				else 
@@ -736,7 +736,7 @@ namespace Welririx.AssetManagement
 				if ( !tmp.IsSuccess ) 
 				{
 					
-					res = res.Add( new Result( 1914004L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Asset" } ) ) );
+					res = res.Add( new Result( 1914004L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidRecord", new string[] { "Asset" } ) ) );
 					
 					res = res.Add( tmp );
 					
@@ -745,7 +745,7 @@ namespace Welririx.AssetManagement
 				{
 					// Don't try to compare UpdateTimeStamps if the Component was never populated
 					
-					res = res.Add( new Result( 2029L, ResultSeverity.ValidationError, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Asset" } ) ) );
+					res = res.Add( new Result( 2029L, ResultSeverity.Error, LoadLocalString( "Component_ErrorNotEffective", new string[] { "Asset" } ) ) );
 					
 				} 
 				else 

@@ -28,7 +28,7 @@ namespace Welririx.AssetManagement
 		private AssetAttachmentBaseData _assetAttachmentBaseData = new AssetAttachmentBaseData();
 		private static object m_SchemaTableSync = new object();
 		#region "data store"
-		[ClientVisibility(ClientVisibility.VisibilityLevel.SerializationVisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement
 			if (Asset.IsNullRec || IsNull("COMPKEY") || !tmpRes.IsSuccess)
 			{
 				res = res.Add(tmpRes);
-				res = res.Add(new Result(2664002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "Asset", "AssetAttachment")));
+				res = res.Add(new Result(2664002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Asset", "AssetAttachment")));
 			}
 
 			if (Attachment != null)
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement
 			if (Attachment.IsNullRec || IsNull("ATTCHMTKEY") || !tmpRes.IsSuccess)
 			{
 				res = res.Add(tmpRes);
-				res = res.Add(new Result(2664000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", "Attachment", "AssetAttachment")));
+				res = res.Add(new Result(2664000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Attachment", "AssetAttachment")));
 			}
 
 			return res;
@@ -186,12 +186,12 @@ namespace Welririx.AssetManagement
 				tmpRes = Asset.CheckInDatabase();
 				if (!tmpRes.IsSuccess)
 				{
-					res = res.Add(new Result(2664003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
+					res = res.Add(new Result(2664003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
 					res = res.Add(tmpRes);
 				}
 				else if (IsDirty("COMPKEY") && !Asset.IsEffective && Asset.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 				{
@@ -203,12 +203,12 @@ namespace Welririx.AssetManagement
 				tmpRes = Attachment.CheckInDatabase();
 				if (!tmpRes.IsSuccess)
 				{
-					res = res.Add(new Result(2664001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
+					res = res.Add(new Result(2664001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
 					res = res.Add(tmpRes);
 				}
 				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded)
 				{
-					res = res.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 				}
 				else
 				{
@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.AssetManagement.AssetAttachment";
-						oTable.TableType = TableType.Link | TableType.Attachment;
+						oTable.TableType = TableType.Table | TableType.Table;
 						{
 							SchemaColumn col = new SchemaColumn();
 							col.Name = "ADDBY";

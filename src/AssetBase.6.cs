@@ -918,7 +918,7 @@ namespace Welririx.AssetManagement
 		#endregion
         #region UnderlyingDataStore
         /// <include file='CustomComponentDoc.xml' path='//Component[@Name="UnderlyingDataStore"]/*' />        
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Remote)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
           get
@@ -950,7 +950,7 @@ namespace Welririx.AssetManagement
         	// A missing COMPKEY is allowed only while the component is PendingNew, because the key
         	// has not been assigned yet. In every other status it is reported as a null key.
         	if (IsNull("COMPKEY") && ComponentStatus != ComponentProcessStatus.PendingNew) 
-        		mustBeSuccess = mustBeSuccess.Add(new Result(ResultCode.VALIDATION_KEY_IS_NULL, LoadLocalString("Component_ErrorRequired",new string[]{"AssetKey","Asset"})));
+        		mustBeSuccess = mustBeSuccess.Add(new Result(ResultCode.Component_ErrorRequired, LoadLocalString("Component_ErrorRequired",new string[]{"AssetKey","Asset"})));
         	
             if (AssetType != null)
                 maybeSuccess = AssetType.CheckRequiredIDs();
@@ -961,7 +961,7 @@ namespace Welririx.AssetManagement
                 // record, the appended result is a success, and only the required-field message
                 // counts as a failure.
                 mustBeSuccess = mustBeSuccess.Add(maybeSuccess);
-                mustBeSuccess = mustBeSuccess.Add(new Result(ResultCode.VALIDATION_REQ_FIELD_IS_NULL, LoadLocalString("Component_ErrorRequired",new string[]{"AssetType","Asset"})));                                                
+                mustBeSuccess = mustBeSuccess.Add(new Result(ResultCode.Component_ErrorRequired, LoadLocalString("Component_ErrorRequired",new string[]{"AssetType","Asset"})));                                                
             }
             
             // All failures are returned together, not just the first one, so a caller sees every

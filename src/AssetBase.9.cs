@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement
                         // below default to 1 rather than to an empty value.
                         oTable.HasNullRec = true;
                         oTable.Moniker = @"Welririx.AssetManagement.Asset"; //Represents the formal type name
-                        oTable.TableType = TableType.RegularTable; //Regular table. Options in enumeration.
+                        oTable.TableType = TableType.Table; //Regular table. Options in enumeration.
                         // Each column follows the same pattern: physical Name, logical CommonID, a
                         // one-letter DataType, a back reference to the table, a Length, two search
                         // orders, a default, and then an Add keyed by the physical name. The Add

@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement
         }
 
         /// <summary>A ComponentData object that contains all the data for the Component instance. Used to serialize the component's data.</summary>
-        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Minimal)]
+        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore
         {
             get
@@ -210,7 +210,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AssetBudgetNumber";
-                        oTable.TableType = TableType.InformationManager | TableType.InformationManagerSearchResults | TableType.Selectable;
+                        oTable.TableType = TableType.Table | TableType.Table | TableType.Table;
 
                         SchemaColumn oADDBYField = new SchemaColumn();
                         oADDBYField.Name = "ADDBY";

@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement
             }
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ClassVisible)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get

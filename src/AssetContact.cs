@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement
 					// the exception; it is not rethrown, so callers must check the returned
 					// Result.
 					oResult += RollBackTransaction("A_1048_1504");
-					oResult += new Result(2031, ResultSeverity.Severe, ex);
+					oResult += new Result(2031, ResultSeverity.Fatal, ex);
 				}
 			}
 
@@ -155,7 +155,7 @@ namespace Welririx.AssetManagement
 					// As in Add, the exception becomes a severe 2032 result after rollback instead
 					// of propagating.
 					oResult += RollBackTransaction("U_1048_1504");
-					oResult += new Result(2032, ResultSeverity.Severe, ex);
+					oResult += new Result(2032, ResultSeverity.Fatal, ex);
 				}
 			}
 
@@ -196,7 +196,7 @@ namespace Welririx.AssetManagement
 					// As in Add, the exception becomes a severe 2033 result after rollback instead
 					// of propagating.
 					oResult += RollBackTransaction("D_1048_1504");
-					oResult += new Result(2033, ResultSeverity.Severe, ex);
+					oResult += new Result(2033, ResultSeverity.Fatal, ex);
 				}
 			}
 

@@ -405,7 +405,7 @@ namespace Welririx.AssetManagement
 
     #region  Private/internal data structure
 
-    [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Silverlight)]
+    [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
     public override Welririx.Core.Business.IComponentData UnderlyingDataStore
     {
       get
@@ -488,11 +488,11 @@ namespace Welririx.AssetManagement
       if (this.Asset.IsNullRec || this.IsNull("COMPKEY") || childCheckResult.IsSuccess == false)
       {
         result = result.Add(childCheckResult);
-        result = result.Add(new Result(1504004, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", new string[] { "Asset", "AssetContact" })));
+        result = result.Add(new Result(1504004, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", new string[] { "Asset", "AssetContact" })));
       }
       if (this.IsNull("COMPCNTKEY") && ComponentStatus != ComponentProcessStatus.ProcessingMock)
       {
-        result = result.Add(new Result(1504003, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", new string[] { "AssetContactKey", "AssetContact" })));
+        result = result.Add(new Result(1504003, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", new string[] { "AssetContactKey", "AssetContact" })));
       }
       if (this.Contact != null)
       {
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement
       if (this.Contact.IsNullRec || this.IsNull("CNTCTKEY") || childCheckResult.IsSuccess == false)
       {
         result = result.Add(childCheckResult);
-        result = result.Add(new Result(1504001, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", new string[] { "Contact", "AssetContact" })));
+        result = result.Add(new Result(1504001, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", new string[] { "Contact", "AssetContact" })));
       }
       return result;
     }
@@ -517,12 +517,12 @@ namespace Welririx.AssetManagement
         childCheckResult = this.Asset.CheckInDatabase();
         if (childCheckResult.IsSuccess == false)
         {
-          result = result.Add(new Result(1504005, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Asset" })));
+          result = result.Add(new Result(1504005, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Asset" })));
           result = result.Add(childCheckResult);
         }
         else if ( (this.IsDirty("COMPKEY")) && (this.Asset.IsEffective == false) && ((IReadOnlyComponent)this.Asset).IsLoaded)
         {
-          result = result.Add(new Result(2029, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset"})));
+          result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset"})));
         }
         else
         {
@@ -534,12 +534,12 @@ namespace Welririx.AssetManagement
         childCheckResult = this.Capacity.CheckInDatabase();
         if (childCheckResult.IsSuccess == false)
         {
-          result = result.Add(new Result(1504000, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Capacity" })));
+          result = result.Add(new Result(1504000, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Capacity" })));
           result = result.Add(childCheckResult);
         }
         else if ( (this.IsDirty("CAPACITY")) && (this.Capacity.IsEffective == false) && ((IReadOnlyComponent)this.Capacity).IsLoaded)
         {
-          result = result.Add(new Result(2029, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[] { "Capacity"})));
+          result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", new string[] { "Capacity"})));
         }
         else
         {
@@ -551,12 +551,12 @@ namespace Welririx.AssetManagement
         childCheckResult = this.Contact.CheckInDatabase();
         if (childCheckResult.IsSuccess == false)
         {
-          result = result.Add(new Result(1504002, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Contact" })));
+          result = result.Add(new Result(1504002, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Contact" })));
           result = result.Add(childCheckResult);
         }
         else if ( (this.IsDirty("CNTCTKEY")) && (this.Contact.IsEffective == false) && ((IReadOnlyComponent)this.Contact).IsLoaded)
         {
-          result = result.Add(new Result(2029, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", new string[] { "Contact"})));
+          result = result.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", new string[] { "Contact"})));
         }
         else
         {

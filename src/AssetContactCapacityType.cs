@@ -38,7 +38,7 @@ namespace Welririx.AssetManagement
 			get { return "Asset Management"; }
 		}
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.All)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore { get { return _assetContactCapacityTypeBaseData; } }
 
 		#endregion
@@ -149,7 +149,7 @@ namespace Welririx.AssetManagement
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AssetContactCapacityType";
             
-                        oTable.TableType = 	Welririx.Core.Data.TableType.Code;
+                        oTable.TableType = 	Welririx.Core.Data.TableType.Table;
                         //      Columns
 
                         SchemaColumn oADDBY = new SchemaColumn();
@@ -313,7 +313,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             		break;
             	// ADDDTTM
             	case "ADDDTTM":
@@ -333,7 +333,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
             		break;
             	// CODE
             	case "CODE":
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("CODE");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             		break;
             	// DESCRIPT
             	case "DESCRIPT":
@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             		break;
             	// EFFDATE
             	case "EFFDATE":
@@ -394,7 +394,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
             		break;
             	// EXPDATE
             	case "EXPDATE":
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
             		break;
             	// MODBY
             	case "MODBY":
@@ -434,7 +434,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
             		break;
             	// MODDTTM
             	case "MODDTTM":
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement
 							_assetContactCapacityTypeBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result((long)DataLayerResult.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
             		break;
                 default:
                     result = base.SetDataValue(name, value);

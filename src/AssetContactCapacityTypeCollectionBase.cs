@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement
     /// <summary>
     /// Make this data available to components for certain operations.
     /// </summary>
-		[ClientVisibility( ClientVisibility.VisibilityLevel.Private )]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
     public override IComponentData UnderlyingDataStore
     {
       get{ return _assetContactCapacityTypeBaseData; }
@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement
             }
           }
           else
-            oResult = new Result((long)MessageCodes.ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value) ));  
+            oResult = new Result((long)ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value) ));  
           break;
         default:
           oResult = base.SetDataValue(name, value);

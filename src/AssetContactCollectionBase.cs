@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Public accessor to the underlying data holder.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VisibleToClients)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -381,7 +381,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 
 					break;
@@ -413,7 +413,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -476,7 +476,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;

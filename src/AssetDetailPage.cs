@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement
 					// An exception skips both commit and the normal rollback path, so the
 					// transaction must be rolled back here before the error is recorded.
 					result += RollBackTransaction("A_1048_6615");
-					result += new Result(2031, ResultSeverity.ERROR, exc);
+					result += new Result(2031, ResultSeverity.Error, exc);
 				}
 			}
 			return result;
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement
 				catch (Exception exc)
 				{
 					result += RollBackTransaction("U_1048_6615");
-					result += new Result(2032, ResultSeverity.ERROR, exc);
+					result += new Result(2032, ResultSeverity.Error, exc);
 				}
 			}
 			return result;
@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement
 				catch (Exception exc)
 				{
 					result += RollBackTransaction("D_1048_6615");
-					result += new Result(2033, ResultSeverity.ERROR, exc);
+					result += new Result(2033, ResultSeverity.Error, exc);
 				}
 			}
 			return result;

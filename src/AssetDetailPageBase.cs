@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetDetailPage";
-						oTable.TableType = TableType.Transaction;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn oADDBY = new SchemaColumn();
 						oADDBY.Name = "ADDBY";
@@ -840,7 +840,7 @@ namespace Welririx.AssetManagement
                 return "Asset Management";
 			}
 		}
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.GeneratorAccess)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

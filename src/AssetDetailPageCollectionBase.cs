@@ -165,7 +165,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// This provides access to the underlying componentdata object for custom properties.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VisibilityPrivate)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetDetailPageBaseData; }
@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "DETAILPAGEKEY":
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "EVENTHANDLERKEY":
@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Access to the underlying <see cref="AssetFailureBaseData"/> for this object.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Parent)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -703,7 +703,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = @"AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = @"Welririx.AssetManagement.AssetFailure";
-						oTable.TableType = TableType.Standard;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn tableColumn;
 

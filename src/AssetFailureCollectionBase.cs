@@ -201,7 +201,7 @@ namespace Welririx.AssetManagement
             }
         }
         
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Client)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
           get { return _assetFailureBaseData; }

@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement
 					// whatever was assigned before the throw, then the rollback outcome, then the
 					// exception entry numbered 2031.
 					result += RollBackTransaction("A_1048_1666");
-					result += new Result(2031, ResultSeverity.Exception, e);
+					result += new Result(2031, ResultSeverity.Error, e);
 				} 
 			}
 			// A Number of 0 on the returned result means the add was committed.
@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement
 					// The rule is the same as in Add, but the exception entry is numbered 2032.
 					// This lets a caller tell a failed update from a failed add or delete.
 					result += RollBackTransaction("U_1048_1666");
-					result += new Result(2032, ResultSeverity.Exception, e);
+					result += new Result(2032, ResultSeverity.Error, e);
 				} 
 			}
 			return result;
@@ -168,7 +168,7 @@ namespace Welririx.AssetManagement
 					// The rule is the same as in Add, but the exception entry is numbered 2033 for
 					// delete.
 					result += RollBackTransaction("D_1048_1666");
-					result += new Result(2033, ResultSeverity.Exception, e);
+					result += new Result(2033, ResultSeverity.Error, e);
 				} 
 			}
 			return result;

@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		/// <value>The <see cref="IComponentData"/>.</value>
 		/// <seealso cref="Component.GetUnderlyingData" />
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClientOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore {
 			get {
 				return _assetFuelTypeBaseData;
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement
 							_assetFuelTypeBaseData.SetNotNull("CODE");
 						}
 					} else {
-						oResult = new Result(GalaxyErrors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -215,7 +215,7 @@ namespace Welririx.AssetManagement {
 
 		#region Public IComponent-Required Properties
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VisibleAPI)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore {
 			get { 
 				return _assetGroupBaseData; 

@@ -780,7 +780,7 @@ namespace Welririx.AssetManagement
                     //Difference must be greater than 0
                     if (difference == 0)
                     {
-                        result += new Result(9126999L, ResultSeverity.warning, ""); //There must be at least to devisions within the range
+                        result += new Result(9126999L, ResultSeverity.Warning, ""); //There must be at least to devisions within the range
                     }
 
                     // A negative spread, where HighRange is below LowRange, passes both checks
@@ -1069,11 +1069,11 @@ namespace Welririx.AssetManagement
                 //If all values out of range, prompt no data found, else just show warning
                 if (counter == total)
                 {
-                    result += new Result(9126997L, ResultSeverity.warning, "");
+                    result += new Result(9126997L, ResultSeverity.Warning, "");
                 }
                 else
                 {
-                    result += new Result(9126998L, ResultSeverity.warning, "");
+                    result += new Result(9126998L, ResultSeverity.Warning, "");
                 }
             }
 
@@ -1494,7 +1494,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
                 {
                     result += RollBackTransaction("A_1048_1279");
-                    result += new Result((long)2031, ResultSeverity.error, e);
+                    result += new Result((long)2031, ResultSeverity.Error, e);
                 }
             }
 
@@ -1527,7 +1527,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
                 {
                     result += RollBackTransaction("U_1048_1279");
-                    result += new Result((long)2032, Welririx.Core.ResultSeverity.error, e);
+                    result += new Result((long)2032, Welririx.Core.ResultSeverity.Error, e);
                 }
             }
 
@@ -1603,7 +1603,7 @@ namespace Welririx.AssetManagement
                 {
                     // An exception rolls back the reference updates too, and adds error 2033.
                     result += RollBackTransaction("D_1048_1279");
-                    result += new Result((long)2033, Welririx.Core.ResultSeverity.error, e);
+                    result += new Result((long)2033, Welririx.Core.ResultSeverity.Error, e);
                 }
             }
 

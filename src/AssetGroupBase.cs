@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		/// <value>Underlying Data Store</value>
 		/// <exclude>true</exclude>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Extended)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

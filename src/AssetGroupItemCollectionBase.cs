@@ -264,7 +264,7 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		/// <value>IComponentData</value>
 		/// 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClientNoVisibility)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -326,7 +326,7 @@ namespace Welririx.AssetManagement
         /// Returns the underlying data implementation for this component.
         /// </summary>
         /// <value>Provides the internal data storage for this component</value>
-        [ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.Assemblies)]
+        [ClientVisibilityAttribute(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         { 
             get {return _assetInspectionBaseData; }
@@ -1365,7 +1365,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AssetInspection";
-                        oTable.TableType = Welririx.Core.Data.TableType.Transaction;
+                        oTable.TableType = Welririx.Core.Data.TableType.Table;
 
                         SchemaColumn oCol = new SchemaColumn();
                         oCol.Name = "ADDBY";
@@ -3175,19 +3175,19 @@ namespace Welririx.AssetManagement
             if( Asset.IsNullRec || this.IsNull("COMPKEY") || !oRes.IsSuccess )
             {
                 oResult = oResult.Add( oRes );
-                oResult = oResult.Add( new Result(512442200365157L, ResultSeverity.Veto, LoadLocalString("Component_ErrorRequired", new string[] {"Asset", "AssetInspection"})));
+                oResult = oResult.Add( new Result(512442200365157L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"Asset", "AssetInspection"})));
             }
             if( AssetType != null )
                 oRes = AssetType.CheckRequiredIDs();
             if( AssetType.IsNullRec || this.IsNull("COMPTYPE") || !oRes.IsSuccess )
             {
                 oResult = oResult.Add( oRes );
-                oResult = oResult.Add( new Result(512442200365158L, ResultSeverity.Veto, LoadLocalString("Component_ErrorRequired", new string[] {"AssetType", "AssetInspection"})));
+                oResult = oResult.Add( new Result(512442200365158L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssetType", "AssetInspection"})));
             }
             if ( this.IsNull( "COMMONKEY" ) && this.ComponentStatus != ComponentProcessStatus.Loading ) 
-                oResult = oResult.Add( new Result( 512442200365159L, ResultSeverity.Veto, LoadLocalString( "Component_ErrorRequired", new string[] {"CommonInspectionKey", "AssetInspection"} ) ) );
+                oResult = oResult.Add( new Result( 512442200365159L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] {"CommonInspectionKey", "AssetInspection"} ) ) );
             if ( this.IsNull( "INSPKEY" ) ) 
-                oResult = oResult.Add( new Result( 512442200365160L, ResultSeverity.Veto, LoadLocalString( "Component_ErrorRequired", new string[] {"InspectionNumber", "AssetInspection"} ) ) );
+                oResult = oResult.Add( new Result( 512442200365160L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] {"InspectionNumber", "AssetInspection"} ) ) );
             return oResult;
         }
 
@@ -3205,12 +3205,12 @@ namespace Welririx.AssetManagement
                 oEffRes = this.Asset.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365161L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Asset" })));
+                    oResult = oResult.Add(new Result(512442200365161L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Asset" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("COMPKEY") && !this.Asset.IsEffective && this.Asset.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" })));
                 }
                 else
                 {
@@ -3222,12 +3222,12 @@ namespace Welririx.AssetManagement
                 oEffRes = this.AssetType.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365162L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "AssetType" })));
+                    oResult = oResult.Add(new Result(512442200365162L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "AssetType" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("COMPTYPE") && !this.AssetType.IsEffective && this.AssetType.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "AssetType" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "AssetType" })));
                 }
                 else
                 {
@@ -3239,12 +3239,12 @@ namespace Welririx.AssetManagement
                 oEffRes = AssignedTo.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365163L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "AssignedTo" })));
+                    oResult = oResult.Add(new Result(512442200365163L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "AssignedTo" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("ASSIGNTO") && !AssignedTo.IsEffective && AssignedTo.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "AssignedTo" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "AssignedTo" })));
                 }
                 else
                 {
@@ -3256,12 +3256,12 @@ namespace Welririx.AssetManagement
                 oEffRes = BudgetNumber.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365164L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "BudgetNumber" })));
+                    oResult = oResult.Add(new Result(512442200365164L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "BudgetNumber" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("BUDGETNUMBER") && !BudgetNumber.IsEffective && BudgetNumber.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "BudgetNumber" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "BudgetNumber" })));
                 }
                 else
                 {
@@ -3273,12 +3273,12 @@ namespace Welririx.AssetManagement
                 oEffRes = this.Incident.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365165L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Incident" })));
+                    oResult = oResult.Add(new Result(512442200365165L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Incident" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("INCIDENT") && !this.Incident.IsEffective && this.Incident.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "Incident" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Incident" })));
                 }
                 else
                 {
@@ -3290,12 +3290,12 @@ namespace Welririx.AssetManagement
                 oEffRes = InitiatedBy.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365166L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "InitiatedBy" })));
+                    oResult = oResult.Add(new Result(512442200365166L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "InitiatedBy" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("INITBY") && !InitiatedBy.IsEffective && InitiatedBy.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "InitiatedBy" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "InitiatedBy" })));
                 }
                 else
                 {
@@ -3307,12 +3307,12 @@ namespace Welririx.AssetManagement
                 oEffRes = InspectionSource.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365167L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "InspectionSource" })));
+                    oResult = oResult.Add(new Result(512442200365167L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "InspectionSource" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("INSPSOURCE") && !InspectionSource.IsEffective && InspectionSource.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionSource" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "InspectionSource" })));
                 }
                 else
                 {
@@ -3324,12 +3324,12 @@ namespace Welririx.AssetManagement
                 oEffRes = Priority.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365168L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Priority" })));
+                    oResult = oResult.Add(new Result(512442200365168L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Priority" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("PRIORITY") && !Priority.IsEffective && Priority.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "Priority" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Priority" })));
                 }
                 else
                 {
@@ -3341,12 +3341,12 @@ namespace Welririx.AssetManagement
                 oEffRes = Problem.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365169L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Problem" })));
+                    oResult = oResult.Add(new Result(512442200365169L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Problem" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("PROBLEM") && !Problem.IsEffective && Problem.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "Problem" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Problem" })));
                 }
                 else
                 {
@@ -3358,12 +3358,12 @@ namespace Welririx.AssetManagement
                 oEffRes = Project.CheckInDatabase();
                 if (!oEffRes.IsSuccess)
                 {
-                    oResult = oResult.Add(new Result(512442200365170L, ResultSeverity.Veto,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Project" })));
+                    oResult = oResult.Add(new Result(512442200365170L, ResultSeverity.Error,  LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Project" })));
                     oResult = oResult.Add(oEffRes);
                 }
                 else if (IsDirty("PROJECT") && !Project.IsEffective && Project.IsLoaded)
                 {
-                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Veto, LoadLocalString("Component_ErrorNotEffective", new string[] { "Project" })));
+                    oResult = oResult.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] { "Project" })));
                 }
                 else
                 {

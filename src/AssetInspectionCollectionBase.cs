@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// Gets the data store for this instance.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.InternalVisible)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -35,11 +35,11 @@ namespace Welririx.AssetManagement
                 {
                     // Debug severity adds a message to the result without blocking; the distances
                     // are still written below.
-                    ret += new Result(89999, ResultSeverity.Debug, "Distance From cannot be greater than Distance To");
+                    ret += new Result(89999, ResultSeverity.Information, "Distance From cannot be greater than Distance To");
                 }
                 else if (dRelinsp_dt > dAstlen)
                 {
-                    ret += new Result(89999, ResultSeverity.Debug,"Observation cannot be outside of the Surveyed Length");
+                    ret += new Result(89999, ResultSeverity.Information,"Observation cannot be outside of the Surveyed Length");
                 }
                 else if(sMeasuredFrom == "E")
                 {

@@ -39,7 +39,7 @@ namespace Welririx.AssetManagement
 					if ( this.ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 &&
 						this.ChargeDateTimeEnd < this.ChargeDateTime)
 					{
-						result = result.Add(new Result(7034003, ResultSeverity.Severe,LoadLocalString("ChargeToGTChargeFrom")));
+						result = result.Add(new Result(7034003, ResultSeverity.Fatal,LoadLocalString("ChargeToGTChargeFrom")));
 					}
 					else
 					{
@@ -107,7 +107,7 @@ namespace Welririx.AssetManagement
 					if ( this.ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 &&
 						this.ChargeDateTimeEnd < this.ChargeDateTime)
 					{
-						result = result.Add(new Result(7034003, ResultSeverity.Severe,LoadLocalString("ChargeToGTChargeFrom")));
+						result = result.Add(new Result(7034003, ResultSeverity.Fatal,LoadLocalString("ChargeToGTChargeFrom")));
 					}
 					else
 					{

@@ -7,7 +7,6 @@ using Welririx.Foundation.Data;
 using Welririx.Foundation.Data.DAFactory;
 using Welririx.BusinessRules;
 using Welririx.Common.Interface;
-using Welririx.Component.Interface;
 using Welririx.Contract;
 using Welririx.Resources;
 using Welririx.Common;
@@ -1245,7 +1244,7 @@ namespace Welririx.AssetManagement
         /// and only in certain kinds of deployment scenario's. Only use this if you know what you are doing. Accessing the datastore
         /// prevent any business rules from executing and any interaction between the component and the underlying database as well.
         /// </remarks>
-        [ClientVisibility( ClientVisibility.VisibilityLevel.Application )]
+        [ClientVisibility( ClientVisibility.VisibilityLevel.Visible )]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -2504,7 +2503,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AssetInspectionContractorCost";
-                        oTable.TableType = Welririx.Core.Data.TableType.Data;
+                        oTable.TableType = Welririx.Core.Data.TableType.Table;
 
                         SchemaColumn oColADDBY = new SchemaColumn();
                         oColADDBY.Name = "ADDBY";

@@ -359,7 +359,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
             }
         }
 
-        [ClientVisibility( ClientVisibility.VisibilityLevel.Restricted_Visibility )]
+        [ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
         public override IComponentData UnderlyingDataStore {
             get {
                 return _assetInspectionContractorCostBaseData;

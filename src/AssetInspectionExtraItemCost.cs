@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement
                     {
                         string strErrorMessage = "";
                         oResult = LoadLocalString(ref strErrorMessage, "ChargeToGTChargeFrom");
-                        oResult = oResult.Add(new Core.Result(7038002, ResultSeverity.Critical, strErrorMessage));
+                        oResult = oResult.Add(new Core.Result(7038002, ResultSeverity.Fatal, strErrorMessage));
                     }
                     else
                     {
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement
                     {
                         string strErrorMessage = "";
                         oResult = LoadLocalString(ref strErrorMessage, "ChargeToGTChargeFrom");
-                        oResult = oResult.Add(new Core.Result(7038002, ResultSeverity.Critical, strErrorMessage));
+                        oResult = oResult.Add(new Core.Result(7038002, ResultSeverity.Fatal, strErrorMessage));
                     }
                     else
                     {

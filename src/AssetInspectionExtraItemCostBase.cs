@@ -991,7 +991,7 @@ namespace Welririx.AssetManagement
     /// <summary>
     /// Holds the underlying data in sturctured form.
     /// </summary>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.PublicLevel)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
     public override IComponentData UnderlyingDataStore
     {
       get
@@ -1046,7 +1046,7 @@ namespace Welririx.AssetManagement
         }
         else if (IsDirty("COMPKEY") && !((IComponent)this.Asset).IsEffective && ((IReadOnlyComponent)this.Asset).IsLoaded)
         {
-          result = result.Add(new Result(SystemCode.Core_Cmp_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+          result = result.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Asset")));
         }
         else
         {
@@ -1067,7 +1067,7 @@ namespace Welririx.AssetManagement
         }
         else if (IsDirty("COMPTYPE") && !((IComponent)this.AssetType).IsEffective && ((IReadOnlyComponent)this.AssetType).IsLoaded)
         {
-          result = result.Add(new Result(SystemCode.Core_Cmp_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
+          result = result.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
         }
         else
         {
@@ -1088,7 +1088,7 @@ namespace Welririx.AssetManagement
         }
         else if (IsDirty("DSTBGTKEY") && !((IComponent)this.DestinationBudgetKey).IsEffective && ((IReadOnlyComponent)this.DestinationBudgetKey).IsLoaded)
         {
-          result = result.Add(new Result(SystemCode.Core_Cmp_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DestinationBudgetKey")));
+          result = result.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DestinationBudgetKey")));
         }
         else
         {
@@ -1109,7 +1109,7 @@ namespace Welririx.AssetManagement
         }
         else if (IsDirty("EXTRAITEM") && !((IComponent)this.ExtraItem).IsEffective && ((IReadOnlyComponent)this.ExtraItem).IsLoaded)
         {
-          result = result.Add(new Result(SystemCode.Core_Cmp_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ExtraItem")));
+          result = result.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ExtraItem")));
         }
         else
         {
@@ -1130,7 +1130,7 @@ namespace Welririx.AssetManagement
         }
         else if (IsDirty("SRCBGTKEY") && !((IComponent)this.SourceBudgetKey).IsEffective && ((IReadOnlyComponent)this.SourceBudgetKey).IsLoaded)
         {
-          result = result.Add(new Result(SystemCode.Core_Cmp_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SourceBudgetKey")));
+          result = result.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SourceBudgetKey")));
         }
         else
         {
@@ -1390,7 +1390,7 @@ namespace Welririx.AssetManagement
             oTable.ProductFamily ="AssetManagement";
             oTable.HasNullRec = true;
             oTable.Moniker = "Welririx.AssetManagement.AssetInspectionExtraItemCost";
-            oTable.TableType = TableType.Transaction;
+            oTable.TableType = TableType.Table;
 
             // Add columns
             SchemaColumn addBy = new SchemaColumn();
@@ -1716,7 +1716,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
@@ -1745,7 +1745,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
@@ -1774,7 +1774,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -1803,7 +1803,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -1832,7 +1832,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
@@ -1861,7 +1861,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
@@ -1890,7 +1890,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
@@ -1918,7 +1918,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -1947,7 +1947,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -1976,7 +1976,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
@@ -2005,7 +2005,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -2034,7 +2034,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -2063,7 +2063,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
@@ -2092,7 +2092,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
@@ -2121,7 +2121,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
           }
           break;
@@ -2154,7 +2154,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
@@ -2183,7 +2183,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
@@ -2212,7 +2212,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
           }
           break;
@@ -2241,7 +2241,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(SystemCode.Core_LocalizeMe_ErrorInvalidValue, ResultSeverity.Error, 
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
           }
           break;

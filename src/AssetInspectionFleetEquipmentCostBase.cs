@@ -871,7 +871,7 @@ namespace Welririx.AssetManagement
         }
 
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.PrivateClientVisibility)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -1281,7 +1281,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetInspectionFleetEquipmentCost";
-						oTable.TableType = TableType.UserTable;
+						oTable.TableType = TableType.Table;
 		
 						SchemaColumn oSchemaColumn;
 				                    

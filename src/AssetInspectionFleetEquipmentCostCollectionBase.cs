@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement
 			get { return "Asset Management"; }
 		}
 
-		[Welririx.Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.WelririxOnly)]
+		[Welririx.Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetInspectionFleetEquipmentCostBaseData; }

@@ -846,7 +846,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// The underlying data store of the component.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.InternalUseOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			// This exposes the live data object, not a copy, so writes made through it skip dirty
@@ -1288,7 +1288,7 @@ namespace Welririx.AssetManagement
 					{
 						// A type mismatch returns Severe and leaves the stored value and its null
 						// flag unchanged.
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1321,7 +1321,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1354,7 +1354,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1396,7 +1396,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1429,7 +1429,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1462,7 +1462,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1528,7 +1528,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1566,7 +1566,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1602,7 +1602,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1635,7 +1635,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1668,7 +1668,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1701,7 +1701,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1736,7 +1736,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1770,7 +1770,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1867,7 +1867,7 @@ namespace Welririx.AssetManagement
 						// reference columns defaulting to 1 rather than staying null.
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetInspectionIndex";
-						oTable.TableType = TableType.BaseTable;
+						oTable.TableType = TableType.Table;
 
 						// =====================================================================
 						// Define columns

@@ -277,7 +277,7 @@ namespace Welririx.AssetManagement
 			/// An instance of IComponentData representing all the data for the component
 			/// that was loaded.
 			/// </value>
-			[ClientVisibility(ClientVisibility.VisibilityLevel.External)]
+			[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 			public override IComponentData UnderlyingDataStore
 			{
 				get

@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement
                     rslt += this.RollBackTransaction("AddCost");
                     // Exceptions are turned into an error result after the rollback, so callers
                     // always get a Result back and never an exception.
-                    rslt += new Result(7036999L, ResultSeverity.WSException, exception.Message, exception);
+                    rslt += new Result(7036999L, ResultSeverity.Error, exception.Message, exception);
                 }
             }
             return rslt;
@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement
                 catch (System.Exception exception)
                 {
                     rslt += this.RollBackTransaction("UpdateCost");
-                    rslt += new Result(7036998L, ResultSeverity.WSException, exception.Message, exception);
+                    rslt += new Result(7036998L, ResultSeverity.Error, exception.Message, exception);
                 }
             }
             return rslt;
@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement
                 catch (System.Exception exception)
                 {
                     rslt += this.RollBackTransaction("DeleteCost");
-                    rslt += new Result(7036997L, ResultSeverity.WSException, exception.Message, exception);
+                    rslt += new Result(7036997L, ResultSeverity.Error, exception.Message, exception);
                 }
             }
             return rslt;
@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement
                 catch (System.Exception err)
                 {
                     result += this.RollBackTransaction(TRANSACTION);
-                    result = result + new Result(2031, ResultSeverity.WSException, err);
+                    result = result + new Result(2031, ResultSeverity.Error, err);
                 }
             }
 
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement
                 catch (System.Exception err)
                 {
                     result += this.RollBackTransaction(TRANSACTION);
-                    result = result + new Result(2032, ResultSeverity.WSException, err);
+                    result = result + new Result(2032, ResultSeverity.Error, err);
                 }
             }
 
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement
                 catch (System.Exception err)
                 {
                     result += this.RollBackTransaction(TRANSACTION);
-                    result = result + new Result(2033, ResultSeverity.WSException, err);
+                    result = result + new Result(2033, ResultSeverity.Error, err);
                 }
             }
 
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement
                 else
                 {
                     result += this.LoadLocalString(ref sResultMessage, "ErrorFindingInspType");
-                    result += result.Add(new Result(7036002, ResultSeverity.WSException, sResultMessage));
+                    result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
                 }
             }
             else

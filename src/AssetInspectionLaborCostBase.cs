@@ -1449,7 +1449,7 @@ namespace Welririx.AssetManagement
 			get{ return "Asset Management"; }
 		}
         /// <summary>Gets an IComponentData object containing all the data of this component.</summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.FrameworkAll)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _assetInspectionLaborCostBaseData; }
@@ -2772,7 +2772,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetInspectionLaborCost";
-						oTable.TableType = TableType.Main;
+						oTable.TableType = TableType.Table;
         
 						SchemaColumn column;
 

@@ -441,7 +441,7 @@ namespace Welririx.AssetManagement
 		/// ComponentAsset inherit their implementations of ReadXML and WriteXML.
 		/// </summary>
 		/// <value>The underlying data.</value>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Infrastructure)]		
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]		
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get { return _assetInspectionLaborCostBaseData; }

@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetInspectionLog";
-						oTable.TableType = Core.Data.TableType.ChildTable;
+						oTable.TableType = Core.Data.TableType.Table;
 
 						//Add a column Added By to the schema.
 						Welririx.Core.Data.SchemaColumn oADDBYColumn = new Welririx.Core.Data.SchemaColumn();
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement
 		/// <revisionHistory>
 		///   <revision number="1.0">Schema automatically generated.</revision>
 		/// </revisionHistory>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Protected)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore 
 		{
 			get 
@@ -1239,7 +1239,7 @@ namespace Welririx.AssetManagement
 
 			if(IsNull("ASSETINSPLOGKEY") && ComponentStatus != ComponentProcessStatus.NonPersistent)
 			{
-				oResult = oResult.Add(new Result(512442263849582, ResultSeverity.Critical,LoadLocalString("Component_ErrorRequired","AssetInspLogKey", "AssetInspectionLog")));
+				oResult = oResult.Add(new Result(512442263849582, ResultSeverity.Fatal,LoadLocalString("Component_ErrorRequired","AssetInspLogKey", "AssetInspectionLog")));
 			}
 			
 			if(AssetInspNum != null)
@@ -1248,7 +1248,7 @@ namespace Welririx.AssetManagement
 			if(AssetInspNum.IsNullRec || IsNull("ASSETINSPNUM") || !oUserResult.IsSuccess)
 			{
 				oResult = oResult.Add(oUserResult);
-				oResult = oResult.Add(new Result(512442263849583, ResultSeverity.Critical,LoadLocalString("Component_ErrorRequired","AssetInspNum", "AssetInspectionLog")));
+				oResult = oResult.Add(new Result(512442263849583, ResultSeverity.Fatal,LoadLocalString("Component_ErrorRequired","AssetInspNum", "AssetInspectionLog")));
 			}
 
 			if(LogType != null)
@@ -1257,7 +1257,7 @@ namespace Welririx.AssetManagement
 			if(LogType.IsNullRec || IsNull("LOGTYPE") || !oUserResult.IsSuccess)
 			{
 				oResult = oResult.Add(oUserResult);
-				oResult = oResult.Add(new Result(512442263849584, ResultSeverity.Critical,LoadLocalString("Component_ErrorRequired","LogType", "AssetInspectionLog")));
+				oResult = oResult.Add(new Result(512442263849584, ResultSeverity.Fatal,LoadLocalString("Component_ErrorRequired","LogType", "AssetInspectionLog")));
 			}
 
 			return oResult;
@@ -1280,12 +1280,12 @@ namespace Welririx.AssetManagement
 				oUserResult = AssetInspNum.CheckInDatabase();
 				if(!oUserResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(512442263849585, ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidRecord","AssetInspNum")));
+					oResult = oResult.Add(new Result(512442263849585, ResultSeverity.Fatal,LoadLocalString("Component_ErrorInvalidRecord","AssetInspNum")));
 					oResult = oResult.Add(oUserResult);
 				}
 				else if (IsDirty("ASSETINSPNUM") && !AssetInspNum.IsEffective && ((IReadOnlyComponent)AssetInspNum).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029,ResultSeverity.Critical,LoadLocalString("Component_ErrorNotEffective", "AssetInspNum")));
+					oResult = oResult.Add(new Result(2029,ResultSeverity.Fatal,LoadLocalString("Component_ErrorNotEffective", "AssetInspNum")));
 				}
 				else 
 				{
@@ -1298,12 +1298,12 @@ namespace Welririx.AssetManagement
 				oUserResult = LogBy.CheckInDatabase();
 				if(!oUserResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(512442263849586, ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidRecord","LogBy")));
+					oResult = oResult.Add(new Result(512442263849586, ResultSeverity.Fatal,LoadLocalString("Component_ErrorInvalidRecord","LogBy")));
 					oResult = oResult.Add(oUserResult);
 				}
 				else if (IsDirty("LOGBY") && !LogBy.IsEffective && ((IReadOnlyComponent)LogBy).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029,ResultSeverity.Critical,LoadLocalString("Component_ErrorNotEffective", "LogBy")));
+					oResult = oResult.Add(new Result(2029,ResultSeverity.Fatal,LoadLocalString("Component_ErrorNotEffective", "LogBy")));
 				}
 				else 
 				{
@@ -1316,12 +1316,12 @@ namespace Welririx.AssetManagement
 				oUserResult = LogType.CheckInDatabase();
 				if(!oUserResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(512442263849587, ResultSeverity.Critical,LoadLocalString("Component_ErrorInvalidRecord","LogType")));
+					oResult = oResult.Add(new Result(512442263849587, ResultSeverity.Fatal,LoadLocalString("Component_ErrorInvalidRecord","LogType")));
 					oResult = oResult.Add(oUserResult);
 				}
 				else if (IsDirty("LOGTYPE") && !LogType.IsEffective && ((IReadOnlyComponent)LogType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029,ResultSeverity.Critical,LoadLocalString("Component_ErrorNotEffective", "LogType")));
+					oResult = oResult.Add(new Result(2029,ResultSeverity.Fatal,LoadLocalString("Component_ErrorNotEffective", "LogType")));
 				}
 				else 
 				{

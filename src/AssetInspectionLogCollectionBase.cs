@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement
             }
         }
 
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.PublicMembers)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get

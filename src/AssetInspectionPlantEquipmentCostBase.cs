@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// The component's underlying data store.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Developer)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore
         {
             get

@@ -413,7 +413,7 @@ using Welririx.Core.Security;
         }
         #endregion
         /// <summary>Returns the underlying DataStore (if one exists).</summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _assetInspectionPlantEquipmentCostBaseData; }

@@ -39,7 +39,7 @@ namespace Welririx.AssetManagement
 		}
 
 		#region Data Store
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.AssetManagement.AssetInspectionServiceRequest";
-						oTable.TableType = TableType.BusinessObject;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn scADDBY = new SchemaColumn();
 						scADDBY.Name = "ADDBY";

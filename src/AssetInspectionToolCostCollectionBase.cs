@@ -308,7 +308,7 @@ namespace Welririx.AssetManagement {
         /// <para>Gets the underlying data source.</para>
         /// </summary>
         /// <value>A <see cref="AssetInspectionToolCostCollection"/> Data Source.</value>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.AutomationOnly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore {
             get {
                 return _assetInspectionToolCostBaseData;

@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement
           {
             string strMessage = "";
             res = base.LoadLocalString(ref strMessage, "ChargeToGTChargeFrom");
-            res = res.Add(new Result(7044002, ResultSeverity.ValidationError, strMessage));
+            res = res.Add(new Result(7044002, ResultSeverity.Error, strMessage));
           }
           else
           {
@@ -79,7 +79,7 @@ namespace Welririx.AssetManagement
           {
             string strMessage = "";
             res = base.LoadLocalString(ref strMessage, "ChargeToGTChargeFrom");
-            res = res.Add(new Result(7044002, ResultSeverity.ValidationError, strMessage));
+            res = res.Add(new Result(7044002, ResultSeverity.Error, strMessage));
           }
           else
           {

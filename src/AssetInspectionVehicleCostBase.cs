@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IAssetBase)(IAsset)oChild).AssetKey = _assetInspectionVehicleCostBaseData.COMPKEY;
 				}
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IAssetTypeBase)(IAssetType)oChild).AssetType = _assetInspectionVehicleCostBaseData.COMPTYPE;
 				}
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)oChild).BudgetNumberKey = _assetInspectionVehicleCostBaseData.DSTBGTKEY;
 				}
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "Operator", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IEmployeeBase)(IEmployee)oChild).EmployeeID = _assetInspectionVehicleCostBaseData.OPERATOR;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)oChild).BudgetNumberKey = _assetInspectionVehicleCostBaseData.SRCBGTKEY;
 				}
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Vehicle", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IAssetBase)(IAsset)oChild).AssetKey = _assetInspectionVehicleCostBaseData.VEHKEY;
 				}
@@ -585,7 +585,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.Fleet.VehicleType", "VehicleType", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.COMPONENT_RECORD_NOT_FOUND)
+				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IComponentCode)(Welririx.AssetManagement.Fleet.IVehicleType)oChild).Code = _assetInspectionVehicleCostBaseData.VEHTYPE;
 				}
@@ -1046,7 +1046,7 @@ namespace Welririx.AssetManagement
 		}
 
 		///<inheritdoc/>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ExtendedWelririxClient)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -1489,7 +1489,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = @"AssetManagement";
 						oTable.HasNullRec = true; 
 						oTable.Moniker = @"Welririx.AssetManagement.AssetInspectionVehicleCost";
-						oTable.TableType = TableType.NoHistory;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn ADDBY = new SchemaColumn();
 						ADDBY.Name = @"ADDBY";
@@ -1818,7 +1818,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							Convert.ToString(value))); 
@@ -1846,7 +1846,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							Convert.ToString(value))); 
@@ -1874,7 +1874,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							Convert.ToString(value))); 
@@ -1902,7 +1902,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							Convert.ToString(value))); 
@@ -1930,7 +1930,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							Convert.ToString(value))); 
@@ -1958,7 +1958,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -1986,7 +1986,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2016,7 +2016,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2044,7 +2044,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2072,7 +2072,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2100,7 +2100,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2128,7 +2128,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							Convert.ToString(value))); 
@@ -2156,7 +2156,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							Convert.ToString(value))); 
@@ -2184,7 +2184,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							Convert.ToString(value))); 
@@ -2212,7 +2212,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", 
 							Convert.ToString(value))); 
@@ -2244,7 +2244,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							Convert.ToString(value))); 
@@ -2272,7 +2272,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2300,7 +2300,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", 
 							Convert.ToString(value))); 
@@ -2328,7 +2328,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", 
 							Convert.ToString(value))); 
@@ -2356,7 +2356,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							Convert.ToString(value))); 
@@ -2384,7 +2384,7 @@ namespace Welririx.AssetManagement
 					}
 					else	 
 					{
-						oResult = new Result((int)ResultCode.COMPONENT_FAILED_INVALID_VALUE, 
+						oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							Convert.ToString(value))); 

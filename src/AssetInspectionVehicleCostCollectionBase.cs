@@ -377,7 +377,7 @@ namespace Welririx.AssetManagement
 				return "Asset Management";
 			}
 		}
-		[ClientVisibility( ClientVisibility.VisibilityLevel.System)]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetInspectionVehicleCostBaseData ; }

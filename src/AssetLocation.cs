@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement
                     // failure through its Result and does not throw.
                     oResult += this.RollBackTransaction( "A_1048_4241" );
 
-                    oResult += new Result( 2031, ResultSeverity.ERROR, e );
+                    oResult += new Result( 2031, ResultSeverity.Error, e );
 
                     return oResult;
                 }
@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement
 
                     // Error 2032 marks an exception raised during Update, after its rollback
                     // result has been appended.
-                    oResult += new Result( 2032, ResultSeverity.ERROR, e );
+                    oResult += new Result( 2032, ResultSeverity.Error, e );
 
                     return oResult;
                 }
@@ -209,7 +209,7 @@ namespace Welririx.AssetManagement
 
                     // Error 2033 marks an exception raised during Delete; as with Add and Update,
                     // the rollback runs before the error is appended.
-                    oResult += new Result( 2033, ResultSeverity.ERROR, e );
+                    oResult += new Result( 2033, ResultSeverity.Error, e );
 
                     return oResult;
                 }

@@ -813,7 +813,7 @@ namespace Welririx.AssetManagement
         /// This method is used internally in the Component Layer and typically not used by client
         /// applications.
         /// </summary>        
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Package)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public 		override IComponentData UnderlyingDataStore
 		{ 
 			get
@@ -1112,7 +1112,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetLocation";
-						oTable.TableType = TableType.RegularTable;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn scol;
 

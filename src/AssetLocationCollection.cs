@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement
         }
 
         // Get Data Provider
-        [ClientVisibility(ClientVisibility.VisibilityLevel.CLSCompliant)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore 
         {
             get {return _assetLocationBaseData;}
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement
 					else 
 					{
 						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
 					}
@@ -376,7 +376,7 @@ namespace Welririx.AssetManagement
 					else 
 					{
 						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
 					}
@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement
 					else 
 					{
 						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
 					}
@@ -443,7 +443,7 @@ namespace Welririx.AssetManagement
 					else 
 					{
 						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
-							ResultSeverity.ERROR, 
+							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
 					}

@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement {
 		/// </summary>
 		/// <returns>A <see cref="IComponentData"/> Object reference that contains all the
 		/// data for this instance</returns>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.None)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore {
 			get { return this._assetLogBaseData; }
 		}
@@ -687,7 +687,7 @@ namespace Welririx.AssetManagement {
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetLog";
-						oTable.TableType = TableType.SimpleTableNoProd;
+						oTable.TableType = TableType.Table;
 						SchemaColumn column;
 						column = new SchemaColumn();
 						column.Name = "ADDBY";

@@ -240,7 +240,7 @@ namespace Welririx.AssetManagement
 		#endregion
 		#region Public Override Properties
 		
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Proxy)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get {return _assetLogBaseData; }

@@ -63,7 +63,7 @@ namespace Welririx.AssetManagement
                     // Rollback comes before recording the exception, so a thrown AddInternal
                     // leaves no partial insert behind.
                     theResult = theResult.Add(this.RollBackTransaction(AddSavePoint));
-                    theResult = theResult.Add(new Result((int)StatusCodes.EXCEPTION_CANT_ADD,  ResultSeverity.Error, e));
+                    theResult = theResult.Add(new Result((int)ResultCode.Component_ErrorAddingObjectSQL,  ResultSeverity.Error, e));
                 }
             }
 
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
                 {
                     theResult = theResult.Add(this.RollBackTransaction(DeleteSavePoint));
-                    theResult = theResult.Add(new Result((int)StatusCodes.EXCEPTION_CANT_DELETE,  ResultSeverity.Error, e));
+                    theResult = theResult.Add(new Result((int)ResultCode.Component_ErrorDeletingObjectSQL,  ResultSeverity.Error, e));
                 }
             }
 
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
                 {
                     theResult = theResult.Add(this.RollBackTransaction(UpdateSavePoint));
-                    theResult = theResult.Add(new Result((int)StatusCodes.EXCEPTION_CANT_UPDATE,  ResultSeverity.Error, e));
+                    theResult = theResult.Add(new Result((int)ResultCode.Component_ErrorUpdatingObjectSQL,  ResultSeverity.Error, e));
                 }
             }
 

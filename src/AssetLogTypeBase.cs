@@ -531,7 +531,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AssetLogType";
-                        oTable.TableType = TableType.UserTable;
+                        oTable.TableType = TableType.Table;
                         SchemaColumn oColumn = new SchemaColumn();
                         oColumn.Name = "ADDBY";
                         oColumn.CommonID = "AddedBy";
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement
             string result = null;
             return result;
         }
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get

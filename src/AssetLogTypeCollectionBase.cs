@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        theResult = new Result((int)StatusCodes.COMPONENT_SETDATA_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        theResult = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
                 default:

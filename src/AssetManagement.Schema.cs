@@ -1,3 +1,5 @@
+// The repeat of AssetSourceBase below stays out of the build: AssetSourceBase.cs holds the fuller copy.
+#if ASSETSOURCEBASE_REPEAT
 namespace Welririx.AssetManagement {
     using System;
     using System.ComponentModel;
@@ -100,6 +102,8 @@ namespace Welririx.AssetManagement {
     }
 }
 
+#endif
+
 namespace Welririx.AssetManagement {
     using System;
     using System.CodeDom.Compiler;
@@ -184,7 +188,7 @@ namespace Welririx.AssetManagement {
             }
         }
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Client)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

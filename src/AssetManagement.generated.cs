@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement
       }
     }
 
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Overridable)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
     public override IComponentData UnderlyingDataStore
     {
       get

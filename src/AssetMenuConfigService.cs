@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement
                     result = result + ServerApplication.Strings.LoadStringFromResourceFile(ref alertText, "AssetMenuConfig_AssetTypeAlreadyInMenu", m_ResourceFile, new string[] { newType.Description });
                     // A duplicate entry is reported at Debug severity with the localized message.
                     // The menu is not saved.
-                    result = result + new Result(1, ResultSeverity.Debug, alertText);
+                    result = result + new Result(1, ResultSeverity.Information, alertText);
                 }
             }
 

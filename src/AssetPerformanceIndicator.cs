@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement
 					// An exception skips both commit and rollback in the try, so the transaction
 					// is rolled back here before the exception is wrapped as a critical result.
 					RetVal_loc += RollBackTransaction("A_1048_1246");
-					RetVal_loc += new Result(2031L, ResultSeverity.Critical, ex_loc);
+					RetVal_loc += new Result(2031L, ResultSeverity.Fatal, ex_loc);
 				}
 			}
 			// If BeginTransaction fails, nothing is added and its failure is returned unchanged.
@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement
 				catch(Exception ex_loc)
 				{
 					RetVal_loc += RollBackTransaction("U_1048_1246");
-					RetVal_loc += new Result(2032L, ResultSeverity.Critical, ex_loc);
+					RetVal_loc += new Result(2032L, ResultSeverity.Fatal, ex_loc);
 				}
 			}
 			return RetVal_loc;
@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex_loc)
 				{
 					RetVal_loc += RollBackTransaction("D_1048_1246");
-					RetVal_loc += new Result(2033L, ResultSeverity.Critical, ex_loc);
+					RetVal_loc += new Result(2033L, ResultSeverity.Fatal, ex_loc);
 				}
 			}
 			return RetVal_loc;

@@ -182,7 +182,7 @@ public virtual Welririx.WorkManagement.IActivityDefinition Activity
 				result = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.ERROR_COMPONENT_NOT_FOUND)
+				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IActivityDefinitionBase)(IActivityDefinition)oComp).ActivityDefinitionKey = _assetPerformanceIndicatorBaseData.ACTIVITY;
 				}
@@ -257,7 +257,7 @@ public virtual IAsset Asset
 				result = this.GetChild("Welririx.AssetManagement.Asset", "Asset", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.ERROR_COMPONENT_NOT_FOUND)
+				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IAssetBase)(IAsset)oComp).AssetKey = _assetPerformanceIndicatorBaseData.COMPKEY;
 				}
@@ -338,7 +338,7 @@ public virtual IPerformanceIndicator Code
 				result = this.GetChild("Welririx.AssetManagement.PerformanceIndicator", "Code", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.ERROR_COMPONENT_NOT_FOUND)
+				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IComponentCodeBase)(IPerformanceIndicator)oComp).Code = _assetPerformanceIndicatorBaseData.PERFCODE;
 				}
@@ -499,7 +499,7 @@ public virtual IHistoricalPerformanceIndicatorCollection HistoricalPerformanceIn
 				IComponent oComp;
 				Result result = GetChild("Welririx.AssetManagement.HistoricalPerformanceIndicatorCollection", "HistoricalPerformanceIndicator", out oComp);
 
-				if (result[0].Code == ResultCode.ERROR_COMPONENT_NOT_FOUND)
+				if (result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IHistoricalPerformanceIndicatorCollectionBase)(IHistoricalPerformanceIndicatorCollection)oComp).PerformanceKey = _assetPerformanceIndicatorBaseData.PERFKEY;
 				}		
@@ -624,7 +624,7 @@ public virtual Welririx.WorkManagement.IStandardWorkOrder StandardWorkOrder
 				result = this.GetChild("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrder", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.ERROR_COMPONENT_NOT_FOUND)
+				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IStandardWorkOrderBase)(IStandardWorkOrder)oComp).StandardWorkOrderKey = _assetPerformanceIndicatorBaseData.STANDARDWORKORDERKEY;
 				}
@@ -699,7 +699,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 				result = this.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfMeasure", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.ERROR_COMPONENT_NOT_FOUND)
+				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
 					((IComponentCodeBase)(IAssetUnitOfMeasure)oComp).Code = _assetPerformanceIndicatorBaseData.PERFUM;
 				}
@@ -763,7 +763,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 			}
 		}
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.meProcedure)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get
@@ -1194,7 +1194,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetPerformanceIndicator";
-						oTable.TableType = TableType.Data;
+						oTable.TableType = TableType.Table;
 
 						#region Add Columns
 

@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement
 			}
 			return oRet;
 		}
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Framework)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore { get { return _assetPositionBaseData; } }
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetPosition";
-						oTable.TableType = TableType.Normal;
+						oTable.TableType = TableType.Table;
 						SchemaColumn oCol_ADDBY = new SchemaColumn();
 						oCol_ADDBY.Name = "ADDBY";
 						oCol_ADDBY.CommonID = "AddedBy";

@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
-		[ClientVisibility( ClientVisibility.VisibilityLevel.ReadOnlyIncludesKeys )]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

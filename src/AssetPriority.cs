@@ -69,8 +69,8 @@ namespace Welririx.AssetManagement
 			        // gets both the rollback outcome and the error that caused it in one result.
 			        result = result.Add(this.RollBackTransaction(AddSavePoint));
 			        result = result.Add(new Result(
-			            (long)ResultEnum.Component_ErrorAddingObjectSQL,
-			            ResultSeverity.ResultError,
+			            (long)ResultCode.Component_ErrorAddingObjectSQL,
+			            ResultSeverity.Error,
 			            ex));
 			    }
 			}
@@ -108,8 +108,8 @@ namespace Welririx.AssetManagement
 			    {
 			        result = result.Add(this.RollBackTransaction(DeleteSavePoint));
 			        result = result.Add(new Result(
-			            (long)ResultEnum.Component_ErrorDeletingObjectSQL,
-			            ResultSeverity.ResultError,
+			            (long)ResultCode.Component_ErrorDeletingObjectSQL,
+			            ResultSeverity.Error,
 			            ex));
 			    }
 			}
@@ -146,8 +146,8 @@ namespace Welririx.AssetManagement
 			    {
 			        result = result.Add(this.RollBackTransaction(UpdateSavePoint));
 			        result = result.Add(new Result(
-			            (long)ResultEnum.Component_ErrorUpdatingObjectSQL,
-			            ResultSeverity.ResultError,
+			            (long)ResultCode.Component_ErrorUpdatingObjectSQL,
+			            ResultSeverity.Error,
 			            ex));
 			    }
 			}

@@ -269,7 +269,7 @@ namespace Welririx.AssetManagement
 
 						oTable.Moniker =
                             @"Welririx.AssetManagement.AssetPriority";
-						oTable.TableType = TableType.businessTable;
+						oTable.TableType = TableType.Table;
 						
 
 
@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
                     }
 
                     break;
@@ -551,7 +551,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
                     }
 
                     break;
@@ -585,7 +585,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
                     }
 
                     break;
@@ -616,7 +616,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
                     }
 
                     break;
@@ -647,7 +647,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
                     }
 
                     break;
@@ -678,7 +678,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
                     }
 
                     break;
@@ -709,7 +709,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
                     }
 
                     break;
@@ -740,7 +740,7 @@ namespace Welririx.AssetManagement
                     else
                     {
                         //raise an error because value is not of the expected type
-                        theResult = new Result((long)ResultEnum.Component_ErrorInvalidValue, ResultSeverity.ResultError,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+                        theResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
                     }
 
                     break;

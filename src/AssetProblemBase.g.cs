@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement
 		/// Gets the underlying data store for this component.
 		/// </summary>
 		/// <returns></returns>
-		[ClientVisibility( ClientVisibility.VisibilityLevel.HTML5 )]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Visible )]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetProblem";
-						oTable.TableType = TableType.Entity | TableType.UserTable | TableType.StandardTable | TableType.AutoRefresh;
+						oTable.TableType = TableType.Table | TableType.Table | TableType.Table | TableType.Table;
 						SchemaColumn schemaColumn;
 						// SchemaColumn : Holds the ADDBY Column information.
 						schemaColumn = new SchemaColumn();

@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// Gets the underlying data store object for the class.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.NonPublic)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _assetProblemBaseData; }
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement
                     }
                     // Let the user know they are setting an invalid value
                     else
-                        ret = new Result(28011, ResultSeverity.Error, this, "Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value));
+                        ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
                     
                     break;
                 

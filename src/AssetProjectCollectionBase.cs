@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Underlying data storage. Directly accesses the underlying database result row if available else the in-memory data structure.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.PRIVATE)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetProjectBaseData; }

@@ -6,7 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Batch;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.ComponentSupport;
 using Welririx.Core.ComponentSupport.ServiceHost;
 using Welririx.Core.Data;
@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement
 		/// violates the encapsulation principle.
 		/// </remarks>
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(ClientVisibility.VisibilityLevel.NoVisibilityHigh)]
+		[Welririx.Core.Attributes.ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get 
@@ -223,7 +223,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetProject";
-						oTable.TableType = TableType.Master;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn schemaColumn;
 
@@ -394,7 +394,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -415,7 +415,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "CODE":
@@ -437,7 +437,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "DESCRIPT":
@@ -458,7 +458,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "EFFDATE":
@@ -479,7 +479,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "EXPDATE":
@@ -500,7 +500,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -521,7 +521,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result((long)ResultCode.ErrorGeneric, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 			
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement
 
 		[Serializable]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Example Vendor Solutions - Component Generator Rev 8.4.0.0", "8.4.0.0")]
-		public class AssetProjectBaseData : ComponentCodeData<AssetProjectBaseData>
+		public class AssetProjectBaseData : ComponentCodeData<AssetProjectBaseData>, IComponentCodeData
 		{
 			public AssetProjectBaseData() : base(8)
 			{
@@ -747,7 +747,7 @@ namespace Welririx.AssetManagement
 				catch (System.Exception ex)
 				{
 					result = result.Add(RollBackTransaction(AddSavePoint));
-					result = result.Add(new Result((long)ResultCode.ErrorAddComponentFailed, ResultSeverity.Error, ex));
+					result = result.Add(new Result((long)ResultCode.Component_ErrorAddingObjectSQL, ResultSeverity.Error, ex));
 				}
 			}
 			return result;
@@ -772,7 +772,7 @@ namespace Welririx.AssetManagement
 				catch (System.Exception ex)
 				{
 					result = result.Add(RollBackTransaction(DeleteSavePoint));
-					result = result.Add(new Result((long)ResultCode.ErrorDeleteComponentFailed, ResultSeverity.Error, ex));
+					result = result.Add(new Result((long)ResultCode.Component_ErrorDeletingObjectSQL, ResultSeverity.Error, ex));
 				}
 			}
 			return result;
@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement
 				catch (System.Exception ex)
 				{
 					result = result.Add(RollBackTransaction(UpdateSavePoint)); 
-					result = result.Add(new Result((long)ResultCode.ErrorUpdateComponentFailed, ResultSeverity.Error, ex));
+					result = result.Add(new Result((long)ResultCode.Component_ErrorUpdatingObjectSQL, ResultSeverity.Error, ex));
 				}
 			}
 			return result;

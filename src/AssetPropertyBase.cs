@@ -489,7 +489,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Provides an interface for controllers to read underlying data objects for model interfaces.
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Protected)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -513,19 +513,19 @@ namespace Welririx.AssetManagement
 			if (((IComponent)this.AssetKey).IsNullRec || this.IsNull("COMPKEY") || !oAssetKeyIDResult.IsSuccess)
 			{
 				oResult = oResult.Add(oAssetKeyIDResult);
-				oResult = oResult.Add(new Welririx.Core.Result(9341000L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired",new string[] {"AssetKey", "AssetProperty"})));
+				oResult = oResult.Add(new Welririx.Core.Result(9341000L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired",new string[] {"AssetKey", "AssetProperty"})));
 			}
 
 			if (this.IsNull("COMPPROPKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
 			{
-				oResult = oResult.Add(new Welririx.Core.Result(9341002L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired",new string[] {"AssetPropertyKey", "AssetProperty"})));
+				oResult = oResult.Add(new Welririx.Core.Result(9341002L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired",new string[] {"AssetPropertyKey", "AssetProperty"})));
 			}
 
 			if (this.PropertyKey != null) oPropertyKeyIDResult = ((IComponent)this.PropertyKey).CheckRequiredIDs();
 			if (((IComponent)this.PropertyKey).IsNullRec || this.IsNull("PROPKEY") || !oPropertyKeyIDResult.IsSuccess)
 			{
 				oResult = oResult.Add(oPropertyKeyIDResult);
-				oResult = oResult.Add(new Welririx.Core.Result(9341003L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorRequired",new string[] {"PropertyKey", "AssetProperty"})));
+				oResult = oResult.Add(new Welririx.Core.Result(9341003L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired",new string[] {"PropertyKey", "AssetProperty"})));
 			}
 			return oResult;
 		}
@@ -539,12 +539,12 @@ namespace Welririx.AssetManagement
 				oChildResult = ((IComponent)this.AssetKey).CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(9341001L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"AssetKey"})));
+					oResult = oResult.Add(new Welririx.Core.Result(9341001L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"AssetKey"})));
 					oResult = oResult.Add(oChildResult);
 				}
 				else if (this.IsDirty("COMPKEY") && !((IComponent)this.AssetKey).IsEffective && ((IReadOnlyComponent)this.AssetKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective",new string[] {"AssetKey"})));
+					oResult = oResult.Add(new Welririx.Core.Result(2029L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorNotEffective",new string[] {"AssetKey"})));
 				}
 				else
 				{
@@ -557,12 +557,12 @@ namespace Welririx.AssetManagement
 				oChildResult = ((IComponent)this.PropertyKey).CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(9341004L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"PropertyKey"})));
+					oResult = oResult.Add(new Welririx.Core.Result(9341004L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"PropertyKey"})));
 					oResult = oResult.Add(oChildResult);
 				}
 				else if (this.IsDirty("PROPKEY") && !((IComponent)this.PropertyKey).IsEffective && ((IReadOnlyComponent)this.PropertyKey).IsLoaded)
 				{
-					oResult = oResult.Add(new Welririx.Core.Result(2029L, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective",new string[] {"PropertyKey"})));
+					oResult = oResult.Add(new Welririx.Core.Result(2029L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorNotEffective",new string[] {"PropertyKey"})));
 				}
 				else
 				{
@@ -685,7 +685,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.AssetManagement.AssetProperty";
-						oTable.TableType = Welririx.Core.Data.TableType.Link;
+						oTable.TableType = Welririx.Core.Data.TableType.Table;
 						Welririx.Core.Data.SchemaColumn oSchema;
 						oSchema = new Welririx.Core.Data.SchemaColumn();
 						oSchema.Name = "ADDBY";

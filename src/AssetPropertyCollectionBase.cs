@@ -215,7 +215,7 @@ namespace Welririx.AssetManagement {
         #endregion
 
         #region UnderlyingDataStore
-        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Extended)]
+        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore {
             get {
                 return this._assetPropertyBaseData;

@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement{
 		/// Gets a reference to the underlying data store
 		/// <remarks>Generally an internal function, not for client code</remarks>
         /// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.DeveloperOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{	
 			get
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement{
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.ERROR, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

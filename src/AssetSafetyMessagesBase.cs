@@ -513,7 +513,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// A data structure that stores the business components column values.
 		/// For internal component use only. </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.InternalOnly)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement
 			if (Asset.IsNullRec || (IsNull("COMPKEY")) || !childReturn.IsSuccess)
 			{
 				oReturn = oReturn.Add(childReturn);
-				oReturn = oReturn.Add(new Result(7104000,Welririx.Core.ResultSeverity.Critical,this.LoadLocalString("Component_ErrorRequired","Asset","AssetSafetyMessages")));
+				oReturn = oReturn.Add(new Result(7104000,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired","Asset","AssetSafetyMessages")));
 			}
 			if (Code != null)
 			{
@@ -552,11 +552,11 @@ namespace Welririx.AssetManagement
 			if (Code.IsNullRec || (IsNull("SAFECODE")) || !childReturn.IsSuccess)
 			{
 				oReturn = oReturn.Add(childReturn);
-				oReturn = oReturn.Add(new Result(7104002,Welririx.Core.ResultSeverity.Critical,this.LoadLocalString("Component_ErrorRequired","Code","AssetSafetyMessages")));
+				oReturn = oReturn.Add(new Result(7104002,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired","Code","AssetSafetyMessages")));
 			}
 			if (((IsNull("SAFEMSGKEY")) && (ComponentStatus != ComponentProcessStatus.New)))
 			{
-				oReturn = oReturn.Add(new Result(7104004,Welririx.Core.ResultSeverity.Critical,this.LoadLocalString("Component_ErrorRequired","SafetyMessageKey","AssetSafetyMessages")));
+				oReturn = oReturn.Add(new Result(7104004,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired","SafetyMessageKey","AssetSafetyMessages")));
 			}
 			return oReturn;
 		}
@@ -579,12 +579,12 @@ namespace Welririx.AssetManagement
 
 				if (!childResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(7104001,Welririx.Core.ResultSeverity.Critical,this.LoadLocalString("Component_ErrorInvalidRecord","Asset")));
+					oResult = oResult.Add(new Result(7104001,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorInvalidRecord","Asset")));
 								oResult = oResult.Add(childResult);
 				}
 				else if ((IsDirty("COMPKEY") && !Asset.IsEffective && Asset.IsLoaded))
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 				{
@@ -598,12 +598,12 @@ namespace Welririx.AssetManagement
 
 				if (!childResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(7104003,Welririx.Core.ResultSeverity.Critical,this.LoadLocalString("Component_ErrorInvalidRecord","Code")));
+					oResult = oResult.Add(new Result(7104003,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorInvalidRecord","Code")));
 								oResult = oResult.Add(childResult);
 				}
 				else if ((IsDirty("SAFECODE") && !Code.IsEffective && Code.IsLoaded))
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", "Code")));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorNotEffective", "Code")));
 				}
 				else
 				{
@@ -756,7 +756,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetSafetyMessages";
-						oTable.TableType = TableType.ChildTable;
+						oTable.TableType = TableType.Table;
 
 	  					SchemaColumn colADDBY = new SchemaColumn();
 						colADDBY.Name = "ADDBY";

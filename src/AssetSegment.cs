@@ -1796,7 +1796,7 @@ namespace Welririx.AssetManagement
         /// </summary>
         double dPercentOverlap;
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.System)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public double PercentOverlap
         {
             get { return dPercentOverlap; }

@@ -515,7 +515,7 @@ namespace Welririx.AssetManagement
 
 		#endregion
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.InternalOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore 
 		{
 			get	{ return _assetSegmentBaseData; }
@@ -535,7 +535,7 @@ namespace Welririx.AssetManagement
 
         if (((IComponent)Asset).IsNullRec || IsNull("COMPKEY") || !required.IsSuccess) {
                 res = res.Add(required);
-                res = res.Add(new Result(9388001,ResultSeverity.ValidationError,LoadLocalString("Component_ErrorRequired", new string[]{"Asset","AssetSegment"})));
+                res = res.Add(new Result(9388001,ResultSeverity.Error,LoadLocalString("Component_ErrorRequired", new string[]{"Asset","AssetSegment"})));
             }
 		
 			return res;
@@ -554,11 +554,11 @@ namespace Welririx.AssetManagement
 				check = ((IComponent)Asset).CheckInDatabase();
 				if (!check.IsSuccess) 
 				{
-					res = res.Add(new Result(9388002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Asset"})));
+					res = res.Add(new Result(9388002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Asset"})));
 					res = res.Add(check);
 				}
 				else if (IsDirty("COMPKEY") && !Asset.IsEffective && ((IReadOnlyComponent)Asset).IsLoaded)
-					res = res.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[]{"Asset"})));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Asset"})));
 				else
 					Asset = Asset; // required for notification errors.
 			}
@@ -568,11 +568,11 @@ namespace Welririx.AssetManagement
 				check = ((IComponent)AssetSegmentDefinition).CheckInDatabase();
 				if (!check.IsSuccess) 
 				{
-					res = res.Add(new Result(9388000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"AssetSegmentDefinition"})));
+					res = res.Add(new Result(9388000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"AssetSegmentDefinition"})));
 					res = res.Add(check);
 				}
 				else if (IsDirty("ASSETSEGMENTDEFNKEY") && !AssetSegmentDefinition.IsEffective && ((IReadOnlyComponent)AssetSegmentDefinition).IsLoaded)
-					res = res.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[]{"AssetSegmentDefinition"})));
+					res = res.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"AssetSegmentDefinition"})));
 				else
 					AssetSegmentDefinition = AssetSegmentDefinition; // required for notification errors.
 			}
@@ -738,7 +738,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetSegment";
-						oTable.TableType = TableType.Standard;
+						oTable.TableType = TableType.Table;
 
 
 

@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(RollBackTransaction(AddSavePoint));
-					myResult = myResult.Add(new Result(2031, ResultSeverity.Critical, ex));
+					myResult = myResult.Add(new Result(2031, ResultSeverity.Fatal, ex));
 				}
 			}
 
@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(RollBackTransaction(UpdateSavePoint));
-					myResult = myResult.Add(new Result(2032, ResultSeverity.Critical, ex));
+					myResult = myResult.Add(new Result(2032, ResultSeverity.Fatal, ex));
 				}
 			}
 
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(RollBackTransaction(DeleteSavePoint));
-					myResult = myResult.Add(new Result(2033, ResultSeverity.Critical, ex));
+					myResult = myResult.Add(new Result(2033, ResultSeverity.Fatal, ex));
 				}
 			}
 
@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement
 
         #region Custom Methods
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public Result GetAssetSegments(ref IAssetSegmentCollection oSegments, IAssetGroupItem oAssetGI,bool bSelectedAsset)
         {
             Result oResult = Result.Success;

@@ -294,7 +294,7 @@ namespace Welririx.AssetManagement
 			get { return "Asset Management"; }
 		}
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.SystemAdmin)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return this._assetSegmentDefinitionBaseData; }
@@ -311,7 +311,7 @@ namespace Welririx.AssetManagement
 			if (this.IsNull("NAME"))
 			{
 				result = result.Add(new Result(
-					AssetManagement.ResultCode.AssetManagement_AssetSegmentDefinition_ErrorRequired,
+					AssetManagement.ResultCode.Component_ErrorRequired,
 					ResultSeverity.Error,
 					LoadLocalString("Component_ErrorRequired",
 						"Name",
@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -584,7 +584,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
 					}
 					break;
 				case "ASSETSEGMENTDEFNKEY":
@@ -610,7 +610,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 					break;
 				case "DESCRIPTION":
@@ -634,7 +634,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				case "MAXSEGFT":
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Double",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Double",System.Convert.ToString(value)));
 					}
 					break;
 				case "MAXSEGM":
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Double",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Double",System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -706,7 +706,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -730,7 +730,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
 					}
 					break;
 				case "NAME":
@@ -754,7 +754,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultCode.Component_InvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement
 		}
 
         #region Client visibility for data store
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Standard)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -549,7 +549,7 @@ namespace Welririx.AssetManagement
 			get { return "Asset Management"; }
 		}
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.ClientAccessOnly)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement
 						// key 1 instead of null.
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetSegmentDefinitionCriteria";
-						oTable.TableType = TableType.ASST;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn oColADDBY = new SchemaColumn();
 						oColADDBY.Name = "ADDBY";

@@ -79,7 +79,7 @@ namespace Welririx.AssetManagement
     /// <summary>
     /// Property UnderlyingDataStore
     /// </summary>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.FullyVisible)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
     public override IComponentData UnderlyingDataStore
     {
       get { return _assetSegmentDefinitionCriteriaBaseData; }

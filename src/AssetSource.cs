@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.BatchManager;
 using Welririx.Core.BatchManager.Generation;
 using Welririx.Core.Business;

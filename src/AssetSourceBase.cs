@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.BatchManager;
 using Welririx.Core.BatchManager.Generation;
 using Welririx.Core.Business;
@@ -99,7 +99,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 		get	{ return @"Asset Management"; }
 	}
 
-	[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+	[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 	public override IComponentData UnderlyingDataStore
 	{
 		get	{ return _assetSourceBaseData; }
@@ -566,7 +566,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 
 	[Serializable()]
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0","8.4.0.0")]
-	public class AssetSourceBaseData : ComponentCodeData<AssetSourceBaseData>
+	public class AssetSourceBaseData : ComponentCodeData<AssetSourceBaseData>, IComponentCodeData
 	{
 		#region IComponentCodeData Members
 

@@ -12,8 +12,7 @@ using Welririx.Core.Data;
 using Welririx.Core.Rules;
 using Welririx.Core.Utilities;
 using Welririx.Core.Utilities.Caching;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.ComponentCode.ORMap;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.Resources;
 using Welririx.BackgroundJob.Exceptions;
 using Welririx.Logging;
@@ -54,7 +53,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetTireType";
-						oTable.TableType = (TableType.VIEW_ENABLED   |  TableType.AUTO_GENERATE  |  TableType.HISTORY);
+						oTable.TableType = (TableType.Table   |  TableType.Table  |  TableType.Table);
 
 						// Setup the SchemaColumns
 						SchemaColumn lColumn = null;
@@ -210,7 +209,7 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		[Serializable]
 		[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-		public class AssetTireTypeBaseData : ComponentCodeData<AssetTireTypeBase.AssetTireTypeBaseData> 
+		public class AssetTireTypeBaseData : ComponentCodeData<AssetTireTypeBase.AssetTireTypeBaseData>, IComponentCodeData
 		{
 			#region Constructor
 			public AssetTireTypeBaseData() : base(8) {}
@@ -481,7 +480,7 @@ namespace Welririx.AssetManagement
 		#endregion
 
 		#region UnderlyingDataStore
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ServerOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement
                     oResult += RollBackTransaction("A_1048_1655");
                     // The caught exception is wrapped as ADD_FAILURE so callers get a Result
                     // instead of a thrown exception.
-                    oResult += new Result((long)ResultCode.ADD_FAILURE, ResultSeverity.Error, e);
+                    oResult += new Result((long)ResultCode.Component_ErrorAddingObjectSQL, ResultSeverity.Error, e);
                 }
             }
 
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement
                     // Rolls back before recording UPDATE_FAILURE so no partial update stays
                     // pending.
                     oResult += RollBackTransaction("U_1048_1655");
-                    oResult += new Result((long)ResultCode.UPDATE_FAILURE, ResultSeverity.Error, e);
+                    oResult += new Result((long)ResultCode.Component_ErrorUpdatingObjectSQL, ResultSeverity.Error, e);
                 }
             }
 
@@ -179,7 +179,7 @@ namespace Welririx.AssetManagement
                     // Rolls back before recording DELETE_FAILURE so no partial delete stays
                     // pending.
                     oResult += RollBackTransaction("D_1048_1655");
-                    oResult += new Result((long)ResultCode.DELETE_FAILURE, ResultSeverity.Error, e);
+                    oResult += new Result((long)ResultCode.Component_ErrorDeletingObjectSQL, ResultSeverity.Error, e);
                 }
             }
 

@@ -907,7 +907,7 @@ namespace Welririx.AssetManagement
 		}
 
 		
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)] 
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)] 
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetTiresBaseData; }
@@ -931,11 +931,11 @@ namespace Welririx.AssetManagement
 			if (this.Asset.IsNullRec || (IsNull("COMPKEY")) || (!checkResult.IsSuccess))
 			{
 				result = result.Add(checkResult);
-				result = result.Add(new Result(1655001, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired", "Asset", "AssetTires")));
+				result = result.Add(new Result(1655001, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", "Asset", "AssetTires")));
 			}
 			if (IsNull("ASSETTIREKEY") && (ComponentStatus != ComponentProcessStatus.INSERTED)) 
 			{
-				result = result.Add(new Result(1655000, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired", "AssetTireKey", "AssetTires")));
+				result = result.Add(new Result(1655000, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", "AssetTireKey", "AssetTires")));
 			}
 			
 			return result;
@@ -954,12 +954,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655002, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
+					result = result.Add(new Result(1655002, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("COMPKEY") && !(this.Asset.IsEffective) && this.Asset.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 				{	
@@ -972,12 +972,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655003, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "TireManufacturer")));
+					result = result.Add(new Result(1655003, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "TireManufacturer")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("TIREMFGKEY") && !(this.TireManufacturer.IsEffective) && this.TireManufacturer.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "TireManufacturer")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "TireManufacturer")));
 				}
 				else
 				{	
@@ -990,12 +990,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655004, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "TirePosition")));
+					result = result.Add(new Result(1655004, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "TirePosition")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("TIREPOS") && !(this.TirePosition.IsEffective) && this.TirePosition.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "TirePosition")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "TirePosition")));
 				}
 				else
 				{	
@@ -1008,12 +1008,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655005, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "TireType")));
+					result = result.Add(new Result(1655005, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "TireType")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("TIRETYPE") && !(this.TireType.IsEffective) && this.TireType.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "TireType")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "TireType")));
 				}
 				else
 				{	
@@ -1026,12 +1026,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655006, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "TreadType")));
+					result = result.Add(new Result(1655006, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "TreadType")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("TREADTYPE") && !(this.TreadType.IsEffective) && this.TreadType.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "TreadType")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "TreadType")));
 				}
 				else
 				{	
@@ -1044,12 +1044,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655007, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "WheelManufacturer")));
+					result = result.Add(new Result(1655007, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "WheelManufacturer")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("WHLMFGKEY") && !(this.WheelManufacturer.IsEffective) && this.WheelManufacturer.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "WheelManufacturer")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "WheelManufacturer")));
 				}
 				else
 				{	
@@ -1062,12 +1062,12 @@ namespace Welririx.AssetManagement
 
 				if (!checkResult.IsSuccess)
 				{
-					result = result.Add(new Result(1655008, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", "WheelType")));
+					result = result.Add(new Result(1655008, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", "WheelType")));
 					result = result.Add(checkResult);
 				}
 				else if (IsDirty("WHLTYPE") && !(this.WheelType.IsEffective) && this.WheelType.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", "WheelType")));
+					result = result.Add(new Result(2029, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", "WheelType")));
 				}
 				else
 				{	
@@ -1293,7 +1293,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetTires";
-						oTable.TableType = TableType.TRANSACTION;
+						oTable.TableType = TableType.Table;
 						SchemaColumn c;
 						c = new SchemaColumn();
 						c.Name = "ADDBY";

@@ -600,7 +600,7 @@ namespace Welririx.AssetManagement
 		/// Gets the underlying data store for this component.
 		/// </summary>
 		/// <remarks>This is for Welririx internal use. Do not call.</remarks>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Limited)]  // Do Not Remove (Hides this property as it is an internal usage property)
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]  // Do Not Remove (Hides this property as it is an internal usage property)
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetTiresBaseData; }
@@ -762,7 +762,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+							oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
@@ -801,7 +801,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+                            oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                                 LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
@@ -834,7 +834,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+							oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
@@ -873,7 +873,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+                            oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                                 LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
@@ -906,7 +906,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+                            oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                                 LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
@@ -939,7 +939,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+                            oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                                 LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+							oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
@@ -1005,7 +1005,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Result((long)ResultCode.AssetTires_COLUMN_INVALID_VALUE, ResultSeverity.Error,
+                            oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                                 LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;

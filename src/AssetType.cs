@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement
 
         #region Properties
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Debug)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public AssetManagementConfig Configuration
         {
             get
@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement
             return _config;
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Debug)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public AssetTypeConfigElement AssetTypeConfiguration
         {
             get
@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement
                         _typeConfigElement = Configuration.Config.GetAssetTypeById(AssetType);
                         if (_typeConfigElement == null)
                         {
-                            ServerApplication.LogEntry(ResultSeverity.Severe, string.Format("Unable to find AssetType configuration for {0}.  Creating a new node.", AssetType));
+                            ServerApplication.LogEntry(ResultSeverity.Fatal, string.Format("Unable to find AssetType configuration for {0}.  Creating a new node.", AssetType));
                             // No node exists for this type id yet, so one is built in the writable
                             // clone under the default "Configured Assets" family with the agency
                             // licence. It lives only in memory until something saves the
@@ -301,7 +301,7 @@ namespace Welririx.AssetManagement
             return (AssetTypeLicense != null && this.UserInfo.HasPurchasedServerLicense(AssetTypeLicense));
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public FamilyConfigElement Family
         {
             get
@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement
             Configuration.Config.Families.RemoveChildFromParent(parentType.AssetType, this.AssetType);
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public NodeConfigElement BrowserNode
         {
             get
@@ -1915,7 +1915,7 @@ namespace Welririx.AssetManagement
             return RemoveAssetMoniker;
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public Result ActivateAssetType()
         {
             Result RC = Result.Success;
@@ -1962,7 +1962,7 @@ namespace Welririx.AssetManagement
             return RC;
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public Result ExpireAssetType()
         {
             Result RC = Result.Success;
@@ -2050,7 +2050,7 @@ namespace Welririx.AssetManagement
             return RC;
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Debug)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public Result CheckConfigFileForAssetType()
         {
             Result RC = Result.Success;
@@ -2068,7 +2068,7 @@ namespace Welririx.AssetManagement
                     RC +=
                         new Result(
                         AssetTypeConfigMissingCode,
-                        ResultSeverity.Moderate,
+                        ResultSeverity.Warning,
                         retMsg);
                 }
                 else if (String.Compare(typeConf.ShortDisplayName, this.Description, true) != 0)
@@ -2077,7 +2077,7 @@ namespace Welririx.AssetManagement
                     RC +=
                         new Result(
                         AssetTypeConfigMismatchCode,
-                        ResultSeverity.Moderate,
+                        ResultSeverity.Warning,
                         retMsg);
                 }
 
@@ -2204,7 +2204,7 @@ namespace Welririx.AssetManagement
             return base.CheckChildrenInDatabase();
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override Result Add()
         {
             Result RC = BeginTransaction("A_1048_2656");
@@ -2254,7 +2254,7 @@ namespace Welririx.AssetManagement
                     // A rollback covers only the database. A configuration that has already been
                     // saved stays saved.
                     RC += RollBackTransaction("A_1048_2656");
-                    RC += new Result(UnexpectedFailureCode, ResultSeverity.Critical, e);
+                    RC += new Result(UnexpectedFailureCode, ResultSeverity.Fatal, e);
                 }
                 finally
                 {
@@ -2265,7 +2265,7 @@ namespace Welririx.AssetManagement
             return RC;
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override Result Update()
         {
             Result RC = Result.Success;
@@ -2273,7 +2273,7 @@ namespace Welririx.AssetManagement
             // System types and blank records are rejected before any transaction begins.
             if (!this.CanModify())
             {
-                RC = new Result(ComponentCannotBeModifiedCode, ResultSeverity.Critical, "Asset Type cannot be updated.");
+                RC = new Result(ComponentCannotBeModifiedCode, ResultSeverity.Fatal, "Asset Type cannot be updated.");
             }
             else
             {
@@ -2321,7 +2321,7 @@ namespace Welririx.AssetManagement
                     catch (Exception e)
                     {
                         RC += this.RollBackTransaction("U_1048_2656");
-                        RC += new Result(UnexpectedFailureCode, ResultSeverity.Critical, e);
+                        RC += new Result(UnexpectedFailureCode, ResultSeverity.Fatal, e);
 
                     }
                 }
@@ -2331,14 +2331,14 @@ namespace Welririx.AssetManagement
         }
 
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override Result Delete()
         {
             Result RC = Result.Success;
 
             if (!this.CanModify())
             {
-                RC = new Result(ComponentCannotBeModifiedCode, ResultSeverity.Critical, "Asset Type cannot be deleted.");
+                RC = new Result(ComponentCannotBeModifiedCode, ResultSeverity.Fatal, "Asset Type cannot be deleted.");
             }
             else
             {
@@ -2373,7 +2373,7 @@ namespace Welririx.AssetManagement
                     catch (Exception e)
                     {
                         RC += this.RollBackTransaction("D_1048_2656");
-                        RC += new Result(UnexpectedFailureCode, ResultSeverity.Critical, e);
+                        RC += new Result(UnexpectedFailureCode, ResultSeverity.Fatal, e);
                     }
                 }
             }

@@ -216,7 +216,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
     }
 
     
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]    
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]    
     public override IComponentData UnderlyingDataStore
     {
         get { return _assetTypeAttributeBaseData; }
@@ -243,7 +243,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
         if (AssetType.IsNullRec || IsNull("COMPTYPE") || !childResult.IsSuccess)
         {
             result = result.Add(childResult);
-            result = result.Add(new Result(1038002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {"AssetType", "AssetTypeAttribute"})));	
+            result = result.Add(new Result(1038002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssetType", "AssetTypeAttribute"})));	
         }
             if (Attribute != null)
             {
@@ -252,7 +252,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
         if (Attribute.IsNullRec || IsNull("ATTRIBUTEKEY") || !childResult.IsSuccess)
         {
             result = result.Add(childResult);
-            result = result.Add(new Result(1038000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {"Attribute", "AssetTypeAttribute"})));	
+            result = result.Add(new Result(1038000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"Attribute", "AssetTypeAttribute"})));	
         }
 
         return result;
@@ -275,12 +275,12 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
                 if (!childResult.IsSuccess)
                 {
                     // Invalid ID, no inheritence should be done.
-				    result = result.Add( new Result(1038003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AssetType"})));	
+				    result = result.Add( new Result(1038003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"AssetType"})));	
 				    result = result.Add( childResult );
                }
 			    else if ( this.IsDirty("COMPTYPE") && AssetType.IsEffective == false && ((IReadOnlyComponent)AssetType).IsLoaded )	
 			    {	
-				    result = result.Add( new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"AssetType"}))); 
+				    result = result.Add( new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"AssetType"}))); 
 			    }				
                 else{
                     // Call the setter to set Key values to match child keys.
@@ -293,12 +293,12 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
                 if (!childResult.IsSuccess)
                 {
                     // Invalid ID, no inheritence should be done.
-				    result = result.Add( new Result(1038001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Attribute"})));	
+				    result = result.Add( new Result(1038001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[] {"Attribute"})));	
 				    result = result.Add( childResult );
                }
 			    else if ( this.IsDirty("ATTRIBUTEKEY") && Attribute.IsEffective == false && ((IReadOnlyComponent)Attribute).IsLoaded )	
 			    {	
-				    result = result.Add( new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attribute"}))); 
+				    result = result.Add( new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Attribute"}))); 
 			    }				
                 else{
                     // Call the setter to set Key values to match child keys.
@@ -628,7 +628,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
 		            oTable.ProductFamily = "AssetManagement";
 		            oTable.HasNullRec = true;
 		            oTable.Moniker = "Welririx.AssetManagement.AssetTypeAttribute";
-		            oTable.TableType = TableType.LinkTable;
+		            oTable.TableType = TableType.Table;
 
 					SchemaColumn oColumn;
                     

@@ -199,7 +199,7 @@ namespace Welririx.AssetManagement {
     /// <summary>
     /// Returns the UnderlyingDataStore interface used by the component for default data access.
     /// </summary>
-    [ClientVisibility( ClientVisibility.VisibilityLevel.Hidden )]
+    [ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
     public override IComponentData UnderlyingDataStore
     {
       get { return _assetTypeAttributeBaseData; }

@@ -421,7 +421,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
  /// Returns the class of the underlyingData being used
  /// This API is not suppose to work on the client side
  /// </summary>
- [ClientVisibility(ClientVisibility.VisibilityLevel.Server)]
+ [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
  public override IComponentData UnderlyingDataStore{
   get{
    return _assetTypeBaseData;
@@ -605,7 +605,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
      oTable.ProductFamily = @"AssetManagement";
      oTable.HasNullRec = true;
      oTable.Moniker = "Welririx.AssetManagement.AssetType";
-     oTable.TableType = TableType.Base;
+     oTable.TableType = TableType.Table;
 
      // set up the columns
 

@@ -312,7 +312,7 @@ namespace Welririx.AssetManagement
 			}
 
 
-			[ClientVisibility( ClientVisibility.VisibilityLevel.ObjectReadOnly )]
+			[ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
             public AssetManagementConfig Configuration
             {
                 get

@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement
 		/// DataSet for direct manipulation. This is generally only used internally by
 		/// the framework. You would not use this.
 		/// </summary>
-		[ClientVisibility( ClientVisibility.VisibilityLevel.UserReadOnly )]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetTypeBaseData; }

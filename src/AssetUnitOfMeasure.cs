@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 
 namespace Welririx.AssetManagement
 {

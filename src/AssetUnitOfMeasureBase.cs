@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement
@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement
             get  { return @"Asset Management"; }
         }
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.PublicVisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get { return this._assetUnitOfMeasureBaseData; }
@@ -278,7 +278,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement"; 
                         oTable.HasNullRec = true; 
                         oTable.Moniker = "Welririx.AssetManagement.AssetUnitOfMeasure";
-                        oTable.TableType = TableType.Standard;
+                        oTable.TableType = TableType.Table;
                         
         	            SchemaColumn oColADDBY = new SchemaColumn();
         	            oColADDBY.Name = "ADDBY";

@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement
 
 		#region Public methods
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.APPLICATION_SERVER)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get
@@ -208,7 +208,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				default:

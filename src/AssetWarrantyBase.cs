@@ -620,7 +620,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 		///          Some consumer objects need access to those data values directly. This method is that access. 
 		///          Manipulating this data directly will really alter the object. Use with caution. This method 
 		///          will return null if there is not data to return</summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.COMPLETELY_INVISIBLE)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetWarrantyBaseData; }
@@ -851,7 +851,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetWarranty";
-						oTable.TableType = TableType.Primary;
+						oTable.TableType = TableType.Table;
 
 						//Add new columns to this hash
 						Welririx.Core.Data.SchemaColumn oColumn;

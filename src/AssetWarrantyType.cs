@@ -2,7 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.Security;
 using Welririx.Core.Utils;
 using System.Xml.Serialization;

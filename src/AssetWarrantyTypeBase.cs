@@ -2,7 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
+using static Welririx.Core.ComponentCode;
 using Welririx.Core.Security;
 using Welririx.Core.Utils;
 using System.Xml.Serialization;
@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement
         /// Gets the underlying data store.
         /// </summary>
         /// <value>The underlying data store.</value>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.External)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _assetWarrantyTypeBaseData; }
@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.AssetWarrantyType";
-                        oTable.TableType = TableType.PublicRefCodeOrNonRef;
+                        oTable.TableType = TableType.Table;
 
             
                         SchemaColumn sc;

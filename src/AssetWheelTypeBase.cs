@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.PublicClient)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -214,7 +214,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.AssetWheelType";
-						oTable.TableType = TableType.UserMaint;
+						oTable.TableType = TableType.Table;
 						SchemaColumn oColumn;
 						oColumn = new SchemaColumn();
 						oColumn.Name = "ADDBY";

@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement
 		/// Returns the underlying data object for this <see cref="IReadOnlyComponent"/> component or <see langword="null"/> if the component does not have a data-store.
 		/// </summary>
 		/// <seealso cref="Welririx.Core.Attributes.ClientVisibility" />
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Public)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _assetWheelTypeBaseData; }

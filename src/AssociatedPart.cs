@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement
                     result += this.RollBackTransaction("A_1048_2544");
                     // Result code 2031 marks an exception during add; update and delete use 2032
                     // and 2033.
-                    result += new Result(2031, Welririx.Core.ResultSeverity.Severe, ex);
+                    result += new Result(2031, Welririx.Core.ResultSeverity.Fatal, ex);
                 }
             }
             return result;
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement
                 {
                     // As in Add, roll back first, then report the exception with its own code.
                     result += this.RollBackTransaction("U_1048_2544");
-                    result += new Result(2032, Welririx.Core.ResultSeverity.Severe, ex);
+                    result += new Result(2032, Welririx.Core.ResultSeverity.Fatal, ex);
                 }
             }
             return result;
@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement
                 {
                     // As in Add, roll back first, then report the exception with its own code.
                     result += this.RollBackTransaction("D_1048_2544");
-                    result += new Result(2033, Welririx.Core.ResultSeverity.Severe, ex);
+                    result += new Result(2033, Welririx.Core.ResultSeverity.Fatal, ex);
                 }
             }
             return result;

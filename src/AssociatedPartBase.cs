@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement
 						newTable.ProductFamily = @"AssetManagement";
 						newTable.HasNullRec = false;
 						newTable.Moniker = @"Welririx.AssetManagement.AssociatedPart";
-						newTable.TableType = TableType.Business;
+						newTable.TableType = TableType.Table;
 
 						SchemaColumn addByCol = new SchemaColumn();
 						addByCol.Name = @"ADDBY";
@@ -1073,7 +1073,7 @@ namespace Welririx.AssetManagement
 		/// Returns the data storage structure containing all of the values currently stored 
 		/// in the component.
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Private)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

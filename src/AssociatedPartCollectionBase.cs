@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement
         /// Gets the underlying data store for the class.
         /// </summary>
         /// <value>The underlying data store object.</value>
-        [ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.None)]
+        [ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -299,7 +299,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
+                        result = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
                     }
                     break;
                 case "PRTKEY":
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
+                        result = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
                     }
                     break;
                 default:

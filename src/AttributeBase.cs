@@ -437,7 +437,7 @@ namespace Welririx.AssetManagement
 						sta.ProductFamily = "AssetManagement";
 						sta.HasNullRec = true;
 						sta.Moniker = "Welririx.AssetManagement.Attribute";
-						sta.TableType = TableType.Component;
+						sta.TableType = TableType.Table;
 						SchemaColumn stc_addby = new SchemaColumn();
 						stc_addby.Name = "ADDBY";
 						stc_addby.CommonID = "AddedBy";

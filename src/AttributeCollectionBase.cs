@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Access to underlying data store
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.InternalAccessOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						rs = new Result(28011, ResultSeverity.InternalInform, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						rs = new Result(28011, ResultSeverity.Information, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -122,7 +122,7 @@ namespace Welririx.AssetManagement
 		//============================================================================================
 		/// <exclude />
 		/// <summary>Returns the underlying data store of the current component.</summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.PrivateVisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _attributeTypeBaseData; }

@@ -762,7 +762,7 @@ namespace Welririx.AssetManagement
     }
     #endregion  // Public Properties
 
-    [ClientVisibility(ClientVisibility.VisibilityLevel.COMPLETE)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
     public override IComponentData UnderlyingDataStore
     {
       get
@@ -1065,7 +1065,7 @@ namespace Welririx.AssetManagement
             oTable.ProductFamily = "AssetManagement";
             oTable.HasNullRec = true;
             oTable.Moniker = "Welririx.AssetManagement.AverageMonthlyUsageRun";
-            oTable.TableType = TableType.BusinessData;
+            oTable.TableType = TableType.Table;
 
             // create the columns
             SchemaColumn column;

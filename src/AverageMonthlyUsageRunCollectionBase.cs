@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// Gets the underlying data store for the collection.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get

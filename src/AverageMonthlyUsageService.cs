@@ -90,7 +90,7 @@ namespace Welririx.AssetManagement {
           throw new ResultException( result );
         }
       } else {
-        result += new Result( typeof( AverageMonthlyUsageService ), ExceptionProcessKeys.UnhandledException, ResultSeverity.Severe , "The asset is not defined. StackTrace=" + Environment.StackTrace );
+        result += new Result( typeof( AverageMonthlyUsageService ), ExceptionProcessKeys.UnhandledException, ResultSeverity.Fatal , "The asset is not defined. StackTrace=" + Environment.StackTrace );
       }
       return result;
     } // GetReadings
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement {
       } else {
         // A component type that isn't an IAvgMonthlyUsageAsset gets a Severe result instead of an
         // exception, and assets is left unloaded.
-        result += new Result( typeof( AverageMonthlyUsageService ), ExceptionProcessKeys.UnhandledException, ResultSeverity.Severe , "The asset is not eligible for Average monthly usage calculation. StackTrace=" + Environment.StackTrace );
+        result += new Result( typeof( AverageMonthlyUsageService ), ExceptionProcessKeys.UnhandledException, ResultSeverity.Fatal , "The asset is not eligible for Average monthly usage calculation. StackTrace=" + Environment.StackTrace );
       }
       return result;
     } //GetAssets

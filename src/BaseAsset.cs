@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement
       }
 
       [Obsolete("This property has been deprecated, use SpecialInstructions")]
-      [ClientVisibility(ClientVisibility.VisibilityLevel.DoNotExpose)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       public string Comments
       {
          get
@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement
 
       #region private
 
-      [ClientVisibility(ClientVisibility.VisibilityLevel.DoNotExpose)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       protected override Result CheckChildrenInDatabase()
       {
          Result oResult = Result.Success;
@@ -429,7 +429,7 @@ namespace Welririx.AssetManagement
 
       #region Schema Building
 
-      [ClientVisibility(ClientVisibility.VisibilityLevel.DoNotExpose)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       protected override Result AppendParentClassColumnsToSchema(ref SchemaTable oTable)
       {
          Result oResult = Result.Success;
@@ -462,7 +462,7 @@ namespace Welririx.AssetManagement
       /// Adds the master asset first so its key exists, then the detail with that key, all in one
       /// transaction so a failure leaves neither row behind.
       /// </summary>
-      [ClientVisibility(ClientVisibility.VisibilityLevel.DoNotExpose)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       public override Result Add()
       {
          Result oResult = Result.Success;
@@ -514,7 +514,7 @@ namespace Welririx.AssetManagement
       /// Updates the master asset, then the detail, then any network records that show this asset's
       /// ID, inside one transaction.
       /// </summary>
-      [ClientVisibility(ClientVisibility.VisibilityLevel.DoNotExpose)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       public override Result Update()
       {
          Result oResult = Result.Success;
@@ -647,7 +647,7 @@ namespace Welririx.AssetManagement
       /// <summary>
       /// Expires the Asset which corresponds to this Detail.
       /// </summary>
-      [ClientVisibility(ClientVisibility.VisibilityLevel.DoNotExpose)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       public override Result Delete()
       {
          // We do not want to allow Assets to be deleted as this would potentially orphan many additional records. 

@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement
         #endregion
         public EquipmentAsset() : base() { }
         public EquipmentAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Friendly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override Result Add()
 		{
 			Result retVal = Result.Success;
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement
 			}
 			return retVal;
 		}
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Friendly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public Result Add(DateTime EffectiveDate)
 		{
 			Result retVal = Result.Success;
@@ -347,7 +347,7 @@ namespace Welririx.AssetManagement
 			return retVal;
 		}
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Friendly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override Result Update()
 		{
 			Result retVal = Result.Success;
@@ -422,7 +422,7 @@ namespace Welririx.AssetManagement
 			return retVal;
 		}
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Friendly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public Result Update(DateTime EffectiveDate)
 		{
 			Result retVal = Result.Success;
@@ -487,7 +487,7 @@ namespace Welririx.AssetManagement
 			return retVal;
 		}
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Friendly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public Result UpdateAssetOnly()
 		{
 			Result retVal = Result.Success;
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement
 				{
 					customerPassed = false;
 					hasPassed &= customerPassed;
-					retVal += new Result(this, 4610006, ResultSeverity.ValidationError, "PositionNotValid");
+					retVal += new Result(this, 4610006, ResultSeverity.Error, "PositionNotValid");
 				}
 				else
 				{
@@ -561,7 +561,7 @@ namespace Welririx.AssetManagement
 						{
 							customerPassed = false;
 							hasPassed &= customerPassed;
-							retVal += new Result(this, 4610003, ResultSeverity.ValidationError, "NoPositionFound");
+							retVal += new Result(this, 4610003, ResultSeverity.Error, "NoPositionFound");
 						}
 						else
 						{
@@ -577,7 +577,7 @@ namespace Welririx.AssetManagement
 							{
 								customerPassed = false;
 								hasPassed &= customerPassed;
-								retVal += new Result(this, 4610004, ResultSeverity.ValidationError, "MaxPositionExceeded");
+								retVal += new Result(this, 4610004, ResultSeverity.Error, "MaxPositionExceeded");
 							}
 						}
 						if (retVal.IsSuccess)
@@ -607,7 +607,7 @@ namespace Welririx.AssetManagement
 										{
 											customerPassed = false;
 											hasPassed &= customerPassed;
-											retVal += new Result(this, 4610005, ResultSeverity.ValidationError, "AlreadyInstalledAtPosition");
+											retVal += new Result(this, 4610005, ResultSeverity.Error, "AlreadyInstalledAtPosition");
 										}
 									}
 								}

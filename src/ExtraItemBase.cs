@@ -170,7 +170,7 @@ namespace Welririx.AssetManagement
         }
 
         /// <summary>component data.Provides semi type safe access to underlying data</summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ClientFull)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement
                         pTable.Moniker          = "Welririx.AssetManagement.ExtraItem";
 
                         //	get Table Type 
-                        pTable.TableType        = TableType.Main;
+                        pTable.TableType        = TableType.Table;
 
                         SchemaColumn coADDBY = new SchemaColumn();
                         coADDBY.Name                = "ADDBY";

@@ -336,7 +336,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Returns the data storage of the component.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get { return this._failureBaseData; }

@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement {
                 return "Asset Management";
             }
         }
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -494,7 +494,7 @@ namespace Welririx.AssetManagement {
 	                    oTable.ProductFamily="AssetManagement";
 	                    oTable.HasNullRec = true;
 	                    oTable.Moniker = "Welririx.AssetManagement.Failure";
-	                    oTable.TableType = TableType.ConfigurableData;
+	                    oTable.TableType = TableType.Table;
 	                    SchemaColumn oCol;
 	                    oCol = new SchemaColumn();
 		                    oCol.Name = "ADDBY";

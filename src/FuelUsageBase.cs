@@ -853,7 +853,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.SYSTEM)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get
@@ -874,7 +874,7 @@ namespace Welririx.AssetManagement
 			if (((Welririx.Core.Business.IComponent)this.Asset).IsNullRec || this.IsNull("COMPKEY") || resultBase2.IsSuccess == false)
 			{
 				resultBase = resultBase.Add(resultBase2);
-				resultBase = resultBase.Add(new Welririx.Core.Result(1665001L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired", new string[] 
+				resultBase = resultBase.Add(new Welririx.Core.Result(1665001L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] 
 				{
 					"Asset", 
 					"FuelUsage"
@@ -882,7 +882,7 @@ namespace Welririx.AssetManagement
 			}
 			if (this.IsNull("ASSFUELKEY") && base.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Create)
 			{
-				resultBase = resultBase.Add(new Welririx.Core.Result(1665000L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorRequired", new string[] 
+				resultBase = resultBase.Add(new Welririx.Core.Result(1665000L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] 
 				{
 					"FuelKey", 
 					"FuelUsage"
@@ -901,7 +901,7 @@ namespace Welririx.AssetManagement
 				resultBase2 = ((Welririx.Core.Business.IComponent)this.Asset).CheckInDatabase();
 				if (!resultBase2.IsSuccess)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(1665002L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(1665002L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 					{
 						"Asset"
 					})));
@@ -909,7 +909,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (this.IsDirty("COMPKEY") && !((Welririx.Core.Business.IComponent)this.Asset).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.Asset).IsLoaded)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
 					{
 						"Asset"
 					})));
@@ -924,7 +924,7 @@ namespace Welririx.AssetManagement
 				resultBase2 = ((Welririx.Core.Business.IComponent)this.DestinationBudgetKey).CheckInDatabase();
 				if (!resultBase2.IsSuccess)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(1665003L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(1665003L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 					{
 						"DestinationBudgetKey"
 					})));
@@ -932,7 +932,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (this.IsDirty("DSTBGTKEY") && !((Welririx.Core.Business.IComponent)this.DestinationBudgetKey).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.DestinationBudgetKey).IsLoaded)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
 					{
 						"DestinationBudgetKey"
 					})));
@@ -947,7 +947,7 @@ namespace Welririx.AssetManagement
 				resultBase2 = ((Welririx.Core.Business.IComponent)this.FilledBy).CheckInDatabase();
 				if (!resultBase2.IsSuccess)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(1665004L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(1665004L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 					{
 						"FilledBy"
 					})));
@@ -955,7 +955,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (this.IsDirty("FILLEMP") && !((Welririx.Core.Business.IComponent)this.FilledBy).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.FilledBy).IsLoaded)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
 					{
 						"FilledBy"
 					})));
@@ -970,7 +970,7 @@ namespace Welririx.AssetManagement
 				resultBase2 = ((Welririx.Core.Business.IComponent)this.FilledLocation).CheckInDatabase();
 				if (!resultBase2.IsSuccess)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(1665005L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(1665005L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 					{
 						"FilledLocation"
 					})));
@@ -978,7 +978,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (this.IsDirty("FILLLOC") && !((Welririx.Core.Business.IComponent)this.FilledLocation).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.FilledLocation).IsLoaded)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
 					{
 						"FilledLocation"
 					})));
@@ -993,7 +993,7 @@ namespace Welririx.AssetManagement
 				resultBase2 = ((Welririx.Core.Business.IComponent)this.FuelType).CheckInDatabase();
 				if (!resultBase2.IsSuccess)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(1665006L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(1665006L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 					{
 						"FuelType"
 					})));
@@ -1001,7 +1001,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (this.IsDirty("FUELTYPE") && !((Welririx.Core.Business.IComponent)this.FuelType).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.FuelType).IsLoaded)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
 					{
 						"FuelType"
 					})));
@@ -1016,7 +1016,7 @@ namespace Welririx.AssetManagement
 				resultBase2 = ((Welririx.Core.Business.IComponent)this.SourceBudgetKey).CheckInDatabase();
 				if (!resultBase2.IsSuccess)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(1665007L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(1665007L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] 
 					{
 						"SourceBudgetKey"
 					})));
@@ -1024,7 +1024,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (this.IsDirty("SRCBGTKEY") && !((Welririx.Core.Business.IComponent)this.SourceBudgetKey).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.SourceBudgetKey).IsLoaded)
 				{
-					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Critical, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
+					resultBase = resultBase.Add(new Welririx.Core.Result(2029L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorNotEffective", new string[] 
 					{
 						"SourceBudgetKey"
 					})));
@@ -1305,7 +1305,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.FuelUsage";
-						oTable.TableType = Welririx.Core.Data.TableType.SETUP;
+						oTable.TableType = Welririx.Core.Data.TableType.Table;
 
 						Welririx.Core.Data.SchemaColumn column;
 

@@ -354,7 +354,7 @@ m_sTableName = "ASSETFUEL";
         #endregion
 
         #region Internal Properties
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.VisibleToProxyProject)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _fuelUsageBaseData; } 

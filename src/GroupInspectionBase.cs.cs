@@ -604,12 +604,12 @@ namespace Welririx.AssetManagement {
 			componentResult = this.AssetType.CheckInDatabase();
 			if(!componentResult.IsSuccess) 
 			{
-				oResult = oResult.Add(new Welririx.Core.Result(6866000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "AssetType")));
+				oResult = oResult.Add(new Welririx.Core.Result(6866000, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", "AssetType")));
 				oResult = oResult.Add(componentResult);
 			} 
 			else if (IsDirty("COMPTYPE") && !this.AssetType.IsEffective && ((IReadOnlyComponent)this.AssetType).IsLoaded)
 			{
-				oResult = oResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
+				oResult = oResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
 			}
 			else {
 				this.AssetType = this.AssetType;

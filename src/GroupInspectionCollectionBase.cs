@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// The underlying data object that is used to store values for this component.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Debug)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement
 
               String strTemp = "";
               result = LoadLocalString(out strTemp, "ChargeToGTChargeFrom");
-              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Info, strTemp));
+              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
             }
             else
             {
@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement
             {
               String strTemp = "";
               result = LoadLocalString(out strTemp, "ChargeToGTChargeFrom");
-              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Info, strTemp));
+              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
             }
             else
             {

@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement
         /// Gets data store.
         /// </summary>        
         /// <value>The data store.</value>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.PUBLIC)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore
         {
             get 

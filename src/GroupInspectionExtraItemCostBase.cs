@@ -541,7 +541,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// BMO's underlying data store
         /// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VISIBLE)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -636,7 +636,7 @@ namespace Welririx.AssetManagement
 
 			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.NULL_RECORD)
 			{
-				res = res.Add(new Result(512442440697602L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", "CostKey", "GroupInspectionExtraItemCost")));
+				res = res.Add(new Result(512442440697602L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "GroupInspectionExtraItemCost")));
 			}
 
 			if(GroupInspection!=null) 
@@ -647,7 +647,7 @@ namespace Welririx.AssetManagement
 			if (GroupInspection.IsNullRec || IsNull("GRPINSPKEY") || !result.IsSuccess)
 			{
 				res = res.Add(result);
-				res = res.Add(new Result(512442440697603L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", "GroupInspection", "GroupInspectionExtraItemCost")));
+				res = res.Add(new Result(512442440697603L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "GroupInspection", "GroupInspectionExtraItemCost")));
 			}
 
 			return res;
@@ -673,12 +673,12 @@ namespace Welririx.AssetManagement
 				result = DestinationBudgetKey.CheckInDatabase();
 				if (!result.IsSuccess)
 				{
-					res = res.Add(new Result(512442440697604L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", "DestinationBudgetKey")));
+					res = res.Add(new Result(512442440697604L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "DestinationBudgetKey")));
 					res = res.Add(result);
 				}
 				else if (IsDirty("DSTBGTKEY") && !DestinationBudgetKey.IsEffective && ((IReadOnlyComponent) DestinationBudgetKey).IsLoaded )
 				{
-					res = res.Add(new Result(2029L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "DestinationBudgetKey")));
+					res = res.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "DestinationBudgetKey")));
 				}
 				else
 				{
@@ -690,12 +690,12 @@ namespace Welririx.AssetManagement
 				result = ExtraItem.CheckInDatabase();
 				if (!result.IsSuccess)
 				{
-					res = res.Add(new Result(512442440697605L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", "ExtraItem")));
+					res = res.Add(new Result(512442440697605L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ExtraItem")));
 					res = res.Add(result);
 				}
 				else if (IsDirty("EXTRAITEM") && !ExtraItem.IsEffective && ((IReadOnlyComponent) ExtraItem).IsLoaded )
 				{
-					res = res.Add(new Result(2029L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "ExtraItem")));
+					res = res.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ExtraItem")));
 				}
 				else
 				{
@@ -707,12 +707,12 @@ namespace Welririx.AssetManagement
 				result = GroupInspection.CheckInDatabase();
 				if (!result.IsSuccess)
 				{
-					res = res.Add(new Result(512442440697606L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", "GroupInspection")));
+					res = res.Add(new Result(512442440697606L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "GroupInspection")));
 					res = res.Add(result);
 				}
 				else if (IsDirty("GRPINSPKEY") && !GroupInspection.IsEffective && ((IReadOnlyComponent) GroupInspection).IsLoaded )
 				{
-					res = res.Add(new Result(2029L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
+					res = res.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
 				}
 				else
 				{
@@ -724,12 +724,12 @@ namespace Welririx.AssetManagement
 				result = SourceBudgetKey.CheckInDatabase();
 				if (!result.IsSuccess)
 				{
-					res = res.Add(new Result(512442440697607L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", "SourceBudgetKey")));
+					res = res.Add(new Result(512442440697607L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "SourceBudgetKey")));
 					res = res.Add(result);
 				}
 				else if (IsDirty("SRCBGTKEY") && !SourceBudgetKey.IsEffective && ((IReadOnlyComponent) SourceBudgetKey).IsLoaded )
 				{
-					res = res.Add(new Result(2029L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorNotEffective", "SourceBudgetKey")));
+					res = res.Add(new Result(2029L, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "SourceBudgetKey")));
 				}
 				else
 				{
@@ -827,7 +827,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.GroupInspectionExtraItemCost";
-						oTable.TableType = TableType.OVERRIDE;
+						oTable.TableType = TableType.Table;
 
 
 
@@ -1092,7 +1092,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM" :
@@ -1117,7 +1117,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "CHRGDTTM" :
@@ -1142,7 +1142,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "CHRGDTTMTO" :
@@ -1167,7 +1167,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS" :
@@ -1192,7 +1192,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COSTKEY" :
@@ -1220,7 +1220,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "DSTBGTKEY" :
@@ -1245,7 +1245,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "EXTRAITEM" :
@@ -1270,7 +1270,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "GRPINSPKEY" :
@@ -1295,7 +1295,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY" :
@@ -1320,7 +1320,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM" :
@@ -1345,7 +1345,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "RATE" :
@@ -1370,7 +1370,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "SRCBGTKEY" :
@@ -1395,7 +1395,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "TOTCOST" :
@@ -1420,7 +1420,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "USAGE" :
@@ -1445,7 +1445,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", name , "System.Double", Convert.ToString(value)));
+						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Double", Convert.ToString(value)));
 					}
 					break;
 				default:

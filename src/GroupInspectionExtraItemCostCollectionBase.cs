@@ -290,7 +290,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		///  This section contains the data from the database for the list of properties in this class
 		/// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
 		{
 		    get 

@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement
 
 						// A user-input result makes IsSuccess false, so nothing is saved and the
 						// transaction is rolled back below.
-						ret=ret.Add(new Result(512441710457896,ResultSeverity.UserInput, GTChargeFrom));
+						ret=ret.Add(new Result(512441710457896,ResultSeverity.Error, GTChargeFrom));
 					}
 					else
 					{
@@ -182,7 +182,7 @@ namespace Welririx.AssetManagement
 						string GTChargeFrom="";
 						ret=LoadLocalString(ref GTChargeFrom, "ChargeToGTChargeFrom");
 
-						ret=ret.Add(new Result(512441710457896,ResultSeverity.UserInput, GTChargeFrom));
+						ret=ret.Add(new Result(512441710457896,ResultSeverity.Error, GTChargeFrom));
 					}
 					else
 					{

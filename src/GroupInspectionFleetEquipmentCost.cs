@@ -816,7 +816,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Provides access to the state of the component.
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Restricted)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get 
@@ -1284,7 +1284,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.GroupInspectionFleetEquipmentCost";
-						oTable.TableType = Welririx.Core.Data.TableType.Main_Rev_Yr_Seg;
+						oTable.TableType = Welririx.Core.Data.TableType.Table;
 
 						// SchemaColumns
 						Welririx.Core.Data.SchemaColumn oColumnADDBY = new Welririx.Core.Data.SchemaColumn();

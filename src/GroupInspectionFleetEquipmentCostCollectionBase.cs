@@ -362,7 +362,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// Gets the underlying data store for the component
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ClientCanView)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get

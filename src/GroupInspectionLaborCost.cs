@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement
 					// Any exception rolls back to the savepoint, and the exception is attached to
 					// the returned result as a debug entry instead of being rethrown.
 					result = result.Add(this.RollBackTransaction(AddSavePoint));
-                    result = result.Add(new Result(2031, ResultSeverity.Debug, e));
+                    result = result.Add(new Result(2031, ResultSeverity.Information, e));
 				}
 			}
 			return result;
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement
 				catch (Exception e)
 				{
 					result = result.Add(this.RollBackTransaction(DeleteSavePoint));
-                    result = result.Add(new Result(2033, ResultSeverity.Debug, e));
+                    result = result.Add(new Result(2033, ResultSeverity.Information, e));
 				}
 			}
 			return result;
@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
 				{
 					result = result.Add(this.RollBackTransaction(UpdateSavePoint));
-                    result = result.Add(new Result(2032, ResultSeverity.Debug, e));
+                    result = result.Add(new Result(2032, ResultSeverity.Information, e));
 				}
 			}
 			return result;

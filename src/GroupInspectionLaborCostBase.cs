@@ -931,7 +931,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Gets the underlying data store that the component uses to read and write persistent data.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClientUse)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _groupInspectionLaborCostBaseData; }
@@ -1341,7 +1341,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.GroupInspectionLaborCost";
-						oTable.TableType = TableType.LIST;
+						oTable.TableType = TableType.Table;
 						SchemaColumn column;
 
 							// add ADDBY column

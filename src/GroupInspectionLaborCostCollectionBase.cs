@@ -358,7 +358,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 	/// This is the core data object for this component. It should be used to bind to user
 	/// interface elements like a DataGrid, DataList, or repeater.
 	/// </summary>
-	[ClientVisibility(ClientVisibility.VisibilityLevel.Advanced)]
+	[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 	public override IComponentData UnderlyingDataStore 
 	{
 		get { return _groupInspectionLaborCostBaseData; }

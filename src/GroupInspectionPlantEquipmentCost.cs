@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement
                         result = LoadLocalString(ref resourceValue, "ChargeToGTChargeFrom");
 
                         result = result.Add(new Result(512442574378123L,
-                            ResultSeverity.Severe,
+                            ResultSeverity.Fatal,
                             resourceValue));
 
                     }
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement
                         result = LoadLocalString(ref resourceValue, "ChargeToGTChargeFrom");
 
                         result = result.Add(new Result(512442574378123L,
-                            ResultSeverity.Severe,
+                            ResultSeverity.Fatal,
                             resourceValue));
 
                     }

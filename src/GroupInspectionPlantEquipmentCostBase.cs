@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement
 		#region System Infrastructure
 		
 		
-		[ClientVisibility( ClientVisibility.VisibilityLevel.EXCLUDED )]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Internal )]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _groupInspectionPlantEquipmentCostBaseData; }
@@ -953,7 +953,7 @@ namespace Welririx.AssetManagement
 						oTable.Moniker = "Welririx.AssetManagement.GroupInspectionPlantEquipmentCost";
 						SchemaColumn column;
 						
-						oTable.TableType = TableType.CHANGE_TRACKED;
+						oTable.TableType = TableType.Table;
 						
 						/* [AssetManagement].[GRPINSPCOSTPEQ].[ADDBY] */
 						column = new SchemaColumn();
@@ -1359,7 +1359,7 @@ namespace Welririx.AssetManagement
 			
 			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.CREATED)
 			{
-				theResults = theResults.Add(new Result(512442574378123, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", new string[]{"CostKey", "GroupInspectionPlantEquipmentCost"})));
+				theResults = theResults.Add(new Result(512442574378123, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"CostKey", "GroupInspectionPlantEquipmentCost"})));
 			}
 			
 			if(this.GroupInspection != null) theResults1 = this.GroupInspection.CheckRequiredIDs();
@@ -1367,7 +1367,7 @@ namespace Welririx.AssetManagement
 			if ((this.GroupInspection).IsNullRec || IsNull("GRPINSPKEY") || !theResults1.IsSuccess)
 			{
 				theResults = theResults.Add(theResults1);
-				theResults = theResults.Add(new Result(512442574378124, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", new string[]{"GroupInspection", "GroupInspectionPlantEquipmentCost"})));
+				theResults = theResults.Add(new Result(512442574378124, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"GroupInspection", "GroupInspectionPlantEquipmentCost"})));
 			}
 			
 			return theResults;
@@ -1391,12 +1391,12 @@ namespace Welririx.AssetManagement
 				
 				if(!theResult.IsSuccess) 
 				{
-					theResults = theResults.Add(new Result(512442574378125, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"DestinationBudgetKey"})));
+					theResults = theResults.Add(new Result(512442574378125, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"DestinationBudgetKey"})));
 					theResults = theResults.Add(theResult);
 				}
 				else if( IsDirty("DSTBGTKEY") && !DestinationBudgetKey.IsEffective && ((IReadOnlyComponent)DestinationBudgetKey).IsLoaded )
 				{
-					theResults = theResults.Add(new Result(2029, ResultSeverity.ERROR, 
+					theResults = theResults.Add(new Result(2029, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"DestinationBudgetKey"})));
 				}
 				else 
@@ -1412,12 +1412,12 @@ namespace Welririx.AssetManagement
 				
 				if(!theResult.IsSuccess) 
 				{
-					theResults = theResults.Add(new Result(512442574378126, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"EquipmentType"})));
+					theResults = theResults.Add(new Result(512442574378126, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"EquipmentType"})));
 					theResults = theResults.Add(theResult);
 				}
 				else if( IsDirty("EQTYPE") && !EquipmentType.IsEffective && ((IReadOnlyComponent)EquipmentType).IsLoaded )
 				{
-					theResults = theResults.Add(new Result(2029, ResultSeverity.ERROR, 
+					theResults = theResults.Add(new Result(2029, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"EquipmentType"})));
 				}
 				else 
@@ -1433,12 +1433,12 @@ namespace Welririx.AssetManagement
 				
 				if(!theResult.IsSuccess) 
 				{
-					theResults = theResults.Add(new Result(512442574378127, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"EquipmentUnit"})));
+					theResults = theResults.Add(new Result(512442574378127, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"EquipmentUnit"})));
 					theResults = theResults.Add(theResult);
 				}
 				else if( IsDirty("EQKEY") && !EquipmentUnit.IsEffective && ((IReadOnlyComponent)EquipmentUnit).IsLoaded )
 				{
-					theResults = theResults.Add(new Result(2029, ResultSeverity.ERROR, 
+					theResults = theResults.Add(new Result(2029, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"EquipmentUnit"})));
 				}
 				else 
@@ -1454,12 +1454,12 @@ namespace Welririx.AssetManagement
 				
 				if(!theResult.IsSuccess) 
 				{
-					theResults = theResults.Add(new Result(512442574378128, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"GroupInspection"})));
+					theResults = theResults.Add(new Result(512442574378128, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"GroupInspection"})));
 					theResults = theResults.Add(theResult);
 				}
 				else if( IsDirty("GRPINSPKEY") && !this.GroupInspection.IsEffective && ((IReadOnlyComponent)this.GroupInspection).IsLoaded )
 				{
-					theResults = theResults.Add(new Result(2029, ResultSeverity.ERROR, 
+					theResults = theResults.Add(new Result(2029, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"GroupInspection"})));
 				}
 				else 
@@ -1475,12 +1475,12 @@ namespace Welririx.AssetManagement
 				
 				if(!theResult.IsSuccess) 
 				{
-					theResults = theResults.Add(new Result(512442574378129, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Operator"})));
+					theResults = theResults.Add(new Result(512442574378129, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Operator"})));
 					theResults = theResults.Add(theResult);
 				}
 				else if( IsDirty("OPERATOR") && !Operator.IsEffective && ((IReadOnlyComponent)Operator).IsLoaded )
 				{
-					theResults = theResults.Add(new Result(2029, ResultSeverity.ERROR, 
+					theResults = theResults.Add(new Result(2029, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"Operator"})));
 				}
 				else 
@@ -1496,12 +1496,12 @@ namespace Welririx.AssetManagement
 				
 				if(!theResult.IsSuccess) 
 				{
-					theResults = theResults.Add(new Result(512442574378130, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"SourceBudgetKey"})));
+					theResults = theResults.Add(new Result(512442574378130, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"SourceBudgetKey"})));
 					theResults = theResults.Add(theResult);
 				}
 				else if( IsDirty("SRCBGTKEY") && !SourceBudgetKey.IsEffective && ((IReadOnlyComponent)SourceBudgetKey).IsLoaded )
 				{
-					theResults = theResults.Add(new Result(2029, ResultSeverity.ERROR, 
+					theResults = theResults.Add(new Result(2029, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorNotEffective", new string[] {"SourceBudgetKey"})));
 				}
 				else 
@@ -1551,7 +1551,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1579,7 +1579,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1607,7 +1607,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1635,7 +1635,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1663,7 +1663,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1693,7 +1693,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1721,7 +1721,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1749,7 +1749,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1777,7 +1777,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1805,7 +1805,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1833,7 +1833,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1861,7 +1861,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1889,7 +1889,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1917,7 +1917,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1945,7 +1945,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1973,7 +1973,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -2001,7 +2001,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.WARNING, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
+						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
 					}
 					
 					break;

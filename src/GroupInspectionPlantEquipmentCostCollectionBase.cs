@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement
 		
 		#region Underlying Data Store
 		GroupInspectionPlantEquipmentCostBase.GroupInspectionPlantEquipmentCostBaseData _groupInspectionPlantEquipmentCostBaseData = new GroupInspectionPlantEquipmentCostBase.GroupInspectionPlantEquipmentCostBaseData();
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Invisible)] 
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)] 
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _groupInspectionPlantEquipmentCostBaseData; }

@@ -818,7 +818,7 @@ namespace Welririx.AssetManagement
 				{
 					result += this.RollBackTransaction("A_1048_6844");
 					// Code 2031 marks a failed Add. Update uses 2032 and Delete uses 2033.
-					result += new Result(2031, ResultSeverity.Severe, e);
+					result += new Result(2031, ResultSeverity.Fatal, e);
 				}
 			}
 
@@ -846,7 +846,7 @@ namespace Welririx.AssetManagement
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction("U_1048_6844");
-					result += new Result(2032, ResultSeverity.Severe, e);
+					result += new Result(2032, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;
@@ -874,7 +874,7 @@ namespace Welririx.AssetManagement
 				catch (Exception e)
 				{
 					result += this.RollBackTransaction("D_1048_6844");
-					result += new Result(2033, ResultSeverity.Severe, e);
+					result += new Result(2033, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;

@@ -1281,7 +1281,7 @@ namespace Welririx.AssetManagement {
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.GroupInspectionSchedule";
-                        oTable.TableType = Welririx.Core.Data.TableType.ReferenceTable;
+                        oTable.TableType = Welririx.Core.Data.TableType.Table;
                         Welririx.Core.Data.SchemaColumn col;
                         col = new Welririx.Core.Data.SchemaColumn();
                         col.Name = "ADDBY";

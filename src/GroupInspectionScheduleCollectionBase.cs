@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// Gets the component data.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.VisibilityLocal)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get

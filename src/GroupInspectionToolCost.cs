@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(this.RollBackTransaction(GroupInspectionToolCost.AddSavePoint));
-					myResult = myResult.Add(new Result(2031L, ResultSeverity.ExceptionError, (object) ex));
+					myResult = myResult.Add(new Result(2031L, ResultSeverity.Error, (object) ex));
 				}
 			}
 
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(this.RollBackTransaction(GroupInspectionToolCost.DeleteSavePoint));
-					myResult = myResult.Add(new Result(2033L, ResultSeverity.ExceptionError, (object) ex));
+					myResult = myResult.Add(new Result(2033L, ResultSeverity.Error, (object) ex));
 				}
 			}
 
@@ -198,7 +198,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(this.RollBackTransaction(GroupInspectionToolCost.UpdateSavePoint));
-					myResult = myResult.Add(new Result(2032L, ResultSeverity.ExceptionError, (object) ex));
+					myResult = myResult.Add(new Result(2032L, ResultSeverity.Error, (object) ex));
 				}
 			}
 

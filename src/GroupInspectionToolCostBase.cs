@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement
 			get { return "Asset Management"; }
 		}
 		
-      	[ClientVisibility(ClientVisibility.VisibilityLevel.Private)]
+      	[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get 

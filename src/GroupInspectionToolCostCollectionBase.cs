@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Client)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

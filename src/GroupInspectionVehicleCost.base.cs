@@ -466,7 +466,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Override of the base implementation.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Medium)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

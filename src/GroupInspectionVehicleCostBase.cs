@@ -834,7 +834,7 @@ namespace Welririx.AssetManagement
         /// The data store contains the data values for this component.  The data store can be shared
         /// between multiple components to allow instances of the same business object to share data.
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.NoClientAccess)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _groupInspectionVehicleCostBaseData; }
@@ -1212,7 +1212,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.GroupInspectionVehicleCost";
-						oTable.TableType = TableType.Base;
+						oTable.TableType = TableType.Table;
 
 
 						/**************ADDBY*************/

@@ -184,7 +184,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.GroupScheduledMaintenance";
-						oTable.TableType = TableType.TABLE;
+						oTable.TableType = TableType.Table;
 						
 						#region Define the Columns
 						SchemaColumn column = new SchemaColumn();
@@ -2951,7 +2951,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Underlying Data Structure
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.INTERNAL)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get {return this._groupScheduledMaintenanceBaseData;}
@@ -2982,7 +2982,7 @@ namespace Welririx.AssetManagement
 			// Identify any Invalid Columns
 			if (IsNull("SCHEDKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.NEW)
 			{
-				oResult = oResult.Add(new Result(1240011, ResultSeverity.FAILED, LoadLocalString("Component_ErrorRequired", new string[]{"GroupScheduleKey", "GroupScheduledMaintenance"})));
+				oResult = oResult.Add(new Result(1240011, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"GroupScheduleKey", "GroupScheduledMaintenance"})));
 			}
 			
 			return oResult;
@@ -3009,13 +3009,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Activity).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240000, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Activity"})));
+					oResult = oResult.Add(new Result(1240000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Activity"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("ACTKEY") && !((IComponent)this.Activity).IsEffective && ((IReadOnlyComponent)this.Activity).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Activity"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Activity"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3030,13 +3030,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.AssetGroup).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240005, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"AssetGroup"})));
+					oResult = oResult.Add(new Result(1240005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"AssetGroup"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("GROUPKEY") && !((IComponent)this.AssetGroup).IsEffective && ((IReadOnlyComponent)this.AssetGroup).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"AssetGroup"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"AssetGroup"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3051,13 +3051,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.AssignedTo).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240001, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"AssignedTo"})));
+					oResult = oResult.Add(new Result(1240001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"AssignedTo"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("ASSIGNED") && !((IComponent)this.AssignedTo).IsEffective && ((IReadOnlyComponent)this.AssignedTo).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"AssignedTo"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"AssignedTo"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3072,13 +3072,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Authorization).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240002, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Authorization"})));
+					oResult = oResult.Add(new Result(1240002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Authorization"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("AUTH") && !((IComponent)this.Authorization).IsEffective && ((IReadOnlyComponent)this.Authorization).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Authorization"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Authorization"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3093,13 +3093,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Budget).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240003, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Budget"})));
+					oResult = oResult.Add(new Result(1240003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Budget"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("BUDGETKEY") && !((IComponent)this.Budget).IsEffective && ((IReadOnlyComponent)this.Budget).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Budget"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Budget"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3114,13 +3114,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.DataGroup).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240004, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"DataGroup"})));
+					oResult = oResult.Add(new Result(1240004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"DataGroup"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("DATAGRP") && !((IComponent)this.DataGroup).IsEffective && ((IReadOnlyComponent)this.DataGroup).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"DataGroup"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"DataGroup"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3135,13 +3135,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.MaintenanceType).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240006, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"MaintenanceType"})));
+					oResult = oResult.Add(new Result(1240006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"MaintenanceType"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("MAINTTYPE") && !((IComponent)this.MaintenanceType).IsEffective && ((IReadOnlyComponent)this.MaintenanceType).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"MaintenanceType"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"MaintenanceType"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3156,13 +3156,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Priority).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240007, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Priority"})));
+					oResult = oResult.Add(new Result(1240007, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Priority"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("PRI") && !((IComponent)this.Priority).IsEffective && ((IReadOnlyComponent)this.Priority).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Priority"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Priority"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3177,13 +3177,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Project).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240008, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Project"})));
+					oResult = oResult.Add(new Result(1240008, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Project"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("PROJECT") && !((IComponent)this.Project).IsEffective && ((IReadOnlyComponent)this.Project).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Project"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Project"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3198,13 +3198,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Responsibility).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240009, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Responsibility"})));
+					oResult = oResult.Add(new Result(1240009, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Responsibility"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("RESPONSIBILITY") && !((IComponent)this.Responsibility).IsEffective && ((IReadOnlyComponent)this.Responsibility).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Responsibility"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Responsibility"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3219,13 +3219,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.ScheduleGroup).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240010, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"ScheduleGroup"})));
+					oResult = oResult.Add(new Result(1240010, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"ScheduleGroup"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("SCHEDGRP") && !((IComponent)this.ScheduleGroup).IsEffective && ((IReadOnlyComponent)this.ScheduleGroup).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"ScheduleGroup"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"ScheduleGroup"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3240,13 +3240,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.Source).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240012, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Source"})));
+					oResult = oResult.Add(new Result(1240012, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Source"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("SRC") && !((IComponent)this.Source).IsEffective && ((IReadOnlyComponent)this.Source).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"Source"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Source"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3261,13 +3261,13 @@ namespace Welririx.AssetManagement
 				oRelResult = ((IComponent)this.StandardWorkOrder).CheckInDatabase();
 				if (!oRelResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(1240013, ResultSeverity.FAILED, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"StandardWorkOrder"})));
+					oResult = oResult.Add(new Result(1240013, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"StandardWorkOrder"})));
 					oResult = oResult.Add(oRelResult);
 				}
 				// Only Check Child if the Reference Changed
 				else if (this.IsDirty("STANDARDWORKORDERKEY") && !((IComponent)this.StandardWorkOrder).IsEffective && ((IReadOnlyComponent)this.StandardWorkOrder).IsLoaded)
 				{
-					oResult = oResult.Add(new Result(2029, ResultSeverity.FAILED, LoadLocalString("Component_ErrorNotEffective", new string[]{"StandardWorkOrder"})));
+					oResult = oResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"StandardWorkOrder"})));
 				}
 					// Force the Code to Convert to Upper Case
 				else
@@ -3582,7 +3582,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDBY":
@@ -3609,7 +3609,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -3636,7 +3636,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "ASSIGNED":
@@ -3663,7 +3663,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "AUTH":
@@ -3690,7 +3690,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "BGTNO":
@@ -3717,7 +3717,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "BUDGETKEY":
@@ -3744,7 +3744,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "CYCLEFR":
@@ -3771,7 +3771,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "CYCLETO":
@@ -3798,7 +3798,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "DATAGRP":
@@ -3825,7 +3825,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ENDOFMON":
@@ -3852,7 +3852,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "EXPDATE":
@@ -3879,7 +3879,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "GROUPKEY":
@@ -3906,7 +3906,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "HOLD":
@@ -3933,7 +3933,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "HOLIDAY":
@@ -3960,7 +3960,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MAINTTYPE":
@@ -3987,7 +3987,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -4014,7 +4014,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -4041,7 +4041,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "PRI":
@@ -4068,7 +4068,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "PROJECT":
@@ -4095,7 +4095,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "RESCHEDBY":
@@ -4128,7 +4128,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					}
 					break;
@@ -4156,7 +4156,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SCHEDDTTM":
@@ -4183,7 +4183,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "SCHEDGRP":
@@ -4210,7 +4210,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SCHEDKEY":
@@ -4236,7 +4236,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "SPECINST":
@@ -4263,7 +4263,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SPECINST_SEARCH":
@@ -4286,7 +4286,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SRC":
@@ -4313,7 +4313,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "STANDARDWORKORDERKEY":
@@ -4340,7 +4340,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "SUSPDAYS":
@@ -4367,7 +4367,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "SUSPHRS":
@@ -4394,7 +4394,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "TIMEINT":
@@ -4421,7 +4421,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int16", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int16", Convert.ToString(value)}));
 					}
 					break;
 				case "TIMEUNIT":
@@ -4454,7 +4454,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					}
 					break;
@@ -4482,7 +4482,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "WEEKEND":
@@ -4509,7 +4509,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "WORKDAY":
@@ -4536,7 +4536,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "WORKDAYSONLY":
@@ -4563,7 +4563,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.ERROR, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

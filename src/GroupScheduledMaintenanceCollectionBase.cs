@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement
 			get { return "Asset Management"; }
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _groupScheduledMaintenanceBaseData; }

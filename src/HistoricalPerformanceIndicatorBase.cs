@@ -415,7 +415,7 @@ namespace Welririx.AssetManagement
 						SchemaTable newSchemaTable = new SchemaTable();
 						newSchemaTable.Name = "HISTPERF";
 						newSchemaTable.Owner = "AssetManagement";
-			newSchemaTable.CommonID = "HistoricalPerformanceIndicator";															newSchemaTable.ProductFamily = "AssetManagement";																		newSchemaTable.HasNullRec = true;															newSchemaTable.Moniker = "Welririx.AssetManagement.HistoricalPerformanceIndicator";													newSchemaTable.TableType = TableType.Standard;
+			newSchemaTable.CommonID = "HistoricalPerformanceIndicator";															newSchemaTable.ProductFamily = "AssetManagement";																		newSchemaTable.HasNullRec = true;															newSchemaTable.Moniker = "Welririx.AssetManagement.HistoricalPerformanceIndicator";													newSchemaTable.TableType = TableType.Table;
 						
 						#region Columns
 						SchemaColumn sColumn;
@@ -882,7 +882,7 @@ namespace Welririx.AssetManagement
 			return result;
 		}	// SetDataValue
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.NonClient)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -904,7 +904,7 @@ namespace Welririx.AssetManagement
 		
 			if (this.IsNull("HISTPERFKEY") && this.ComponentStatus != ComponentProcessStatus.Inserting)
 			{
-				result = result.Add(new Result(1228001, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", "PerformanceHistoryKey", "HistoricalPerformanceIndicator")));
+				result = result.Add(new Result(1228001, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "PerformanceHistoryKey", "HistoricalPerformanceIndicator")));
 		}	// if
 	
 			return result;
@@ -925,12 +925,12 @@ namespace Welririx.AssetManagement
 				accResult = this.PerformanceKey.CheckInDatabase();
 				if (!accResult.IsSuccess)
 				{
-					result = result.Add(new Result(1228002, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "PerformanceKey")));
+					result = result.Add(new Result(1228002, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "PerformanceKey")));
 					result = result.Add(accResult);
 				}	// if
 				else if(this.IsDirty("PERFKEY") && !this.PerformanceKey.IsEffective && this.PerformanceKey.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", "PerformanceKey")));
+					result = result.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "PerformanceKey")));
 				}	// else if
 				else
 				{
@@ -942,12 +942,12 @@ namespace Welririx.AssetManagement
 				accResult = this.WorkOrder.CheckInDatabase();
 				if (!accResult.IsSuccess)
 				{
-					result = result.Add(new Result(1228000, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
+					result = result.Add(new Result(1228000, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", "WorkOrder")));
 					result = result.Add(accResult);
 				}	// if
 				else if(this.IsDirty("HISTKEY") && !this.WorkOrder.IsEffective && this.WorkOrder.IsLoaded)
 				{
-					result = result.Add(new Result(2029, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
+					result = result.Add(new Result(2029, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", "WorkOrder")));
 				}	// else if
 				else
 				{

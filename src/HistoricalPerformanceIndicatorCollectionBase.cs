@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement
             }
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ClientVisible)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _historicalPerformanceIndicatorBaseData; }

@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement
 			res = base.CheckAllRequired();
 			if (IsNull("INSPKEY") == true)
 			{
-				res = res.Add(new Result(2324001L, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", "Inspection", "InspectionAttachment")));
+				res = res.Add(new Result(2324001L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", "Inspection", "InspectionAttachment")));
 			}
 
 			return res;
@@ -220,12 +220,12 @@ namespace Welririx.AssetManagement
 				res2 = ((IComponent)Attachment).CheckInDatabase();
 				if (res2.IsSuccess == false)
 				{
-					res = res.Add(new Result(2324000L, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
+					res = res.Add(new Result(2324000L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
 					res = res.Add(res2);
 				}
 				else if (IsDirty("ATTCHMTKEY") == true && ((IComponent)Attachment).IsEffective == false && ((IReadOnlyComponent)Attachment).IsLoaded == true)
 				{
-					res = res.Add(new Result(2029L, ResultSeverity.Severe, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
+					res = res.Add(new Result(2029L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 				}
 				else
 				{
@@ -337,7 +337,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.AssetManagement.InspectionAttachment";
-						oTable.TableType = TableType.DevFamCOM;
+						oTable.TableType = TableType.Table;
 						SchemaColumn column;
 
 						column = new SchemaColumn();

@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement {
                 return "Asset Management";
             }
         }
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Persist)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore {
             get {
                 return _inspectionAttachmentBaseData;

@@ -49,7 +49,7 @@ namespace Welririx.AssetManagement
 					// An exception rolls back first, then adds a severe result carrying the
 					// exception, so the caller gets a result instead of a throw.
 					result = result + RollBackTransaction("A_1048_7106");
-					result = result + new Result(2031, ResultSeverity.Severe, e);
+					result = result + new Result(2031, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;
@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement
 				catch (Exception e)
 				{
 					result = result + RollBackTransaction("U_1048_7106");
-					result = result + new Result(2032, ResultSeverity.Severe, e);
+					result = result + new Result(2032, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;
@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement
 				catch (Exception e)
 				{
 					result = result + RollBackTransaction("D_1048_7106");
-					result = result + new Result(2033, ResultSeverity.Severe, e);
+					result = result + new Result(2033, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;

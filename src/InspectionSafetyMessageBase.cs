@@ -921,7 +921,7 @@ namespace Welririx.AssetManagement
 		}
 		
 		
-		[ClientVisibility(ClientVisibility.VisibilityLevel.NewThenCachedInstance)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -1161,7 +1161,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.InspectionSafetyMessage";
-						oTable.TableType = TableType.Normal;
+						oTable.TableType = TableType.Table;
 		
 		
 						SchemaColumn column;

@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement
         /// <summary>
         /// (protected)
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ProtectedClientVisibility)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -158,7 +158,7 @@ namespace Welririx.AssetManagement
 						// critical, and no inspection is created for it.
 						if ((((IInspectionScheduleBase)isched).UsageInterval == 0) && (((IInspectionScheduleBase)isched).TimeInterval == 0))
 						{
-							result += new Result(68000, ResultSeverity.Critical, "Both usage and time interval cannot be 0");
+							result += new Result(68000, ResultSeverity.Fatal, "Both usage and time interval cannot be 0");
 						}
 						else
 						{

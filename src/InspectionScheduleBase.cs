@@ -1956,7 +1956,7 @@ namespace Welririx.AssetManagement
           oTable.ProductFamily = "AssetManagement";
           oTable.HasNullRec = true;
           oTable.Moniker = "Welririx.AssetManagement.InspectionSchedule";
-          oTable.TableType = TableType.TransactionTable;
+          oTable.TableType = TableType.Table;
 
           // define column schemas
           SchemaColumn colADDBY = new Welririx.Core.Data.SchemaColumn();

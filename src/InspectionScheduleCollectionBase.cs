@@ -310,7 +310,7 @@ namespace Welririx.AssetManagement
 			} 
 		}
 		#region
-		[ClientVisibility(ClientVisibility.VisibilityLevel.User)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _inspectionScheduleBaseData; }

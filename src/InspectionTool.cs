@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement
     /// <summary>
     /// Provides accessor to a strongly typed data store that wraps the database columns and enforces data integrity rules at the database access level.
     /// </summary>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.ReadOnly)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
     public override IComponentData UnderlyingDataStore
     {
       get	{return _inspectionToolBaseData;}

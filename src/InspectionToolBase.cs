@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// The underlying data store for the component implementation.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.None)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -563,7 +563,7 @@ namespace Welririx.AssetManagement
 			            oTable.ProductFamily = "AssetManagement";
 			            oTable.HasNullRec = true;
 			            oTable.Moniker = "Welririx.AssetManagement.InspectionTool";
-			            oTable.TableType = TableType.TableData;
+			            oTable.TableType = TableType.Table;
 
 			            SchemaColumn oColumn;
 			            oColumn = new SchemaColumn();

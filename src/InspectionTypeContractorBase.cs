@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement {
  		#endregion
  		
  		#region - Overrides and Internal Properties -
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClassesOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore {
 			get {
 				return this._inspectionTypeContractorBaseData;
@@ -373,10 +373,10 @@ namespace Welririx.AssetManagement {
 			stReturn = base.CheckAllRequired();
 
 			if (this.IsNull("INSPTYPECONTKEY") && this.ComponentStatus != global::Welririx.Core.Data.ComponentProcessStatus.New) {
-				stReturn = stReturn.Add(new Result(7202002, global::Welririx.Core.ResultSeverity.DetailedError,this.LoadLocalString("Component_ErrorRequired",new string[]{"ContractorKey", "InspectionTypeContractor"})));
+				stReturn = stReturn.Add(new Result(7202002, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorRequired",new string[]{"ContractorKey", "InspectionTypeContractor"})));
 			}
 			if (this.IsNull("INSPTYPEKEY")) {
-				stReturn = stReturn.Add(new Result(7202003, global::Welririx.Core.ResultSeverity.DetailedError,this.LoadLocalString("Component_ErrorRequired",new string[]{"InspectionType", "InspectionTypeContractor"})));
+				stReturn = stReturn.Add(new Result(7202003, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorRequired",new string[]{"InspectionType", "InspectionTypeContractor"})));
 			}
 			return stReturn;
 		}
@@ -389,10 +389,10 @@ namespace Welririx.AssetManagement {
 			if (AssetType != null) {
 				stTemp = ((IComponent) this.AssetType).CheckInDatabase();
 				if (!stTemp.IsSuccess) {
-					stReturn = stReturn.Add(new Result(7202000, global::Welririx.Core.ResultSeverity.DetailedError,this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"AssetType"})));
+					stReturn = stReturn.Add(new Result(7202000, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"AssetType"})));
 					stReturn = stReturn.Add(stTemp);
 				} else if (this.IsDirty("ASSETTYPE") && !((IComponent) this.AssetType).IsEffective && ((IReadOnlyComponent) this.AssetType).IsLoaded) {
-					stReturn = stReturn.Add(new Result(2029, global::Welririx.Core.ResultSeverity.DetailedError,this.LoadLocalString("Component_ErrorNotEffective",new string[] {"AssetType"})));
+					stReturn = stReturn.Add(new Result(2029, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorNotEffective",new string[] {"AssetType"})));
 				} else {
 					this.AssetType = this.AssetType;					
 				}
@@ -401,10 +401,10 @@ namespace Welririx.AssetManagement {
 			if (ContractorCode != null) {
 				stTemp = ((IComponent) this.ContractorCode).CheckInDatabase();
 				if (!stTemp.IsSuccess) {
-					stReturn = stReturn.Add(new Result(7202001, global::Welririx.Core.ResultSeverity.DetailedError,this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"ContractorCode"})));
+					stReturn = stReturn.Add(new Result(7202001, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidRecord",new string[] {"ContractorCode"})));
 					stReturn = stReturn.Add(stTemp);
 				} else if (this.IsDirty("CONTCODE") && !((IComponent) this.ContractorCode).IsEffective && ((IReadOnlyComponent) this.ContractorCode).IsLoaded) {
-					stReturn = stReturn.Add(new Result(2029, global::Welririx.Core.ResultSeverity.DetailedError,this.LoadLocalString("Component_ErrorNotEffective",new string[] {"ContractorCode"})));
+					stReturn = stReturn.Add(new Result(2029, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorNotEffective",new string[] {"ContractorCode"})));
 				} else {
 					ContractorCode = ContractorCode;					
 				}
@@ -546,7 +546,7 @@ namespace Welririx.AssetManagement {
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.InspectionTypeContractor";
-						oTable.TableType = global::Welririx.Core.Data.TableType.Full;
+						oTable.TableType = global::Welririx.Core.Data.TableType.Table;
 						SchemaColumn oColumn0 = new SchemaColumn();
 						oColumn0.Name = "ADDBY";
 						oColumn0.CommonID = "AddedBy";

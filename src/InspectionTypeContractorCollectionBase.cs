@@ -196,7 +196,7 @@ namespace Welririx.AssetManagement
 		}
 
 		/// <summary>For internal use.</summary>
-		[Welririx.Core.Attributes.ClientVisibility (Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.WebService)]
+		[Welririx.Core.Attributes.ClientVisibility (Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore 
 		{
 			get

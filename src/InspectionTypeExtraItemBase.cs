@@ -459,7 +459,7 @@ namespace Welririx.AssetManagement
       }
     }
 
-    [ClientVisibility(ClientVisibility.VisibilityLevel.FrameworkVisible)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
     public override IComponentData UnderlyingDataStore
     {
       get
@@ -648,7 +648,7 @@ namespace Welririx.AssetManagement
             table.ProductFamily = "AssetManagement";
             table.HasNullRec = true;
             table.Moniker = "Welririx.AssetManagement.InspectionTypeExtraItem";
-            table.TableType = TableType.System;
+            table.TableType = TableType.Table;
 
             // ADDBY: STRING (30): AddedBy
             SchemaColumn column = new SchemaColumn();

@@ -324,7 +324,7 @@ namespace Welririx.AssetManagement
 		/// Gets the object used to store all properties that are defined for InspectionTypeExtraItemCollection.
 		/// </summary>
         /// <value>The object used to store all properties that are defined for InspectionTypeExtraItemCollection.</value>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Client)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -470,7 +470,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     } // else
                     break;
 				
@@ -515,7 +515,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     } // else
                     break;
 				
@@ -561,7 +561,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     } // else
                     break;
 				default:

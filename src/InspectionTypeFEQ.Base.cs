@@ -707,7 +707,7 @@ namespace Welririx.AssetManagement
 							oTable.ProductFamily = "AssetManagement";
 							oTable.HasNullRec = true;
 							oTable.Moniker = "Welririx.AssetManagement.InspectionTypeFEQ";
-							oTable.TableType = TableType.Base;
+							oTable.TableType = TableType.Table;
 
 		        			SchemaColumn col0;
 							col0 = new SchemaColumn();
@@ -1199,7 +1199,7 @@ namespace Welririx.AssetManagement
 		#endregion System License
 
 		#region Underlying Data Store
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Hide)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore 
 		{
 			get 

@@ -413,7 +413,7 @@ namespace Welririx.AssetManagement
 
         #region Private methods
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Minimum)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore => _inspectionTypeLaborBaseData;
 
         #endregion
@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.InspectionTypeLabor";
-                        oTable.TableType = TableType.SchemaTable;
+                        oTable.TableType = TableType.Table;
                         SchemaColumn oColSchema;
                         oColSchema = new SchemaColumn();
                         oColSchema.Name = "ADDBY";

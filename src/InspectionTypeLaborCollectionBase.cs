@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement
 		/// The UnderlyingDataStore defines where the source for this component is. By default this is DataTable
 		/// though this could change to an xml node, view or some other data source.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Database)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _inspectionTypeLaborBaseData; }

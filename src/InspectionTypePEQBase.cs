@@ -441,7 +441,7 @@ namespace Welririx.AssetManagement
             }
         }
         
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Restricted)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get

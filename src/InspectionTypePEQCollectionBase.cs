@@ -215,7 +215,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Returns the underlying ComponentData object for this component.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VisibilityPrivate)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

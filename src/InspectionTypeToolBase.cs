@@ -485,7 +485,7 @@ namespace Welririx.AssetManagement
             /// current assumes a simple component.
             /// This property is intended to be internal but has  to be public because of access modifier of the IProxyTarget interface.
             /// </summary>
-            [ClientVisibility(ClientVisibility.VisibilityLevel.PublicFromAssemblyOrRemote)]
+            [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
             public override IComponentData UnderlyingDataStore
             {
                 get
@@ -741,7 +741,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.InspectionTypeTool";
-                        oTable.TableType = TableType.Integration;
+                        oTable.TableType = TableType.Table;
                         
                         // SchemaColumn for "ADDBY"
                         SchemaColumn tmpADDBYColumn = new SchemaColumn();

@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement
 		}
 
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.DataTransientClassMembers)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -662,7 +662,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.InspectionTypeVehicleUsage";
-						oTable.TableType = Core.Data.TableType.ZeqpotBO;
+						oTable.TableType = Core.Data.TableType.Table;
                         
 						Welririx.Core.Data.SchemaColumn oCol = new Welririx.Core.Data.SchemaColumn();
 

@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement
 			}
 		} // SystemLicense
 
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Protected)]
+		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

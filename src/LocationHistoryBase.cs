@@ -573,7 +573,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.LocationHistory";
-						oTable.TableType = TableType.ReadWriteWithTrans;
+						oTable.TableType = TableType.Table;
 
 						SchemaColumn c,c1, c2, c3, c4, c5, c6, c7, c8, c9, c10, c11;
 						c = new SchemaColumn();
@@ -1158,7 +1158,7 @@ namespace Welririx.AssetManagement
 			if (IsNull("ASSLOCKEY")
 				&& this.ComponentStatus != ComponentProcessStatus.ToBeInserted)
 			{
-				oReturnValue = oReturnValue.Add(new Result(1657001, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "LocationKey", "LocationHistory")));
+				oReturnValue = oReturnValue.Add(new Result(1657001, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", "LocationKey", "LocationHistory")));
 			}
 			return oReturnValue;
 		}
@@ -1179,13 +1179,13 @@ namespace Welririx.AssetManagement
 				oRa = ((IComponent)Address).CheckInDatabase();
 				if (!oRa.IsSuccess)
 				{
-					oReturnValue = oReturnValue.Add(new Result(1657000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Address")));
+					oReturnValue = oReturnValue.Add(new Result(1657000, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", "Address")));
 					oReturnValue = oReturnValue.Add(oRa);
 				}
 				else if (this.IsDirty("ADDRKEY") && !((IComponent)Address).IsEffective && ((IReadOnlyComponent)Address).IsLoaded)
 				{
 					// Check Effective date only when it is dirty.
-					oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Address")));
+					oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Address")));
 				}
 				else
 					this.Address = this.Address;
@@ -1197,13 +1197,13 @@ namespace Welririx.AssetManagement
 				oRa = ((IComponent)Asset).CheckInDatabase();
 				if (!oRa.IsSuccess)
 				{
-					oReturnValue = oReturnValue.Add(new Result(1657002, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
+					oReturnValue = oReturnValue.Add(new Result(1657002, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidRecord", "Asset")));
 					oReturnValue = oReturnValue.Add(oRa);
 				}
 				else if (this.IsDirty("COMPKEY") && !((IComponent)Asset).IsEffective && ((IReadOnlyComponent)Asset).IsLoaded)
 				{
 					// Check Effective date only when it is dirty.
-					oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Asset")));
+					oReturnValue = oReturnValue.Add(new Result(2029, ResultSeverity.Fatal, LoadLocalString("Component_ErrorNotEffective", "Asset")));
 				}
 				else
 					this.Asset = this.Asset;

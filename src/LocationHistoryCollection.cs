@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement
                   }
                   else
                   {
-                      result += new Result(this, 1657999L, ResultSeverity.Low,
+                      result += new Result(this, 1657999L, ResultSeverity.Warning,
                                            "LocationHistory component is null in GetHistoricalAssets");
                   }
               }
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement
                                       }
                                       else
                                       {
-                                          result += new Result(this, 1657999L, ResultSeverity.Low,
+                                          result += new Result(this, 1657999L, ResultSeverity.Warning,
                                                                "LocationHistory component is null in GetHistoricalMeters");
                                       }
                     
@@ -343,7 +343,7 @@ namespace Welririx.AssetManagement
                      }
                     else
                     {
-                        result += new Result(this, 1657999L, ResultSeverity.Low,
+                        result += new Result(this, 1657999L, ResultSeverity.Warning,
                             "MeterReading component is null in GetWaterMeterUsageAtLocation().");
                         // Stops at the first component that cannot be created. Usage summed before
                         // that point is still returned through the out parameter.
@@ -447,7 +447,7 @@ namespace Welririx.AssetManagement
                      }
                     else
                     {
-                        result += new Result(this, 1657999L, ResultSeverity.Low,
+                        result += new Result(this, 1657999L, ResultSeverity.Warning,
                             "MeterReading component is null in GetWaterMeterUsageAtLocation().");
                         break;
                     }
@@ -546,7 +546,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result += new Result(this, 1657999L, ResultSeverity.Low,
+                        result += new Result(this, 1657999L, ResultSeverity.Warning,
                             "MeterReading component is null in GetWaterMeterUsageAtLocation().");
                         break;
                     }
@@ -1163,7 +1163,7 @@ namespace Welririx.AssetManagement
                 {
                     // This runs only when one of the three collection components could not be
                     // created. In that case no rows are added.
-                    result += new Result(this, 1657999L, ResultSeverity.Low,
+                    result += new Result(this, 1657999L, ResultSeverity.Warning,
                         "MeterReading component is null in LoadLocationHistories().");
                 }
             }
@@ -1349,7 +1349,7 @@ namespace Welririx.AssetManagement
                 }
                 else
                 {
-                    result += new Result(this, 1657999L, ResultSeverity.Low,
+                    result += new Result(this, 1657999L, ResultSeverity.Warning,
                         "MeterReading component is null in LoadLocationHistories().");
                 }
             }

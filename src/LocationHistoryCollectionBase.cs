@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement
 
 		#region Private Properties
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.PrivateComponent)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

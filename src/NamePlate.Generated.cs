@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement
 		protected static SchemaTable m_SchemaTable = null;
 		private static object m_SchemaTableSync = new object();
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClientOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get
@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement
 					oTable.ProductFamily = "AssetManagement";
 					oTable.HasNullRec = true;
 					oTable.Moniker = "Welririx.AssetManagement.NamePlate";
-					oTable.TableType = TableType.CTable;
+					oTable.TableType = TableType.Table;
 					SchemaColumn col;
 					col = new SchemaColumn();
 					col.Name = "ADDBY";

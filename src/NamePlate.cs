@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement
 					// Exceptions are not rethrown. The rollback is recorded and the exception is
 					// reported as a SystemError with code 2031.
 					oResult = oResult.Add(base.RollBackTransaction(AddSavePoint));
-					oResult = oResult.Add(new Result( 2031, ResultSeverity.SystemError, ex ));
+					oResult = oResult.Add(new Result( 2031, ResultSeverity.Error, ex ));
 				}
 			}
 
@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement
 				catch( Exception ex )
 				{
 					oResult = oResult.Add(base.RollBackTransaction(UpdateSavePoint));
-					oResult = oResult.Add(new Result( 2032, ResultSeverity.SystemError, ex ));
+					oResult = oResult.Add(new Result( 2032, ResultSeverity.Error, ex ));
 				}
 			}
 
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement
 				catch( Exception ex )
 				{
 					oResult = oResult.Add(base.RollBackTransaction(DeleteSavePoint));
-					oResult = oResult.Add(new Result( 2033, ResultSeverity.SystemError, ex ));
+					oResult = oResult.Add(new Result( 2033, ResultSeverity.Error, ex ));
 				}
 			}
 

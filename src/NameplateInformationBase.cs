@@ -188,7 +188,7 @@ namespace Welririx.AssetManagement
             get {return "Asset Management";}
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Server)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get {return _nameplateInformationBaseData;}
@@ -206,14 +206,14 @@ namespace Welririx.AssetManagement
             if(this.Asset.IsNullRec || this.IsNull("COMPKEY") || !oThisResult.IsSuccess)
             {
                 oOverallResult = oOverallResult.Add(oThisResult);
-                oOverallResult = oOverallResult.Add(new Result(1245000, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {"Asset","NameplateInformation"})));
+                oOverallResult = oOverallResult.Add(new Result(1245000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"Asset","NameplateInformation"})));
             }
             //NamePlate
             if(this.NamePlate != null) { oThisResult = this.NamePlate.CheckRequiredIDs(); }
             if(this.NamePlate.IsNullRec || this.IsNull("NPCODE") || !oThisResult.IsSuccess)
             {
                 oOverallResult = oOverallResult.Add(oThisResult);
-                oOverallResult = oOverallResult.Add(new Result(1245002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[] {"NamePlate","NameplateInformation"})));
+                oOverallResult = oOverallResult.Add(new Result(1245002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"NamePlate","NameplateInformation"})));
             }
             return oOverallResult;
         }
@@ -231,12 +231,12 @@ namespace Welririx.AssetManagement
                 oThisResult = this.Asset.CheckInDatabase();
                 if(!oThisResult.IsSuccess)
                 {
-                    oOverallResult = oOverallResult.Add(new Result(1245001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Asset"})));
+                    oOverallResult = oOverallResult.Add(new Result(1245001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Asset"})));
                     oOverallResult = oOverallResult.Add(oThisResult);
                 }
                 else if(IsDirty("COMPKEY") && !this.Asset.IsEffective && ((IReadOnlyComponent) this.Asset).IsLoaded)
                 {
-                    oOverallResult = oOverallResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"Asset"})));
+                    oOverallResult = oOverallResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"Asset"})));
                 }
                 else
                 {
@@ -249,12 +249,12 @@ namespace Welririx.AssetManagement
                 oThisResult = this.NamePlate.CheckInDatabase();
                 if(!oThisResult.IsSuccess)
                 {
-                    oOverallResult = oOverallResult.Add(new Result(1245003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"NamePlate"})));
+                    oOverallResult = oOverallResult.Add(new Result(1245003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"NamePlate"})));
                     oOverallResult = oOverallResult.Add(oThisResult);
                 }
                 else if(IsDirty("NPCODE") && !this.NamePlate.IsEffective && ((IReadOnlyComponent) this.NamePlate).IsLoaded)
                 {
-                    oOverallResult = oOverallResult.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[] {"NamePlate"})));
+                    oOverallResult = oOverallResult.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[] {"NamePlate"})));
                 }
                 else
                 {
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.NameplateInformation";
-                        oTable.TableType = TableType.Link;
+                        oTable.TableType = TableType.Table;
 
                         //Add columns
                         SchemaColumn oColumn = null;

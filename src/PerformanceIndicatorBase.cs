@@ -62,7 +62,7 @@ namespace Welririx.AssetManagement
       }
 
       
-      [ClientVisibility(ClientVisibility.VisibilityLevel.ClientNotAllowed)]
+      [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
       public override IComponentData UnderlyingDataStore
       {
          get { return _performanceIndicatorBaseData; }
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement
                   oTable.ProductFamily = "AssetManagement";
                   oTable.HasNullRec = true;
                   oTable.Moniker = "Welririx.AssetManagement.PerformanceIndicator";
-                  oTable.TableType = TableType.BaseProduct;
+                  oTable.TableType = TableType.Table;
                   
                   SchemaColumn c;
                   // Column ADDBY.

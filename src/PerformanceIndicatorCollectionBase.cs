@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement
             }
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ClientApplication)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement
             }
         }
         public override string SystemLicense { get { return "Asset Management"; } }
-        [ClientVisibility (ClientVisibility.VisibilityLevel.ProxyManagerOnly)]
+        [ClientVisibility (ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore { get { return _inspectionTypeFEQBaseData;  }  }
         public override object GetDataValue(string name)
         {

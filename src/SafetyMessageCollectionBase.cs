@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 
-		[Welririx.Core.Attributes.ClientVisibility( Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.ClientOnly )]
+		[Welririx.Core.Attributes.ClientVisibility( Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Visible )]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

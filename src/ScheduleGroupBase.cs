@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement {
             }
         }
         
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Persisted)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore {
             get {
                 return this._scheduleGroupBaseData;
@@ -196,7 +196,7 @@ namespace Welririx.AssetManagement {
                         oTable.ProductFamily = @"AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = @"Welririx.AssetManagement.ScheduleGroup";
-                        oTable.TableType = TableType.SingleKeyComponent;
+                        oTable.TableType = TableType.Table;
                         SchemaColumn newCol0 = new SchemaColumn();
                         newCol0.Name = @"ADDBY";
                         newCol0.CommonID = @"AddedBy";

@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement {
         }
         #endregion
         #region ComponentCollection methods
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.PublicInternal)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore {
             get { return _scheduleGroupBaseData; }
         }
@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement {
                             _scheduleGroupBaseData.SetNotNull("CODE");
                     }
                     else {
-                        result = new Result(DbProviderResult.DATAVALUE_INVALIDTYPE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 default:

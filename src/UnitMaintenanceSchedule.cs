@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement
                 catch (Exception ex)
                 {
                     myres += base.RollBackTransaction("A_1048_1170");
-                    myres += new Result(2031L, ResultSeverity.ERROR, ex);
+                    myres += new Result(2031L, ResultSeverity.Error, ex);
                 }
             }
             return myres;
@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement
                 catch (Exception ex)
                 {
                     myres += base.RollBackTransaction("U_1048_1170");
-                    myres += new Result(2032L, ResultSeverity.ERROR, ex);
+                    myres += new Result(2032L, ResultSeverity.Error, ex);
                 }
             }
             return myres;
@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement
                 catch (Exception ex)
                 {
                     myres += base.RollBackTransaction("D_1048_1170");
-                    myres += new Result(2033L, ResultSeverity.ERROR, ex);
+                    myres += new Result(2033L, ResultSeverity.Error, ex);
                 }
             }
             return myres;
@@ -395,7 +395,7 @@ namespace Welririx.AssetManagement
                         // critical result and no work order is created.
                         if (schedInstance.UsageInterval == 0.0 && schedInstance.TimeInterval == 0)
                         {
-                            myres += new Result(68000L, ResultSeverity.CRITICAL, "Both usage and time interval cannot be 0");
+                            myres += new Result(68000L, ResultSeverity.Fatal, "Both usage and time interval cannot be 0");
                         }
                         else if (schedInstance.TimeInterval != 0 && !usageMaintDue)
                         {

@@ -960,7 +960,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Welririx.Core.Business.IComponentData Welririx.Core.Business.Component.UnderlyingDataStore
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibilityAttribute(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.NotVisible)]
+		[Welririx.Core.Attributes.ClientVisibilityAttribute(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			// The backing data object is returned directly, not a copy, so changes made through it

@@ -59,7 +59,7 @@ namespace Welririx.AssetManagement
 						// The table is declared as a foreign table. Owner, ProductFamily and the
 						// Moniker together name where the table lives and which business type it
 						// maps to.
-						oSchemaTable.TableType = TableType.ForeignTable;
+						oSchemaTable.TableType = TableType.Table;
 
 						SchemaColumn oSchemaColumn;
 

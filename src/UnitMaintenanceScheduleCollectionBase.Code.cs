@@ -894,7 +894,7 @@ public virtual int UnitScheduleKey
 	#endregion
 }
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Level1)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get 

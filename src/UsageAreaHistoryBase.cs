@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement
             return result1;
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Server)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
         public override IComponentData UnderlyingDataStore
         {
             get
@@ -525,7 +525,7 @@ namespace Welririx.AssetManagement
                         oTable.ProductFamily = "AssetManagement";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.AssetManagement.UsageAreaHistory";
-                        oTable.TableType = TableType.BaseTable;
+                        oTable.TableType = TableType.Table;
                         SchemaColumn column1 = new SchemaColumn();
                         column1.Name = "ADDBY";
                         column1.CommonID = "AddedBy";

@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement
 		/// <remarks>
 		/// This is marked as hidden, to hide it from the client version of the object.
 		/// </remarks>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

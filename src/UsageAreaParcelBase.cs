@@ -331,7 +331,7 @@ namespace Welririx.AssetManagement
 		/// Do not use this property unless you can handle all column values being returned (including foreign keys). 
 		/// Use the corresponding property for each column value if you do not want to access all values.
 		/// </summary>
-		[Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.VisibilityServerReadOnly)]
+		[Core.Attributes.ClientVisibility(Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override Core.Business.IComponentData UnderlyingDataStore
 		{
 			// This returns the live data object, not a copy, so changes through it skip dirty
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement
 						// in CheckAllRequired rely on.
 						table.HasNullRec = true;
 						table.Moniker = "Welririx.AssetManagement.UsageAreaParcel";
-						table.TableType= Core.Data.TableType.PrimaryProtected;
+						table.TableType= Core.Data.TableType.Table;
 						col = new Core.Data.SchemaColumn();
 
 						col.Name = "ADDBY";

@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement
 			}
 		}
 		
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Prohibited)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

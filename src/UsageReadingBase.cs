@@ -1210,7 +1210,7 @@ namespace Welririx.AssetManagement
 						oTable.ProductFamily = "AssetManagement";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.AssetManagement.UsageReading";
-						oTable.TableType = TableType.ZenithComponent;
+						oTable.TableType = TableType.Table;
 
 
 						// 1 of 12

@@ -484,7 +484,7 @@ namespace Welririx.AssetManagement {
 		/// <summary>
 		/// The AssetInspectionExtraItemCostCollectionBase datastore
 		/// </summary>
-		[ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.TechnicalVisibility)]
+		[ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore {
 			get {
 				return _assetInspectionExtraItemCostBaseData;

@@ -123,7 +123,7 @@ namespace Welririx.AssetManagement
                     // Roll back first, then append error 2031 carrying the exception, so the
                     // returned Result holds both the rollback outcome and the cause.
                     hr += this.RollBackTransaction("A_1048_1640");
-                    hr += new Result(2031, ResultSeverity.SevereError, e);
+                    hr += new Result(2031, ResultSeverity.Error, e);
                 }
             }
 
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
                 {
                     hr += this.RollBackTransaction("U_1048_1640");
-                    hr += new Result(2032, ResultSeverity.SevereError, e);
+                    hr += new Result(2032, ResultSeverity.Error, e);
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement
                 catch (Exception e)
                 {
                     hr += this.RollBackTransaction("D_1048_1640");
-                    hr += new Result(2033, ResultSeverity.SevereError, e);
+                    hr += new Result(2033, ResultSeverity.Error, e);
                 }
             }
 

@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement
 		/// a rich client, but fail in a remote business facade client. Designers should replace with
 		/// a new XML data hook, which serializes that data for presentation!
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.InvisibleToAll)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{ get { return _assetSafetyMessagesBaseData; } }
   

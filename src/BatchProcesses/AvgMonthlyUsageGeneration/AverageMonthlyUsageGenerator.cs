@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration {
             }
 
         } catch ( Exception ex ) {
-          Result r = new Result( this, ExceptionProcessKeys.UnhandledException, ResultSeverity.Severe, ex );
+          Result r = new Result( this, ExceptionProcessKeys.UnhandledException, ResultSeverity.Fatal, ex );
           // The failure is logged against the run and its schedule before rethrowing, so the run
           // log shows it even though the caller gets the exception.
           r += ProcessLog.Save( 1, r, "AssetManager:GetNextAssetBatch",

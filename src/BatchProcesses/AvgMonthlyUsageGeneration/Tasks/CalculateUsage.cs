@@ -158,7 +158,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                         // All assets were handled, but at least one was set aside or failed, so
                         // the task still reports a Halt result with code 0.
                         if (hasError)
-                            result = new Result(0L, ResultSeverity.Halt, "At least one asset has encountered an error during processing");
+                            result = new Result(0L, ResultSeverity.Fatal, "At least one asset has encountered an error during processing");
                     }
                 }
                 catch (Exception ex)
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                 AverageMonthlyUsage = AverageMonthlyUsageService.CalculateUsage(usageAsset);
                 usageAsset.AverageMonthlyUsage = AverageMonthlyUsage;
                 AssetsToUpdateForUsage.Add(usageAsset);
-                ServerApplication.LogEntry(ResultSeverity.Debug, "CalculateUsageTask:Invoke Successfully completed for asset #" + usageAsset.AssetKey + ".");
+                ServerApplication.LogEntry(ResultSeverity.Information, "CalculateUsageTask:Invoke Successfully completed for asset #" + usageAsset.AssetKey + ".");
             }
             //if it not the case, we move it to the exception set of assets and log the occurence.
             else
@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                 // for an asset that was set aside.
                 result = Result.Success; //Needed to reset state of Result.
                 result += ProcessLog.Save(usageAsset.AssetKey, "Asset ID " + usageAsset.ID + " - Exception Category: " + Enum.GetName(typeof(AvgMonthlyUsageExceptions), usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory), "AverageMonthlyUsageRun:CalculateUsageDefault", Context.AverageMonthlyUsageRun.AverageMonthlyUsageRunKey, Context.User, UserExceptionProcessType.Generation, Context.AverageMonthlyUsageRun.Schedule.ScheduleKey);
-                ServerApplication.LogEntry(ResultSeverity.Warn, "Asset ID " + usageAsset.ID + " - Exception Category: " + Enum.GetName(typeof(AvgMonthlyUsageExceptions), usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory) + "]");
+                ServerApplication.LogEntry(ResultSeverity.Warning, "Asset ID " + usageAsset.ID + " - Exception Category: " + Enum.GetName(typeof(AvgMonthlyUsageExceptions), usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory) + "]");
                 ExceptionAssetsOnUsageCalculation.Add(usageAsset);
             }
 
@@ -286,7 +286,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                         usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory != AvgMonthlyUsageExceptions.NoException)
                     {
                         result += ProcessLog.Save(usageAsset.AssetKey, "Asset ID " + usageAsset.ID + " - Exception Category: " + Enum.GetName(typeof(AvgMonthlyUsageExceptions), usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory), "AverageMonthlyUsageRun:CalculateUsageByFormula", Context.AverageMonthlyUsageRun.AverageMonthlyUsageRunKey, Context.User, UserExceptionProcessType.Generation, Context.AverageMonthlyUsageRun.Schedule.ScheduleKey);
-                        ServerApplication.LogEntry(ResultSeverity.Warn, "Asset ID " + usageAsset.ID + " - Exception Category: " + Enum.GetName(typeof(AvgMonthlyUsageExceptions), usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory) + "]");
+                        ServerApplication.LogEntry(ResultSeverity.Warning, "Asset ID " + usageAsset.ID + " - Exception Category: " + Enum.GetName(typeof(AvgMonthlyUsageExceptions), usageAsset.AvgMonthlyUsageAttributes.ExceptionCategory) + "]");
                         hasError = true;
                         ExceptionAssetsOnUsageCalculation.Add(usageAsset);
                     }
@@ -296,7 +296,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                         AverageMonthlyUsage = Converter.CastToDouble(UserProvidedAverageMonthlyUsage);
                         usageAsset.AverageMonthlyUsage = AverageMonthlyUsage;
                         AssetsToUpdateForUsage.Add(usageAsset);
-                        ServerApplication.LogEntry(ResultSeverity.Debug, "CalculateUsageTask:Invoke Successfully completed for asset #" + usageAsset.AssetKey + ".");
+                        ServerApplication.LogEntry(ResultSeverity.Information, "CalculateUsageTask:Invoke Successfully completed for asset #" + usageAsset.AssetKey + ".");
                     }
                 }
             }

@@ -1,0 +1,239 @@
+// The start: does what the application server does for its clients, and no more. It opens the database,
+// signs in the stand-in user, creates a component by moniker, sets its properties, calls one method by
+// reflection and prints the Result and the component's columns (or one line per member of a collection).
+//
+//   host [--db FILE] MONIKER [Property=Value ...] METHOD [ARG ...]
+//   host [--db FILE] --schema        prints CREATE TABLE for the project's components
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Welririx.Core;
+using Welririx.Core.AccessControl;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement.Host
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            var settings = ReadSettings();
+            var rest = new List<string>(args);
+            string db = settings["Database"];
+            if (rest.Count >= 2 && rest[0] == "--db")
+            {
+                db = rest[1];
+                rest.RemoveRange(0, 2);
+            }
+            if (rest.Count == 1 && rest[0] == "--schema")
+            {
+                Console.Write(SchemaSql());
+                return 0;
+            }
+            if (rest.Count < 2)
+            {
+                Console.Error.WriteLine("usage: host [--db FILE] MONIKER [Property=Value ...] METHOD [ARG ...]");
+                return 2;
+            }
+            Database.Open(db);
+            var user = new UserInfo(settings["UserName"], int.Parse(settings["Employee"], CultureInfo.InvariantCulture), db);
+            try
+            {
+                return Run(rest, user, Console.Out);
+            }
+            finally
+            {
+                Database.Close();
+            }
+        }
+
+        /// <summary>Creates the component, sets the properties, calls the method and prints what came back.</summary>
+        public static int Run(IList<string> args, IAccessUser user, TextWriter output)
+        {
+            var component = ServerApplication.NewComponent(args[0], user);
+            if (component == null)
+            {
+                output.WriteLine("No component is named " + args[0] + ".");
+                return 2;
+            }
+            int i = 1;
+            for (; i < args.Count && args[i].Contains("="); i++)
+            {
+                int eq = args[i].IndexOf('=');
+                SetProperty(component, args[i].Substring(0, eq), args[i].Substring(eq + 1), user);
+            }
+            if (i >= args.Count)
+            {
+                output.WriteLine("No method given.");
+                return 2;
+            }
+            string methodName = args[i];
+            var values = args.Skip(i + 1).ToList();
+            var method = component.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+                .Where(m => m.Name.Equals(methodName, StringComparison.OrdinalIgnoreCase))
+                .FirstOrDefault(m => m.GetParameters().Count(p => !p.IsOut) == values.Count);
+            if (method == null)
+            {
+                output.WriteLine("No method " + methodName + " with " + values.Count + " argument(s) on " + args[0] + ".");
+                return 2;
+            }
+            var parameters = method.GetParameters();
+            var callArgs = new object[parameters.Length];
+            int v = 0;
+            for (int p = 0; p < parameters.Length; p++)
+            {
+                var type = parameters[p].ParameterType.IsByRef ? parameters[p].ParameterType.GetElementType() : parameters[p].ParameterType;
+                callArgs[p] = parameters[p].IsOut ? null : Convert(values[v++], type, user);
+            }
+            object returned;
+            try
+            {
+                returned = method.Invoke(method.IsStatic ? null : component, callArgs);
+            }
+            catch (TargetInvocationException ex)
+            {
+                output.WriteLine("Exception: " + ex.InnerException);
+                return 1;
+            }
+            var result = returned as Result;
+            if (result != null)
+            {
+                output.WriteLine("Result: " + (result.IsSuccess ? "success" : "failure") + " code=" + result.Code
+                                 + " severity=" + result.Severity + (result.Description.Length > 0 ? " message=" + result.Description : ""));
+            }
+            else if (method.ReturnType != typeof(void))
+            {
+                output.WriteLine("Returned: " + Show(returned));
+            }
+            for (int p = 0; p < parameters.Length; p++)
+            {
+                if (parameters[p].ParameterType.IsByRef)
+                    output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
+            }
+            Print(component, output);
+            return result == null || result.IsSuccess ? 0 : 1;
+        }
+
+        /// <summary>Prints the columns of a component, or a line per member of a collection.</summary>
+        public static void Print(object component, TextWriter output)
+        {
+            var collection = component as ComponentCollection;
+            if (collection != null)
+            {
+                output.WriteLine(collection.Count + " member(s)");
+                foreach (var member in collection)
+                    output.WriteLine("  " + Columns((Component)member));
+                return;
+            }
+            var single = component as Component;
+            if (single != null)
+                output.WriteLine(Columns(single));
+        }
+
+        private static string Columns(Component component)
+        {
+            var schema = component.Schema;
+            var names = schema != null ? schema.Columns.Select(c => c.Name) : Enumerable.Empty<string>();
+            return string.Join(" ", names.Where(n => !component.UnderlyingDataStore.IsNull(n))
+                .Select(n => n + "=" + Show(component.UnderlyingDataStore.GetValue(n))));
+        }
+
+        private static string Show(object value)
+        {
+            if (value == null) return "null";
+            if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            if (value is string) return "\"" + value + "\"";
+            if (value is IConvertible) return System.Convert.ToString(value, CultureInfo.InvariantCulture);
+            var collection = value as ComponentCollection;
+            if (collection != null) return collection.Count + " member(s)";
+            var enumerable = value as IEnumerable;
+            if (enumerable != null) return "[" + string.Join(", ", enumerable.Cast<object>().Select(Show)) + "]";
+            return value.ToString();
+        }
+
+        /// <summary>Sets a public property, or else the column of that name.</summary>
+        private static void SetProperty(IComponent component, string name, string text, IAccessUser user)
+        {
+            var property = component.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && p.CanWrite && p.GetIndexParameters().Length == 0)
+                .OrderByDescending(p => Depth(p.DeclaringType)).FirstOrDefault();
+            if (property != null)
+            {
+                property.SetValue(component, Convert(text, property.PropertyType, user));
+                return;
+            }
+            var type = component.UnderlyingDataStore.ValueType(name) ?? typeof(string);
+            var result = component.SetDataValue(name, Convert(text, type, user));
+            if (!result.IsSuccess) Console.WriteLine("Set " + name + ": " + result.Description);
+        }
+
+        private static int Depth(Type t)
+        {
+            int d = 0;
+            for (; t != null; t = t.BaseType) d++;
+            return d;
+        }
+
+        /// <summary>Text to a parameter's type; MONIKER#KEY is a component loaded by its key.</summary>
+        public static object Convert(string text, Type type, IAccessUser user)
+        {
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            if (t == typeof(string)) return text;
+            if (text == "" || text == "null") return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? NullDefault.For(t) : null;
+            if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
+            if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";
+            if (t == typeof(char)) return text[0];
+            if (t.IsEnum) return Enum.Parse(t, text, true);
+            if (typeof(IComponent).IsAssignableFrom(t) || t.IsInterface)
+            {
+                int hash = text.IndexOf('#');
+                var component = ServerApplication.NewComponent(hash < 0 ? text : text.Substring(0, hash), user) as Component;
+                if (component != null && hash >= 0)
+                {
+                    var key = component.KeyColumnNames.First();
+                    var keyType = component.UnderlyingDataStore.ValueType(key);
+                    component.SetDataValue(key, Convert(text.Substring(hash + 1), keyType, user));
+                    component.LoadByKey();
+                }
+                return component;
+            }
+            return System.Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>CREATE TABLE for each table of the project's own components, from their SchemaTables.</summary>
+        public static string SchemaSql()
+        {
+            var library = typeof(Welririx.AssetManagement.AssetPriority).Assembly;
+            var tables = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (var type in library.GetTypes().Where(t => t.Namespace == "Welririx.AssetManagement"
+                         && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract && !typeof(ComponentCollection).IsAssignableFrom(t)))
+            {
+                Component component;
+                try { component = (Component)Activator.CreateInstance(type); }
+                catch (Exception) { continue; }
+                var schema = component.Schema;
+                if (schema != null && !string.IsNullOrEmpty(schema.Name) && !tables.ContainsKey(schema.Name))
+                    tables[schema.Name] = schema.ToCreateSql();
+            }
+            return "-- The project's tables, from the SchemaTables of its components (host --schema).\n"
+                   + string.Join("\n\n", tables.Values) + "\n";
+        }
+
+        private static Dictionary<string, string> ReadSettings()
+        {
+            var map = new Dictionary<string, string>();
+            foreach (var line in File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "host.settings")))
+            {
+                int eq = line.IndexOf('=');
+                if (eq > 0 && !line.StartsWith("#", StringComparison.Ordinal))
+                    map[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+            }
+            return map;
+        }
+    }
+}
