@@ -65,6 +65,8 @@ namespace Welririx.Core.Data
         {
             var cmd = Connection.CreateCommand();
             cmd.CommandText = sql;
+            if (Environment.GetEnvironmentVariable("WAM_SQL") == "1")
+                Console.Error.WriteLine("SQL: " + sql + " [" + string.Join(", ", values ?? Enumerable.Empty<object>()) + "]");
             int i = 0;
             foreach (var v in values ?? Enumerable.Empty<object>())
             {
@@ -185,10 +187,11 @@ namespace Welririx.Core.Business
             return null;
         }
 
-        /// <summary>True where the value is null or its type's null default.</summary>
+        /// <summary>True where the value is null or its type's null default; blank text is null.</summary>
         public static bool IsNull(object value)
         {
             if (value == null || value is DBNull) return true;
+            if (value is string) return ((string)value).Trim().Length == 0;
             return value.Equals(For(value.GetType()));
         }
     }
