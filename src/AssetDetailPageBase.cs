@@ -41,12 +41,12 @@ namespace Welririx.AssetManagement
                     oTmpRes = ((IComponent)this.AssetType).CheckInDatabase();
                     if (!oTmpRes.IsSuccess)
                     {
-                        oRes = oRes.Add(new Result(6615000, Result.DEF_SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidRecord", "AssetType"))); //{0} is invalid.
+                        oRes = oRes.Add(new Result(6615000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "AssetType"))); //{0} is invalid.
                         oRes = oRes.Add(oTmpRes);
                     }
                     else if (IsDirty("ASSETTYPE") && !((IComponent)this.AssetType).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.AssetType).IsLoaded)
                     {
-                        oRes = oRes.Add(new Result(2029, Result.DEF_SEVERITY_ERROR, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
+                        oRes = oRes.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
                     }
                     else
                         this.AssetType = (IAssetType)this.AssetType;
@@ -56,12 +56,12 @@ namespace Welririx.AssetManagement
                     oTmpRes = ((IComponent)this.EventHandler).CheckInDatabase();
                     if (!oTmpRes.IsSuccess)
                     {
-                        oRes = oRes.Add(new Result(6615001, Result.DEF_SEVERITY_ERROR, LoadLocalString("Component_ErrorInvalidRecord", "EventHandler"))); //{0} is invalid.
+                        oRes = oRes.Add(new Result(6615001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "EventHandler"))); //{0} is invalid.
                         oRes = oRes.Add(oTmpRes);
                     }
                     else if (IsDirty("EVENTHANDLERKEY") && !((IComponent)this.EventHandler).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)this.EventHandler).IsLoaded)
                     {
-                        oRes = oRes.Add(new Result(2029, Result.DEF_SEVERITY_ERROR, LoadLocalString("Component_ErrorNotEffective", "EventHandler")));
+                        oRes = oRes.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "EventHandler")));
                     }
                     else
                         this.EventHandler = (Welririx.Core.IEventHandler)this.EventHandler;

@@ -337,7 +337,7 @@ namespace Welririx.AssetManagement
 
 			// The two expiry conditions are nested with OR so a type is kept when ExpireDate is
 			// null or later than today; a type expiring today is left out.
-			operatives.Add(new IDOpNestCollection(expireDateOperatives, Concatinator.OR, Concatinator.None));
+			operatives.Add(new IDOpNestCollection(expireDateOperatives, Concatinator.Or, Concatinator.None));
 
 			return operatives;
 		}

@@ -557,7 +557,7 @@ namespace Welririx.AssetManagement
             }
 
             //save menu
-            menuConfig.Save(string.Format("Updated Asset Type Visibility for {0} by {1}.", submenuName, UserSecurityService.CurrentUser.UserInfo));
+            menuConfig.Save(string.Format("Updated Asset Type Visibility for {0} by {1}.", submenuName, UserSecurityService.CurrentUser.UserName));
         }
 
         /// <summary>

@@ -876,7 +876,7 @@ namespace Welririx.AssetManagement
             // Set appropriate access rights under parent "Work Management/Work Order/Configured Assets"
             Result suppressNoDataFoundResult = Result.Success;
             string[] workOrderPath = new string[] { "Work Management", "Work Order", DefaultProductFamilyName, newAssetTypeName };
-            Int32 workOrderAssetTypeGroupKey = this.UserInfo.GetGroupId(ref suppressNoDataFoundResult, workOrderPath);
+            Int32 workOrderAssetTypeGroupKey = this.UserInfo.GetGroupId(workOrderPath, ref suppressNoDataFoundResult);
             // The work-order group is created only when the lookup fails with the does-not-exist
             // code. This way repair can run again without making duplicate groups, and other
             // lookup errors never lead to creation.
@@ -989,11 +989,11 @@ namespace Welririx.AssetManagement
             // Assets group OR the parent is the work-order Configured Assets group). The nested
             // collection joins the two parent tests with OR and adds the pair to the name test
             // with AND.
-            loadCriteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equals, this.Description));
+            loadCriteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, this.Description));
             field = "AccessGroup.AccessGroupParent.AccessGroupKey";
-            grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equals, ConfiguredAsset_AccessGroupId));
-            grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equals, WorkManagement_ConfiguredAsset_AccessGroupId));
-            loadCriteria.Add(new IDOpNestCollection(grp2Criteria, Concatinator.AND, Concatinator.OR));
+            grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, ConfiguredAsset_AccessGroupId));
+            grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, WorkManagement_ConfiguredAsset_AccessGroupId));
+            loadCriteria.Add(new IDOpNestCollection(grp2Criteria, Concatinator.And, Concatinator.Or));
 
             IAccessGroupCollection groups = (IAccessGroupCollection)
                 ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessGroupCollection", this.UserInfo);
@@ -1193,9 +1193,9 @@ namespace Welririx.AssetManagement
             string database = "Core.AccessControl";
             string field = "AccessItem.AccessGroup";
 
-            filter.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equals, accessGroupKey));
+            filter.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, accessGroupKey));
             field = "AccessItem.GroupPermission";
-            filter.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equals, 'N'));
+            filter.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, 'N'));
             field = "AccessItem.AccessName";
             // The match is on group, on non-group items ('N'), and on a Like against the
             // permission word. Exactly one item must match. None, or more than one, clears the
@@ -2107,7 +2107,7 @@ namespace Welririx.AssetManagement
             int accessGroupKey;
             // The path is split on '/'. For example, "Asset Management/Configured Assets/Hydrant"
             // gives three parts. A description that contains '/' would make extra parts.
-            accessGroupKey = this.UserInfo.GetGroupId(ref suppressNoDataFoundResult, editAccessPath.Split('/'));
+            accessGroupKey = this.UserInfo.GetGroupId(editAccessPath.Split('/'), ref suppressNoDataFoundResult);
             // The whole permission tree is created only when the group is reported missing. If the
             // group exists, only the Edit id is read back into the configuration.
             if (accessGroupKey == 0 && suppressNoDataFoundResult.Code == AccessGroupDoesNotExistCode)
@@ -2118,7 +2118,7 @@ namespace Welririx.AssetManagement
             {
                 editAccessPath += "/Edit";
                 int accessID;
-                accessID = this.UserInfo.GetAccessId(ref suppressNoDataFoundResult, editAccessPath.Split('/'));
+                accessID = this.UserInfo.GetAccessId(editAccessPath.Split('/'), out suppressNoDataFoundResult);
                 if (accessID > 0)
                 {
                     this.AssetTypeConfiguration.EditAccId = accessID;
@@ -2142,7 +2142,7 @@ namespace Welririx.AssetManagement
 
             string editAccessPath = "Asset Management/Configured Assets/" + Description;
             int accessGroupKey;
-            accessGroupKey = this.UserInfo.GetGroupId(ref suppressNoDataFoundResult, editAccessPath.Split('/'));
+            accessGroupKey = this.UserInfo.GetGroupId(editAccessPath.Split('/'), ref suppressNoDataFoundResult);
             if (accessGroupKey == 0 && suppressNoDataFoundResult.Code == AccessGroupDoesNotExistCode)
             {
                 RC += CreateNewAssetTypeAccess();

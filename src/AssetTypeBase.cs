@@ -58,6 +58,7 @@ public partial interface IAssetTypeBase : INonValidateComponent {
 public abstract class AssetTypeBase : Component, IAssetTypeBase{
  
  protected static Welririx.Core.Data.SchemaTable m_SchemaTable;
+ public const string COMPTYPE_PROP = "COMPTYPE";
  private AssetTypeBaseData _assetTypeBaseData = new AssetTypeBaseData();
  
  #region || CONSTRUCTOR ||
@@ -441,7 +442,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
   foundError = base.CheckAllRequired();
   
   // NOT NULL Constraint
-  if (this.IsNull("COMPTYPE") && this.ComponentStatus != ComponentProcessStatus.New)
+  if (this.IsNull("COMPTYPE") && this.ComponentStatus != ComponentProcessStatus.Adding)
    foundError = foundError.Add(new Result(2656001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssetType", "AssetType"})));
 
   // NOT NULL Constraint

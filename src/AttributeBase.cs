@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement
 					new string[] {"AssetTypeClass", "Attribute"})));
 			}
 			// AttributeKey is a required value --
-			if(IsNull("ATTRIBUTEKEY") && ComponentStatus != ComponentProcessStatus.Load)
+			if(IsNull("ATTRIBUTEKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				resVal = resVal.Add(new Result(1044001, ResultSeverity.Error, 
 					LoadLocalString("Component_ErrorRequired", 

@@ -37,7 +37,12 @@ namespace Welririx.Core.Business
     /// <summary>A collection of components.</summary>
     public interface IComponentCollection : IComponent, IEnumerable
     {
-        Result Load();
+        Result Load(Welririx.Core.Data.DBOperativeCollection where);
+        Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where);
+        IComponent NewChild();
+        Result Add(IComponent item);
+        Result Add(System.Collections.Generic.IEnumerable<IComponent> items);
+        void SetClean();
         int Count { get; }
         IComponent this[int index] { get; }
         void Clear();
@@ -45,7 +50,7 @@ namespace Welririx.Core.Business
 
     /// <summary>The base of the generated collections (XCollectionBase).</summary>
     [Serializable]
-    public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IListSource, Welririx.Core.Data.Paging.IPager
+    public abstract partial class ComponentCollection : Component, IComponentCollection, ICollection, IListSource, Welririx.Core.Data.Paging.IPager
     {
         private readonly List<IComponent> _items = new List<IComponent>();
 
@@ -63,7 +68,7 @@ namespace Welririx.Core.Business
 
         public void Clear() { _items.Clear(); IsLoaded = false; }
 
-        public void Add(IComponent item) { _items.Add(item); }
+        public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
 
         public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
 
@@ -71,20 +76,28 @@ namespace Welririx.Core.Business
         protected override bool CanAutoLoad(string name) { return false; }
 
         /// <summary>Loads the rows of the member table that match the columns set on this collection.</summary>
-        public virtual Result Load()
+        public override Result Load() { return Load(null, null, null, false, false, null); }
+
+        /// <summary>Loads the rows that match the columns set on this collection and the operatives WHERE.</summary>
+        public override Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where,
+            Welririx.Core.Data.DBOperativeCollection orderBy, bool noNullRec, bool requiresJoin, Welririx.Core.Data.Mapping.MappingScope scope)
         {
             _items.Clear();
             var data = UnderlyingDataStore;
             var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
-            if (filters.Count > 0)
-                sql += " WHERE " + string.Join(" AND ", filters.Select((c, i) => c + " = @p" + i));
+            var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
+            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");
+            if (terms.Count > 0)
+                sql += " WHERE " + string.Join(" AND ", terms);
             var keys = KeyColumnNames;
             if (keys.Count > 0) sql += " ORDER BY " + string.Join(", ", keys);
+            if (MaxRecords > 0) sql += " LIMIT " + MaxRecords;
             ComponentStatus = ComponentProcessStatus.Loading;
             try
             {
-                foreach (var row in Database.Query(sql, filters.Select(c => data.GetValue(c)).ToArray()))
+                foreach (var row in Database.Query(sql, values.ToArray()))
                 {
                     var child = ServerApplication.NewComponent(ChildMoniker, UserInfo) as Component;
                     if (child == null)
@@ -205,7 +218,7 @@ namespace Welririx.Core
         public virtual string Code
         {
             get { return (string)GetDataValue(_codeColumn); }
-            set { SetDataValue(_codeColumn, value ?? NullDefault.StringDefault); }
+            set { SetDataValue(_codeColumn, value ?? NullDefault.StringDefault); NotifyParent(); }
         }
 
         public virtual string Description

@@ -164,6 +164,12 @@ namespace Welririx.Core.Business
     /// <summary>A business component: one row of its table.</summary>
     public interface IComponent
     {
+        Result Load();
+        Result CheckInDatabase();
+        Result CheckRequiredIDs();
+        bool IsNullRec { get; }
+        object GetProperty(string name);
+        Result SetProperty(string name, object value);
         Result Add();
         Result Update();
         Result Delete();
@@ -197,7 +203,7 @@ namespace Welririx.Core.Business
     /// its data object, its cached children, and the user it runs for.
     /// </summary>
     [Serializable]
-    public abstract class Component : IComponent, IReadOnlyComponent, INonValidateComponent, ITransactable, IStateManager,
+    public abstract partial class Component : IComponent, IReadOnlyComponent, INonValidateComponent, ITransactable, IStateManager,
         System.ComponentModel.IComponent, IDisposable, IXmlSerializable
     {
         protected string m_sTableName;
@@ -319,10 +325,10 @@ namespace Welririx.Core.Business
             return ComponentStatus == ComponentProcessStatus.Loading;
         }
 
-        protected virtual void InternalOnPropertyChanged(string name, object value) { }
+        protected virtual void InternalOnPropertyChanged(string name, object value) { OnPropertyChanged(this, name, value); }
 
         /// <summary>Tells the parent that a key of this component changed.</summary>
-        protected virtual void NotifyParent() { }
+        protected virtual void NotifyParent() { var p = Parent as Component; if (p != null) p.ChildKeyChanged(this); }
 
         /// <summary>True where reading NAME should load the row first: not loaded, not tried, and the key set.</summary>
         protected virtual bool CanAutoLoad(string name)
@@ -399,12 +405,12 @@ namespace Welririx.Core.Business
         /// <summary>Inserts the non-null columns; a numeric key left null gets the next free key.</summary>
         protected virtual Result AddInternal()
         {
+            ComponentStatus = ComponentProcessStatus.Adding;
             var result = CheckAllRequired();
-            if (!result.IsSuccess) return result;
+            if (!result.IsSuccess) { ComponentStatus = ComponentProcessStatus.None; return result; }
             var data = UnderlyingDataStore;
             var columns = Columns();
             var table = TableName;
-            ComponentStatus = ComponentProcessStatus.Adding;
             try
             {
                 foreach (var key in KeyColumnNames)
@@ -662,7 +668,7 @@ namespace Welririx.Core.Business
 
         #region Framework interfaces
         ISite System.ComponentModel.IComponent.Site { get; set; }
-        public event EventHandler Disposed;
+        public event System.EventHandler Disposed;
         public void Dispose()
         {
             var handler = Disposed;

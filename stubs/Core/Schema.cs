@@ -142,6 +142,10 @@ namespace Welririx.Core.Data
     [Serializable]
     public class RelationPool : List<DBParentLinkage>
     {
+        private readonly Dictionary<string, CRelation> _relations = new Dictionary<string, CRelation>(StringComparer.OrdinalIgnoreCase);
+
+        public bool ContainsKey(string name) { return _relations.ContainsKey(name); }
+        public void Add(string name, CRelation relation) { _relations[name] = relation; }
     }
 }
 

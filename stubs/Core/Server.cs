@@ -20,6 +20,11 @@ namespace Welririx.Core.AccessControl
         string Database { get; }
         bool HasPurchasedServerLicense(string license);
         bool HasLicense(string license);
+        bool HasAccess(IList<string> groupPath, string accessName);
+        bool HasAccess(IList<string> accessPath);
+        bool HasAccess(int accessId);
+        int GetGroupId(IList<string> groupPath, ref Result result);
+        int GetAccessId(IList<string> accessPath, out Result result);
     }
 }
 
@@ -46,6 +51,13 @@ namespace Welririx.Core
 
         public bool HasPurchasedServerLicense(string license) { return _licenses.Contains(license); }
         public bool HasLicense(string license) { return _licenses.Contains(license); }
+
+        /// <summary>Access: the stand-in user holds every access item that exists in a shown group (AccessTree).</summary>
+        public bool HasAccess(IList<string> groupPath, string accessName) { return AccessTree.HasAccess(groupPath.Concat(new[] { accessName }).ToList()); }
+        public bool HasAccess(IList<string> accessPath) { return AccessTree.HasAccess(accessPath); }
+        public bool HasAccess(int accessId) { return AccessTree.HasAccess(accessId); }
+        public int GetGroupId(IList<string> groupPath, ref Result result) { return AccessTree.GroupId(groupPath, ref result); }
+        public int GetAccessId(IList<string> accessPath, out Result result) { return AccessTree.AccessId(accessPath, out result); }
     }
 
     /// <summary>The local strings of the framework, from Strings.txt beside the program (NAME=text with {0}...).</summary>
@@ -74,6 +86,13 @@ namespace Welririx.Core
                 }
                 return _strings;
             }
+        }
+
+        /// <summary>The string NAME of a resource file into TEXT (the stand-in has one table of strings).</summary>
+        public Result LoadStringFromResourceFile(ref string text, string name, string resourceFile, params object[] args)
+        {
+            text = LoadLocalString(name, args);
+            return Result.Success;
         }
 
         /// <summary>The string NAME with its placeholders filled; an array argument gives the placeholders.</summary>
@@ -121,6 +140,21 @@ namespace Welririx.Core
         public static IComponent NewComponent(string moniker, object context, IAccessUser user)
         {
             return NewComponent(moniker, user);
+        }
+
+        /// <summary>The component T for the signed-in user.</summary>
+        public static T NewComponent<T>() where T : class
+        {
+            return NewComponent<T>(Welririx.Core.Security.UserSecurityService.CurrentUser);
+        }
+
+        /// <summary>The settings files (configurations) of the server.</summary>
+        public static Welririx.Core.ConfigurationNew.ConfigContext ConfigContext { get; } = new Welririx.Core.ConfigurationNew.ConfigContext();
+
+        /// <summary>Writes an entry to the server log (standard error).</summary>
+        public static void LogEntry(ResultSeverity severity, string message)
+        {
+            Console.Error.WriteLine("LOG " + severity + ": " + message);
         }
 
         public static T NewComponent<T>(IAccessUser user) where T : class

@@ -455,3 +455,4 @@ namespace e5.CoreObjects.Workflows { }
 namespace e5.Utilities { }
 namespace Welririx.AssetManagement.Properties { }
 namespace Welririx.Core.Business.Attachments.Properties { }
+namespace Welririx.Core.BatchManager.Constants { }

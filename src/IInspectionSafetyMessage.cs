@@ -1,0 +1,15 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The interface of the generated collection of inspection safety messages.</summary>
+    public interface IInspectionSafetyMessageCollectionBase : IComponentCollection
+    {
+        int AssetType { get; set; }
+    }
+
+    /// <summary>The interface of InspectionSafetyMessageCollection.</summary>
+    public interface IInspectionSafetyMessageCollection : IInspectionSafetyMessageCollectionBase
+    {
+    }
+}

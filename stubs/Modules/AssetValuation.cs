@@ -1,0 +1,15 @@
+// Stand-in for the asset module Welririx.AssetManagement.AssetValuation: the interfaces of its collection of asset
+// valuations that an asset type names as a child (called members only).
+namespace Welririx.AssetManagement.AssetValuation
+{
+    using Welririx.Core.Business;
+
+    public interface IAssetValuationCollectionBase : IComponentCollection
+    {
+        int AssetType { get; set; }
+    }
+
+    public interface IAssetValuationCollection : IAssetValuationCollectionBase
+    {
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the product module Welririx.Incident: the interfaces of its collection of incident assets that an
+// asset type names as a child (called members only).
+namespace Welririx.Incident
+{
+    using Welririx.Core.Business;
+
+    public interface IIncidentAssetCollectionBase : IComponentCollection
+    {
+        int AssetType { get; set; }
+    }
+
+    public interface IIncidentAssetCollection : IIncidentAssetCollectionBase
+    {
+    }
+}
