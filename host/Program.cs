@@ -55,8 +55,10 @@ namespace Welririx.AssetManagement.Host
         /// <summary>Creates the component, sets the properties, calls the method and prints what came back.</summary>
         public static int Run(IList<string> args, IAccessUser user, TextWriter output)
         {
-            var component = ServerApplication.NewComponent(args[0], user);
-            if (component == null)
+            Welririx.Core.Security.UserSecurityService.CurrentUser = user;
+            object target = ServerApplication.NewComponent(args[0], user) ?? NewService(args[0]);
+            var component = target as IComponent;
+            if (target == null)
             {
                 output.WriteLine("No component is named " + args[0] + ".");
                 return 2;
@@ -65,21 +67,45 @@ namespace Welririx.AssetManagement.Host
             for (; i < args.Count && args[i].Contains("="); i++)
             {
                 int eq = args[i].IndexOf('=');
-                SetProperty(component, args[i].Substring(0, eq), args[i].Substring(eq + 1), user);
+                SetProperty(target, args[i].Substring(0, eq), args[i].Substring(eq + 1), user);
             }
             if (i >= args.Count)
             {
                 output.WriteLine("No method given.");
                 return 2;
             }
-            string methodName = args[i];
-            var values = args.Skip(i + 1).ToList();
-            var method = component.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+            // METHOD [ARG ...] [+ METHOD [ARG ...] ...]: the calls run in turn on the same object.
+            int code = 0;
+            while (i < args.Count)
+            {
+                int next = args.Skip(i).ToList().IndexOf("+");
+                var call = next < 0 ? args.Skip(i).ToList() : args.Skip(i).Take(next).ToList();
+                code = Call(target, call[0], call.Skip(1).ToList(), user, output);
+                if (code != 0 || next < 0) break;
+                i += next + 1;
+            }
+            if (component != null) Print(component, output);
+            return code;
+        }
+
+        /// <summary>A service class that is not a component (created where it has a public constructor).</summary>
+        private static object NewService(string name)
+        {
+            var type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(name, false)).FirstOrDefault(t => t != null);
+            if (type == null) return null;
+            return type.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(type) : type;
+        }
+
+        /// <summary>Calls METHODNAME with VALUES on TARGET (a Type: its static method) and prints what came back.</summary>
+        private static int Call(object target, string methodName, List<string> values, IAccessUser user, TextWriter output)
+        {
+            var type = target as Type ?? target.GetType();
+            var method = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(methodName, StringComparison.OrdinalIgnoreCase))
                 .FirstOrDefault(m => m.GetParameters().Count(p => !p.IsOut) == values.Count);
             if (method == null)
             {
-                output.WriteLine("No method " + methodName + " with " + values.Count + " argument(s) on " + args[0] + ".");
+                output.WriteLine("No method " + methodName + " with " + values.Count + " argument(s) on " + type.FullName + ".");
                 return 2;
             }
             var parameters = method.GetParameters();
@@ -87,13 +113,13 @@ namespace Welririx.AssetManagement.Host
             int v = 0;
             for (int p = 0; p < parameters.Length; p++)
             {
-                var type = parameters[p].ParameterType.IsByRef ? parameters[p].ParameterType.GetElementType() : parameters[p].ParameterType;
-                callArgs[p] = parameters[p].IsOut ? null : Convert(values[v++], type, user);
+                var ptype = parameters[p].ParameterType.IsByRef ? parameters[p].ParameterType.GetElementType() : parameters[p].ParameterType;
+                callArgs[p] = parameters[p].IsOut ? null : Convert(values[v++], ptype, user);
             }
             object returned;
             try
             {
-                returned = method.Invoke(method.IsStatic ? null : component, callArgs);
+                returned = method.Invoke(method.IsStatic ? null : target, callArgs);
             }
             catch (TargetInvocationException ex)
             {
@@ -109,13 +135,13 @@ namespace Welririx.AssetManagement.Host
             else if (method.ReturnType != typeof(void))
             {
                 output.WriteLine("Returned: " + Show(returned));
+                if (returned is ComponentCollection) Print(returned, output);
             }
             for (int p = 0; p < parameters.Length; p++)
             {
                 if (parameters[p].ParameterType.IsByRef)
                     output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
             }
-            Print(component, output);
             return result == null || result.IsSuccess ? 0 : 1;
         }
 
@@ -151,22 +177,25 @@ namespace Welririx.AssetManagement.Host
             if (value is IConvertible) return System.Convert.ToString(value, CultureInfo.InvariantCulture);
             var collection = value as ComponentCollection;
             if (collection != null) return collection.Count + " member(s)";
+            if (value is Component) return "{" + Columns((Component)value) + "}";
             var enumerable = value as IEnumerable;
             if (enumerable != null) return "[" + string.Join(", ", enumerable.Cast<object>().Select(Show)) + "]";
             return value.ToString();
         }
 
         /// <summary>Sets a public property, or else the column of that name.</summary>
-        private static void SetProperty(IComponent component, string name, string text, IAccessUser user)
+        private static void SetProperty(object target, string name, string text, IAccessUser user)
         {
-            var property = component.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+            var component = target as IComponent;
+            var property = target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => p.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && p.CanWrite && p.GetIndexParameters().Length == 0)
                 .OrderByDescending(p => Depth(p.DeclaringType)).FirstOrDefault();
             if (property != null)
             {
-                property.SetValue(component, Convert(text, property.PropertyType, user));
+                property.SetValue(target, Convert(text, property.PropertyType, user));
                 return;
             }
+            if (component == null) { Console.WriteLine("Set " + name + ": no such property."); return; }
             var type = component.UnderlyingDataStore.ValueType(name) ?? typeof(string);
             var result = component.SetDataValue(name, Convert(text, type, user));
             if (!result.IsSuccess) Console.WriteLine("Set " + name + ": " + result.Description);

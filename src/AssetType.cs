@@ -1085,6 +1085,7 @@ namespace Welririx.AssetManagement
 
             if (RC.IsSuccess && HasManagementGroup)
             {
+                if (suppressEntryServerResult.IsSuccess) accessGroupPath[accessGroupPath.Count - 1] = this.Description; // the parent group was renamed just above
                 accessGroupPath.Add(oldManagementName);
                 accessGroupKey = this.UserInfo.GetGroupId(accessGroupPath, ref RC);
                 if (RC.IsSuccess)
@@ -2241,6 +2242,8 @@ namespace Welririx.AssetManagement
                         if (RC.IsSuccess)
                         {
                             RC += CreateNewAssetTypeAccess();
+                            // CreateNewAssetTypeAccess writes the Edit access id into the node, so it is saved again.
+                            this.MakeConfigurationWritable().Save(string.Format("Added in {0} by {1}.", this.GetType().Name, this.UserInfo.UserName));
                         }
                         RC = CommitTransaction("A_1048_2656");
                     }

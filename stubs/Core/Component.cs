@@ -385,6 +385,7 @@ namespace Welririx.Core.Business
             return result;
         }
 
+        /// <summary>Checks that the components this one refers to exist (before an add or an update).</summary>
         protected virtual Result CheckChildrenInDatabase()
         {
             return Result.Success;
@@ -407,6 +408,7 @@ namespace Welririx.Core.Business
         {
             ComponentStatus = ComponentProcessStatus.Adding;
             var result = CheckAllRequired();
+            if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
             if (!result.IsSuccess) { ComponentStatus = ComponentProcessStatus.None; return result; }
             var data = UnderlyingDataStore;
             var columns = Columns();
@@ -446,6 +448,7 @@ namespace Welririx.Core.Business
         protected virtual Result UpdateInternal()
         {
             var result = CheckAllRequired();
+            if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
             if (!result.IsSuccess) return result;
             var data = UnderlyingDataStore;
             var keys = KeyColumnNames;
@@ -476,8 +479,7 @@ namespace Welririx.Core.Business
         /// <summary>Removes the row with this key.</summary>
         protected virtual Result DeleteInternal()
         {
-            var result = CheckChildrenInDatabase();
-            if (!result.IsSuccess) return result;
+            var result = Result.Success;
             var data = UnderlyingDataStore;
             var keys = KeyColumnNames;
             ComponentStatus = ComponentProcessStatus.Deleting;

@@ -24,8 +24,11 @@ namespace Welririx.Core.Business
 
         public ComponentBatchFlags BatchFlags { get; set; }
 
-        /// <summary>The null record: a component whose key is not set.</summary>
-        public bool IsNullRec { get { return !KeyIsSet(); } }
+        /// <summary>The null record: a component whose key values are null or blank (a code's null record is " ").</summary>
+        public bool IsNullRec
+        {
+            get { var keys = KeyColumnNames; return keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k))); }
+        }
 
         /// <summary>The null record, or a component with no key yet.</summary>
         public bool IsNullRecOrEmpty { get { return IsNullRec; } }
@@ -95,7 +98,7 @@ namespace Welririx.Core.Business
         /// <summary>The key columns must be set.</summary>
         public virtual Result CheckRequiredIDs()
         {
-            if (KeyIsSet()) return Result.Success;
+            if (!IsNullRec) return Result.Success;
             return new Result(ResultCode.Component_ErrorRequired, ResultSeverity.Error,
                 LoadLocalString("Component_ErrorRequired", string.Join(", ", KeyColumnNames), TableName));
         }
