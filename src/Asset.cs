@@ -224,13 +224,13 @@ namespace Welririx.AssetManagement
 						if (iCompType > 1)
 						{
 							IComponent Obj = null;
-							Result res = this.GetChild(BaseClassUtil.GetAssetMonikerFromTypeCode(iCompType), "Detail", out Obj, !IsValidating);
+							Result res = this.GetChild(BaseClassUtil.GetAssetMonikerFromTypeCode(iCompType), "Detail", ref Obj, !IsValidating);
 							if (res.IsSuccess && (Obj != null))
 							{
 								Detail = Obj as IBaseAsset;
 								// A newly created child does not know its key yet, so it is tied
 								// to this asset's COMPKEY.
-								if (Detail != null && res.Code == Result.NewInstanceCreated)
+								if (Detail != null && res.Code == ResultCode.NewInstance)
 									((IBaseAsset)Detail).SetDataValue("COMPKEY", (int)GetDataValue("COMPKEY"));
 							}
 						}
@@ -259,9 +259,9 @@ namespace Welririx.AssetManagement
 				cWhereAsset.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.Asset.AssetKey", Welririx.Core.Data.ComparisonOperator.Equal, this.AssetKey));
 				// The two expiry conditions are nested in their own group, so the outer query
 				// reads asset AND (the expiry group).
-				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.IsNull, null));
+				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.AND, Concatinator.NONE));
+				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
 				cActiveUMSs.Load(cWhereAsset);
 				return cActiveUMSs;
 			}
@@ -288,9 +288,9 @@ namespace Welririx.AssetManagement
 					DBOperativeCollection cWhereExpire = new DBOperativeCollection();
 
 					cWhereGroup.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.AssetGroup.GroupKey", Welririx.Core.Data.ComparisonOperator.Equal, item.AssetGroup.GroupKey));
-					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.IsNull, null));
+					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.AND, Concatinator.NONE));
+					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
 					cGSMCol.Load(cWhereGroup);
 					foreach (IGroupScheduledMaintenance item2 in cGSMCol)
 					{
@@ -316,9 +316,9 @@ namespace Welririx.AssetManagement
 				DBOperativeCollection cWhereExpire = new DBOperativeCollection();
 
 				cWhereAsset.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset.AssetKey", Welririx.Core.Data.ComparisonOperator.Equal, this.AssetKey));
-				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.IsNull, null));
+				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.AND, Concatinator.NONE));
+				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
 				cActiveInspectionSchedules.Load(cWhereAsset);
 				return cActiveInspectionSchedules;
 			}
@@ -341,9 +341,9 @@ namespace Welririx.AssetManagement
 					DBOperativeCollection cWhereExpire = new DBOperativeCollection();
 
 					cWhereGroup.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.AssetGroup.GroupKey", Welririx.Core.Data.ComparisonOperator.Equal, item.AssetGroup.GroupKey));
-					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.IsNull, null));
+					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.AND, Concatinator.NONE));
+					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
 					cGroupISCol.Load(cWhereGroup);
 					foreach (IGroupInspectionSchedule item2 in cGroupISCol)
 					{

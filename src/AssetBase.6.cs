@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement
                 // empty Asset is pointed at the stored key so that it loads that record. Otherwise
                 // the stored key is taken from the child already held, and a change notification
                 // is raised on every read that finds one.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((IAsset) comp).AssetKey=_assetBaseData.USGAREAKEY;
                 }
@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement
                 Result rs = GetChild("Welririx.AssetManagement.UsageAreaHistoryCollection", "UsageAreaHistories", out comp);
                 // If COMPKEY is still null when the collection is first created, the collection is
                 // bound to that null value and is not rebound on later reads.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.IUsageAreaHistoryCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.UsageAreaParcelCollection", "UsageAreaParcels", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.IUsageAreaParcelCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -250,7 +250,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.UsageReadingCollection", "UsageReadings", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.IUsageReadingCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -273,7 +273,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.AssetValuation.ValuationHistoryCollection", "ValuationHistories", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.AssetValuation.IValuationHistoryCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -296,7 +296,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.AssetValuation.AssetValuationCollection", "Valuations", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.AssetValuation.IAssetValuationCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement
                 Result rs = GetChild("Welririx.AssetManagement.Storm.StormValveCollection", "Valves", out comp);
                 // Unlike most of the collections here, this one links back to the asset through
                 // its Intersection member rather than Asset.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Storm.IStormValveCollectionBase)comp).Intersection=_assetBaseData.COMPKEY;
                 }
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement
                 Result rs = GetChild("Welririx.AssetManagement.Fleet.VehicleContactCollection", "VehicleContact", out comp);
                 // This collection links back to the asset through its Vehicle member, using
                 // COMPKEY.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Fleet.IVehicleContactCollectionBase)comp).Vehicle=_assetBaseData.COMPKEY;
                 }
@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.FleetMgmt.VEHLinkComponentCollection", "VEHLinkComponents", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.FleetMgmt.IVEHLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -392,7 +392,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.AssetWarrantyCollection", "Warranties", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.IAssetWarrantyCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -416,7 +416,7 @@ namespace Welririx.AssetManagement
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WaterServiceLineCASCollection", "WaterCASCertifications", out comp);
                 // This collection links back through its ServiceLine member.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWaterServiceLineCASCollectionBase)comp).ServiceLine=_assetBaseData.COMPKEY;
                 }
@@ -440,7 +440,7 @@ namespace Welririx.AssetManagement
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WaterServiceLineGenericClassCollection", "WaterGenericClasses", out comp);
                 // This collection links back through its ServiceLine member.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWaterServiceLineGenericClassCollectionBase)comp).ServiceLine=_assetBaseData.COMPKEY;
                 }
@@ -465,7 +465,7 @@ namespace Welririx.AssetManagement
                 Result rs = GetChild("Welririx.AssetManagement.Water.MainStorageUnitCollection", "WaterMain", out comp);
                 // This collection links back through its WaterMain member, which receives this
                 // asset's COMPKEY.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IMainStorageUnitCollectionBase)comp).WaterMain=_assetBaseData.COMPKEY;
                 }
@@ -487,7 +487,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WBFLinkComponentCollection", "WBFLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWBFLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -509,7 +509,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.SolidWaste.WCLinkComponentCollection", "WCLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.SolidWaste.IWCLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -531,7 +531,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WELLLinkComponentCollection", "WELLLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWELLLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -553,7 +553,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WHYLinkComponentCollection", "WHYLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWHYLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -575,7 +575,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WMCLinkComponentCollection", "WMCLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWMCLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -597,7 +597,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WMNLinkComponentCollection", "WMNLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWMNLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -619,7 +619,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WMRLinkComponentCollection", "WMRLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWMRLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WMSLinkComponentCollection", "WMSLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWMSLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WMTRLinkComponentCollection", "WMTRLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWMTRLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -685,7 +685,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WNDLinkComponentCollection", "WNDLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWNDLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement
                 Result rs = GetChild("Welririx.WorkManagement.WorkOrderCollection", "WorkOrders", out comp);
                 // The work order collection belongs to another namespace but follows the same
                 // rule: it is bound to COMPKEY only when GetChild has just created it.
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.WorkManagement.IWorkOrderCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WPLinkComponentCollection", "WPLinkComponents", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWPLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -756,7 +756,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WPLLinkComponentCollection", "WPLLinkComponents", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWPLLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -779,7 +779,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WPSLinkComponentCollection", "WPSLinkComponents", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWPSLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -802,7 +802,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WSLLinkComponentCollection", "WSLLinkComponents", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWSLLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -825,7 +825,7 @@ namespace Welririx.AssetManagement
                 IComponent comp=null;
 
                 Result rs = GetChild("Welririx.AssetManagement.Water.WSULinkComponentCollection", "WSULinkComponents", out comp);
-                if(rs[0].Code==ResultCode.OBJECT_IS_NULL)
+                if(rs[0].Code==ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.Water.IWSULinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                 }
@@ -847,7 +847,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Water.WVLinkComponentCollection", "WVLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Water.IWVLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -869,7 +869,7 @@ namespace Welririx.AssetManagement
                     IComponent comp=null;
 
                     Result rs = GetChild("Welririx.AssetManagement.Railway.XINGLinkComponentCollection", "XINGLinkComponents", out comp); 
-                    if(rs[0].Code==ResultCode.OBJECT_IS_NULL) 
+                    if(rs[0].Code==ResultCode.NewInstance) 
                     {
                         ((Welririx.AssetManagement.Railway.IXINGLinkComponentCollectionBase)comp).Asset=_assetBaseData.COMPKEY;
                     }
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement
         	
         	// A missing COMPKEY is allowed only while the component is PendingNew, because the key
         	// has not been assigned yet. In every other status it is reported as a null key.
-        	if (IsNull("COMPKEY") && ComponentStatus != ComponentProcessStatus.PendingNew) 
+        	if (IsNull("COMPKEY") && ComponentStatus != ComponentProcessStatus.Adding) 
         		mustBeSuccess = mustBeSuccess.Add(new Result(ResultCode.Component_ErrorRequired, LoadLocalString("Component_ErrorRequired",new string[]{"AssetKey","Asset"})));
         	
             if (AssetType != null)

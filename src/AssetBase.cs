@@ -22,7 +22,6 @@ using Welririx.AssetManagement.AgencyDefined;
 namespace Welririx.AssetManagement
 {
 #region AssetBase Class
-[System.CodeDom.Compiler.GeneratedCode("Contoso Software - Contoso Suite Rev 8.4.0.0", "8.4.0.0")]
 public abstract partial class AssetBase : Component, IAssetBase
 {
     #region Private Fields

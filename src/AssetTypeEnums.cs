@@ -5,7 +5,12 @@ namespace Welririx.AssetManagement
     {
         agencydefined = 1,
         network = 2,
-        segment = 3
+        segment = 3,
+        /// <summary>The classes the asset master formats its IDs and finds its networks by (part C).</summary>
+        Point = 4,
+        Linear = 5,
+        Intersection = 6,
+        NetworkNode = 7
     }
 
     /// <summary>What a user wants to do with the assets of a type (work-order access).</summary>

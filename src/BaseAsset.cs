@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement
                   // While validating, the detail is loaded up front so the entity key exists
                   // before GetChild runs, and GetChild is then told not to verify.
                   Result oLoadResult = Load();
-                  if (oLoadResult.IsFailure)
+                  if (oLoadResult.HasFailed)
                   {
                      throw new ResultException(oLoadResult);
                   }
@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement
                {
                   oAsset = oChild as IAsset;
                   // If we just loaded the Asset, it would not have a key for us (use the value from the database)
-                  if (oAsset != null && oResult.Code == Result.NoDataFound)
+                  if (oAsset != null && oResult.Code == ResultCode.NewInstance)
                   {
                      // A child that came back as NoDataFound has no key of its own, so it takes
                      // the key from this detail's COMPKEY column.
@@ -721,7 +721,7 @@ namespace Welririx.AssetManagement
                      DBOperativeCollection cColumnCollection = null;
 
                      cWhere.Add(new IDOperativeByCommonID(colID,
-                         strHistoryTable.Substring(strHistoryTable.LastIndexOf(".") + 1) + ".InspectionDate", ComparisonOperator.LessThanEq, dtCalcDate));
+                         strHistoryTable.Substring(strHistoryTable.LastIndexOf(".") + 1) + ".InspectionDate", ComparisonOperator.LessThanOrEqual, dtCalcDate));
                      cWhere.Add(new IDOperativeByCommonID(colID,
                          strHistoryTable.Substring(strHistoryTable.LastIndexOf(".") + 1) + ".Index", ComparisonOperator.Equal, iNewIndex.InspectionIndexKey));
                      cWhere.Add(new IDOperativeByCommonID(colID,

@@ -512,8 +512,8 @@ namespace Welririx.AssetManagement
 			{
 				IAssetLocationCollection installedEquipment = ServerApplication.NewComponent<IAssetLocationCollection>();
 				DBOperativeCollection filter = new DBOperativeCollection();
-				filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetLocation.Address.AddressKey", ComparisonOperator.EqualTo, selectedAddress.AddressKey));
-				filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetLocation.AssetType.AssetType", ComparisonOperator.EqualTo, AssetType.AssetType));
+				filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetLocation.Address.AddressKey", ComparisonOperator.Equal, selectedAddress.AddressKey));
+				filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetLocation.AssetType.AssetType", ComparisonOperator.Equal, AssetType.AssetType));
 				filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetLocation.Position", ComparisonOperator.NotEqual, 0));
 				retVal = installedEquipment.Load(filter);
 				if (retVal.IsSuccess && installedEquipment.Count > 0)
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement
 						}
 						if (retVal.IsSuccess)
 						{
-							positionExists = (LocationHistory) ServerApplication.NewComponent(m_LocationHistoryMoniker, UserInfo);
+							positionExists = (ILocationHistory) ServerApplication.NewComponent(m_LocationHistoryMoniker, UserInfo);
 							if (positionExists != null)
 							{
 								if (Address.AddressKey > 1)
@@ -637,7 +637,7 @@ namespace Welririx.AssetManagement
 		{
 			Result retVal = Result.Success;
 			DBOperativeCollection filter = new DBOperativeCollection();
-			filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset", ComparisonOperator.EqualTo, AssetKey));
+			filter.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset", ComparisonOperator.Equal, AssetKey));
 			IAssetGroupItemCollection assetGrpItemsFilter = ServerApplication.NewComponent<IAssetGroupItemCollection>();
 			IAssetGroupItemCollection assetGroupItems = ServerApplication.NewComponent<IAssetGroupItemCollection>();
 			IAssetGroup assetGroup = ServerApplication.NewComponent<IAssetGroup>();

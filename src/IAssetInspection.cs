@@ -6,6 +6,7 @@ namespace Welririx.AssetManagement
     public interface IAssetInspectionCollectionBase : IComponentCollection
     {
         int AssetType { get; set; }
+        int Asset { get; set; }
     }
 
     /// <summary>The interface of AssetInspectionCollection.</summary>

@@ -17,6 +17,8 @@ namespace Welririx.Core.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class ClientVisibilityAttribute : Attribute
     {
+        public ClientVisibilityAttribute() : this(ClientVisibility.VisibilityLevel.Visible) { }
+
         public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level)
         {
             Level = level;

@@ -39,6 +39,7 @@ namespace Welririx.Core.Business
     {
         Result Load(Welririx.Core.Data.DBOperativeCollection where);
         Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where);
+        Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where, Welririx.Core.Data.DBOperativeCollection orderBy);
         IComponent NewChild();
         Result Add(IComponent item);
         Result Add(System.Collections.Generic.IEnumerable<IComponent> items);
@@ -92,7 +93,10 @@ namespace Welririx.Core.Business
             if (terms.Count > 0)
                 sql += " WHERE " + string.Join(" AND ", terms);
             var keys = KeyColumnNames;
-            if (keys.Count > 0) sql += " ORDER BY " + string.Join(", ", keys);
+            if (orderBy != null && orderBy.Count > 0)
+                sql += " ORDER BY " + string.Join(", ", orderBy.OfType<Welririx.Core.Data.IDOperativeByCommonID>()
+                    .Select(o => ColumnOf(o.Field) + (o.Direction == Welririx.Core.Data.OrderByDirection.Descending ? " DESC" : "")));
+            else if (keys.Count > 0) sql += " ORDER BY " + string.Join(", ", keys);
             if (MaxRecords > 0) sql += " LIMIT " + MaxRecords;
             ComponentStatus = ComponentProcessStatus.Loading;
             try

@@ -23,7 +23,9 @@ namespace Welririx.Core.Business
         Adding,
         Updating,
         Deleting,
-        Loading
+        Loading,
+        /// <summary>Unchanged since it was read from storage; the stand-in never sets it.</summary>
+        Pristine
     }
 
     /// <summary>The framework's own steps that a generated setter may ask about.</summary>
@@ -46,6 +48,7 @@ namespace Welririx.Core.Business
         object GetValue(string name);
         void SetValue(string name, object value);
         bool HasColumn(string name);
+        bool ColumnExists(string name);
         Type ValueType(string name);
     }
 
@@ -101,6 +104,7 @@ namespace Welririx.Core.Business
         }
 
         public bool HasColumn(string name) { return Members(GetType()).ContainsKey(name); }
+        public bool ColumnExists(string name) { return HasColumn(name); }
 
         public object GetValue(string name)
         {
@@ -165,10 +169,18 @@ namespace Welririx.Core.Business
     public interface IComponent
     {
         Result Load();
+        bool IsLoaded { get; set; }
+        bool AutoLoad { get; set; }
+        object PrimaryKey { get; set; }
+        string AddedBy { get; }
+        DateTime AddedDateTime { get; }
+        DateTime LastModifiedDateTime { get; set; }
+        bool ProcessCollectionsRecursively { get; set; }
         Result CheckInDatabase();
         Result CheckRequiredIDs();
         bool IsNullRec { get; }
         object GetProperty(string name);
+        T GetProperty<T>(string name);
         Result SetProperty(string name, object value);
         Result Add();
         Result Update();

@@ -37,6 +37,7 @@ namespace Welririx.Core.Business
         public object PrimaryKey
         {
             get { var k = KeyColumnNames.FirstOrDefault(); return k == null ? null : UnderlyingDataStore.GetValue(k); }
+            set { var k = KeyColumnNames.FirstOrDefault(); if (k != null) SetDataValue(k, value); }
         }
 
         public virtual Result Load() { return Load(null, null, null, false, false, null); }

@@ -31,11 +31,13 @@ namespace Welririx.Core.Data
                 _connection = new SqliteConnection(builder.ToString());
                 _connection.Open();
                 FileName = file;
+                var scripts = Directory.GetFiles(AppContext.BaseDirectory, "*.sql").OrderBy(f => f).Select(File.ReadAllText).ToList();
+                AttachSchemas(string.Join("\n", scripts));
                 if (isNew)
                 {
-                    foreach (var sql in Directory.GetFiles(AppContext.BaseDirectory, "*.sql").OrderBy(f => f))
+                    foreach (var sql in scripts)
                     {
-                        Execute(File.ReadAllText(sql));
+                        Execute(sql);
                     }
                 }
             }
@@ -115,6 +117,23 @@ namespace Welririx.Core.Data
             return Query("SELECT name FROM pragma_table_info(@p0)", table).Select(r => (string)r["name"]).ToList();
         }
 
+        /// <summary>
+        /// Attaches, once a connection, a database for each schema that SQL names as ASSETMANAGEMENT_X.TABLE: a file
+        /// beside the open one (FILE.assetmanagement_x), or memory where the open one is in memory.
+        /// </summary>
+        public static void AttachSchemas(string sql)
+        {
+            var attached = new HashSet<string>(Query("PRAGMA database_list").Select(r => (string)r["name"]), StringComparer.OrdinalIgnoreCase);
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql ?? "", @"\b(ASSETMANAGEMENT_\w+)\.\w+", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+            {
+                var schema = m.Groups[1].Value.ToUpperInvariant();
+                if (attached.Contains(schema)) continue;
+                var file = string.IsNullOrEmpty(FileName) || FileName == ":memory:" ? ":memory:" : FileName + "." + schema.ToLowerInvariant();
+                Execute("ATTACH DATABASE @p0 AS " + schema, file);
+                attached.Add(schema);
+            }
+        }
+
         public static void Savepoint(string name) { Execute("SAVEPOINT \"" + name + "\""); }
         public static void Release(string name) { Execute("RELEASE \"" + name + "\""); }
         public static void RollbackTo(string name)
@@ -176,6 +195,8 @@ namespace Welririx.Core.Business
         public const bool BoolDefault = false;
         public const string StringDefault = "";
         public static readonly DateTime DateTimeDefault = DateTime.MinValue;
+        /// <summary>The key of the null record an asset link points at when it is empty.</summary>
+        public const int AssetKeyNull = 1;
 
         /// <summary>The null default of a type.</summary>
         public static object For(Type type)

@@ -33,6 +33,13 @@ namespace Welririx.Core.Data
         IsNot
     }
 
+    /// <summary>The direction of a sort.</summary>
+    public enum OrderByDirection
+    {
+        Ascending,
+        Descending
+    }
+
     /// <summary>How an operative joins the one before it; None takes And.</summary>
     public enum Concatinator
     {
@@ -62,6 +69,15 @@ namespace Welririx.Core.Data
             Value = value;
         }
 
+        /// <summary>A sort term: FIELD in DIRECTION.</summary>
+        public IDOperativeByCommonID(string database, string field, OrderByDirection direction)
+        {
+            Database = database;
+            Field = field;
+            Direction = direction;
+        }
+
+        public OrderByDirection Direction;
         public string Database;
         public string Field;
         public ComparisonOperator Operator;

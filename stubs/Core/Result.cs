@@ -63,6 +63,19 @@ namespace Welririx.Core
             _entries.Add(new ResultEntry { Code = code, Severity = severity, Message = message });
         }
 
+        /// <summary>An error with a message.</summary>
+        public Result(long code, string message) : this(code, ResultSeverity.Error, message) { }
+
+        /// <summary>An entry with a message and the exception behind it.</summary>
+        public Result(long code, ResultSeverity severity, string message, Exception ex) : this(code, severity, message)
+        {
+            _entries[0].Exception = ex;
+        }
+
+        /// <summary>An entry whose message is the local string NAME (of the component SOURCE).</summary>
+        public Result(object source, long code, ResultSeverity severity, string name)
+            : this(code, severity, ServerApplication.Strings.LoadLocalString(name)) { }
+
         public Result(long code, ResultSeverity severity, Exception ex)
             : this(code, severity, ex == null ? null : ex.Message)
         {
@@ -168,6 +181,12 @@ namespace Welririx.Core
     {
         public ResultException(Result result)
             : base(result == null ? "" : result.Description)
+        {
+            Result = result;
+        }
+
+        public ResultException(string message, Result result)
+            : base(message + (result == null ? "" : ": " + result.Description))
         {
             Result = result;
         }

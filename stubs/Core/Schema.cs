@@ -13,6 +13,13 @@ namespace Welririx.Core.Data
         Table = 0
     }
 
+    /// <summary>Component names to the columns that name their rows.</summary>
+    [Serializable]
+    public class RedundantNamingMap : Dictionary<string, string>
+    {
+        public bool Contains(string name) { return ContainsKey(name); }
+    }
+
     /// <summary>A column of a component's table.</summary>
     [Serializable]
     public class SchemaColumn
@@ -91,7 +98,8 @@ namespace Welririx.Core.Data
         public string CommonID;
         public string ProductFamily;
         public bool HasNullRec;
-        public bool RedundantNaming;
+        /// <summary>The column that names the table's rows for a component (component name to column).</summary>
+        public RedundantNamingMap RedundantNaming = new RedundantNamingMap();
         public string Moniker;
         public TableType TableType;
         public SchemaColumnCollection Columns = new SchemaColumnCollection();

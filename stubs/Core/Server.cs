@@ -25,6 +25,7 @@ namespace Welririx.Core.AccessControl
         bool HasAccess(int accessId);
         int GetGroupId(IList<string> groupPath, ref Result result);
         int GetAccessId(IList<string> accessPath, out Result result);
+        Welririx.Core.Prefs.UserPreferences Preferences { get; }
     }
 }
 
@@ -58,6 +59,9 @@ namespace Welririx.Core
         public bool HasAccess(int accessId) { return AccessTree.HasAccess(accessId); }
         public int GetGroupId(IList<string> groupPath, ref Result result) { return AccessTree.GroupId(groupPath, ref result); }
         public int GetAccessId(IList<string> accessPath, out Result result) { return AccessTree.AccessId(accessPath, out result); }
+
+        /// <summary>The user's preferences (table USERPREF).</summary>
+        public Welririx.Core.Prefs.UserPreferences Preferences { get { return new Welririx.Core.Prefs.UserPreferences(UserName); } }
     }
 
     /// <summary>The local strings of the framework, from Strings.txt beside the program (NAME=text with {0}...).</summary>
@@ -115,7 +119,7 @@ namespace Welririx.Core
     }
 
     /// <summary>The application server, as far as the hosted components use it.</summary>
-    public static class ServerApplication
+    public static partial class ServerApplication
     {
         private static readonly LocalStrings _strings = new LocalStrings();
 

@@ -114,3 +114,18 @@ namespace Welririx.AssetManagement.AgencyDefined
         protected override string Moniker { get { return typeof(SegmentAgencyAsset).FullName; } }
     }
 }
+
+namespace Welririx.AssetManagement.AgencyDefined
+{
+    using Welririx.Core.Business;
+
+    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    public interface IAgencyLinkComponentCollectionBase : IComponentCollection
+    {
+        int Asset { get; set; }
+    }
+
+    public interface IAgencyLinkComponentCollection : IAgencyLinkComponentCollectionBase
+    {
+    }
+}

@@ -7,9 +7,25 @@ namespace Welririx.AssetManagement.AssetValuation
     public interface IAssetValuationCollectionBase : IComponentCollection
     {
         int AssetType { get; set; }
+        int Asset { get; set; }
     }
 
     public interface IAssetValuationCollection : IAssetValuationCollectionBase
+    {
+    }
+}
+
+namespace Welririx.AssetManagement.AssetValuation
+{
+    using Welririx.Core.Business;
+
+    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    public interface IValuationHistoryCollectionBase : IComponentCollection
+    {
+        int Asset { get; set; }
+    }
+
+    public interface IValuationHistoryCollection : IValuationHistoryCollectionBase
     {
     }
 }

@@ -7,6 +7,9 @@ namespace Welririx.Incident
     public interface IIncidentAssetCollectionBase : IComponentCollection
     {
         int AssetType { get; set; }
+        int Asset { get; set; }
+        int ReplacedAsset { get; set; }
+        int SentAsset { get; set; }
     }
 
     public interface IIncidentAssetCollection : IIncidentAssetCollectionBase

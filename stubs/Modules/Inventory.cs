@@ -7,6 +7,7 @@ namespace Welririx.Inventory
     public interface IStockAreaCollectionBase : IComponentCollection
     {
         int AssetType { get; set; }
+        int Asset { get; set; }
     }
 
     public interface IStockAreaCollection : IStockAreaCollectionBase

@@ -456,3 +456,6 @@ namespace e5.Utilities { }
 namespace Welririx.AssetManagement.Properties { }
 namespace Welririx.Core.Business.Attachments.Properties { }
 namespace Welririx.Core.BatchManager.Constants { }
+namespace Welririx.AssetManagement.EntityHelpers { }
+namespace Welririx.Billing.BillingManager { }
+namespace Welririx.Core.ExternalInterface { }

@@ -1,0 +1,22 @@
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The interface of AssetLocation: an equipment asset at an address and position (part C declares the members its files use).</summary>
+    public interface IAssetLocation : IComponent
+    {
+        Welririx.Property.IAddress Address { get; set; }
+        IAssetType AssetType { get; set; }
+        int Position { get; set; }
+        Result GetMaxPosition();
+    }
+
+    public interface IAssetLocationCollectionBase : IComponentCollection
+    {
+    }
+
+    public interface IAssetLocationCollection : IAssetLocationCollectionBase
+    {
+    }
+}

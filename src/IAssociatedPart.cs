@@ -1,0 +1,14 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    public interface IAssociatedPartCollectionBase : IComponentCollection
+    {
+        int Asset { get; set; }
+    }
+
+    public interface IAssociatedPartCollection : IAssociatedPartCollectionBase
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The interface of CompoundAsset, a kind of detail asset.</summary>
+    public interface ICompoundAsset : IBaseAsset
+    {
+        DateTime InstalledDate { get; set; }
+    }
+
+    /// <summary>The interface of a collection of CompoundAsset details.</summary>
+    public interface ICompoundAssetCollection : IBaseAssetCollection
+    {
+    }
+}

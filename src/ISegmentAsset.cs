@@ -1,0 +1,18 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The interface of SegmentAsset, a kind of detail asset.</summary>
+    public interface ISegmentAsset : IBaseAsset
+    {
+        DateTime InstalledDate { get; set; }
+        double Length { get; set; }
+    }
+
+    /// <summary>The interface of a collection of SegmentAsset details.</summary>
+    public interface ISegmentAssetCollection : IBaseAssetCollection
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    public interface IUsageReadingCollectionBase : IComponentCollection
+    {
+        int Asset { get; set; }
+    }
+
+    public interface IUsageReadingCollection : IUsageReadingCollectionBase
+    {
+    }
+}
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The interface of UsageReading: a usage (meter) reading of an equipment asset (part C declares the members its files use).</summary>
+    public interface IUsageReading : IComponent
+    {
+        IAsset Asset { get; set; }
+        Welririx.WorkManagement.IGroupProject GroupProject { get; set; }
+        int Inspection { get; set; }
+        double Reading { get; set; }
+        System.DateTime ReadingDateTime { get; set; }
+        Welririx.CRM.IServiceRequest ServiceRequest { get; set; }
+        Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+    }
+}

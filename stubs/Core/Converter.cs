@@ -1,0 +1,25 @@
+// Stand-in for the vendor framework (Welririx.Core): lenient conversions of stored values.
+using System;
+using System.Globalization;
+
+namespace Welririx.Core
+{
+    public static class Converter
+    {
+        /// <summary>The value as an int; null, DBNull or text that is no number give 0.</summary>
+        public static int CastToInt(this object value)
+        {
+            if (value == null || value is DBNull) return 0;
+            try { return Convert.ToInt32(value, CultureInfo.InvariantCulture); }
+            catch (Exception) { return 0; }
+        }
+
+        /// <summary>The value as a double; null, DBNull or text that is no number give 0.</summary>
+        public static double CastToDouble(this object value)
+        {
+            if (value == null || value is DBNull) return 0;
+            try { return Convert.ToDouble(value, CultureInfo.InvariantCulture); }
+            catch (Exception) { return 0; }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the asset module Welririx.AssetManagement.Fleet: the child collections the asset master (AssetBase) declares; declared types only.
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Fleet
+{
+    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    public interface IVehicleContactCollectionBase : IComponentCollection
+    {
+        int Vehicle { get; set; }
+    }
+
+    public interface IVehicleContactCollection : IVehicleContactCollectionBase
+    {
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for the resources module (Welririx.Resources): employees and manufacturers, as the asset components use them.
+using Welririx.Core.Business;
+
+namespace Welririx.Resources
+{
+    public interface IEmployeeBase : IComponent
+    {
+        string EmployeeID { get; set; }
+    }
+
+    public interface IEmployee : IEmployeeBase
+    {
+    }
+
+    public interface IManufacturerBase : IComponent
+    {
+        int ManufacturerKey { get; set; }
+    }
+
+    public interface IManufacturer : IManufacturerBase
+    {
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for the work management module (Welririx.WorkManagement): the child collections the asset master (AssetBase) declares; declared types only.
+using Welririx.Core.Business;
+
+namespace Welririx.WorkManagement
+{
+    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    public interface IWorkOrderCollectionBase : IComponentCollection
+    {
+        int Asset { get; set; }
+    }
+
+    public interface IWorkOrderCollection : IWorkOrderCollectionBase
+    {
+    }
+}
+
+namespace Welririx.WorkManagement
+{
+    /// <summary>A work order.</summary>
+    public interface IWorkOrder : IComponent
+    {
+        int WorkOrderNumber { get; set; }
+    }
+
+    /// <summary>A group project.</summary>
+    public interface IGroupProject : IComponent
+    {
+        int GroupProjectKey { get; set; }
+    }
+}
