@@ -88,6 +88,20 @@ namespace Welririx.AssetManagement.Host
             return code;
         }
 
+        private static bool Accepts(MethodInfo m, List<string> values, IAccessUser user)
+        {
+            int v = 0;
+            foreach (var p in m.GetParameters().Where(p => !p.IsOut))
+            {
+                var t = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
+                object value;
+                try { value = Convert(values[v++], t, user); }
+                catch (Exception) { return false; }
+                if (value != null && !t.IsInstanceOfType(value) && !(Nullable.GetUnderlyingType(t) ?? t).IsInstanceOfType(value)) return false;
+            }
+            return true;
+        }
+
         /// <summary>A service class that is not a component (created where it has a public constructor).</summary>
         private static object NewService(string name)
         {
@@ -100,9 +114,11 @@ namespace Welririx.AssetManagement.Host
         private static int Call(object target, string methodName, List<string> values, IAccessUser user, TextWriter output)
         {
             var type = target as Type ?? target.GetType();
-            var method = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
+            var candidates = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(methodName, StringComparison.OrdinalIgnoreCase))
-                .FirstOrDefault(m => m.GetParameters().Count(p => !p.IsOut) == values.Count);
+                .Where(m => m.GetParameters().Count(p => !p.IsOut) == values.Count).ToList();
+            // Of overloads with as many arguments, the first whose parameter types take the converted values.
+            var method = candidates.FirstOrDefault(m => Accepts(m, values, user)) ?? candidates.FirstOrDefault();
             if (method == null)
             {
                 output.WriteLine("No method " + methodName + " with " + values.Count + " argument(s) on " + type.FullName + ".");

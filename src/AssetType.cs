@@ -993,7 +993,7 @@ namespace Welririx.AssetManagement
             field = "AccessGroup.AccessGroupParent.AccessGroupKey";
             grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, ConfiguredAsset_AccessGroupId));
             grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, WorkManagement_ConfiguredAsset_AccessGroupId));
-            loadCriteria.Add(new IDOpNestCollection(grp2Criteria, Concatinator.And, Concatinator.Or));
+            loadCriteria.Add(new IDOpNestCollection(grp2Criteria, Concatinator.Or, Concatinator.And));
 
             IAccessGroupCollection groups = (IAccessGroupCollection)
                 ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessGroupCollection", this.UserInfo);
