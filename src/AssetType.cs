@@ -1148,6 +1148,7 @@ namespace Welririx.AssetManagement
                     case AssetTypeAccessType.Modify:
                         permissionType = "Update";
                         break;
+                    case AssetTypeAccessType.Lookup: // looking work orders up takes the View permission
                     case AssetTypeAccessType.View:
                         permissionType = "View";
                         break;

@@ -45,6 +45,8 @@ namespace Welririx.AssetManagement.Tests
             ServerApplication.Today = null;
             Database.Close();
             System.IO.File.Delete(File);
+            foreach (var saved in Directory.GetFiles(Path.GetDirectoryName(File), Path.GetFileName(File) + ".*.config"))
+                System.IO.File.Delete(saved);
         }
     }
 }
