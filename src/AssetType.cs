@@ -993,7 +993,7 @@ namespace Welririx.AssetManagement
             field = "AccessGroup.AccessGroupParent.AccessGroupKey";
             grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, ConfiguredAsset_AccessGroupId));
             grp2Criteria.Add(new IDOperativeByCommonID(database, field, ComparisonOperator.Equal, WorkManagement_ConfiguredAsset_AccessGroupId));
-            loadCriteria.Add(new IDOpNestCollection(grp2Criteria, Concatinator.And, Concatinator.Or));
+            loadCriteria.Add(new IDOpNestCollection(grp2Criteria, Concatinator.Or, Concatinator.And));
 
             IAccessGroupCollection groups = (IAccessGroupCollection)
                 ServerApplication.NewComponent("Welririx.Core.AccessControl.AccessGroupCollection", this.UserInfo);
@@ -1148,6 +1148,7 @@ namespace Welririx.AssetManagement
                     case AssetTypeAccessType.Modify:
                         permissionType = "Update";
                         break;
+                    case AssetTypeAccessType.Lookup: // looking work orders up takes the View permission
                     case AssetTypeAccessType.View:
                         permissionType = "View";
                         break;
