@@ -639,7 +639,7 @@ namespace Welririx.AssetManagement
 				}
 
 				string val = _inspectionSafetyMessageBaseData.INSPECTIONSOURCE;
-				if (val.Length == 0) return AssetInspectionSource.NullDef;
+				if (val.Length == 0) return AssetInspectionSource.None;
 				
 				return (AssetInspectionSource)val[0];
 			}
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement
 					notify = true;
 				}
 
-				if (value == AssetInspectionSource.NullDef)
+				if (value == AssetInspectionSource.None)
 				{
 					_inspectionSafetyMessageBaseData.SetNull("INSPECTIONSOURCE");
 					_inspectionSafetyMessageBaseData.INSPECTIONSOURCE = NullDefault.StringDefault;
@@ -942,7 +942,7 @@ namespace Welririx.AssetManagement
 			
 			oRes = base.CheckAllRequired();
 		
-			if (this.IsNull("INSPTYPESAFETYMSGKEY") && ComponentStatus != ComponentProcessStatus.ViewSchema)
+			if (this.IsNull("INSPTYPESAFETYMSGKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				sMsg = LoadLocalString("Component_ErrorRequired", "SafetyMessageKey", "InspectionSafetyMessage");
 				oRes = oRes.Add(new Result(7106001, ResultSeverity.Error, sMsg));

@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result("Component_ErrorInvalidValue", ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result("Component_ErrorInvalidValue", ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -298,7 +298,7 @@ namespace Welririx.AssetManagement
 				    }
 				    else
 				    {
-				        result = new Result("Component_ErrorInvalidValue", ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+				        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				    }
 				    break;
 				default:

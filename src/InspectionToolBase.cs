@@ -18,6 +18,8 @@ namespace Welririx.AssetManagement
     [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract class InspectionToolBase : ComponentCode, IInspectionToolBase
 	{
+		// The table and column names InspectionTool.cs (its collection) uses.
+		public const string kEntityName = "INSPTOOL", kColBoss_code = "CODE", kColBoss_usgunit = "USGUNIT";
 		[Serializable()]
 		[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
 		public class InspectionToolBaseData : ComponentCodeData<InspectionToolBaseData>, IComponentCodeData

@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement {
 					
 				var sValue = this._inspectionTypeContractorBaseData.INSPECTIONSRC;
 				if (sValue.Length == 0) {
-					return AssetInspectionSource.NullAssetInspectionSource;
+					return AssetInspectionSource.None;
 				} else {
 
 					return (AssetInspectionSource) sValue[0];
@@ -298,7 +298,7 @@ namespace Welririx.AssetManagement {
 					this._inspectionTypeContractorBaseData.SetDirty("INSPECTIONSRC");
 					bIsPropertyChanged = true;
 				}
-				if (value == AssetInspectionSource.NullAssetInspectionSource) {
+				if (value == AssetInspectionSource.None) {
 					this._inspectionTypeContractorBaseData.SetNull("INSPECTIONSRC");
 					this._inspectionTypeContractorBaseData.INSPECTIONSRC = NullDefault.StringDefault;
 				} else {
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement {
 			Result stTemp = Result.Success;
 			stReturn = base.CheckAllRequired();
 
-			if (this.IsNull("INSPTYPECONTKEY") && this.ComponentStatus != global::Welririx.Core.Data.ComponentProcessStatus.New) {
+			if (this.IsNull("INSPTYPECONTKEY") && this.ComponentStatus != global::Welririx.Core.Business.ComponentProcessStatus.Adding) {
 				stReturn = stReturn.Add(new Result(7202002, global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorRequired",new string[]{"ContractorKey", "InspectionTypeContractor"})));
 			}
 			if (this.IsNull("INSPTYPEKEY")) {

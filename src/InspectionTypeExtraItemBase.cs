@@ -368,7 +368,7 @@ namespace Welririx.AssetManagement
 
         if (sSource.Length == 0)
         {
-          return AssetInspectionSource.Undefined;
+          return AssetInspectionSource.None;
         }
 
         return (AssetInspectionSource)(sSource[0]);
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement
           notify = true;
         }
 
-          if (value == AssetInspectionSource.Undefined)
+          if (value == AssetInspectionSource.None)
           {
 					_inspectionTypeExtraItemBaseData.SetNull("INSPECTIONSRC");
 					_inspectionTypeExtraItemBaseData.INSPECTIONSRC = NullDefault.StringDefault;
@@ -475,7 +475,7 @@ namespace Welririx.AssetManagement
       Result newResult = Result.Success;
 
       result = base.CheckAllRequired();
-      if (IsNull("INSPTYPEXTRAKEY") && (ComponentStatus != ComponentProcessStatus.New))
+      if (IsNull("INSPTYPEXTRAKEY") && (ComponentStatus != ComponentProcessStatus.Adding))
         result = result.Add(new Result(7196002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ExtraItemKey", "InspectionTypeExtraItem")));
 
       if (IsNull("INSPTYPEKEY"))

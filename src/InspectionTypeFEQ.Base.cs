@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement
 
 			oResult = base.CheckAllRequired();
 
-			if (IsNull("INSPTYPEFEQKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)
+			if (IsNull("INSPTYPEFEQKEY") && ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding)
             {
             	oResult = oResult.Add(new Result((long)50136002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new object [] {"FleetEquipmentKey", "InspectionTypeFEQ"})));
             }
@@ -386,7 +386,7 @@ namespace Welririx.AssetManagement
 					m_InspectionTypeFEQBaseData.SetDirty("INSPECTIONSRC");
 					bPropertyChanged = true;
 				}
-				if(value == AssetInspectionSource.Standard)				
+				if(value == AssetInspectionSource.None)				
 				{
 					m_InspectionTypeFEQBaseData.SetNull("INSPECTIONSRC");
 					m_InspectionTypeFEQBaseData.INSPECTIONSRC = NullDefault.StringDefault;
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement
 				string raw = m_InspectionTypeFEQBaseData.INSPECTIONSRC;
 				if (raw.Length == 0)
 				{
-					return AssetInspectionSource.Standard;
+					return AssetInspectionSource.None;
 				}
 				else
 				{

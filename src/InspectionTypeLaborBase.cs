@@ -433,7 +433,7 @@ namespace Welririx.AssetManagement
                     "InspectionType","InspectionTypeLabor")));
             }
             if (IsNull("INSPTYPELABORKEY")
-                && ComponentStatus != ComponentProcessStatus.Add)
+                && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 oResult = oResult.Add(new Result(
                     7190002,

@@ -347,7 +347,7 @@ namespace Welririx.AssetManagement
                 string temp = _inspectionTypePEQBaseData.INSPECTIONSRC;
                 if (temp.Length == 0)
                 {
-                    return AssetInspectionSource.InvalidEnumerable;
+                    return AssetInspectionSource.None;
                 }
                 return (AssetInspectionSource)(temp[0]);
             }
@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement
                     _inspectionTypePEQBaseData.SetDirty("INSPECTIONSRC");
                     changed = true;
                 }
-                if (value == AssetInspectionSource.InvalidEnumerable)
+                if (value == AssetInspectionSource.None)
                 {
                     _inspectionTypePEQBaseData.SetNull("INSPECTIONSRC");
 
@@ -891,7 +891,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -920,7 +920,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "ASSETTYPE":
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPECTIONSRC":
@@ -982,7 +982,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "INSPTYPEKEY":
@@ -1011,7 +1011,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPTYPEPEQKEY":
@@ -1038,7 +1038,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -1067,7 +1067,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -1096,7 +1096,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "PEQCODE":
@@ -1125,7 +1125,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "QTYREQD":
@@ -1154,7 +1154,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
                 case "STDUSG":
@@ -1183,7 +1183,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result((int)(ComponentResultCode.InvalidDataValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        result = new Result((int)(ResultCode.Component_ErrorInvalidValue), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
                 default:

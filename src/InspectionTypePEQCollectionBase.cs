@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement
 	/// and no cast is required.
 	/// </summary>
 	[GeneratedCode("Example Vendor Solutions Rev 8.4.0.0", "8.4.0.0")]
-	public class InspectionTypePEQCollectionBase : ComponentCollection, IInspectionTypePEQCollectionBase
+	public class InspectionTypePEQCollectionBase : Welririx.Core.Business.ComponentCollection, IInspectionTypePEQCollectionBase
 	{
 		InspectionTypePEQBase.InspectionTypePEQBaseData _inspectionTypePEQBaseData = new InspectionTypePEQBase.InspectionTypePEQBaseData();
 		/// <summary>

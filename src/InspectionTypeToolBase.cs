@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement
 
                 string tmp = _inspectionTypeToolBaseData.INSPECTIONSRC;
                 if(tmp.Length == 0)
-                    return AssetInspectionSource.NullEnum;
+                    return AssetInspectionSource.None;
                 return (AssetInspectionSource)tmp[0];
             }
             set
@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement
                     firePropChanged = true;
                 }
 
-                if (value == AssetInspectionSource.NullEnum)
+                if (value == AssetInspectionSource.None)
                 {
                     _inspectionTypeToolBaseData.SetNull("INSPECTIONSRC");
                     _inspectionTypeToolBaseData.INSPECTIONSRC = NullDefault.StringDefault;
@@ -515,7 +515,7 @@ namespace Welririx.AssetManagement
             }
 
             // Key column: INSPTYPETOOLKEY : Tool Key
-            if(IsNull("INSPTYPETOOLKEY") && ComponentStatus != ComponentProcessStatus.NotSubmitted)
+            if(IsNull("INSPTYPETOOLKEY") && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 // item is required
                 result = result.Add(new Result(7192002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {

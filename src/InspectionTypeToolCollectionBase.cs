@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							result = new Result((long)ResultCode.COLLECTION_INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value) }));
+							result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value) }));
 						}
 						break;
 					}
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							result = new Result((long)ResultCode.COLLECTION_INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value) }));
+							result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value) }));
 						}
 						break;
 					}
@@ -383,7 +383,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							result = new Result((long)ResultCode.COLLECTION_INVALID_PROPERTY_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value) }));
+							result = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value) }));
 						}
 						break;
 					}

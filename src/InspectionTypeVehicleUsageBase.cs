@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement
 				string src = _inspectionTypeVehicleUsageBaseData.INSPECTIONSRC;
 				if (src.Length == 0)
 				{
-					return Welririx.AssetManagement.AssetInspectionSource.NullValue;
+					return Welririx.AssetManagement.AssetInspectionSource.None;
 				}			
 				else
 				{
@@ -231,7 +231,7 @@ namespace Welririx.AssetManagement
 					shouldNotifyIfChanged = true;
 				}
 				
-				if (value == Welririx.AssetManagement.AssetInspectionSource.NullValue)
+				if (value == Welririx.AssetManagement.AssetInspectionSource.None)
 				{
 					this._inspectionTypeVehicleUsageBaseData.SetNull("INSPECTIONSRC");
 					this._inspectionTypeVehicleUsageBaseData.INSPECTIONSRC = NullDefault.StringDefault;
@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement
 			}
 				
 
-			if ( IsNull( "INSPTYPEVEHKEY" ) && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.ActionAdd )
+			if ( IsNull( "INSPTYPEVEHKEY" ) && ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding )
 			{
 				oResult = oResult.Add( new Result(7204002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "VehicleUsageKey", "InspectionTypeVehicleUsage") ) );
                   }

@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement
 			}
 		} // SystemLicense
 
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Internal)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

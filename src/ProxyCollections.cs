@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement
     ///<para><b>Collection of <see cref="InspectionTypeFEQ"/></b></para>
     ///</summary>
     [GeneratedCode("Example Code Generator Rev 8.4.0.0","8.4.0.0")]
-    public class InspectionTypeFEQCollectionBase : ComponentCollection, IInspectionTypeFEQCollectionBase
+    public class InspectionTypeFEQCollectionBase : Welririx.Core.Business.ComponentCollection, IInspectionTypeFEQCollectionBase
     {
         InspectionTypeFEQBase.InspectionTypeFEQBaseData _inspectionTypeFEQBaseData = new InspectionTypeFEQBase.InspectionTypeFEQBaseData();
         public InspectionTypeFEQCollectionBase()

@@ -13,3 +13,31 @@ namespace Welririx.AssetManagement.Fleet
     {
     }
 }
+
+namespace Welririx.AssetManagement.Fleet
+{
+    using System;
+    using Welririx.Modules;
+
+    /// <summary>A fleet equipment type code (FLEETEQUIPMENTTYPE), as an inspection type's fleet equipment template names it.</summary>
+    public interface IFleetEquipmentType : IComponentCode
+    {
+    }
+
+    [Serializable]
+    public class FleetEquipmentType : ModuleCode, IFleetEquipmentType
+    {
+        public FleetEquipmentType() : base("AssetManagement.Fleet", "FLEETEQUIPMENTTYPE", "FleetEquipmentType") { }
+    }
+
+    /// <summary>A vehicle type code (FLEETVEHICLETYPE), as an inspection type's vehicle usage template names it.</summary>
+    public interface IVehicleType : IComponentCode
+    {
+    }
+
+    [Serializable]
+    public class VehicleType : ModuleCode, IVehicleType
+    {
+        public VehicleType() : base("AssetManagement.Fleet", "FLEETVEHICLETYPE", "VehicleType") { }
+    }
+}

@@ -43,3 +43,20 @@ namespace Welririx.AssetManagement.Plant
     {
     }
 }
+
+namespace Welririx.AssetManagement.Plant
+{
+    using System;
+    using Welririx.Modules;
+
+    /// <summary>A plant equipment type code (PLANTEQUIPMENTTYPE), as an inspection type's plant equipment template names it.</summary>
+    public interface IPlantEquipmentType : IComponentCode
+    {
+    }
+
+    [Serializable]
+    public class PlantEquipmentType : ModuleCode, IPlantEquipmentType
+    {
+        public PlantEquipmentType() : base("AssetManagement.Plant", "PLANTEQUIPMENTTYPE", "PlantEquipmentType") { }
+    }
+}

@@ -20,4 +20,9 @@ namespace Welririx.Resources
     public interface IManufacturer : IManufacturerBase
     {
     }
+
+    /// <summary>A job class code (EMPJOBCLASSTYPE), as an inspection type's labour template names it (part G writes JobClass).</summary>
+    public interface IJobClass : IComponentCode
+    {
+    }
 }

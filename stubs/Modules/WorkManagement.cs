@@ -28,3 +28,20 @@ namespace Welririx.WorkManagement
         int GroupProjectKey { get; set; }
     }
 }
+
+namespace Welririx.WorkManagement
+{
+    using System;
+    using Welririx.Modules;
+
+    /// <summary>A contractor type code (CONTRACTORTYPE), as an inspection type's contractor template names it.</summary>
+    public interface IContractorType : IComponentCode
+    {
+    }
+
+    [Serializable]
+    public class ContractorType : ModuleCode, IContractorType
+    {
+        public ContractorType() : base("WorkManagement", "CONTRACTORTYPE", "ContractorType") { }
+    }
+}
