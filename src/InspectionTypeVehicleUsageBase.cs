@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement
 				string src = _inspectionTypeVehicleUsageBaseData.INSPECTIONSRC;
 				if (src.Length == 0)
 				{
-					return Welririx.AssetManagement.AssetInspectionSource.None;
+					return Welririx.AssetManagement.AssetInspectionSource.NullValue;
 				}			
 				else
 				{
@@ -231,7 +231,7 @@ namespace Welririx.AssetManagement
 					shouldNotifyIfChanged = true;
 				}
 				
-				if (value == Welririx.AssetManagement.AssetInspectionSource.None)
+				if (value == Welririx.AssetManagement.AssetInspectionSource.NullValue)
 				{
 					this._inspectionTypeVehicleUsageBaseData.SetNull("INSPECTIONSRC");
 					this._inspectionTypeVehicleUsageBaseData.INSPECTIONSRC = NullDefault.StringDefault;

@@ -78,12 +78,12 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
-        public void TemplateSourceIsStoredAsOneCharacterAndNoneAsNull()
+        public void TemplateSourceIsStoredAsOneCharacterAndNullValueAsNull()
         {
             Codes();
             Ok(A + "InspectionTypePEQ", Type101, "INSPTYPEKEY=5", "PEQCODE=GEN", "Source=Group", "Add");
             Assert.Equal("G", Welririx.Core.Data.Database.Scalar("SELECT INSPECTIONSRC FROM INSPTYPEPEQ"));
-            Ok(A + "InspectionTypePEQ", "INSPTYPEPEQKEY=1", "Source=None", "Update");
+            Ok(A + "InspectionTypePEQ", "INSPTYPEPEQKEY=1", "Source=NullValue", "Update");
             Assert.Equal(1, Count("INSPTYPEPEQ WHERE INSPECTIONSRC IS NULL"));
         }
 
