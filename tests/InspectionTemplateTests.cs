@@ -24,6 +24,8 @@ namespace Welririx.AssetManagement.Tests
             Ok(A + "Fleet.FleetEquipmentType", "Code=LIFT", "Description=Lift", "Add");
             Ok(A + "Plant.PlantEquipmentType", "Code=GEN", "Description=Generator", "Add");
             Ok(A + "Fleet.VehicleType", "Code=PICKUP", "Description=Pickup", "Add");
+            // The labour template's job class: part G's stand-in (until it is merged, no component has that name).
+            Host("Welririx.Resources.JobClass", "Code=TECH", "Description=Technician", "Add");
         }
 
         [Fact]
