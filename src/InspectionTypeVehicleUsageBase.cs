@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement
 			}
 				
 
-			if ( IsNull( "INSPTYPEVEHKEY" ) && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.ActionAdd )
+			if ( IsNull( "INSPTYPEVEHKEY" ) && ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding )
 			{
 				oResult = oResult.Add( new Result(7204002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "VehicleUsageKey", "InspectionTypeVehicleUsage") ) );
                   }
