@@ -72,8 +72,8 @@ namespace Welririx.AssetManagement
                 CDBSchema aGroupItemAssetSchema = null;
 
                 operativeList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset.AssetKey"));
-                filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.AssetGroup", ComparisonOperator.Equals, GroupKey));
-                filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset.AssetType.AssetType", ComparisonOperator.Equals, intAssetType));
+                filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.AssetGroup", ComparisonOperator.Equal, GroupKey));
+                filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset.AssetType.AssetType", ComparisonOperator.Equal, intAssetType));
 
                 DataSource aGroupItemDataSource = new DataSource();
                 SchemaLoader aGroupItemSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement
                 DBOperativeCollection filterList = new DBOperativeCollection();
 
                 operativeList.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement", "Asset.AssetKey"));
-                filterList.Add(new IDOperativeByCommonID("AssetManagement", "Asset.AssetType.AssetType", ComparisonOperator.Equals, intAssetType));
+                filterList.Add(new IDOperativeByCommonID("AssetManagement", "Asset.AssetType.AssetType", ComparisonOperator.Equal, intAssetType));
 
                 DataSource aAssetTypeDataSource = new DataSource();
                 SchemaLoader aAssetSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement
 
                                     IAssetIndexHistory[] inspList = new IAssetIndexHistory[0];
 
-                                    asset.GetCurrentIndexes(bDeteriorated, out inspList);
+                                    asset.GetCurrentIndexes(bDeteriorated, ref inspList);
 
                                     //An inspection list of current indexes
                                     for (int i = 0; i < inspList.Length; i++)
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement
             double valUOM = 0;
 
             LinearUnit tmpUnit = (LinearUnit)ServerApplication.UnitsOfMeasureConfig.GetLinearUnit(sTargetUOM);
-            value = tmpUnit.ConversionFactor;
+            value = tmpUnit.FootMultiplier;
 
             tmpUnit = (LinearUnit)ServerApplication.UnitsOfMeasureConfig.GetLinearUnit(sCurrentUOM);
 
@@ -296,7 +296,7 @@ namespace Welririx.AssetManagement
             // error. The target unit, however, is dereferenced without a null check.
             if (tmpUnit != null)
             {
-                valUOM = tmpUnit.ConversionFactor;
+                valUOM = tmpUnit.FootMultiplier;
             }
 
             // Both factors come from the units-of-measure configuration. The value is scaled by
@@ -1368,8 +1368,8 @@ namespace Welririx.AssetManagement
             Result result = Result.Success;
             DBOperativeCollection filterList = new DBOperativeCollection();
 
-            filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.AssetGroup", ComparisonOperator.Equals, GroupKey));
-            filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset.ExpireDate", ComparisonOperator.IsNotNull, null));
+            filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.AssetGroup", ComparisonOperator.Equal, GroupKey));
+            filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset.ExpireDate", ComparisonOperator.IsNot, null));
             filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.Asset.ExpireDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateToday()));
 
 
@@ -1417,8 +1417,8 @@ namespace Welririx.AssetManagement
             DBOperativeCollection orderList = new DBOperativeCollection();
 
             operativeList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem"));
-            filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.AssetGroup", ComparisonOperator.Equals, GroupKey));
-            orderList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.ComponentOrder", OrderByDirection.Asc));
+            filterList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.AssetGroup", ComparisonOperator.Equal, GroupKey));
+            orderList.Add(new IDOperativeByCommonID("AssetManagement", "AssetGroupItem.ComponentOrder", OrderByDirection.Ascending));
 
             result += assetGroupItemCollections.Load(operativeList, filterList, orderList, true, true, Welririx.Core.Data.Mapping.MappingScope.BaseClass);
             int count = 1;

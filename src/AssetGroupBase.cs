@@ -597,7 +597,7 @@ namespace Welririx.AssetManagement
 				result = result.Add(new Welririx.Core.Result(1279001L, ResultSeverity.Error,
 					base.LoadLocalString("Component_ErrorRequired", new string[]{"AssetGroupID", "AssetGroup"})));
 			}
-			if (IsNull("GROUPKEY") && ComponentStatus != ComponentProcessStatus.isInserting)
+			if (IsNull("GROUPKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Welririx.Core.Result(1279002L, ResultSeverity.Error,
 					base.LoadLocalString("Component_ErrorRequired", new string[]{"GroupKey", "AssetGroup"})));

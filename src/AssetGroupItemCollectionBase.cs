@@ -14,6 +14,7 @@ namespace Welririx.AssetManagement
 	using Welririx.Core.Business;
 	using Welririx.GISLib;
 	using Result=Welririx.Core.Result;
+	using Component=Welririx.Core.Business.Component;
 
 	/// <summary>
 	/// This <code>AssetGroupItemCollectionBase</code> type provides strong collection based operations

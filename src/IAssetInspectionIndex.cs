@@ -9,8 +9,8 @@ namespace Welririx.AssetManagement
         int InspectionIndexKey { get; set; }
         string InspectionIndex { get; set; }
         IAssetType AssetType { get; set; }
-        double LowRange { get; set; }
-        double HighRange { get; set; }
+        int LowRange { get; set; }
+        int HighRange { get; set; }
         IEventHandler EventHandler { get; set; }
         IEventHandler CurveFormular { get; set; }
     }

@@ -73,6 +73,7 @@ namespace Welririx.Core.Business
             var parts = field.Split('.');
             var name = parts.Length > 1 ? parts[1] : parts[0];
             var schema = Schema;
+            if (parts.Length > 2 && schema != null) return CommonIDPath.Expression(schema, TableName, parts.Skip(1).ToList());
             if (schema != null)
             {
                 var column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, name, StringComparison.OrdinalIgnoreCase))

@@ -73,7 +73,7 @@ namespace Welririx.Core.Business
     public abstract partial class Component
     {
         /// <summary>Reads the first row that matches the columns set on this component and WHERE.</summary>
-        public Result Load(DBOperativeCollection select, DBOperativeCollection where, bool checkNull)
+        public virtual Result Load(DBOperativeCollection select, DBOperativeCollection where, bool checkNull)
         {
             return Load(select, where, null, checkNull, false, null);
         }

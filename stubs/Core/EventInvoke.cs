@@ -74,5 +74,8 @@ namespace Welririx.Core
                 default: return new LinearUnit { UnitName = "feet", FootMultiplier = 1 };
             }
         }
+
+        /// <summary>The area unit NAME; null where it is none the server knows.</summary>
+        public AreaUnit GetAreaUnit(string name) { return AreaUnit.Find(name); }
     }
 }

@@ -11,6 +11,8 @@ namespace Welririx.Core.Data.Mapping
     /// <summary>How far a load maps its joins. It drives nothing here.</summary>
     public class MappingScope
     {
+        /// <summary>Map the base class only.</summary>
+        public static readonly MappingScope BaseClass = new MappingScope();
     }
 }
 
@@ -67,6 +69,13 @@ namespace Welririx.Core.Data
             Field = field;
             Operator = op;
             Value = value;
+        }
+
+        /// <summary>A selected field (a select list term).</summary>
+        public IDOperativeByCommonID(string database, string field)
+        {
+            Database = database;
+            Field = field;
         }
 
         /// <summary>A sort term: FIELD in DIRECTION.</summary>

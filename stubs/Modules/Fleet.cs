@@ -13,3 +13,12 @@ namespace Welririx.AssetManagement.Fleet
     {
     }
 }
+
+namespace Welririx.AssetManagement.Fleet
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IFleetEquipment : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IVehicle : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+}

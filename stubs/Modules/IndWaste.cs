@@ -73,3 +73,13 @@ namespace Welririx.AssetManagement.IndWaste
     {
     }
 }
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IIndWasteMain : IComponent { int AssetKey { get; set; } double PipeLength { get; } string PipeLengthUOM { get; } }
+    public interface IIndWasteMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+    public interface IIndWasteServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+}

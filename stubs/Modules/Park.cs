@@ -13,3 +13,11 @@ namespace Welririx.AssetManagement.Park
     {
     }
 }
+
+namespace Welririx.AssetManagement.Park
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IPark : IComponent { double AreaSize { get; } string AreaSizeUnitOfMeasure { get; } int AssetKey { get; set; } }
+}

@@ -43,3 +43,12 @@ namespace Welririx.AssetManagement.Plant
     {
     }
 }
+
+namespace Welririx.AssetManagement.Plant
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IPlantEquipment : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IPlantMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+}

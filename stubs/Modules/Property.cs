@@ -6,6 +6,9 @@ namespace Welririx.Property
     public interface IAddress : IComponent
     {
         int AddressKey { get; set; }
+        double GPSXCoordinate { get; }
+        double GPSYCoordinate { get; }
+        double GPSZCoordinate { get; }
     }
 
     public interface IParcelBase : IComponent

@@ -164,3 +164,15 @@ namespace Welririx.AssetManagement.Railway
     {
     }
 }
+
+namespace Welririx.AssetManagement.Railway
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IRailAppurtenance : IComponent { double AreaSize { get; } string AreaSizeUOM { get; } int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IRailBridge : IComponent { int AssetKey { get; set; } double DeckWidth { get; } string DeckWidthUOM { get; } double Length { get; } string LengthUOM { get; } }
+    public interface IRailSegment : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IRailSignal : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IRailway : IComponent { int AssetKey { get; set; } double LengthInFeet { get; } }
+}

@@ -113,3 +113,13 @@ namespace Welririx.AssetManagement.Reservoir
     {
     }
 }
+
+namespace Welririx.AssetManagement.Reservoir
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IReservoirEmbankment : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IReservoirInstrument : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IReservoirMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+}

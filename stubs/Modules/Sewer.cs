@@ -159,10 +159,27 @@ namespace Welririx.AssetManagement.Sewer
     /// <summary>A meter register (keeps no usage readings of its own).</summary>
     public interface ISewerMeterRegister : IComponent
     {
+        int AssetKey { get; set; }
+        double TotalUsage { get; }
     }
 
     /// <summary>A meter component (keeps no usage readings of its own).</summary>
     public interface ISewerMeterComponent : IComponent
     {
+        int AssetKey { get; set; }
+        double TotalUsage { get; }
     }
+}
+
+namespace Welririx.AssetManagement.Sewer
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface ISewerMain : IComponent { int AssetKey { get; set; } double PipeLength { get; } string PipeLengthUOM { get; } }
+    public interface ISewerMeter : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface ISewerMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+    public interface ISewerPump : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface ISewerServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface ISewerValve : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
 }

@@ -239,10 +239,29 @@ namespace Welririx.AssetManagement.Storm
     /// <summary>A meter register (keeps no usage readings of its own).</summary>
     public interface IStormMeterRegister : IComponent
     {
+        int AssetKey { get; set; }
+        double TotalUsage { get; }
     }
 
     /// <summary>A meter component (keeps no usage readings of its own).</summary>
     public interface IStormMeterComponent : IComponent
     {
+        int AssetKey { get; set; }
+        double TotalUsage { get; }
     }
+}
+
+namespace Welririx.AssetManagement.Storm
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IStormChannel : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IStormLevee : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IStormMain : IComponent { int AssetKey { get; set; } double PipeLength { get; } string PipeLengthUOM { get; } }
+    public interface IStormMeter : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IStormMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+    public interface IStormPump : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IStormServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IStormValve : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
 }

@@ -353,3 +353,18 @@ namespace Welririx.AssetManagement.Street
     {
     }
 }
+
+namespace Welririx.AssetManagement.Street
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IBridge : IComponent { int AssetKey { get; set; } double DeckWidth { get; } string DeckWidthUOM { get; } double Length { get; } string LengthUOM { get; } }
+    public interface ILandscape : IComponent { double AreaSize { get; } string AreaSizeUnitOfMeasure { get; } int AssetKey { get; set; } double Length { get; } string LengthUnitOfMeasure { get; } }
+    public interface ISidewalk : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+    public interface IStreetAppurtenance : IComponent { double AreaSize { get; } string AreaSizeUOM { get; } int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IStreetSegment : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double SurfaceWidth { get; } string SurfaceWidthUOM { get; } }
+    public interface ICulvert : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IStreetLight : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IStreetSignal : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+}

@@ -23,3 +23,11 @@ namespace Welririx.AssetManagement.UsageArea
     {
     }
 }
+
+namespace Welririx.AssetManagement.UsageArea
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IUsageArea : IComponent { double AreaSize { get; } string AreaSizeUnitOfMeasure { get; } int AssetKey { get; set; } }
+}

@@ -201,10 +201,27 @@ namespace Welririx.AssetManagement.Water
     /// <summary>A meter register (keeps no usage readings of its own).</summary>
     public interface IWaterMeterRegister : IComponent
     {
+        int AssetKey { get; set; }
+        double TotalUsage { get; }
     }
 
     /// <summary>A meter component (keeps no usage readings of its own).</summary>
     public interface IWaterMeterComponent : IComponent
     {
+        int AssetKey { get; set; }
+        double TotalUsage { get; }
     }
+}
+
+namespace Welririx.AssetManagement.Water
+{
+    using Welririx.Core.Business;
+
+    // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
+    public interface IWaterMain : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IWaterMeter : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IWaterMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
+    public interface IWaterPump : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IWaterServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
+    public interface IWaterValve : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
 }
