@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement
 						t.Owner = "AssetManagement";
 						t.CommonID = "AssetGroupItem";
 						t.ProductFamily = "AssetManagement";
-						t.HasNullRec = false;
+						t.HasNullRec = true;
 						t.Moniker = "Welririx.AssetManagement.AssetGroupItem";
 						t.TableType = Welririx.Core.Data.TableType.Table;
 						AddColumn(t, "ADDBY", "AddedBy", "V", 30, null);

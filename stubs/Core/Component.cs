@@ -433,6 +433,8 @@ namespace Welririx.Core.Business
                     {
                         var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
                         long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
+                        // Key 1 of a table with a null record is that record's.
+                        if (next == 1 && Schema != null && Schema.HasNullRec) next = 2;
                         SetStamp(key, next);
                     }
                 }

@@ -93,7 +93,10 @@ namespace Welririx.Core.Data
         /// </summary>
         public static string Expression(SchemaTable schema, string alias, IList<string> path)
         {
-            var column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, path[0], StringComparison.OrdinalIgnoreCase))
+            var whole = string.Join(".", path);
+            var column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, whole, StringComparison.OrdinalIgnoreCase));
+            if (column != null) return alias + "." + column.Name;
+            column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, path[0], StringComparison.OrdinalIgnoreCase))
                          ?? schema.Columns[path[0]];
             if (column == null) throw new ArgumentException("No column of " + schema.Name + " has the common ID " + path[0] + ".");
             var own = alias + "." + column.Name;
