@@ -1,0 +1,87 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.AssetManagement.Tests
+{
+    /// <summary>Part E: asset groups, their items and the present-condition report.</summary>
+    public class AssetGroupTests : TestDatabase
+    {
+        private const string M = "Welririx.AssetManagement.";
+
+        /// <summary>Group G (key 2), assets P1..P3 (keys 2..4, type 102) in it at orders 4, 8, 12 (item keys 2..4).</summary>
+        private void Setup()
+        {
+            Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=G", "Description=Mains", "Add").Code);
+            for (int i = 1; i <= 3; i++)
+            {
+                Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#102", "ID=P" + i, "AddAsset").Code);
+                Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#" + (i + 1), "AssetGroup=" + M + "AssetGroup#2",
+                    "ComponentOrder=" + (4 * i), "Add").Code);
+            }
+        }
+
+        private string Orders()
+        {
+            var rows = Database.Query("SELECT COMPKEY, GROUPKEY, INDEXNO FROM GRPCOMP ORDER BY GROUPITEMKEY");
+            return string.Join(" ", rows.ConvertAll(r => r["COMPKEY"] + "/" + r["GROUPKEY"] + ":" + r["INDEXNO"]));
+        }
+
+        [Fact]
+        public void MaintainAGroupThroughTheHost()
+        {
+            Setup();
+            Assert.Equal(0, Host(M + "AssetGroup", "GroupKey=2", "FixAssetItemComponentOrder").Code);
+            Assert.Equal("2/2:1 3/2:2 4/2:3", Orders());
+            Assert.Equal(0, Host(M + "Asset", "AssetKey=3", "ExpireDate=2026-01-01", "UpdateAsset").Code);
+            ServerApplication.Today = new DateTime(2026, 6, 1);
+            Assert.Equal(0, Host(M + "AssetGroup", "GroupKey=2", "RemoveExpiredAssets").Code);
+            Assert.Equal("2/2:1 4/2:2", Orders());
+            var item = Host(M + "AssetGroupItem", "Asset=" + M + "Asset#4", "LoadAssetGroupByAssetKey", "+", "get_CompositeID", "+", "get_AssetViewerParams").Output;
+            Assert.Contains("Returned: \"P3\"", item);
+            Assert.Contains("Returned: \"GroupItemKey=4|AssetKey=4\"", item);
+        }
+
+        [Fact]
+        public void AnItemNeedsAnAssetThatExists()
+        {
+            Setup();
+            Assert.Contains("The field Asset of AssetGroupItem is required", Host(M + "AssetGroupItem", "AssetGroup=" + M + "AssetGroup#2", "Add").Output);
+            Assert.NotEqual(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#99", "AssetGroup=" + M + "AssetGroup#2", "Add").Code);
+            Assert.Contains("AssetGroupID of AssetGroup is required", Host(M + "AssetGroup", "Description=No id", "Add").Output);
+            Assert.Equal(3, Count("GRPCOMP"));
+            Assert.Equal(1, Count("ASSETGRP"));
+        }
+
+        [Fact]
+        public void DeletingAnAssetFromItsGroupsRenumbersTheRest()
+        {
+            Setup();
+            Assert.Equal(0, Host(M + "AssetGroupItemCollection", "DeleteAssetFromAssetGroup", "3").Code);
+            Assert.Equal("2/2:1 4/2:2", Orders());
+            Assert.Contains("No data found", Host(M + "AssetGroupItemCollection", "DeleteAssetFromAssetGroup", "77").Output);
+        }
+
+        [Fact]
+        public void UpdateAllLinksTheItemsToTheParentGiven()
+        {
+            Setup();
+            Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=H", "Add").Code);
+            Assert.Equal(0, Host(M + "AssetGroupItemCollection", "AssetGroup=2", "Load", "+", "UpdateAll", M + "AssetGroup#3").Code);
+            Assert.Equal("2/3:4 3/3:8 4/3:12", Orders());
+        }
+
+        [Fact]
+        public void ReportSelectsTheGroupsAssetsOfTheType()
+        {
+            Setup();
+            var report = New<AssetGroup>(M + "AssetGroup");
+            report.GroupKey = 2;
+            double[,] data = null;
+            string[] labels = null;
+            Assert.True(report.GetPresentConditionReportData(null, null, "", 101, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
+            Assert.False(report.GetPresentConditionReportData(null, null, "", 102, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
+        }
+    }
+}
