@@ -83,5 +83,14 @@ namespace Welririx.AssetManagement.Tests
             Assert.True(report.GetPresentConditionReportData(null, null, "", 101, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
             Assert.False(report.GetPresentConditionReportData(null, null, "", 102, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
         }
+
+        [Fact]
+        public void UsageIsReadFromTheDetailAssetOfTheType()
+        {
+            Setup();
+            Assert.Equal(0, Host(M + "Water.WaterPump", "AssetKey=2", "TotalUsage=1200.5", "Add").Code);
+            var usage = Host(M + "AssetGroup", "GetAssetUsage", "102", "2", "+", "GetAssetUsage", "102", "9", "+", "GetAssetUsage", "41", "2").Output;
+            Assert.StartsWith(string.Join(Environment.NewLine, "Returned: 1200.5", "Returned: 0", "Returned: 0"), usage);
+        }
     }
 }
