@@ -10,7 +10,7 @@ namespace Welririx.AssetManagement.Tests
     {
         private const string M = "Welririx.AssetManagement.";
 
-        /// <summary>Group G (key 2), assets P1..P3 (keys 2..4, type 102) in it at orders 4, 8, 12 (item keys 2..4).</summary>
+        /// <summary>Group G (key 2), assets P1..P3 (keys 2..4, type 102) in it at orders 4, 8, 12 (item keys 2..4; P3 on roadway feature 5).</summary>
         private void Setup()
         {
             Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=G", "Description=Mains", "Add").Code);
@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Tests
             {
                 Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#102", "ID=P" + i, "AddAsset").Code);
                 Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#" + (i + 1), "AssetGroup=" + M + "AssetGroup#2",
-                    "ComponentOrder=" + (4 * i), "Add").Code);
+                    "ComponentOrder=" + (4 * i), "RoadwayFeature=" + (i == 3 ? 5 : 1), "RoadwayFeatureType=" + (i == 3 ? 2 : -1), "Add").Code);
             }
         }
 
@@ -40,7 +40,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal("2/2:1 4/2:2", Orders());
             var item = Host(M + "AssetGroupItem", "Asset=" + M + "Asset#4", "LoadAssetGroupByAssetKey", "+", "get_CompositeID", "+", "get_AssetViewerParams").Output;
             Assert.Contains("Returned: \"P3\"", item);
-            Assert.Contains("Returned: \"GroupItemKey=4|AssetKey=4\"", item);
+            Assert.Contains("Returned: \"GroupItemKey=4|AssetKey=4|RoadwayFeatureKey=5|RoadwayFeatureType=2\"", item);
         }
 
         [Fact]

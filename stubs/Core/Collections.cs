@@ -85,7 +85,8 @@ namespace Welririx.Core.Business
         {
             _items.Clear();
             var data = UnderlyingDataStore;
-            var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            // The filter is the values set on the collection; the defaults it holds for new members are none.
+            var filters = Columns().Where(c => !data.IsNull(c) && data.IsDirty(c)).ToList();
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();

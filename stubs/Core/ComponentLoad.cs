@@ -48,7 +48,9 @@ namespace Welririx.Core.Business
         {
             _loadTried = true;
             var data = UnderlyingDataStore;
-            var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            // The filter is the key and the values set on the component, not the defaults it holds for a new row.
+            var keys = KeyColumnNames;
+            var filters = Columns().Where(c => !data.IsNull(c) && (data.IsDirty(c) || keys.Contains(c, StringComparer.OrdinalIgnoreCase))).ToList();
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
             if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");
