@@ -2,7 +2,7 @@
 // signs in the stand-in user, creates a component by moniker, sets its properties, calls one method by
 // reflection and prints the Result and the component's columns (or one line per member of a collection).
 //
-//   host [--db FILE] MONIKER [Property=Value ...] METHOD [ARG ...]
+//   host [--db FILE] MONIKER [Property=Value ...] METHOD [ARG ...]     (a Hashtable argument: KEY:VALUE,KEY:VALUE)
 //   host [--db FILE] --schema        prints CREATE TABLE for the project's components
 using System;
 using System.Collections;
@@ -230,6 +230,14 @@ namespace Welririx.AssetManagement.Host
                     component.LoadByKey();
                 }
                 return component;
+            }
+            if (t == typeof(Hashtable))
+            {
+                // KEY:VALUE,KEY:VALUE (the unit maps of the asset-group report: stored code to unit name).
+                var map = new Hashtable();
+                foreach (var pair in text.Split(','))
+                    if (pair.IndexOf(':') > 0) map[pair.Substring(0, pair.IndexOf(':'))] = pair.Substring(pair.IndexOf(':') + 1);
+                return map;
             }
             return System.Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
         }
