@@ -49,9 +49,9 @@ namespace Welririx.AssetManagement.Tests
                 var listed = Host(A + t[0] + "Collection", "INSPTYPEKEY=5", "Load").Output;
                 Assert.Contains("1 member(s)", listed);
                 Assert.Contains(t[4] + "=2", listed);
-                Ok(A + t[0], t[2] + "=1", t[4] + "=3", "Update");
+                Ok(A + t[0], t[2] + "=2", t[4] + "=3", "Update");
                 Assert.Contains(t[4] + "=3", Host(A + t[0] + "Collection", "INSPTYPEKEY=5", "Load").Output);
-                Ok(A + t[0], t[2] + "=2", "Delete");
+                Ok(A + t[0], t[2] + "=3", "Delete");
                 Assert.Equal(1, Count(t[3]));
             }
         }
@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.Tests
             Codes();
             Ok(A + "InspectionTypePEQ", Type101, "INSPTYPEKEY=5", "PEQCODE=GEN", "Source=Group", "Add");
             Assert.Equal("G", Welririx.Core.Data.Database.Scalar("SELECT INSPECTIONSRC FROM INSPTYPEPEQ"));
-            Ok(A + "InspectionTypePEQ", "INSPTYPEPEQKEY=1", "Source=NullValue", "Update");
+            Ok(A + "InspectionTypePEQ", "INSPTYPEPEQKEY=2", "Source=NullValue", "Update");
             Assert.Equal(1, Count("INSPTYPEPEQ WHERE INSPECTIONSRC IS NULL"));
         }
 
@@ -126,8 +126,8 @@ namespace Welririx.AssetManagement.Tests
             var refused = Host(A + "InspectionSafetyMessage", Type101, "InspectionType=5", "SAFECODE=HOT", "Add");
             Assert.Contains("No row of ASSETSAFETY has CODE=HOT.", refused.Output);
             Assert.Contains("2 member(s)", Host(A + "InspectionSafetyMessageCollection", "AssetType=101", "INSPECTIONTYPE=5", "Load").Output);
-            Ok(A + "InspectionSafetyMessage", "SafetyMessageKey=2", "Comments=Retired", "Update");
-            Ok(A + "InspectionSafetyMessage", "SafetyMessageKey=1", "Delete");
+            Ok(A + "InspectionSafetyMessage", "SafetyMessageKey=3", "Comments=Retired", "Update");
+            Ok(A + "InspectionSafetyMessage", "SafetyMessageKey=2", "Delete");
             var left = Host(A + "InspectionSafetyMessageCollection", "AssetType=101", "Load").Output;
             Assert.Contains("1 member(s)", left);
             Assert.Contains("COMMENTS=\"Retired\"", left);

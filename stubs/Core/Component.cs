@@ -42,6 +42,7 @@ namespace Welririx.Core.Business
         void SetNull(string name);
         void SetNotNull(string name);
         bool IsNull(string name);
+        bool IsSet(string name);
         bool IsDirty(string name);
         void ClearDirty();
         void ClearNull();
@@ -95,6 +96,8 @@ namespace Welririx.Core.Business
         public void SetNull(string name) { _notNull.Remove(name); }
         public void SetNotNull(string name) { _notNull.Add(name); }
         public void ClearNull() { _notNull.Clear(); }
+        /// <summary>A column given a value (not null) since the defaults were set: a collection filters by these.</summary>
+        public bool IsSet(string name) { return _notNull.Contains(name); }
 
         /// <summary>A column is null where it was set null, or never set and still at its null default.</summary>
         public bool IsNull(string name)
@@ -353,7 +356,7 @@ namespace Welririx.Core.Business
         protected bool KeyIsSet()
         {
             var keys = KeyColumnNames;
-            return keys.Count > 0 && keys.All(k => !UnderlyingDataStore.IsNull(k));
+            return keys.Count > 0 && keys.All(k => !UnderlyingDataStore.IsNull(k) && UnderlyingDataStore.IsSet(k));
         }
 
         protected virtual string LoadLocalString(string name, params object[] args)
@@ -429,10 +432,12 @@ namespace Welririx.Core.Business
             {
                 foreach (var key in KeyColumnNames)
                 {
-                    if (data.IsNull(key) && IsNumericColumn(key))
+                    if (!data.IsSet(key) && IsNumericColumn(key))
                     {
                         var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
                         long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
+                        // Key 1 of a table with a null record is that record's.
+                        if (next == 1 && Schema != null && Schema.HasNullRec) next = 2;
                         SetStamp(key, next);
                     }
                 }
