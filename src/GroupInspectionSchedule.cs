@@ -282,7 +282,7 @@ namespace Welririx.AssetManagement
 								}
 
 								#endregion
-								if (gis.RescheduleMethod == RescheduleBy.ByCompletedDate)
+								if (gis.RescheduleMethod == RescheduleBy.CompleteDate)
 								{
 									// By-completed-date schedules create at most one group
 									// inspection per run. The next one waits until all existing
@@ -305,7 +305,7 @@ namespace Welririx.AssetManagement
 									}
 								}
 
-								if (gis.RescheduleMethod == RescheduleBy.ByDateGenerated)
+								if (gis.RescheduleMethod == RescheduleBy.ScheduleDate)
 								{
 									// If this schedule was used by the Ido_Schedule, it now might have a new Scheduled Date in the object.
 									// This new scheduled date might be different than what is in the db.
@@ -511,7 +511,7 @@ namespace Welririx.AssetManagement
 			DateTime dateTimeScheduled = NullDefault.DateTimeDefault;
 			allGroupInspsCompleted = true;
 
-			if (sched.RescheduleMethod == RescheduleBy.ByCompletedDate)
+			if (sched.RescheduleMethod == RescheduleBy.CompleteDate)
 			{
 				// The collection type depends on asset type and inspection source. It is null when
 				// no table maps to them.
@@ -544,7 +544,7 @@ namespace Welririx.AssetManagement
 					}
 				}
 			}
-			else if (sched.RescheduleMethod == RescheduleBy.ByDateGenerated)
+			else if (sched.RescheduleMethod == RescheduleBy.ScheduleDate)
 			{
 				if (sched.ScheduledDateTime != NullDefault.DateTimeDefault)
 				{

@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement {
                 }
                 string strVal = _groupInspectionScheduleBaseData.INSPSOURCE;
                 if ((strVal.Length == 0)) {
-                    return AssetInspectionSource.Empty;
+                    return AssetInspectionSource.None;
                 }
                 return ((AssetInspectionSource)(strVal[0]));
             }
@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetDirty("INSPSOURCE");
                     changed = true;
                 }
-                if ((value == AssetInspectionSource.Empty)) {
+                if ((value == AssetInspectionSource.None)) {
                     _groupInspectionScheduleBaseData.SetNull("INSPSOURCE");
                     _groupInspectionScheduleBaseData.INSPSOURCE = NullDefault.StringDefault;
                 }
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement {
                 }
                 string strVal = _groupInspectionScheduleBaseData.TIMEUNIT;
                 if ((strVal.Length == 0)) {
-                    return TimeUnit2.Empty;
+                    return TimeUnit2.None;
                 }
                 return ((TimeUnit2)(strVal[0]));
             }
@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetDirty("TIMEUNIT");
                     changed = true;
                 }
-                if ((value == TimeUnit2.Empty)) {
+                if ((value == TimeUnit2.None)) {
                     _groupInspectionScheduleBaseData.SetNull("TIMEUNIT");
                     _groupInspectionScheduleBaseData.TIMEUNIT = NullDefault.StringDefault;
                 }
@@ -703,7 +703,7 @@ namespace Welririx.AssetManagement {
                 }
                 string strVal = _groupInspectionScheduleBaseData.RESCHEDBY;
                 if ((strVal.Length == 0)) {
-                    return RescheduleBy.Empty;
+                    return RescheduleBy.None;
                 }
                 return ((RescheduleBy)(strVal[0]));
             }
@@ -716,7 +716,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetDirty("RESCHEDBY");
                     changed = true;
                 }
-                if ((value == RescheduleBy.Empty)) {
+                if ((value == RescheduleBy.None)) {
                     _groupInspectionScheduleBaseData.SetNull("RESCHEDBY");
                     _groupInspectionScheduleBaseData.RESCHEDBY = NullDefault.StringDefault;
                 }
@@ -961,7 +961,7 @@ namespace Welririx.AssetManagement {
             Welririx.Core.Result rsltTmp = Welririx.Core.Result.Success;
             rsltAllReq = base.CheckAllRequired();
             if ((IsNull("GROUPSCHEDKEY") 
-                        && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Insert))) {
+                        && (ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding))) {
                 rsltAllReq = rsltAllReq.Add(new Result(6844003L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
                             "GroupInspectionScheduleKey",
                             "GroupInspectionSchedule"})));

@@ -66,11 +66,11 @@ namespace Welririx.AssetManagement
                 //Where clause  
                 DBOperativeCollection whereClause = new DBOperativeCollection();
                 // Matches schedules whose group is any group the asset belongs to.
-                whereClause.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.AssetGroup", ComparisonOperator.IsInByte, groupKeys));
-                whereClause.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ScheduledDateTime", ComparisonOperator.GreaterThanEqual, ServerApplication.GetDateToday()));
+                whereClause.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.AssetGroup", ComparisonOperator.In, groupKeys));
+                whereClause.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ScheduledDateTime", ComparisonOperator.GreaterThanOrEqual, ServerApplication.GetDateToday()));
 
                 DBOperativeCollection subWhere = new DBOperativeCollection();
-                subWhere.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", ComparisonOperator.IsNull, null));
+                subWhere.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", ComparisonOperator.Is, null));
                 subWhere.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
                 // The two expiry conditions are joined with Or inside the nest, and the nest is
                 // joined with And, so a schedule counts when it has no expire date or expires
@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement
                 DBOperativeCollection orderBy = new DBOperativeCollection();
                 // Sorted by scheduled date descending, so index 0 below is the row with the latest
                 // scheduled date among the matches.
-                orderBy.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ScheduledDateTime", OrderByDirection.DESC));
+                orderBy.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ScheduledDateTime", OrderByDirection.Descending));
 
                 result = groupInspSchedules.Load(null, whereClause, orderBy);
                 if (result.IsSuccess && !result.IsNoDataFound)

@@ -18,13 +18,14 @@ namespace Welririx.AssetManagement
     using Welririx.Core.Security;
     using Welririx.Core.References;
     using Welririx.Core.RuleFormula;
+    using Component = Welririx.Core.Business.Component;
     
     
 /// <summary>
 /// Auto generated class.
 /// </summary>
     [GeneratedCode("Code Generator Rev 8.4.0.0", "8.4.0.0")]
-    public class GroupInspectionScheduleCollectionBase : ComponentCollection, IGroupInspectionScheduleCollectionBase
+    public class GroupInspectionScheduleCollectionBase : Welririx.Core.Business.ComponentCollection, IGroupInspectionScheduleCollectionBase
     {
         private GroupInspectionScheduleBase.GroupInspectionScheduleBaseData _groupInspectionScheduleBaseData = new GroupInspectionScheduleBase.GroupInspectionScheduleBaseData();
 

@@ -16,7 +16,14 @@ namespace Welririx.AssetManagement
 namespace Welririx.AssetManagement
 {
     /// <summary>The interface of UsageReading: a usage (meter) reading of an equipment asset (part C declares the members its files use).</summary>
-    public interface IUsageReading : IComponent
+    /// <summary>The columns of a usage reading that the inspection schedules read (part I).</summary>
+    public interface IUsageReadingBase : IComponent
+    {
+        double Reading { get; set; }
+        System.DateTime ReadingDateTime { get; set; }
+    }
+
+    public interface IUsageReading : IUsageReadingBase
     {
         IAsset Asset { get; set; }
         Welririx.WorkManagement.IGroupProject GroupProject { get; set; }

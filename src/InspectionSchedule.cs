@@ -330,30 +330,30 @@ namespace Welririx.AssetManagement
 								// filter".
 								if (iInspectionConfig.Asset > 1)
 								{
-									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset", ComparisonOperator.Equals, iInspectionConfig.Asset));
+									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset", ComparisonOperator.Equal, iInspectionConfig.Asset));
 								}
 								if (iInspectionConfig.AssetType > 1)
 								{
-									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset.AssetType", ComparisonOperator.Equals, iInspectionConfig.AssetType));
+									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset.AssetType", ComparisonOperator.Equal, iInspectionConfig.AssetType));
 								}
 								if (iInspectionConfig.InspectionSource != "")
 								{
 									// The configured source name is mapped to its single-letter
 									// code. An unknown name maps to an empty string, which matches
 									// no schedule.
-									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.InspectionSource", ComparisonOperator.Equals, DetermineInspectionSource(iInspectionConfig.InspectionSource)));
+									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.InspectionSource", ComparisonOperator.Equal, DetermineInspectionSource(iInspectionConfig.InspectionSource)));
 								}
 								if (iInspectionConfig.InspectionType != "")
 								{
-									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.InspectionType", ComparisonOperator.Equals, inspTypeKey));
+									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.InspectionType", ComparisonOperator.Equal, inspTypeKey));
 								}
 								if (iInspectionConfig.AssignTo != "")
 								{
-									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.AssignedTo.EmployeeID", ComparisonOperator.Equals, iInspectionConfig.AssignTo));
+									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.AssignedTo.EmployeeID", ComparisonOperator.Equal, iInspectionConfig.AssignTo));
 								}
 								if (iInspectionConfig.Responsibility != "")
 								{
-									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Responsibility.Code", ComparisonOperator.Equals, iInspectionConfig.Responsibility));
+									opCol.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Responsibility.Code", ComparisonOperator.Equal, iInspectionConfig.Responsibility));
 								}
 								res += iInspSchedColl.Load(opCol);
 
@@ -682,8 +682,8 @@ namespace Welririx.AssetManagement
 			{
 				Sewer.IMeterReadingCollection mrc = (Sewer.IMeterReadingCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Sewer.MeterReadingCollection", null, user);
 				DBOperativeCollection opC = new DBOperativeCollection();
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.SewerMeter.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqualTo, lastInspCompletedDateTime));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.SewerMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
@@ -699,7 +699,7 @@ namespace Welririx.AssetManagement
 
 				mrc.Clear();
 				opC.Clear();
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.SewerMeter.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.SewerMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
@@ -724,8 +724,8 @@ namespace Welririx.AssetManagement
 			{
 				Storm.IMeterReadingCollection mrc = (Storm.IMeterReadingCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Storm.MeterReadingCollection", null, user);
 				DBOperativeCollection opC = new DBOperativeCollection();
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.StormMeter.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqualTo, lastInspCompletedDateTime));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.StormMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
@@ -740,7 +740,7 @@ namespace Welririx.AssetManagement
 				}
 				mrc.Clear();
 				opC.Clear();
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.StormMeter.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.StormMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
@@ -763,11 +763,11 @@ namespace Welririx.AssetManagement
 			{
 				Water.IMeterReadingCollection mrc = (Water.IMeterReadingCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Water.MeterReadingCollection", null, user);
 				DBOperativeCollection opC = new DBOperativeCollection();
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqualTo, lastInspCompletedDateTime));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastInspCompletedDateTime));
 				// Water readings marked as no-read are excluded only from the before-completion
 				// search.
-				opC.Add(new IDOperativeByCommonID(base.TablesProductFamily, "MeterReading.IsNoRead", ComparisonOperator.Equals, 'N'));
+				opC.Add(new IDOperativeByCommonID(base.TablesProductFamily, "MeterReading.IsNoRead", ComparisonOperator.Equal, 'N'));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
@@ -782,7 +782,7 @@ namespace Welririx.AssetManagement
 				}
 				mrc.Clear();
 				opC.Clear();
-				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
@@ -805,23 +805,23 @@ namespace Welririx.AssetManagement
 			{
 				IUsageReadingCollection mrc = (IUsageReadingCollection)ServerApplication.NewComponent("Welririx.AssetManagement.UsageReadingCollection", null, user);
 				DBOperativeCollection opC = new DBOperativeCollection();
-				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
-				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.LessThanOrEqualTo, lastInspCompletedDateTime));
+				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
-					foreach (UsageReading nextRdg in mrc)
+					foreach (IUsageReading nextRdg in mrc)
 					{
-						if (((UsageReading)nextRdg).ReadingDateTime > lastBeforeDateTime)
+						if (((IUsageReading)nextRdg).ReadingDateTime > lastBeforeDateTime)
 						{
-							lastBeforeDateTime = ((UsageReading)nextRdg).ReadingDateTime;
-							firstBeforeReading = ((UsageReading)nextRdg).Reading;
+							lastBeforeDateTime = ((IUsageReading)nextRdg).ReadingDateTime;
+							firstBeforeReading = ((IUsageReading)nextRdg).Reading;
 						}
 					}
 				}
 				mrc.Clear();
 				opC.Clear();
-				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equals, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
+				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)

@@ -1479,7 +1479,7 @@ namespace Welririx.AssetManagement
       // Start with checking if base required attribute are Reqired.
       res = base.CheckAllRequired();
       if(IsNull("INSPSCHEDKEY")
-        && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Deleted)
+        && ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding)
          {
           res = res.Add(
             new Result(6842004, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionScheduleKey", "InspectionSchedule"))

@@ -59,11 +59,11 @@ namespace Welririx.AssetManagement
 			opCollection.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ScheduledDateTime", ComparisonOperator.LessThan, DateTime.Now));
 
 			DBOperativeCollection collection2 = new DBOperativeCollection();
-			collection2.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", ComparisonOperator.IsNull, (string)null));
+			collection2.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", ComparisonOperator.Is, (string)null));
 			collection2.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", ComparisonOperator.GreaterThanOrEqual, ServerApplication.GetDateToday()));
 			// The two ExpireDate tests are joined by OR and the group by AND, so a row passes with
 			// no expiry date or one on or after today.
-			opCollection.Add(new IDOpNestCollection(collection2, Concatinator.OR, Concatinator.And));
+			opCollection.Add(new IDOpNestCollection(collection2, Concatinator.Or, Concatinator.And));
 			
 			orderByCollection.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ScheduledDateTime", OrderByDirection.Descending));
 			CDBSchema oSchema = null;

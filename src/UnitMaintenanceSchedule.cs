@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement
                                     // When rescheduling from completion date, only one work order
                                     // is created per run. The next one depends on when this one is
                                     // completed.
-                                    if (schedInstance.RescheduleMethod == RescheduleBy.FromCompletionDate)
+                                    if (schedInstance.RescheduleMethod == RescheduleBy.CompleteDate)
                                         doContinueGeneratingWO = false;
                                     else
                                     {
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement
             {
                 // Methods other than the two handled here leave the start date at its unset
                 // default.
-                if (sched.RescheduleMethod == RescheduleBy.FromCompletionDate)
+                if (sched.RescheduleMethod == RescheduleBy.CompleteDate)
                 {
                     // They are Working off the next WO date
                     IWorkOrderCollection oWorkOrderCol = (IWorkOrderCollection)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrderCollection", null, user);
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement
                         allWorkOrdersCompleted = AllWorkOrdersAreCompleted(oWorkOrderCol);
                     }
                 }
-                else if (sched.RescheduleMethod == RescheduleBy.FromLastSchedDate)
+                else if (sched.RescheduleMethod == RescheduleBy.ScheduleDate)
                 {
                     // Working off the last scheduled date for this activity
                     if (sched.ScheduledDateTime != NullDefault.DateTimeDefault)

@@ -28,3 +28,11 @@ namespace Welririx.WorkManagement
         int GroupProjectKey { get; set; }
     }
 }
+
+namespace Welririx.WorkManagement
+{
+    /// <summary>A responsibility code of work management.</summary>
+    public interface IResponsibility : IComponentCode
+    {
+    }
+}
