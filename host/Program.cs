@@ -177,6 +177,10 @@ namespace Welririx.AssetManagement.Host
             if (value is IConvertible) return System.Convert.ToString(value, CultureInfo.InvariantCulture);
             var collection = value as ComponentCollection;
             if (collection != null) return collection.Count + " member(s)";
+            var table = value as System.Data.DataTable;
+            if (table != null)
+                return table.Rows.Count + " row(s)" + string.Concat(table.Rows.Cast<System.Data.DataRow>()
+                    .Select(r => "\n  [" + string.Join(", ", r.ItemArray.Select(Show)) + "]"));
             if (value is Component) return "{" + Columns((Component)value) + "}";
             var enumerable = value as IEnumerable;
             if (enumerable != null) return "[" + string.Join(", ", enumerable.Cast<object>().Select(Show)) + "]";
@@ -213,6 +217,8 @@ namespace Welririx.AssetManagement.Host
         {
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t == typeof(string)) return text;
+            if (t == typeof(IAccessUser)) return user;                              // any text: the signed-in user
+            if (t == typeof(System.Data.DataTable)) return new System.Data.DataTable(); // any text: a new, empty table
             if (text == "" || text == "null") return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? NullDefault.For(t) : null;
             if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
             if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";

@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement
 						else
 						{
 							//time based schedule without a usage inspection due
-							if (((IInspectionScheduleBase)isched).TimeInterval != 0 && createSingleInspection == false)
+							if (((IInspectionScheduleBase)isched).TimeInterval != 0 && createSingleInspection == false && nextInspectionDate != NullDefault.DateTimeDefault)
 							{
 								//adjust the endOfDateRange to the end of the day
 								endOfDateRange = new DateTime(endOfDateRange.Year, endOfDateRange.Month, endOfDateRange.Day, 23, 59, 59);
@@ -1076,7 +1076,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (((theDate.Month < cycleDateFrom.Month) && (theDate.Month > cycleDateTo.Month))
 						|| ((theDate.Month == cycleDateFrom.Month) && (theDate.Day <= cycleDateFrom.Day))
-						|| ((theDate.Month == cycleDateTo.Month) && (theDate.Day >= cycleDateTo.Day)))
+						|| ((theDate.Month == cycleDateTo.Month) && (theDate.Day > cycleDateTo.Day)))
 				{
 					if ((theDate.Month != cycleDateFrom.Month) || (theDate.Day != cycleDateFrom.Day))
 					{

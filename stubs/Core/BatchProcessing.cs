@@ -76,14 +76,14 @@ namespace Welririx.Core.BatchProcessing
         public class Data : ComponentData<Data>
         {
             public int TASKKEY;
-            public string DESCRIPTION;
-            public string CLASSNAME;
-            public string CONDITION;
-            public string RUNNUMBER;
+            public string DESCRIPTION = "";
+            public string CLASSNAME = "";
+            public string CONDITION = "";
+            public string RUNNUMBER = "";
             public int THREADCOUNT;
-            public string ADDBY;
+            public string ADDBY = "";
             public DateTime ADDDTTM;
-            public string MODBY;
+            public string MODBY = "";
             public DateTime MODDTTM;
             public override int GetColumnIndex(string name) { return 0; }
         }
@@ -144,10 +144,10 @@ namespace Welririx.Core.BatchProcessing
         {
             public int SCHEDULEKEY;
             public int TASKKEY;
-            public string DESCRIPTION;
-            public string ADDBY;
+            public string DESCRIPTION = "";
+            public string ADDBY = "";
             public DateTime ADDDTTM;
-            public string MODBY;
+            public string MODBY = "";
             public DateTime MODDTTM;
             public override int GetColumnIndex(string name) { return 0; }
         }

@@ -85,7 +85,8 @@ namespace Welririx.Core.Business
         {
             _items.Clear();
             var data = UnderlyingDataStore;
-            var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            // The values set on the collection, not the defaults its data object starts with (WEEKDAY "Y"...).
+            var filters = Columns().Where(c => !data.IsNull(c) && data.IsSet(c)).ToList();
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();

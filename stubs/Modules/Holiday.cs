@@ -52,7 +52,7 @@ namespace Welririx.Resources
         {
             public int HOLIDAYKEY;
             public DateTime HOLIDAYDATE;
-            public string DESCRIPTION;
+            public string DESCRIPTION = "";
             public override int GetColumnIndex(string name) { return 0; }
         }
 

@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement.Water
             public int COMPKEY;
             public DateTime READDTTM;
             public double READING;
-            public string NOREAD;
+            public string NOREAD = "";
             public override int GetColumnIndex(string name) { return 0; }
         }
 
