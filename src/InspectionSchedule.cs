@@ -765,8 +765,8 @@ namespace Welririx.AssetManagement
 				DBOperativeCollection opC = new DBOperativeCollection();
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastInspCompletedDateTime));
-				// Water readings marked as no-read are excluded only from the before-completion
-				// search.
+				// Water readings marked as no-read are excluded from the before- and after-completion
+				// searches.
 				opC.Add(new IDOperativeByCommonID(base.TablesProductFamily, "MeterReading.IsNoRead", ComparisonOperator.Equal, 'N'));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
@@ -784,6 +784,7 @@ namespace Welririx.AssetManagement
 				opC.Clear();
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
+				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.IsNoRead", ComparisonOperator.Equal, 'N'));
 				result += mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
