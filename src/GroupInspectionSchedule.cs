@@ -774,7 +774,7 @@ namespace Welririx.AssetManagement
 				}
 				// or if the cycle from/to range is defined backwards: FROM = OCTOBER TO = JANUARY
 				else if ((theDate.Month < cycleFrom.Month && theDate.Month > cycleTo.Month ) 
-					||  (theDate.Month == cycleFrom.Month && theDate.Day <= cycleFrom.Day) || (theDate.Month == cycleTo.Month && theDate.Day >= cycleTo.Day)) // rollslilke this
+					||  (theDate.Month == cycleFrom.Month && theDate.Day <= cycleFrom.Day) || (theDate.Month == cycleTo.Month && theDate.Day > cycleTo.Day)) // rollslilke this
 				{	// everything inside jan and oct is ok
 					// The flag is raised only when the date actually moved, so a date already on
 					// From does not count as bumped.
