@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.Tests
         private const string Sched = "Welririx.AssetManagement.InspectionSchedule";
         private const string GroupSched = "Welririx.AssetManagement.GroupInspectionSchedule";
         private const string Insp = "Welririx.AssetManagement.Sewer.SewerMeterInspection";
+        private const string InspType = "InspectionType=Welririx.AssetManagement.Sewer.SewerMeterInspectionType#2";
 
         public InspectionScheduleTests()
         {
@@ -116,7 +117,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("Returned: True", Host(Sched, "IsUsageInspectionDue", Sched + "#2", "user").Output);
             foreach (var asset in new[] { 2, 3 })
             {
-                Host(Insp, "InspectionSchedule=" + asset, "InspectionType=2", "Asset=Welririx.AssetManagement.Asset#" + asset, "CompletedDateTime=2026-11-01 12:00", "Add");
+                Host(Insp, "InspectionSchedule=" + Sched + "#" + asset, InspType, "Asset=Welririx.AssetManagement.Asset#" + asset, "CompletedDateTime=2026-11-01 12:00", "Add");
                 Host("Welririx.AssetManagement.Sewer.MeterReading", "Asset=" + asset, "ReadingDateTime=2026-11-01 10:00", "Reading=1200", "Add");
                 Host("Welririx.AssetManagement.Sewer.MeterReading", "Asset=" + asset, "ReadingDateTime=2026-11-01 15:00", "Reading=1250", "Add");
             }
@@ -157,8 +158,8 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("TIMEUNIT=\"W\"", add);
             Assert.Contains("SPECINST=\"Check seals\"", Host(GroupSched, "GroupInspectionScheduleKey=2", "SpecialInstructions=Check seals", "Update").Output);
             Assert.Contains("is required", Host(GroupSched, "AssetType=Welririx.AssetManagement.AssetType#104", "InspectionSource=S", "Add").Output);
-            Host(Insp, "GroupInspectionSchedule=2", "InspectionType=2", "Asset=Welririx.AssetManagement.Asset#2", "Add");
-            Host(Insp, "GroupInspectionSchedule=2", "InspectionType=2", "Asset=Welririx.AssetManagement.Asset#3", "Add");
+            Host(Insp, "GroupInspectionSchedule=" + GroupSched + "#2", InspType, "Asset=Welririx.AssetManagement.Asset#2", "Add");
+            Host(Insp, "GroupInspectionSchedule=" + GroupSched + "#2", InspType, "Asset=Welririx.AssetManagement.Asset#3", "Add");
             Assert.Equal(0, Host(GroupSched, "GroupInspectionScheduleKey=2", "UpdateGroupInspKeyReferences").Code);
             Assert.Equal(2L, Count("SMTRINSP WHERE GROUPSCHEDKEY = 1"));
         }

@@ -137,6 +137,13 @@ namespace Welririx.Core.Business
         /// <summary>A public property of that name, else the column of that name.</summary>
         public virtual object GetProperty(string name)
         {
+            // A path "Child.Property" reads the property of the child component that the property Child holds.
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                var child = GetProperty(name.Substring(0, dot)) as IComponent;
+                return child == null ? null : child.GetProperty(name.Substring(dot + 1));
+            }
             var p = FindProperty(name);
             if (p != null && p.CanRead) return p.GetValue(this);
             return GetDataValue(name);
@@ -145,15 +152,15 @@ namespace Welririx.Core.Business
         /// <summary>Sets a public property of that name (the value converted to its type), else the column of that name.</summary>
         public virtual Result SetProperty(string name, object value)
         {
+            // A path "Child.Property" sets the property of the child component that the property Child holds.
             int dot = name.IndexOf('.');
             if (dot > 0)
             {
-                // "Child.Property": sets the property of the child, then reads the child again so that its key is copied here.
                 var child = GetProperty(name.Substring(0, dot)) as IComponent;
-                if (child == null) return SetProperty(name.Substring(0, dot), value);
-                var r = child.SetProperty(name.Substring(dot + 1), value);
-                GetProperty(name.Substring(0, dot));
-                return r;
+                if (child == null)
+                    return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
+                        LoadLocalString("Component_ErrorUnknownColumn", name));
+                return child.SetProperty(name.Substring(dot + 1), value);
             }
             var p = FindProperty(name);
             if (p != null && p.CanWrite)

@@ -108,10 +108,47 @@ namespace Welririx.AssetManagement.Sewer
         protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
 
         public int InspectionNumber { get { return _data.INSPKEY; } set { SetDataValue("INSPKEY", value); } }
-        public int InspectionSchedule { get { Auto("INSPSCHEDKEY"); return _data.INSPSCHEDKEY; } set { SetDataValue("INSPSCHEDKEY", value); } }
-        public int GroupInspectionSchedule { get { Auto("GROUPSCHEDKEY"); return _data.GROUPSCHEDKEY; } set { SetDataValue("GROUPSCHEDKEY", value); } }
-        public int GroupInspection { get { Auto("GROUPINSPKEY"); return _data.GROUPINSPKEY; } set { SetDataValue("GROUPINSPKEY", value); } }
-        public int InspectionType { get { Auto("INSPTYPE"); return _data.INSPTYPE; } set { SetDataValue("INSPTYPE", value); } }
+
+        /// <summary>The schedule, group schedule, group inspection and type it belongs to: components whose key is saved here.</summary>
+        public IInspectionSchedule InspectionSchedule { get { return (IInspectionSchedule)Link("INSPSCHEDKEY", value: null); } set { Link("INSPSCHEDKEY", value); } }
+        public IGroupInspectionSchedule GroupInspectionSchedule { get { return (IGroupInspectionSchedule)Link("GROUPSCHEDKEY", value: null); } set { Link("GROUPSCHEDKEY", value); } }
+        public IGroupInspection GroupInspection { get { return (IGroupInspection)Link("GROUPINSPKEY", value: null); } set { Link("GROUPINSPKEY", value); } }
+        public ISewerMeterInspectionType InspectionType { get { return (ISewerMeterInspectionType)Link("INSPTYPE", value: null); } set { Link("INSPTYPE", value); } }
+
+        private static readonly System.Collections.Generic.Dictionary<string, string[]> Links = new System.Collections.Generic.Dictionary<string, string[]>
+        {
+            { "INSPSCHEDKEY", new[] { "Welririx.AssetManagement.InspectionSchedule", "InspectionScheduleKey" } },
+            { "GROUPSCHEDKEY", new[] { "Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionScheduleKey" } },
+            { "GROUPINSPKEY", new[] { "Welririx.AssetManagement.GroupInspection", "GroupInspectionKey" } },
+            { "INSPTYPE", new[] { typeof(SewerMeterInspectionType).FullName, "InspectionTypeKey" } }
+        };
+        private readonly System.Collections.Generic.Dictionary<string, IComponent> _links = new System.Collections.Generic.Dictionary<string, IComponent>();
+
+        /// <summary>The linked component of COLUMN (made from its key on first use), or sets it to VALUE.</summary>
+        private IComponent Link(string column, IComponent value)
+        {
+            IComponent c;
+            if (value != null) _links[column] = value;
+            else if (!_links.TryGetValue(column, out c))
+            {
+                Auto(column);
+                c = ServerApplication.NewComponent(Links[column][0], UserInfo);
+                if (c == null) return null;
+                c.SetProperty(Links[column][1], _data.GetValue(column));
+                _links[column] = c;
+            }
+            return _links[column];
+        }
+
+        /// <summary>Copies the keys of the linked components before a save.</summary>
+        private void SyncLinks()
+        {
+            foreach (var pair in _links)
+                SetDataValue(pair.Key, pair.Value.GetProperty(Links[pair.Key][1]));
+        }
+
+        public override Result Add() { SyncLinks(); return base.Add(); }
+        public override Result Update() { SyncLinks(); return base.Update(); }
         public string Comments { get { Auto("COMMENTS"); return _data.COMMENTS; } set { SetDataValue("COMMENTS", value); } }
         public DateTime ScheduledDateTime { get { Auto("SCHEDDTTM"); return _data.SCHEDDTTM; } set { SetDataValue("SCHEDDTTM", value); } }
         public DateTime CompletedDateTime { get { Auto("COMPDTTM"); return _data.COMPDTTM; } set { SetDataValue("COMPDTTM", value); } }
