@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement
 
                 if (result.IsSuccess)
                 {
-                    result = aGroupItemDataSource.Select_AsSingleTable(operativeList, filterList, out aGroupItemAssetSet);
+                    result = aGroupItemDataSource.Select_AsSingleTable(operativeList, filterList, null, ref aGroupItemAssetSet);
                 }
 
                 if (result.IsSuccess)
@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement
 
                 if (result.IsSuccess)
                 {
-                    result = aAssetTypeDataSource.Select_AsSingleTable(operativeList, filterList, out aAssetTypeSet);
+                    result = aAssetTypeDataSource.Select_AsSingleTable(operativeList, filterList, null, ref aAssetTypeSet);
                 }
 
                 if (result.IsSuccess)

@@ -46,3 +46,4 @@ namespace Welririx.AssetManagement
         Result UpdateAll(Component oParentDataRow);
     }
 }
+

@@ -605,7 +605,7 @@ namespace Welririx.AssetManagement
           string str = _inspectionScheduleBaseData.INSPSOURCE;
           if (str.Length == 0)
           {
-            return AssetInspectionSource.None;
+            return AssetInspectionSource.NullValue;
           }
           return (AssetInspectionSource)str[0];
         }
@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement
             _inspectionScheduleBaseData.SetDirty("INSPSOURCE");
             bUpdated = true;
           }
-          if (value == AssetInspectionSource.None)
+          if (value == AssetInspectionSource.NullValue)
           {
             _inspectionScheduleBaseData.SetNull("INSPSOURCE");
             _inspectionScheduleBaseData.INSPSOURCE = NullDefault.StringDefault;
@@ -1479,7 +1479,7 @@ namespace Welririx.AssetManagement
       // Start with checking if base required attribute are Reqired.
       res = base.CheckAllRequired();
       if(IsNull("INSPSCHEDKEY")
-        && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Deleted)
+        && ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding)
          {
           res = res.Add(
             new Result(6842004, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionScheduleKey", "InspectionSchedule"))

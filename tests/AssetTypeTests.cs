@@ -129,8 +129,8 @@ namespace Welririx.AssetManagement.Tests
             Host(Type, "AssetType=501", "ExpireDate=2020-01-01", "Update");
             Host(List, "ListId=Mine", "ListType=WithTypes", "AddTypeToList", Type + "#500", "+", "AddTypeToList", Type + "#501", "+", "Save");
             Assert.Contains("Returned: 1 member(s)", Host(List, "ListId=Mine", "CreateAssetTypeList").Output);
-            Host(List, "ListId=Keys", "ListType=WithProperty", "AddPropertyKeyToList", "Meter", "+", "AddPropertyKeyToList", "Valve", "+", "Save");
-            Assert.Contains("Returned: 2 member(s)", Host(List, "ListId=Keys", "CreateAssetTypeList").Output);
+            Host(List, "ListId=Keys", "ListType=WithProperty", "AddPropertyKeyToList", "Meter", "+", "AddPropertyKeyToList", "Valve", "+", "Save"); // water meter 101, sewer meter 104, water valve 103
+            Assert.Contains("Returned: 3 member(s)", Host(List, "ListId=Keys", "CreateAssetTypeList").Output);
             Host(List, "RemoveList", "Mine", "+", "Save");
             Assert.DoesNotContain("Id=\"Mine\"", Config("AssetManagement"));
         }

@@ -30,6 +30,9 @@ namespace Welririx.Core.Business
             get { var keys = KeyColumnNames; return keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k))); }
         }
 
+        /// <summary>The product family of this component's table (its schema's).</summary>
+        public string TablesProductFamily { get { var t = Schema; return t == null ? null : t.ProductFamily; } }
+
         /// <summary>The null record, or a component with no key yet.</summary>
         public bool IsNullRecOrEmpty { get { return IsNullRec; } }
 
@@ -86,6 +89,9 @@ namespace Welririx.Core.Business
             throw new ArgumentException("No column of " + TableName + " has the common ID " + field + ".");
         }
 
+        /// <summary>The column (or expression) of a field named by common IDs, for the framework's selects.</summary>
+        internal string ColumnFor(string field) { return ColumnOf(field); }
+
         /// <summary>A child is in the database where it is the null record (no key, or the foreign-key default 1) or its row exists.</summary>
         public virtual Result CheckInDatabase()
         {
@@ -120,6 +126,13 @@ namespace Welririx.Core.Business
         /// <summary>A public property of that name, else the column of that name.</summary>
         public virtual object GetProperty(string name)
         {
+            // A path "Child.Property" reads the property of the child component that the property Child holds.
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                var child = GetProperty(name.Substring(0, dot)) as IComponent;
+                return child == null ? null : child.GetProperty(name.Substring(dot + 1));
+            }
             var p = FindProperty(name);
             if (p != null && p.CanRead) return p.GetValue(this);
             return GetDataValue(name);
@@ -128,6 +141,16 @@ namespace Welririx.Core.Business
         /// <summary>Sets a public property of that name (the value converted to its type), else the column of that name.</summary>
         public virtual Result SetProperty(string name, object value)
         {
+            // A path "Child.Property" sets the property of the child component that the property Child holds.
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                var child = GetProperty(name.Substring(0, dot)) as IComponent;
+                if (child == null)
+                    return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
+                        LoadLocalString("Component_ErrorUnknownColumn", name));
+                return child.SetProperty(name.Substring(dot + 1), value);
+            }
             var p = FindProperty(name);
             if (p != null && p.CanWrite)
             {

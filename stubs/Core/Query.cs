@@ -72,6 +72,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>A selected field (a select list term).</summary>
+        /// <summary>A selected field (the column list of a select).</summary>
         public IDOperativeByCommonID(string database, string field)
         {
             Database = database;
@@ -146,6 +147,7 @@ namespace Welririx.Core.Data
         private readonly List<DBOperative> _items = new List<DBOperative>();
 
         public void Add(DBOperative operative) { _items.Add(operative); }
+        public void Clear() { _items.Clear(); }
         public int Count { get { return _items.Count; } }
         public IEnumerator<DBOperative> GetEnumerator() { return _items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }

@@ -44,4 +44,8 @@ namespace Welririx.WorkManagement
     {
         public ContractorType() : base("WorkManagement", "CONTRACTORTYPE", "ContractorType") { }
     }
+    /// <summary>A responsibility code of work management.</summary>
+    public interface IResponsibility : IComponentCode
+    {
+    }
 }
