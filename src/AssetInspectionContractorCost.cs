@@ -257,7 +257,7 @@ namespace Welririx.AssetManagement
             objJournal.Origin = JournalOrigin.ContractorCost;
 
             IAccountingPeriodCollection objAccPeriodCol = (IAccountingPeriodCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
-            result = objAccPeriodCol.GetFiscalYearAndAccountPeriod(AddedDateTime,out liFiscalYear, out liAccountingPeriod);
+            result = objAccPeriodCol.GetFiscalYearAndAccountPeriod(AddedDateTime, ref liFiscalYear, ref liAccountingPeriod);
             if(result.IsSuccess)
             {
                 objJournal.FiscalYear = liFiscalYear;
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement
             IAccountingPeriodCollection objAccPeriodCol = (IAccountingPeriodCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
             // The old record's AddedDateTime is used, so the reversal falls in the same fiscal
             // year and period as the entry it cancels.
-            result = objAccPeriodCol.GetFiscalYearAndAccountPeriod(objOldCost.AddedDateTime, out liFiscalYear, out liAccountingPeriod);
+            result = objAccPeriodCol.GetFiscalYearAndAccountPeriod(objOldCost.AddedDateTime, ref liFiscalYear, ref liAccountingPeriod);
             if(result.IsSuccess)
             {
                 objJournal.FiscalYear = liFiscalYear;

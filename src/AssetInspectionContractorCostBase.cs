@@ -1137,7 +1137,7 @@ namespace Welririx.AssetManagement
                 string sFlag = _assetInspectionContractorCostBaseData.SRC;
                 if (sFlag.Length == 0)
                 {
-                    return AssetInspectionSource.__INVALID;
+                    return AssetInspectionSource.NullValue;
                 }
                 else
                 {
@@ -1157,7 +1157,7 @@ namespace Welririx.AssetManagement
                     bValueHasChanged = true;
                 }
 
-                if (value == AssetInspectionSource.__INVALID)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     _assetInspectionContractorCostBaseData.SetNull("SRC");
                     _assetInspectionContractorCostBaseData.SRC = NullDefault.StringDefault;
@@ -1260,7 +1260,7 @@ namespace Welririx.AssetManagement
 
             oResult = base.CheckAllRequired();
 
-            if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Validated)
+            if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 oResult = oResult.Add(new Welririx.Core.Result(7034003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "AssetInspectionContractorCost")));
             }

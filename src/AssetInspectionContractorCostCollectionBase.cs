@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement {
     /// AssetInspectionContractorCost component.
     /// </summary>
     [GeneratedCode("Example Vendor Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class AssetInspectionContractorCostCollectionBase : ComponentCollection, IAssetInspectionContractorCostCollectionBase {
+    public class AssetInspectionContractorCostCollectionBase : Welririx.Core.Business.ComponentCollection, IAssetInspectionContractorCostCollectionBase {
 #region Class Data
 
 

@@ -182,7 +182,7 @@ namespace Welririx.AssetManagement
         result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
       
       
-        if (result [0].Code == Code.Cmp_NoChildRecord)
+        if (result [0].Code == ResultCode.NewInstance)
         {
           ((IAssetBase)((IAsset)oChild)).AssetKey = _assetInspectionExtraItemCostBaseData.COMPKEY;
         }
@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement
         result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChild, true);
       
       
-        if (result [0].Code == Code.Cmp_NoChildRecord)
+        if (result [0].Code == ResultCode.NewInstance)
         {
           ((IAssetTypeBase)((IAssetType)oChild)).AssetType = _assetInspectionExtraItemCostBaseData.COMPTYPE;
         }
@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement
         result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oChild, true);
       
       
-        if (result [0].Code == Code.Cmp_NoChildRecord)
+        if (result [0].Code == ResultCode.NewInstance)
         {
           ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oChild)).BudgetNumberKey = _assetInspectionExtraItemCostBaseData.DSTBGTKEY;
         }
@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement
         result = GetChild("Welririx.AssetManagement.ExtraItem", "ExtraItem", ref oChild, true);
       
       
-        if (result [0].Code == Code.Cmp_NoChildRecord)
+        if (result [0].Code == ResultCode.NewInstance)
         {
           ((IComponentCode)((IExtraItem)oChild)).Code = _assetInspectionExtraItemCostBaseData.EXTRAITEM;
         }
@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement
         string value = _assetInspectionExtraItemCostBaseData.SRC;
         if (value.Length == 0)
         {
-          return AssetInspectionSource.NewAssetInspectionSource;
+          return AssetInspectionSource.NullValue;
         }
 
         return (AssetInspectionSource)value[0];
@@ -843,7 +843,7 @@ namespace Welririx.AssetManagement
           isFirePropertyChangedEvent = true;
         }
         
-        if (value == AssetInspectionSource.NewAssetInspectionSource)
+        if (value == AssetInspectionSource.NullValue)
         {
           _assetInspectionExtraItemCostBaseData.SetNull("SRC");
           _assetInspectionExtraItemCostBaseData.SRC = NullDefault.StringDefault;
@@ -886,7 +886,7 @@ namespace Welririx.AssetManagement
         result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oChild, true);
       
       
-        if (result [0].Code == Code.Cmp_NoChildRecord)
+        if (result [0].Code == ResultCode.NewInstance)
         {
           ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oChild)).BudgetNumberKey = _assetInspectionExtraItemCostBaseData.SRCBGTKEY;
         }
@@ -1013,7 +1013,7 @@ namespace Welririx.AssetManagement
       //First call the parent class.
       result = base.CheckAllRequired();
 
-      if (IsNull("COSTKEY") && (((Welririx.Core.Business.IReadOnlyComponent)this).ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.GeneratingKey))
+      if (IsNull("COSTKEY") && (ComponentStatus != ComponentProcessStatus.Adding))
         result = result.Add(new Result(7038002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "AssetInspectionExtraItemCost")));
 
       if (IsNull("INSPKEY"))

@@ -727,7 +727,7 @@ namespace Welririx.AssetManagement
                 string temp = _assetInspectionFleetEquipmentCostBaseData.SRC;
                 if (temp.Length == 0)
                 {
-                	return AssetInspectionSource.None;
+                	return AssetInspectionSource.NullValue;
 				}
 				else
 				{
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetDirty("SRC");
                     isChanged = true;
                 }
-                if (value == AssetInspectionSource.None)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     _assetInspectionFleetEquipmentCostBaseData.SetNull("SRC");
                     _assetInspectionFleetEquipmentCostBaseData.SRC = NullDefault.StringDefault;
@@ -889,7 +889,7 @@ namespace Welririx.AssetManagement
 			Result oTemp = Result.Success;
 	        oResult = base.CheckAllRequired();
             
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Created)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 				oResult = oResult.Add(new Result(7040002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"CostKey", "AssetInspectionFleetEquipmentCost"})));	
             
 			return oResult;

@@ -1370,7 +1370,7 @@ namespace Welririx.AssetManagement
                 string val = _assetInspectionLaborCostBaseData.SRC;
 				if(val.Length == 0)
 				{
-					return AssetInspectionSource.Default;
+					return AssetInspectionSource.NullValue;
 				} 
 				return (AssetInspectionSource)val[0];
 			}
@@ -1386,7 +1386,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetDirty("SRC");
 					isDirtied = true;
 				}
-				if (value == AssetInspectionSource.Default)
+				if (value == AssetInspectionSource.NullValue)
 				{
 					_assetInspectionLaborCostBaseData.SetNull("SRC");
 					_assetInspectionLaborCostBaseData.SRC = NullDefault.StringDefault;
@@ -1476,7 +1476,7 @@ namespace Welririx.AssetManagement
 		{
 		     Result result = Result.Success;
 			 result = base.CheckAllRequired();
-			if(base.IsNull("COSTKEY") && base.ComponentStatus != ComponentProcessStatus.Insert)
+			if(base.IsNull("COSTKEY") && base.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result(7036002,ResultSeverity.Error,base.LoadLocalString("Component_ErrorRequired","CostKey","AssetInspectionLaborCost")));
 			}
@@ -1502,7 +1502,7 @@ namespace Welririx.AssetManagement
             if (this.Asset != null)
             {
               subresult = this.Asset.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036000,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","Asset")));
                  result = result.Add(subresult);
@@ -1520,7 +1520,7 @@ namespace Welririx.AssetManagement
             if (this.AssetType != null)
             {
               subresult = this.AssetType.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036001,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","AssetType")));
                  result = result.Add(subresult);
@@ -1538,7 +1538,7 @@ namespace Welririx.AssetManagement
             if(this.DestinationBudgetKey != null)
             {
               subresult = this.DestinationBudgetKey.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036003,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","DestinationBudgetKey")));
                  result = result.Add(subresult);
@@ -1556,7 +1556,7 @@ namespace Welririx.AssetManagement
             if(this.Employee != null)
             {
               subresult = this.Employee.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036004,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","Employee")));
                  result = result.Add(subresult);
@@ -1574,7 +1574,7 @@ namespace Welririx.AssetManagement
             if(this.JobClassification != null)
             {
               subresult = this.JobClassification.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036007,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","JobClassification")));
                  result = result.Add(subresult);
@@ -1592,7 +1592,7 @@ namespace Welririx.AssetManagement
             if(this.LaborType != null)
             {
               subresult = this.LaborType.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036008,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","LaborType")));
                  result = result.Add(subresult);
@@ -1610,7 +1610,7 @@ namespace Welririx.AssetManagement
             if(this.LeaveType != null)
             {
               subresult = this.LeaveType.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036009,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","LeaveType")));
                  result = result.Add(subresult);
@@ -1628,7 +1628,7 @@ namespace Welririx.AssetManagement
             if(this.PayType != null)
             {
               subresult = this.PayType.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036010,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","PayType")));
                  result = result.Add(subresult);
@@ -1646,7 +1646,7 @@ namespace Welririx.AssetManagement
             if(this.SourceBudgetKey != null)
             {
               subresult = this.SourceBudgetKey.CheckInDatabase();
-              if (subresult.IsNOTSuccess)
+              if (subresult.HasFailed)
               {
                  result = result.Add(new Result(7036011,ResultSeverity.Error,base.LoadLocalString("Component_ErrorInvalidRecord","SourceBudgetKey")));
                  result = result.Add(subresult);

@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement
     /// A strongly-typed implementation of <see cref="AssetInspectionLaborCostCollectionBase"/> collection.
     /// </summary>
 	[System.CodeDom.Compiler.GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class AssetInspectionLaborCostCollectionBase : ComponentCollection, IAssetInspectionLaborCostCollectionBase
+	public class AssetInspectionLaborCostCollectionBase : Welririx.Core.Business.ComponentCollection, IAssetInspectionLaborCostCollectionBase
 	{
 		private Welririx.AssetManagement.AssetInspectionLaborCostBase.AssetInspectionLaborCostBaseData _assetInspectionLaborCostBaseData = new Welririx.AssetManagement.AssetInspectionLaborCostBase.AssetInspectionLaborCostBaseData();
 

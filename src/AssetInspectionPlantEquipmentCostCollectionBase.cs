@@ -2,6 +2,7 @@ namespace Welririx.AssetManagement
 {
     using System;
     using System.ComponentModel;
+    using Component = Welririx.Core.Business.Component;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
@@ -15,7 +16,7 @@ using Welririx.Core.Security;
     /// <summary>The Component Collection Base class for AssetInspectionPlantEquipmentCost Component</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     
-    public class AssetInspectionPlantEquipmentCostCollectionBase : ComponentCollection
+    public class AssetInspectionPlantEquipmentCostCollectionBase : Welririx.Core.Business.ComponentCollection
     #region implements IAssetInspectionPlantEquipmentCostCollectionBase
     ,IAssetInspectionPlantEquipmentCostCollectionBase
     #endregion

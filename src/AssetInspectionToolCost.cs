@@ -232,7 +232,7 @@ namespace Welririx.AssetManagement
             IAccountingPeriodCollection objAccountingPeriodCol = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
             // The period comes from AddedDateTime, not the charge dates. If the period lookup
             // fails, no journal is added and the failure is returned.
-            result = objAccountingPeriodCol.GetFiscalYearAndAccountPeriod(this.AddedDateTime, out iFiscalYear, out iAccountingPeriod);
+            result = objAccountingPeriodCol.GetFiscalYearAndAccountPeriod(this.AddedDateTime, ref iFiscalYear, ref iAccountingPeriod);
             if (result.IsSuccess)
             {
                 objJournal.FiscalYear = iFiscalYear;
@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement
             IAccountingPeriodCollection objAccountingPeriodCol = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
             // The reversal uses the old record's AddedDateTime, so it lands in the same fiscal
             // year and period as the original entry.
-            result = objAccountingPeriodCol.GetFiscalYearAndAccountPeriod(oldTrans.AddedDateTime, out iFiscalYear, out iAccountingPeriod);
+            result = objAccountingPeriodCol.GetFiscalYearAndAccountPeriod(oldTrans.AddedDateTime, ref iFiscalYear, ref iAccountingPeriod);
             if (result.IsSuccess)
             {
                 objJournal.FiscalYear = iFiscalYear;

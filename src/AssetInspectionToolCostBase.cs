@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement
         }
         String temp=_assetInspectionToolCostBaseData.SRC;
         if (temp.Length == 0) {
-          return AssetInspectionSource.Null;
+          return AssetInspectionSource.NullValue;
         }
         return (AssetInspectionSource)temp[0];
       }
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetDirty("SRC");
           sendEvent = true;
         }
-        if (value == AssetInspectionSource.Null) {
+        if (value == AssetInspectionSource.NullValue) {
           _assetInspectionToolCostBaseData.SetNull("SRC");
           _assetInspectionToolCostBaseData.SRC = NullDefault.StringDefault;
         }
@@ -646,7 +646,7 @@ namespace Welririx.AssetManagement
       Result localResult=Result.Success;
       Result temp=Result.Success;
       localResult = base.CheckAllRequired();
-      if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.SafeMode) {
+      if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding) {
         localResult = localResult.Add(new Result(7048002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "AssetInspectionToolCost")));
       }
       return localResult;

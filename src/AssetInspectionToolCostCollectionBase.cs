@@ -4,6 +4,7 @@ namespace Welririx.AssetManagement {
 	using System;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
+	using Component = Welririx.Core.Business.Component;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Dynamic;
 	using System.Linq.Expressions;

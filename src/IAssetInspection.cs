@@ -1,7 +1,23 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
+    /// <summary>The interface of the generated asset inspection (declared by part G: the members its labour cost uses).</summary>
+    public interface IAssetInspectionBase : IComponent
+    {
+        IAssetType AssetType { get; set; }
+        int InspectionNumber { get; set; }
+        string InspectionType { get; set; }
+        AssetInspectionSource Source { get; set; }
+    }
+
+    /// <summary>The interface of AssetInspection.</summary>
+    public interface IAssetInspection : IAssetInspectionBase
+    {
+    }
+
     /// <summary>The interface of the generated collection of asset inspections.</summary>
     public interface IAssetInspectionCollectionBase : IComponentCollection
     {

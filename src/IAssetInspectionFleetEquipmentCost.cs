@@ -1,11 +1,46 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The filter of the collection the asset master reaches as a child.</summary>
+    /// <summary>The interface of the generated component AssetInspectionFleetEquipmentCostBase: its columns and children.</summary>
+    public interface IAssetInspectionFleetEquipmentCostBase : IComponent
+    {
+        IAsset Asset { get; set; }
+        IAssetType AssetType { get; set; }
+        DateTime ChargeDateTime { get; set; }
+        DateTime ChargeDateTimeEnd { get; set; }
+        string Comments { get; set; }
+        int CostKey { get; set; }
+        Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
+        Welririx.AssetManagement.Fleet.IFleetEquipmentType EquipmentType { get; set; }
+        IAsset EquipmentUnit { get; set; }
+        int InspectionKey { get; set; }
+        int InspectionType { get; set; }
+        Welririx.Resources.IEmployee Operator { get; set; }
+        double QuantityUsed { get; set; }
+        decimal Rate { get; set; }
+        AssetInspectionSource Source { get; set; }
+        Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
+        decimal TotalCost { get; set; }
+    }
+
+    /// <summary>The interface of AssetInspectionFleetEquipmentCost.</summary>
+    public interface IAssetInspectionFleetEquipmentCost : IAssetInspectionFleetEquipmentCostBase
+    {
+    }
+
+    /// <summary>The filter of the collection of AssetInspectionFleetEquipmentCost rows.</summary>
     public interface IAssetInspectionFleetEquipmentCostCollectionBase : IComponentCollection
     {
         int Asset { get; set; }
+        int CostKey { get; set; }
+        int DestinationBudgetKey { get; set; }
+        string EquipmentType { get; set; }
+        int EquipmentUnit { get; set; }
+        string Operator { get; set; }
+        int SourceBudgetKey { get; set; }
     }
 
     public interface IAssetInspectionFleetEquipmentCostCollection : IAssetInspectionFleetEquipmentCostCollectionBase

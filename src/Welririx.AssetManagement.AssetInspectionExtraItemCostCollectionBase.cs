@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement {
 	/// <para>A base class for the inspection extra item cost collection</para>
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCode("Vendor Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class AssetInspectionExtraItemCostCollectionBase : ComponentCollection, IAssetInspectionExtraItemCostCollectionBase {
+	public class AssetInspectionExtraItemCostCollectionBase : Welririx.Core.Business.ComponentCollection, IAssetInspectionExtraItemCostCollectionBase {
 
 		private AssetInspectionExtraItemCostBase.AssetInspectionExtraItemCostBaseData _assetInspectionExtraItemCostBaseData = new AssetInspectionExtraItemCostBase.AssetInspectionExtraItemCostBaseData();
 		#region Constructors

@@ -117,6 +117,7 @@ namespace Welririx.Core.ConfigurationNew
             {
                 case "assetmanagement": return new Derived.AssetManagement.AssetManagementConfig(name, document, writable);
                 case "menu": return new Derived.Menu.MenuConfig(name, document, writable);
+                case "resourceusage": return new Derived.ResourceUsage.ResourceUsageConfig(name, document, writable);
                 default: return null;
             }
         }

@@ -13,3 +13,16 @@ namespace Welririx.AssetManagement.Fleet
     {
     }
 }
+
+namespace Welririx.AssetManagement.Fleet
+{
+    /// <summary>A fleet equipment type (a code), as an inspection's equipment cost names it.</summary>
+    public interface IFleetEquipmentType : IComponentCode
+    {
+    }
+
+    /// <summary>A vehicle type (a code), as an inspection's vehicle cost names it.</summary>
+    public interface IVehicleType : IComponentCode
+    {
+    }
+}

@@ -43,3 +43,11 @@ namespace Welririx.AssetManagement.Plant
     {
     }
 }
+
+namespace Welririx.AssetManagement.Plant
+{
+    /// <summary>A plant equipment type (a code), as an inspection's equipment cost names it.</summary>
+    public interface IPlantEquipmentType : IComponentCode
+    {
+    }
+}
