@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement
 		{
 			Result result = Result.Success;
 			string transactionName = "UpdateAssetInspFleetEquipCost";
-
+			result = BeginTransaction(transactionName);
             if (result.IsSuccess)
 			{
 				try

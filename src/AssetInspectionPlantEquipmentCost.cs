@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement
                     // needs its budgets, total and added date.
                     objOldTrans.LoadByKey();
 				
-                    base.DeleteInternal();
+                    result = base.DeleteInternal();
 
                     //Call Journal
                     //If ((Destination Budget is not blank) AND (Source Budget is not blank))

@@ -8,7 +8,7 @@ using Welririx.Resources;
 namespace Welririx.AssetManagement
 {
     [Serializable]
-    public class AssetInspectionToolCost : AssetInspectionToolCostBase
+    public class AssetInspectionToolCost : AssetInspectionToolCostBase, IAssetInspectionToolCost
     {	
 	#region Constructors
 

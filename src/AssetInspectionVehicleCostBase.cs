@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)(IAsset)oChild).AssetKey = _assetInspectionVehicleCostBaseData.COMPKEY;
 				}
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeBase)(IAssetType)oChild).AssetType = _assetInspectionVehicleCostBaseData.COMPTYPE;
 				}
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)oChild).BudgetNumberKey = _assetInspectionVehicleCostBaseData.DSTBGTKEY;
 				}
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "Operator", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IEmployeeBase)(IEmployee)oChild).EmployeeID = _assetInspectionVehicleCostBaseData.OPERATOR;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)oChild).BudgetNumberKey = _assetInspectionVehicleCostBaseData.SRCBGTKEY;
 				}
@@ -528,7 +528,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Vehicle", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)(IAsset)oChild).AssetKey = _assetInspectionVehicleCostBaseData.VEHKEY;
 				}
@@ -585,7 +585,7 @@ namespace Welririx.AssetManagement
 				}
 				oResult = GetChild("Welririx.AssetManagement.Fleet.VehicleType", "VehicleType", 
 					ref oChild, true);
-				if (oResult[0].Code == ResultCode.Component_ErrorNotFound)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.AssetManagement.Fleet.IVehicleType)oChild).Code = _assetInspectionVehicleCostBaseData.VEHTYPE;
 				}
