@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement
                     {
                         string sResult = "";
                         rslt = base.LoadLocalString(ref sResult, "DailyHoursWorkedGT24");
-                        rslt += rslt.Add(new Result(7036996, ResultSeverity.Error, sResult));
+                        rslt = rslt.Add(new Result(7036996, ResultSeverity.Error, sResult));
                     }
                 }
             }
