@@ -520,19 +520,19 @@ namespace Welririx.AssetManagement
                     if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
                     {
                         result += this.LoadLocalString(ref sResultMessage, "ChargeToGTChargeFrom");
-                        result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
+                        result = result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
                     }
                 }
                 else
                 {
                     result += this.LoadLocalString(ref sResultMessage, "ErrorFindingInspType");
-                    result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
+                    result = result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
                 }
             }
             else
             {
                 result += this.LoadLocalString(ref sResultMessage, "InvalidAssetInspection");
-                result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
+                result = result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
             }
 
             return result;

@@ -293,7 +293,7 @@ namespace Welririx.Core.ConfigurationNew.Derived.AssetManagement
         public string UnitTypeComponentMoniker { get { return Get("UnitTypeComponentMoniker"); } set { Set("UnitTypeComponentMoniker", value); } }
         public string InspectionComponentMoniker { get { return Get("InspectionComponentMoniker"); } set { Set("InspectionComponentMoniker", value); } }
         public string InspectionTypeIndexComponentMoniker { get { return Get("InspectionTypeIndexComponentMoniker"); } set { Set("InspectionTypeIndexComponentMoniker", value); } }
-        public string InspectionTypeComponentMoniker { get { return Get("InspectionTypeComponentMoniker"); } set { Set("InspectionTypeComponentMoniker", value); } }
+        public string InspectionTypeComponentMoniker { get { return Get("InspectionTypeComponentMoniker") ?? ""; } set { Set("InspectionTypeComponentMoniker", value); } }
         public string InspectionViewerAppletMoniker { get { return Get("InspectionViewerAppletMoniker"); } set { Set("InspectionViewerAppletMoniker", value); } }
         public string InspectionCreateAppletMoniker { get { return Get("InspectionCreateAppletMoniker"); } set { Set("InspectionCreateAppletMoniker", value); } }
         public string InspectionLookupAppletMoniker { get { return Get("InspectionLookupAppletMoniker"); } set { Set("InspectionLookupAppletMoniker", value); } }
