@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement
                     {
                         string sResult = "";
                         rslt = base.LoadLocalString(ref sResult, "DailyHoursWorkedGT24");
-                        rslt += rslt.Add(new Result(7036996, ResultSeverity.Error, sResult));
+                        rslt = rslt.Add(new Result(7036996, ResultSeverity.Error, sResult));
                     }
                 }
             }
@@ -499,7 +499,7 @@ namespace Welririx.AssetManagement
 
             objTempAssetInsp.InspectionNumber = InspectionKey;
             objTempAssetInsp.AssetType = this.AssetType;
-            objTempAssetInsp.Source = AssetInspectionSource.Normal;
+            objTempAssetInsp.Source = AssetInspectionSource.S;
 
             result += objTempAssetInsp.Load();
 
@@ -520,19 +520,19 @@ namespace Welririx.AssetManagement
                     if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
                     {
                         result += this.LoadLocalString(ref sResultMessage, "ChargeToGTChargeFrom");
-                        result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
+                        result = result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
                     }
                 }
                 else
                 {
                     result += this.LoadLocalString(ref sResultMessage, "ErrorFindingInspType");
-                    result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
+                    result = result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
                 }
             }
             else
             {
                 result += this.LoadLocalString(ref sResultMessage, "InvalidAssetInspection");
-                result += result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
+                result = result.Add(new Result(7036002, ResultSeverity.Error, sResultMessage));
             }
 
             return result;
