@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement
 				res = res.Add( new Result( 1914003L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "Asset", "AssetAddress" } ) ) );
 				
 			}
-			if ( this.IsNull( "COMPADDKEY" ) && this.ComponentStatus != ComponentProcessStatus.NULLREC ) 
+			if ( this.IsNull( "COMPADDKEY" ) && this.ComponentStatus != ComponentProcessStatus.Adding ) 
 			{
 				res = res.Add( new Result( 1914002L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] { "ComponentAddressKey", "AssetAddress" } ) ) );
 			}

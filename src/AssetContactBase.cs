@@ -490,7 +490,7 @@ namespace Welririx.AssetManagement
         result = result.Add(childCheckResult);
         result = result.Add(new Result(1504004, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", new string[] { "Asset", "AssetContact" })));
       }
-      if (this.IsNull("COMPCNTKEY") && ComponentStatus != ComponentProcessStatus.ProcessingMock)
+      if (this.IsNull("COMPCNTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
       {
         result = result.Add(new Result(1504003, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", new string[] { "AssetContactKey", "AssetContact" })));
       }

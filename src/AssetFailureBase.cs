@@ -468,7 +468,7 @@ namespace Welririx.AssetManagement
 				result = result.Add( new Result(1651000L, ResultSeverity.Error, String.Concat( LoadLocalString("Component_ErrorRequired", "AssetType", "AssetFailure") )));
 			}
 
-			if( IsNull("FAILCMPKEY")&& ComponentStatus != ComponentProcessStatus.CreatingDfltNewCompList)
+			if( IsNull("FAILCMPKEY")&& ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add( new Result(1651002L, ResultSeverity.Error, String.Concat( LoadLocalString("Component_ErrorRequired", "FailureAssetKey", "AssetFailure") )));
 			}

@@ -518,7 +518,7 @@ namespace Welririx.AssetManagement {
 				retVal = retVal.Add(rv);
 				retVal = retVal.Add(new Result(512441544179367, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssetKey", "AssetLog"})));
 			}
-			if (IsNull("ASSETLOGKEY") && ComponentStatus != ComponentProcessStatus.Insert) {
+			if (IsNull("ASSETLOGKEY") && ComponentStatus != ComponentProcessStatus.Adding) {
 				retVal = retVal.Add(new Result(512441544179368, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"AssetLogKey", "AssetLog"})));
 			}
 			if (LogType != null) {

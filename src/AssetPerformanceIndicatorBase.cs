@@ -340,11 +340,11 @@ public virtual IPerformanceIndicator Code
 				//Return the null rec now, because we want the caller to have a non-null value
 				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
-					((IComponentCodeBase)(IPerformanceIndicator)oComp).Code = _assetPerformanceIndicatorBaseData.PERFCODE;
+					((IComponentCode)(IPerformanceIndicator)oComp).Code = _assetPerformanceIndicatorBaseData.PERFCODE;
 				}
 				else if(oComp != null)
 				{
-					_assetPerformanceIndicatorBaseData.PERFCODE = ((IComponentCodeBase)(IPerformanceIndicator)oComp).Code;
+					_assetPerformanceIndicatorBaseData.PERFCODE = ((IComponentCode)(IPerformanceIndicator)oComp).Code;
 					// notify attached views
 					this.InternalOnPropertyChanged("PERFCODE", _assetPerformanceIndicatorBaseData.PERFCODE);
 				}
@@ -701,11 +701,11 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 				//Return the null rec now, because we want the caller to have a non-null value
 				if(result[0].Code == ResultCode.Component_ErrorNotFound)
 				{
-					((IComponentCodeBase)(IAssetUnitOfMeasure)oComp).Code = _assetPerformanceIndicatorBaseData.PERFUM;
+					((IComponentCode)(IAssetUnitOfMeasure)oComp).Code = _assetPerformanceIndicatorBaseData.PERFUM;
 				}
 				else if(oComp != null)
 				{
-					_assetPerformanceIndicatorBaseData.PERFUM = ((IComponentCodeBase)(IAssetUnitOfMeasure)oComp).Code;
+					_assetPerformanceIndicatorBaseData.PERFUM = ((IComponentCode)(IAssetUnitOfMeasure)oComp).Code;
 					// notify attached views
 					this.InternalOnPropertyChanged("PERFUM", _assetPerformanceIndicatorBaseData.PERFUM);
 				}
@@ -798,16 +798,16 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 
 			if (this.Code != null)
 			{
-				checkResult = ((IComponentCodeBase)this.Code).CheckRequiredIDs();
+				checkResult = ((IComponentCode)this.Code).CheckRequiredIDs();
 			}
 
-			if (((IComponentCodeBase)this.Code).IsNullRec || this.IsNull("PERFCODE") || !checkResult.IsSuccess)
+			if (((IComponentCode)this.Code).IsNullRec || this.IsNull("PERFCODE") || !checkResult.IsSuccess)
 			{
 				result = result.Add(checkResult);
 				result = result.Add(new Result((int)(AssetManagementValidations.ASSETPERFORMANCEINDICATOR_CHECKREQUIRED_PERFORMANCEINDICATOR), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] {(string)"Code", (string)"AssetPerformanceIndicator"})));
 			}
 			
-			if (this.IsNull("PERFKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+			if (this.IsNull("PERFKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result((int)(AssetManagementValidations.ASSETPERFORMANCEINDICATOR_CHECKREQUIRED), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] {(string)"PerformanceKey", (string)"AssetPerformanceIndicator"})));
 			}
@@ -1460,7 +1460,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1504,7 +1504,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1548,7 +1548,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1597,7 +1597,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1645,7 +1645,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1689,7 +1689,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1733,7 +1733,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1777,7 +1777,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1821,7 +1821,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1870,7 +1870,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1910,7 +1910,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1954,7 +1954,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1998,7 +1998,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;

@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement
 			result = base.CheckAllRequired();
 			if (IsNull("ADDRKEY"))
 				result = result.Add(new Result(4610000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"AddressKey", "AssetPosition"})));
-			if (IsNull("ASSETPOSITIONKEY") && this.ComponentStatus != ComponentProcessStatus.Virtual)
+			if (IsNull("ASSETPOSITIONKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 				result = result.Add(new Result(4610001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"AssetPositionKey", "AssetPosition"})));
 			if (IsNull("COMPTYPE"))
 				result = result.Add(new Result(4610002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"AssetType", "AssetPosition"})));

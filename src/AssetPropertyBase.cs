@@ -516,7 +516,7 @@ namespace Welririx.AssetManagement
 				oResult = oResult.Add(new Welririx.Core.Result(9341000L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired",new string[] {"AssetKey", "AssetProperty"})));
 			}
 
-			if (this.IsNull("COMPPROPKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+			if (this.IsNull("COMPPROPKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Welririx.Core.Result(9341002L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired",new string[] {"AssetPropertyKey", "AssetProperty"})));
 			}

@@ -309,10 +309,10 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        r = new Result(28011L, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
-                                    Convert.ToString(value)}), ResultSeverity.Error);
+                                    Convert.ToString(value)}));
                     }
                     break;
                 case "COMPPROPKEY":
@@ -340,10 +340,10 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        r = new Result(28011L, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
-                                    Convert.ToString(value)}), ResultSeverity.Error);
+                                    Convert.ToString(value)}));
                     }
                     break;
                 case "PROPKEY":
@@ -378,10 +378,10 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        r = new Result(28011L, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
-                                    Convert.ToString(value)}), ResultSeverity.Error);
+                                    Convert.ToString(value)}));
                     }
                     break;
                 default:

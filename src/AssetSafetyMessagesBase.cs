@@ -554,7 +554,7 @@ namespace Welririx.AssetManagement
 				oReturn = oReturn.Add(childReturn);
 				oReturn = oReturn.Add(new Result(7104002,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired","Code","AssetSafetyMessages")));
 			}
-			if (((IsNull("SAFEMSGKEY")) && (ComponentStatus != ComponentProcessStatus.New)))
+			if (((IsNull("SAFEMSGKEY")) && (ComponentStatus != ComponentProcessStatus.Adding)))
 			{
 				oReturn = oReturn.Add(new Result(7104004,Welririx.Core.ResultSeverity.Fatal,this.LoadLocalString("Component_ErrorRequired","SafetyMessageKey","AssetSafetyMessages")));
 			}

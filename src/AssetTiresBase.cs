@@ -933,7 +933,7 @@ namespace Welririx.AssetManagement
 				result = result.Add(checkResult);
 				result = result.Add(new Result(1655001, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", "Asset", "AssetTires")));
 			}
-			if (IsNull("ASSETTIREKEY") && (ComponentStatus != ComponentProcessStatus.INSERTED)) 
+			if (IsNull("ASSETTIREKEY") && (ComponentStatus != ComponentProcessStatus.Adding)) 
 			{
 				result = result.Add(new Result(1655000, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", "AssetTireKey", "AssetTires")));
 			}

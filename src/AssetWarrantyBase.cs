@@ -633,7 +633,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 		{
 			Welririx.Core.Result result = Result.Success;
 			result = base.CheckAllRequired();
-			if(this.IsNull("WRNTYKEY") && this.ComponentStatus != ComponentProcessStatus.Submit)
+			if(this.IsNull("WRNTYKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 				result = result.Add(new Welririx.Core.Result(1640003L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[]{"Warranty", "AssetWarranty"})));
 
 			if(this.IsNull("WRNTYNO"))

@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
+    using IComponent = Welririx.Core.Business.IComponent;
 
 	/// <summary>
 	/// This is the base class for AssociatedPart that contains the standard behavior

@@ -440,7 +440,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(ResultID.E_COMP_INVALIDTYPE, ResultSeverity.Error, 
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;

@@ -902,7 +902,7 @@ namespace Welririx.AssetManagement
 	
 			result = base.CheckAllRequired();
 		
-			if (this.IsNull("HISTPERFKEY") && this.ComponentStatus != ComponentProcessStatus.Inserting)
+			if (this.IsNull("HISTPERFKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result(1228001, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", "PerformanceHistoryKey", "HistoricalPerformanceIndicator")));
 		}	// if

@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement
             // this instant, is skipped. This DateTime.Now is read separately from the one above,
             // so the two may differ slightly.
             filters.Add(new IDOperativeByCommonID("AssetManagement", "AssetWarranty.ExpireDate", ComparisonOperator.GreaterThan, DateTime.Now));
-            filters.Add(new IDOperativeByCommonID("AssetManagement", "AssetWarranty.Asset", ComparisonOperator.Equals, assetKey));
+            filters.Add(new IDOperativeByCommonID("AssetManagement", "AssetWarranty.Asset", ComparisonOperator.Equal, assetKey));
             // Sorted ascending, so the first row returned is the earliest upcoming expiry, for
             // example 1 March before 1 June.
             orders.Add(new IDOperativeByCommonID("AssetManagement", "AssetWarranty.ExpireDate", OrderByDirection.Ascending));

@@ -69,6 +69,13 @@ namespace Welririx.Core.Data
             Value = value;
         }
 
+        /// <summary>A selected column: FIELD.</summary>
+        public IDOperativeByCommonID(string database, string field)
+        {
+            Database = database;
+            Field = field;
+        }
+
         /// <summary>A sort term: FIELD in DIRECTION.</summary>
         public IDOperativeByCommonID(string database, string field, OrderByDirection direction)
         {

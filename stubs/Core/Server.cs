@@ -32,7 +32,7 @@ namespace Welririx.Core.AccessControl
 namespace Welririx.Core
 {
     /// <summary>The sign-in stand-in: a user, the employee key, the database. It holds no licence.</summary>
-    public class UserInfo : IAccessUser
+    public partial class UserInfo : IAccessUser
     {
         private readonly HashSet<string> _licenses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 

@@ -17,3 +17,41 @@ namespace Welririx.Property
     {
     }
 }
+
+namespace Welririx.Property
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    public interface IPropertyInformationBase : IComponent
+    {
+        int PropertyKey { get; set; }
+        string PropertyID { get; set; }
+    }
+
+    public interface IPropertyInformation : IPropertyInformationBase
+    {
+    }
+
+    /// <summary>A property (parcel record) of the property module (table PROP).</summary>
+    [Serializable]
+    public class PropertyInformation : Component, IPropertyInformation
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int PROPKEY;
+            public string PROPID;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PROP", "Property", "PropertyInformation", "Welririx.Property.PropertyInformation", "PROPKEY:PropertyKey:I", "PROPID:PropertyID:V");
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+
+        public int PropertyKey { get { return _data.PROPKEY; } set { SetDataValue("PROPKEY", value); IsLoaded = false; NotifyParent(); } }
+        public string PropertyID { get { if (CanAutoLoad("PROPID")) LoadByKey(); return _data.PROPID; } set { SetDataValue("PROPID", value); } }
+    }
+}

@@ -1,0 +1,84 @@
+// Written for part D from its callers: the code component AssetTreadType, the tread type of an asset's tire (AssetTires.TreadType), in the style of the
+// other code components (AssetTireTypeBase). Its table is ASSETTREADTYPE.
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement
+{
+    [Serializable]
+    public abstract class AssetTreadTypeBase : ComponentCode, IAssetTreadTypeBase
+    {
+        private static readonly object m_SchemaTableSync = new object();
+        protected static SchemaTable m_SchemaTable;
+
+        /// <summary>The schema of the code table ASSETTREADTYPE.</summary>
+        public static Result GetSchemaTable(out SchemaTable oTable)
+        {
+            lock (m_SchemaTableSync)
+            {
+                if (m_SchemaTable == null)
+                {
+                    var t = new SchemaTable { Name = "ASSETTREADTYPE", Owner = "AssetManagement", CommonID = "AssetTreadType",
+                        ProductFamily = "AssetManagement", HasNullRec = true, Moniker = "Welririx.AssetManagement.AssetTreadType", TableType = TableType.Table };
+                    AddColumn(t, "ADDBY", "AddedBy", "V", 30);
+                    AddColumn(t, "ADDDTTM", "AddedDateTime", "T", 0);
+                    AddColumn(t, "CODE", "Code", "V", 10);
+                    AddColumn(t, "DESCRIPT", "Description", "V", 300);
+                    AddColumn(t, "EFFDATE", "EffectiveDate", "T", 0);
+                    AddColumn(t, "EXPDATE", "ExpireDate", "T", 0);
+                    AddColumn(t, "MODBY", "LastModifiedBy", "V", 30);
+                    AddColumn(t, "MODDTTM", "LastModifiedDateTime", "T", 0);
+                    t.Columns["CODE"].Key = "PRIMARY";
+                    t.PrimaryKeyColl.Add("CODE");
+                    m_SchemaTable = t;
+                }
+            }
+            oTable = m_SchemaTable;
+            return Result.Success;
+        }
+
+        private static void AddColumn(SchemaTable t, string name, string commonId, string type, int length)
+        {
+            t.Columns.Add(name, new SchemaColumn { Name = name, CommonID = commonId, DataType = type, Length = length, ParentObject = t });
+        }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            var lResult = GetSchemaTable(out oTable);
+            if (lResult.IsSuccess) lResult = AppendParentClassColumnsToSchema(ref oTable);
+            return lResult;
+        }
+
+        /// <summary>The columns of a row of ASSETTREADTYPE.</summary>
+        [Serializable]
+        public class AssetTreadTypeBaseData : ComponentCodeData<AssetTreadTypeBaseData>
+        {
+            private static readonly string[] Names = { "ADDBY", "ADDDTTM", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE", "MODBY", "MODDTTM" };
+
+            public AssetTreadTypeBaseData() : base(8) { }
+
+            public override int GetColumnIndex(string name) { return Array.IndexOf(Names, name.ToUpperInvariant()); }
+        }
+
+        private AssetTreadTypeBaseData _assetTreadTypeBaseData = new AssetTreadTypeBaseData();
+
+        public AssetTreadTypeBase()
+        {
+            Init("ASSETTREADTYPE", "AssetTreadType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+            SetDefaultValues();
+        }
+
+        public AssetTreadTypeBase(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            Init("ASSETTREADTYPE", "AssetTreadType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+            SetDefaultValues();
+        }
+
+        public override string SystemLicense { get { return "Asset Management"; } }
+
+        public override IComponentData UnderlyingDataStore { get { return _assetTreadTypeBaseData; } }
+    }
+}
