@@ -85,7 +85,8 @@ namespace Welririx.Core.Business
         {
             _items.Clear();
             var data = UnderlyingDataStore;
-            var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            // A column still at the null record's key that no one set (a generated default) filters nothing.
+            var filters = Columns().Where(c => !data.IsNull(c) && !IsUntouchedNullRecordValue(c)).ToList();
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();

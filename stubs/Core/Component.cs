@@ -353,7 +353,24 @@ namespace Welririx.Core.Business
         protected bool KeyIsSet()
         {
             var keys = KeyColumnNames;
-            return keys.Count > 0 && keys.All(k => !UnderlyingDataStore.IsNull(k));
+            return keys.Count > 0 && keys.All(k => !UnderlyingDataStore.IsNull(k) && !IsDefaultNullRecordKey(k));
+        }
+
+        /// <summary>
+        /// A single numeric key still at the null record's key (1) that no one set, as generated defaults leave it:
+        /// no key yet, so it is not loaded by and an add gives it the next free key.
+        /// </summary>
+        private bool IsDefaultNullRecordKey(string key)
+        {
+            return KeyColumnNames.Count == 1 && !_isLoaded && IsUntouchedNullRecordValue(key);
+        }
+
+        /// <summary>An integer column still at the null record's key (1) as a generated default left it (not set since).</summary>
+        protected bool IsUntouchedNullRecordValue(string column)
+        {
+            var data = UnderlyingDataStore;
+            var v = data.GetValue(column);
+            return (v is int || v is long || v is short) && !data.IsDirty(column) && Convert.ToInt64(v) == NullDefault.AssetKeyNull;
         }
 
         protected virtual string LoadLocalString(string name, params object[] args)
@@ -429,11 +446,11 @@ namespace Welririx.Core.Business
             {
                 foreach (var key in KeyColumnNames)
                 {
-                    if (data.IsNull(key) && IsNumericColumn(key))
+                    if ((data.IsNull(key) || IsDefaultNullRecordKey(key)) && IsNumericColumn(key))
                     {
                         var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
                         long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
-                        SetStamp(key, next);
+                        SetStamp(key, next, true);
                     }
                 }
                 string user = UserInfo != null ? UserInfo.UserName : null;
