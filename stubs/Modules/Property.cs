@@ -55,3 +55,31 @@ namespace Welririx.Property
         public string PropertyID { get { if (CanAutoLoad("PROPID")) LoadByKey(); return _data.PROPID; } set { SetDataValue("PROPID", value); } }
     }
 }
+
+namespace Welririx.Property
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    /// <summary>An address of the property module (table ADDRESS).</summary>
+    [Serializable]
+    public class Address : Component, IAddress
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int ADDRKEY;
+            public string ADDRESS;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("ADDRESS", "Property", "Address", "Welririx.Property.Address", "ADDRKEY:AddressKey:I", "ADDRESS:Address:V");
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+
+        public int AddressKey { get { return _data.ADDRKEY; } set { SetDataValue("ADDRKEY", value); IsLoaded = false; NotifyParent(); } }
+        public string Text { get { if (CanAutoLoad("ADDRESS")) LoadByKey(); return _data.ADDRESS; } set { SetDataValue("ADDRESS", value); } }
+    }
+}
