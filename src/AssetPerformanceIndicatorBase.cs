@@ -182,7 +182,7 @@ public virtual Welririx.WorkManagement.IActivityDefinition Activity
 				result = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IActivityDefinitionBase)(IActivityDefinition)oComp).ActivityDefinitionKey = _assetPerformanceIndicatorBaseData.ACTIVITY;
 				}
@@ -257,7 +257,7 @@ public virtual IAsset Asset
 				result = this.GetChild("Welririx.AssetManagement.Asset", "Asset", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)(IAsset)oComp).AssetKey = _assetPerformanceIndicatorBaseData.COMPKEY;
 				}
@@ -338,7 +338,7 @@ public virtual IPerformanceIndicator Code
 				result = this.GetChild("Welririx.AssetManagement.PerformanceIndicator", "Code", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(IPerformanceIndicator)oComp).Code = _assetPerformanceIndicatorBaseData.PERFCODE;
 				}
@@ -499,7 +499,7 @@ public virtual IHistoricalPerformanceIndicatorCollection HistoricalPerformanceIn
 				IComponent oComp;
 				Result result = GetChild("Welririx.AssetManagement.HistoricalPerformanceIndicatorCollection", "HistoricalPerformanceIndicator", out oComp);
 
-				if (result[0].Code == ResultCode.Component_ErrorNotFound)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IHistoricalPerformanceIndicatorCollectionBase)(IHistoricalPerformanceIndicatorCollection)oComp).PerformanceKey = _assetPerformanceIndicatorBaseData.PERFKEY;
 				}		
@@ -624,7 +624,7 @@ public virtual Welririx.WorkManagement.IStandardWorkOrder StandardWorkOrder
 				result = this.GetChild("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrder", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IStandardWorkOrderBase)(IStandardWorkOrder)oComp).StandardWorkOrderKey = _assetPerformanceIndicatorBaseData.STANDARDWORKORDERKEY;
 				}
@@ -699,7 +699,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 				result = this.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfMeasure", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(IAssetUnitOfMeasure)oComp).Code = _assetPerformanceIndicatorBaseData.PERFUM;
 				}
