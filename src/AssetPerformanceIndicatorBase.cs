@@ -182,7 +182,7 @@ public virtual Welririx.WorkManagement.IActivityDefinition Activity
 				result = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IActivityDefinitionBase)(IActivityDefinition)oComp).ActivityDefinitionKey = _assetPerformanceIndicatorBaseData.ACTIVITY;
 				}
@@ -257,7 +257,7 @@ public virtual IAsset Asset
 				result = this.GetChild("Welririx.AssetManagement.Asset", "Asset", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)(IAsset)oComp).AssetKey = _assetPerformanceIndicatorBaseData.COMPKEY;
 				}
@@ -338,13 +338,13 @@ public virtual IPerformanceIndicator Code
 				result = this.GetChild("Welririx.AssetManagement.PerformanceIndicator", "Code", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
-					((IComponentCodeBase)(IPerformanceIndicator)oComp).Code = _assetPerformanceIndicatorBaseData.PERFCODE;
+					((IComponentCode)(IPerformanceIndicator)oComp).Code = _assetPerformanceIndicatorBaseData.PERFCODE;
 				}
 				else if(oComp != null)
 				{
-					_assetPerformanceIndicatorBaseData.PERFCODE = ((IComponentCodeBase)(IPerformanceIndicator)oComp).Code;
+					_assetPerformanceIndicatorBaseData.PERFCODE = ((IComponentCode)(IPerformanceIndicator)oComp).Code;
 					// notify attached views
 					this.InternalOnPropertyChanged("PERFCODE", _assetPerformanceIndicatorBaseData.PERFCODE);
 				}
@@ -499,7 +499,7 @@ public virtual IHistoricalPerformanceIndicatorCollection HistoricalPerformanceIn
 				IComponent oComp;
 				Result result = GetChild("Welririx.AssetManagement.HistoricalPerformanceIndicatorCollection", "HistoricalPerformanceIndicator", out oComp);
 
-				if (result[0].Code == ResultCode.Component_ErrorNotFound)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IHistoricalPerformanceIndicatorCollectionBase)(IHistoricalPerformanceIndicatorCollection)oComp).PerformanceKey = _assetPerformanceIndicatorBaseData.PERFKEY;
 				}		
@@ -624,7 +624,7 @@ public virtual Welririx.WorkManagement.IStandardWorkOrder StandardWorkOrder
 				result = this.GetChild("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrder", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
 					((IStandardWorkOrderBase)(IStandardWorkOrder)oComp).StandardWorkOrderKey = _assetPerformanceIndicatorBaseData.STANDARDWORKORDERKEY;
 				}
@@ -699,13 +699,13 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 				result = this.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfMeasure", out oComp);
 
 				//Return the null rec now, because we want the caller to have a non-null value
-				if(result[0].Code == ResultCode.Component_ErrorNotFound)
+				if(result[0].Code == ResultCode.NewInstance)
 				{
-					((IComponentCodeBase)(IAssetUnitOfMeasure)oComp).Code = _assetPerformanceIndicatorBaseData.PERFUM;
+					((IComponentCode)(IAssetUnitOfMeasure)oComp).Code = _assetPerformanceIndicatorBaseData.PERFUM;
 				}
 				else if(oComp != null)
 				{
-					_assetPerformanceIndicatorBaseData.PERFUM = ((IComponentCodeBase)(IAssetUnitOfMeasure)oComp).Code;
+					_assetPerformanceIndicatorBaseData.PERFUM = ((IComponentCode)(IAssetUnitOfMeasure)oComp).Code;
 					// notify attached views
 					this.InternalOnPropertyChanged("PERFUM", _assetPerformanceIndicatorBaseData.PERFUM);
 				}
@@ -798,16 +798,16 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 
 			if (this.Code != null)
 			{
-				checkResult = ((IComponentCodeBase)this.Code).CheckRequiredIDs();
+				checkResult = ((IComponentCode)this.Code).CheckRequiredIDs();
 			}
 
-			if (((IComponentCodeBase)this.Code).IsNullRec || this.IsNull("PERFCODE") || !checkResult.IsSuccess)
+			if (((IComponentCode)this.Code).IsNullRec || this.IsNull("PERFCODE") || !checkResult.IsSuccess)
 			{
 				result = result.Add(checkResult);
 				result = result.Add(new Result((int)(AssetManagementValidations.ASSETPERFORMANCEINDICATOR_CHECKREQUIRED_PERFORMANCEINDICATOR), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] {(string)"Code", (string)"AssetPerformanceIndicator"})));
 			}
 			
-			if (this.IsNull("PERFKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+			if (this.IsNull("PERFKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result((int)(AssetManagementValidations.ASSETPERFORMANCEINDICATOR_CHECKREQUIRED), ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[] {(string)"PerformanceKey", (string)"AssetPerformanceIndicator"})));
 			}
@@ -1460,7 +1460,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1504,7 +1504,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1548,7 +1548,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1597,7 +1597,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1645,7 +1645,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1689,7 +1689,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1733,7 +1733,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Double", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1777,7 +1777,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1821,7 +1821,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1870,7 +1870,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1910,7 +1910,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1954,7 +1954,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					}
 										
 					break;
@@ -1998,7 +1998,7 @@ public virtual IAssetUnitOfMeasure UnitOfMeasure
 					}
 					else
 					{
-							result = new Result((int)TransactionValidations.COMPONENT_SETDATAVALUE_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+							result = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 										
 					break;

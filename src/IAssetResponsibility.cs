@@ -2,8 +2,22 @@ using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The interface of AssetResponsibility, a responsibility code (part I declares the members its files use).</summary>
-    public interface IAssetResponsibility : IComponentCode
+    /// <summary>The interface of the generated component AssetResponsibility.</summary>
+    public interface IAssetResponsibilityBase : IComponentCode
+    {
+    }
+
+    /// <summary>The interface of AssetResponsibility.</summary>
+    public interface IAssetResponsibility : IAssetResponsibilityBase
+    {
+    }
+
+    /// <summary>The interface of the collection of AssetResponsibility.</summary>
+    public interface IAssetResponsibilityCollectionBase : IComponentCodeCollection
+    {
+    }
+
+    public interface IAssetResponsibilityCollection : IAssetResponsibilityCollectionBase
     {
     }
 }

@@ -438,7 +438,7 @@ namespace Welririx.Core.Business
                         long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
                         // Key 1 of a table with a null record is that record's.
                         if (next == 1 && Schema != null && Schema.HasNullRec) next = 2;
-                        SetStamp(key, next);
+                        SetStamp(key, next, true);
                     }
                 }
                 string user = UserInfo != null ? UserInfo.UserName : null;

@@ -171,3 +171,31 @@ namespace Welririx.Core
         }
     }
 }
+
+namespace Welririx.Core.Data
+{
+    public static class ReadOnlyComponentExtensions
+    {
+        /// <summary>The data provider of the user or component (the process's database).</summary>
+        public static DataProvider GetProvider(this IReadOnlyComponent component) { return DataProvider.Default; }
+    }
+}
+
+namespace Welririx.Core
+{
+    /// <summary>The signed-in user reads as a loaded, valid component (the query layer asks it for its provider).</summary>
+    public partial class UserInfo : Welririx.Core.Business.IReadOnlyComponent
+    {
+        bool Welririx.Core.Business.IReadOnlyComponent.IsLoaded { get { return true; } }
+        bool Welririx.Core.Business.IReadOnlyComponent.IsValid { get { return true; } }
+    }
+}
+
+namespace Welririx.Core.Business
+{
+    public abstract partial class Component
+    {
+        /// <summary>True where a column has changed since the component was read or saved.</summary>
+        public bool IsChanged { get { var data = UnderlyingDataStore; return Columns().Any(data.IsDirty); } }
+    }
+}

@@ -71,8 +71,7 @@ namespace Welririx.Core.Data
             Value = value;
         }
 
-        /// <summary>A selected field (a select list term).</summary>
-        /// <summary>A selected field (the column list of a select).</summary>
+        /// <summary>A selected column: FIELD.</summary>
         public IDOperativeByCommonID(string database, string field)
         {
             Database = database;

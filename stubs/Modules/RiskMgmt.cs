@@ -11,3 +11,35 @@ namespace Welririx.AssetManagement.Risk.Mgmt
     public interface IPoFMultiplierAssetGroupCollectionBase : IComponentCollection { int AssetGroup { get; set; } }
     public interface IPoFMultiplierAssetGroupCollection : IPoFMultiplierAssetGroupCollectionBase { }
 }
+
+namespace Welririx.AssetManagement.Risk.Mgmt
+{
+    using Welririx.Core.Business;
+
+    public interface IAssetRiskCollectionBase : IComponentCollection
+    {
+        int HighestFailureDefinition { get; set; }
+    }
+
+    public interface IAssetRiskCollection : IAssetRiskCollectionBase
+    {
+    }
+
+    public interface ICoFMultiplierCollectionBase : IComponentCollection
+    {
+        int FailureDefinition { get; set; }
+    }
+
+    public interface ICoFMultiplierCollection : ICoFMultiplierCollectionBase
+    {
+    }
+
+    public interface IPoFMultiplierCollectionBase : IComponentCollection
+    {
+        int FailureDefinition { get; set; }
+    }
+
+    public interface IPoFMultiplierCollection : IPoFMultiplierCollectionBase
+    {
+    }
+}
