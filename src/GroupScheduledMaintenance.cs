@@ -382,7 +382,7 @@ namespace Welririx.AssetManagement
                                             }
 
                                             //get next dates						
-                                            if(eSchedObj.RescheduleMethod == RescheduleBy.FromCompletion)
+                                            if(eSchedObj.RescheduleMethod == RescheduleBy.CompleteDate)
                                             {
                                                 bAllWOsCompleted = false;
                                             }
@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement
                                             }					
                                         }//end While	
 	
-                                        if (eSchedObj.RescheduleMethod == RescheduleBy.FixedInterval)
+                                        if (eSchedObj.RescheduleMethod == RescheduleBy.ScheduleDate)
                                         {
                                             //we can update the schedule only if we created some work orders
                                             if (bAtLeastOneWorkOrderGenerated)
@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement
 
             // A from-completion schedule starts from its stored date, or today when it has none.
             // It also reports whether every earlier work order from this schedule is completed.
-            if (sched.RescheduleMethod == RescheduleBy.FromCompletion)
+            if (sched.RescheduleMethod == RescheduleBy.CompleteDate)
             {
                 //generate WO start date from last generated WO.
                 IWorkOrderCollection existMSWOs = (IWorkOrderCollection)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrderCollection", null, user);
@@ -638,7 +638,7 @@ namespace Welririx.AssetManagement
                     allWorkOrdersCompleted = this.AllWorkOrdersAreCompleted(existMSWOs);
                 }
             }
-            else if(sched.RescheduleMethod == RescheduleBy.FixedInterval)
+            else if(sched.RescheduleMethod == RescheduleBy.ScheduleDate)
             {
                 //generate the WO from the original schedule start date
                 //note that we cannot use sched.Datetime, because this has been updated to

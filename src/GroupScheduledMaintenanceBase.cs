@@ -2980,7 +2980,7 @@ namespace Welririx.AssetManagement
 			oResult = base.CheckAllRequired();
 
 			// Identify any Invalid Columns
-			if (IsNull("SCHEDKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.NEW)
+			if (IsNull("SCHEDKEY") && this.ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(1240011, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"GroupScheduleKey", "GroupScheduledMaintenance"})));
 			}

@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement
 				// Groups these two tests with OR and joins them to the outer filter with AND, so a
 				// schedule counts only when it never expires or expires after today.
 				DBOperativeCollection subWhere = new DBOperativeCollection();
-				subWhere.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", ComparisonOperator.IsNull, (string)null));
+				subWhere.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", ComparisonOperator.Is, (string)null));
 				subWhere.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
 				where.Add(new IDOpNestCollection(subWhere, Concatinator.Or, Concatinator.And));
 

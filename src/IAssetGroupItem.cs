@@ -25,10 +25,18 @@ namespace Welririx.AssetManagement
     }
 
     /// <summary>The interface of an asset group (part C declares the members its files use).</summary>
-    public interface IAssetGroup : IComponent
+    public interface IAssetGroup : IAssetGroupBase
     {
-        int GroupKey { get; set; }
+        /// <summary>The group's members (part I).</summary>
+        IAssetGroupItemCollection GroupAssets { get; }
         Result Clear();
         Result FixAssetItemComponentOrder();
+    }
+
+    /// <summary>The columns of an asset group that part I uses.</summary>
+    public interface IAssetGroupBase : IComponent
+    {
+        int GroupKey { get; set; }
+        string AssetGroupID { get; set; }
     }
 }

@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement
                                     // When rescheduling from completion date, only one work order
                                     // is created per run. The next one depends on when this one is
                                     // completed.
-                                    if (schedInstance.RescheduleMethod == RescheduleBy.FromCompletionDate)
+                                    if (schedInstance.RescheduleMethod == RescheduleBy.CompleteDate)
                                         doContinueGeneratingWO = false;
                                     else
                                     {
@@ -682,8 +682,8 @@ namespace Welririx.AssetManagement
             oCon1.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ParentActivity", ComparisonOperator.Equal, iActDefnKey));
 
             oCon2.Clear();
-            oCon2.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ProbabilityOfUse", ComparisonOperator.LessEqual, dDfltProbOfUse));
-            oCon1.Add(new IDOpNestCollection(oCon2, Concatinator.NONE, Concatinator.AND));
+            oCon2.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ProbabilityOfUse", ComparisonOperator.LessThanOrEqual, dDfltProbOfUse));
+            oCon1.Add(new IDOpNestCollection(oCon2, Concatinator.None, Concatinator.And));
 
             // Load the tasks for default probability of use
             oResult = oTasks.Load(oCon1);
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement
             {
                 // Methods other than the two handled here leave the start date at its unset
                 // default.
-                if (sched.RescheduleMethod == RescheduleBy.FromCompletionDate)
+                if (sched.RescheduleMethod == RescheduleBy.CompleteDate)
                 {
                     // They are Working off the next WO date
                     IWorkOrderCollection oWorkOrderCol = (IWorkOrderCollection)ServerApplication.NewComponent("Welririx.WorkManagement.WorkOrderCollection", null, user);
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement
                         allWorkOrdersCompleted = AllWorkOrdersAreCompleted(oWorkOrderCol);
                     }
                 }
-                else if (sched.RescheduleMethod == RescheduleBy.FromLastSchedDate)
+                else if (sched.RescheduleMethod == RescheduleBy.ScheduleDate)
                 {
                     // Working off the last scheduled date for this activity
                     if (sched.ScheduledDateTime != NullDefault.DateTimeDefault)
@@ -839,12 +839,12 @@ namespace Welririx.AssetManagement
             // by asset
             DBOperativeCollection dbOpCollection = new DBOperativeCollection();
             dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, sched.Asset.AssetKey));
-            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.LessEqual, lastWOCompletedDateTime));
+            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastWOCompletedDateTime));
 
             myres += usageReadingCollection.Load(dbOpCollection);
             if (myres.IsSuccess && !myres.IsNoDataFound)
             {
-                foreach (UsageReading usageReading in usageReadingCollection)
+                foreach (IUsageReading usageReading in usageReadingCollection)
                 {
                     // Starting from the unset default, the loop keeps the latest reading at or
                     // before the completion time.
@@ -859,7 +859,7 @@ namespace Welririx.AssetManagement
 
             dbOpCollection.Clear();
             dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, sched.Asset.AssetKey));
-            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreatEqual, lastWOCompletedDateTime));
+            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreaterThanOrEqual, lastWOCompletedDateTime));
 
             myres += usageReadingCollection.Load(dbOpCollection);
             if (myres.IsSuccess && !myres.IsNoDataFound)

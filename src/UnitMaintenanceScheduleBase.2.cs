@@ -554,11 +554,11 @@ namespace Welririx.AssetManagement
 			{
 				if (CanAutoLoad("RESCHEDBY")) LoadByKey();
 				string value = _unitMaintenanceScheduleBaseData.RESCHEDBY;
-				// An empty RESCHEDBY string maps to RescheduleBy.Unknown, so Unknown stands for
+				// An empty RESCHEDBY string maps to RescheduleBy.None, so Unknown stands for
 				// "no method stored" rather than for a stored character.
 				if (value.Length == 0)
 				{
-					return (RescheduleBy)RescheduleBy.Unknown;
+					return (RescheduleBy)RescheduleBy.None;
 				}
 				// Only the first character is read, and its char code is cast to the enum. A
 				// stored "X" gives (RescheduleBy)'X', even if no member has that value.
@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement
 				}
 				// Unknown is stored as a null column with the string default, which matches how
 				// the getter treats an empty string.
-				if (value == RescheduleBy.Unknown)
+				if (value == RescheduleBy.None)
 				{
 					_unitMaintenanceScheduleBaseData.SetNull("RESCHEDBY");
 					_unitMaintenanceScheduleBaseData.RESCHEDBY = NullDefault.StringDefault;

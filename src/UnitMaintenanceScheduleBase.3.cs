@@ -308,7 +308,7 @@ namespace Welririx.AssetManagement
 			
 			// The schedule key is required only while the component is not committed. A committed
 			// record with a null key does not fail this check.
-			if (this.IsNull("SCHEDKEY") && this.ComponentStatus != ComponentProcessStatus.Committed)
+			if (this.IsNull("SCHEDKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				// The first argument is the property name and the second the component name,
 				// matching the order the localized Component_ErrorRequired text expects.

@@ -45,7 +45,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("ACTKEY");
 				}
 				ret = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((IActivityDefinitionBase)comp).ActivityDefinitionKey = _unitMaintenanceScheduleBaseData.ACTKEY;
 				}
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("COMPKEY");
 				}
 				ret = this.GetChild("Welririx.AssetManagement.Asset", "Asset", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)comp).AssetKey = _unitMaintenanceScheduleBaseData.COMPKEY;
 				}
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("COMPTYPE");
 				}
 				ret = this.GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeBase)comp).AssetType = _unitMaintenanceScheduleBaseData.COMPTYPE;
 				}
@@ -207,7 +207,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("ASSIGNED");
 				}
 				ret = this.GetChild("Welririx.Resources.Employee", "AssignedTo", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IEmployeeBase)comp).EmployeeID = _unitMaintenanceScheduleBaseData.ASSIGNED;
 				}
@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("AUTH");
 				}
 				ret = this.GetChild("Welririx.WorkManagement.Authorization", "Authorization", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Core.Business.IComponentCode)comp).Code = _unitMaintenanceScheduleBaseData.AUTH;
 				}
@@ -315,7 +315,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("BUDGETKEY");
 				}
 				ret = this.GetChild("Welririx.Resources.BudgetNumber", "Budget", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IBudgetNumberBase)comp).BudgetNumberKey = _unitMaintenanceScheduleBaseData.BUDGETKEY;
 				}
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetNotNull("DATAGRP");
 				}
 				ret = this.GetChild("Welririx.WorkManagement.DataGroupSecurity", "DataGroup", ref comp, true);
-				if (ret[0].Code == Codes.KC.CHILD_CREATED)
+				if (ret[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Core.Business.IComponentCode)comp).Code = _unitMaintenanceScheduleBaseData.DATAGRP;
 				}
@@ -718,7 +718,7 @@ namespace Welririx.AssetManagement
 					LoadByKey();
 				string value = _unitMaintenanceScheduleBaseData.TIMEUNIT;
 				if (value.Length == 0)
-					return TimeUnit2.Days;
+					return TimeUnit2.None;
 				return (TimeUnit2)value[0];
 			}
 			set
@@ -731,7 +731,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetDirty("TIMEUNIT");
 					bChanged = true;
 				}
-				if (value == TimeUnit2.Days) // TimeUnit.Days is null - as it is a default value.
+				if (value == TimeUnit2.None) // TimeUnit.Days is null - as it is a default value.
 				{
 					_unitMaintenanceScheduleBaseData.SetNull("TIMEUNIT");
 					_unitMaintenanceScheduleBaseData.TIMEUNIT = NullDefault.StringDefault;

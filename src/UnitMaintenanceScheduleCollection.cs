@@ -37,15 +37,15 @@ namespace Welririx.AssetManagement
 			DBOperativeCollection whereAssetListTable1 = new DBOperativeCollection();
 			whereAssetListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.Asset", ComparisonOperator.Equal, assetKey));
 			// Compares against midnight today, so schedules earlier today are still included.
-			whereAssetListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ScheduledDateTime", ComparisonOperator.GreaterOrEqual, DateTime.Today));
+			whereAssetListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ScheduledDateTime", ComparisonOperator.GreaterThanOrEqual, DateTime.Today));
 
 			DBOperativeCollection nestWhereListTable1 = new DBOperativeCollection();
-			nestWhereListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", ComparisonOperator.IsNull, (string)null));
-			nestWhereListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", ComparisonOperator.LargerThan, ServerApplication.GetDateToday()));
+			nestWhereListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", ComparisonOperator.Is, (string)null));
+			nestWhereListTable1.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
 			// The nested conditions are ORed together and the group is ANDed with the asset and
 			// date filters, so a schedule with no expiry date or one expiring after today still
 			// qualifies.
-			whereAssetListTable1.Add(new IDOpNestCollection(nestWhereListTable1, Concatinator.OR, Concatinator.AND));
+			whereAssetListTable1.Add(new IDOpNestCollection(nestWhereListTable1, Concatinator.Or, Concatinator.And));
 
 			DBOperativeCollection orderList = new DBOperativeCollection();
 			orderList.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ScheduledDateTime", OrderByDirection.Ascending));

@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement
 	/// Summary description for UnitMaintenanceScheduleCollectionBase.
 	/// </summary>
 	[GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class UnitMaintenanceScheduleCollectionBase : ComponentCollection, Welririx.AssetManagement.IUnitMaintenanceScheduleCollectionBase
+	public class UnitMaintenanceScheduleCollectionBase : Welririx.Core.Business.ComponentCollection, Welririx.AssetManagement.IUnitMaintenanceScheduleCollectionBase
 	{
 		/// <summary>
 		/// UnitMaintenanceScheduleBaseData defines the data schema of the parent UnitMaintenanceScheduleBase object.
@@ -1086,7 +1086,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"ACTKEY", @"System.Int32", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"ACTKEY", @"System.Int32", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1114,7 +1114,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"ASSIGNED", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"ASSIGNED", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1142,7 +1142,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"AUTH", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"AUTH", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1170,7 +1170,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"BUDGETKEY", @"System.Int32", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"BUDGETKEY", @"System.Int32", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1198,7 +1198,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"COMPKEY", @"System.Int32", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"COMPKEY", @"System.Int32", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1226,7 +1226,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"COMPTYPE", @"System.Int32", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"COMPTYPE", @"System.Int32", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1254,7 +1254,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"DATAGRP", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"DATAGRP", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1282,7 +1282,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"MAINTTYPE", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"MAINTTYPE", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1310,7 +1310,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"PRI", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"PRI", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1338,7 +1338,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"PROJECT", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"PROJECT", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1366,7 +1366,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"RESPONSIBILITY", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"RESPONSIBILITY", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1394,7 +1394,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"SCHEDGRP", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"SCHEDGRP", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1421,7 +1421,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"SCHEDKEY", @"System.Int32", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"SCHEDKEY", @"System.Int32", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1449,7 +1449,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"SRC", @"System.String", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"SRC", @"System.String", Convert.ToString(value)}));
 						}
 						break;
 						
@@ -1477,7 +1477,7 @@ public virtual int UnitScheduleKey
 						}
 						else
 						{
-							dataResult = new Result(Result.BUSINESSRESULT_ERROR_BASE + 11, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"STANDARDWORKORDERKEY", @"System.Int32", Convert.ToString(value)}));
+							dataResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{@"STANDARDWORKORDERKEY", @"System.Int32", Convert.ToString(value)}));
 						}
 						break;
 						

@@ -166,7 +166,7 @@ namespace Welririx.Core.Business
     }
 
     /// <summary>A business component: one row of its table.</summary>
-    public interface IComponent
+    public interface IComponent : ITransactable
     {
         Result Load();
         bool IsLoaded { get; set; }

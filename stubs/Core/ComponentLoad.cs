@@ -30,6 +30,9 @@ namespace Welririx.Core.Business
             get { var keys = KeyColumnNames; return keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k))); }
         }
 
+        /// <summary>The product family of this component's table (its schema's).</summary>
+        public string TablesProductFamily { get { var t = Schema; return t == null ? null : t.ProductFamily; } }
+
         /// <summary>The null record, or a component with no key yet.</summary>
         public bool IsNullRecOrEmpty { get { return IsNullRec; } }
 
@@ -77,10 +80,27 @@ namespace Welririx.Core.Business
             {
                 var column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, name, StringComparison.OrdinalIgnoreCase))
                              ?? schema.Columns[name];
-                if (column != null) return column.Name;
+                if (column != null) return parts.Length > 2 ? ColumnOfLink(column, parts[2]) : column.Name;
             }
             if (UnderlyingDataStore.HasColumn(name)) return name;
             throw new ArgumentException("No column of " + TableName + " has the common ID " + field + ".");
+        }
+
+        /// <summary>The column (or expression) of a field named by common IDs, for the framework's selects.</summary>
+        internal string ColumnFor(string field) { return ColumnOf(field); }
+
+        /// <summary>A field through a foreign key ("Table.Link.Sub"): the link column where Sub is the key it refers to
+        /// (or the referred component is not known), else Sub read from the row the link refers to.</summary>
+        private string ColumnOfLink(SchemaColumn link, string sub)
+        {
+            var target = string.IsNullOrEmpty(link.FKeyAsCommonID) ? null
+                : ServerApplication.NewComponent("Welririx." + link.FKeyAsCommonID, UserInfo) as Component;
+            var schema = target == null ? null : target.Schema;
+            if (schema == null) return link.Name;
+            var column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, sub, StringComparison.OrdinalIgnoreCase)) ?? schema.Columns[sub];
+            var key = string.IsNullOrEmpty(link.FKeyColName) ? target.KeyColumnNames.FirstOrDefault() : link.FKeyColName;
+            if (column == null || string.Equals(column.Name, key, StringComparison.OrdinalIgnoreCase)) return link.Name;
+            return "(SELECT " + column.Name + " FROM " + target.TableName + " WHERE " + key + " = " + TableName + "." + link.Name + ")";
         }
 
         /// <summary>A child is in the database where it is the null record (no key, or the foreign-key default 1) or its row exists.</summary>
@@ -125,6 +145,16 @@ namespace Welririx.Core.Business
         /// <summary>Sets a public property of that name (the value converted to its type), else the column of that name.</summary>
         public virtual Result SetProperty(string name, object value)
         {
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                // "Child.Property": sets the property of the child, then reads the child again so that its key is copied here.
+                var child = GetProperty(name.Substring(0, dot)) as IComponent;
+                if (child == null) return SetProperty(name.Substring(0, dot), value);
+                var r = child.SetProperty(name.Substring(dot + 1), value);
+                GetProperty(name.Substring(0, dot));
+                return r;
+            }
             var p = FindProperty(name);
             if (p != null && p.CanWrite)
             {

@@ -14,6 +14,13 @@ namespace Welririx.Core
             catch (Exception) { return 0; }
         }
 
+        /// <summary>The value as text; null or DBNull give "".</summary>
+        public static string CastToString(this object value)
+        {
+            if (value == null || value is DBNull) return "";
+            return value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
         /// <summary>The value as a double; null, DBNull or text that is no number give 0.</summary>
         public static double CastToDouble(this object value)
         {

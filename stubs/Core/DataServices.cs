@@ -11,7 +11,7 @@ using System.Text.RegularExpressions;
 namespace Welririx.Core.Data
 {
     /// <summary>The data provider raw SQL runs on; the stand-in has one, the process's database.</summary>
-    public class DataProvider
+    public partial class DataProvider
     {
         public static readonly DataProvider Default = new DataProvider();
     }

@@ -69,6 +69,13 @@ namespace Welririx.Core.Data
             Value = value;
         }
 
+        /// <summary>A selected field (the column list of a select).</summary>
+        public IDOperativeByCommonID(string database, string field)
+        {
+            Database = database;
+            Field = field;
+        }
+
         /// <summary>A sort term: FIELD in DIRECTION.</summary>
         public IDOperativeByCommonID(string database, string field, OrderByDirection direction)
         {
@@ -137,6 +144,7 @@ namespace Welririx.Core.Data
         private readonly List<DBOperative> _items = new List<DBOperative>();
 
         public void Add(DBOperative operative) { _items.Add(operative); }
+        public void Clear() { _items.Clear(); }
         public int Count { get { return _items.Count; } }
         public IEnumerator<DBOperative> GetEnumerator() { return _items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }

@@ -26,6 +26,7 @@ namespace Welririx.Core.AccessControl
         int GetGroupId(IList<string> groupPath, ref Result result);
         int GetAccessId(IList<string> accessPath, out Result result);
         Welririx.Core.Prefs.UserPreferences Preferences { get; }
+        Welririx.Core.Data.DataProvider GetProvider();
     }
 }
 
@@ -62,6 +63,9 @@ namespace Welririx.Core
 
         /// <summary>The user's preferences (table USERPREF).</summary>
         public Welririx.Core.Prefs.UserPreferences Preferences { get { return new Welririx.Core.Prefs.UserPreferences(UserName); } }
+
+        /// <summary>The data provider of the user's database (the stand-in has one).</summary>
+        public Welririx.Core.Data.DataProvider GetProvider() { return Welririx.Core.Data.DataProvider.Default; }
     }
 
     /// <summary>The local strings of the framework, from Strings.txt beside the program (NAME=text with {0}...).</summary>

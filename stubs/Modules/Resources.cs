@@ -20,4 +20,14 @@ namespace Welririx.Resources
     public interface IManufacturer : IManufacturerBase
     {
     }
+
+    public interface IBudgetNumberBase : IComponent
+    {
+        int BudgetNumberKey { get; set; }
+        string Code { get; set; }
+    }
+
+    public interface IBudgetNumber : IBudgetNumberBase
+    {
+    }
 }

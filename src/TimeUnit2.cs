@@ -1,0 +1,12 @@
+namespace Welririx.AssetManagement
+{
+    /// <summary>The unit of a schedule's time interval (TIMEUNIT, one character; blank is none).</summary>
+    public enum TimeUnit2
+    {
+        /// <summary>No unit stored (the column is blank).</summary>
+        None = ' ',
+        Day = 'D',
+        Week = 'W',
+        Month = 'M'
+    }
+}
