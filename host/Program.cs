@@ -193,6 +193,9 @@ namespace Welririx.AssetManagement.Host
             if (value is IConvertible) return System.Convert.ToString(value, CultureInfo.InvariantCulture);
             var collection = value as ComponentCollection;
             if (collection != null) return collection.Count + " member(s)";
+            var table = value as System.Data.DataTable;
+            if (table != null) return table.Rows.Count + " row(s)" + string.Concat(table.Rows.Cast<System.Data.DataRow>()
+                .Select(r => "\n  " + string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + Show(r[c])))));
             if (value is Component) return "{" + Columns((Component)value) + "}";
             var enumerable = value as IEnumerable;
             if (enumerable != null) return "[" + string.Join(", ", enumerable.Cast<object>().Select(Show)) + "]";
@@ -234,6 +237,8 @@ namespace Welririx.AssetManagement.Host
             if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";
             if (t == typeof(char)) return text[0];
             if (t.IsEnum) return Enum.Parse(t, text, true);
+            if (t == typeof(IAccessUser)) return user;
+            if (t == typeof(System.Data.DataTable)) return new System.Data.DataTable(text);
             if (typeof(IComponent).IsAssignableFrom(t) || t.IsInterface)
             {
                 int hash = text.IndexOf('#');

@@ -49,8 +49,8 @@ namespace Welririx.AssetManagement
         string SpecialInstructions { get; set; }
     }
 
-    /// <summary>The interface of UnitMaintenanceSchedule.</summary>
-    public interface IUnitMaintenanceSchedule : IUnitMaintenanceScheduleBase
+    /// <summary>The interface of UnitMaintenanceSchedule; the batch manager starts it as a batch process (Run).</summary>
+    public interface IUnitMaintenanceSchedule : IUnitMaintenanceScheduleBase, Welririx.Core.BatchProcessing.IBatchProcess
     {
     }
 

@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement
             {
                 // The business-day count and the plain-day count give different dates. Example:
                 // Friday plus 1 is Monday in one and Saturday in the other.
-                if (this.WorkdaysOnly)
+                if (sched.WorkdaysOnly)
                     oResult = oResult.AddBusinessDays(sched.DueByDays);
                 else
                     oResult = oResult.AddDays(sched.DueByDays);
@@ -675,14 +675,14 @@ namespace Welririx.AssetManagement
             DBOperativeCollection oCon1 = new DBOperativeCollection();
             DBOperativeCollection oCon2 = new DBOperativeCollection();
             string _commonid = @"WorkManagement";
-            // Only tasks with a probability of use at or below 0.5 are counted in the estimate.
+            // Only tasks with a probability of use above 0.5 are counted in the estimate.
             double dDfltProbOfUse = 0.5;
 
             // build nested and conditions            
             oCon1.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ParentActivity", ComparisonOperator.Equal, iActDefnKey));
 
             oCon2.Clear();
-            oCon2.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ProbabilityOfUse", ComparisonOperator.LessThanOrEqual, dDfltProbOfUse));
+            oCon2.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ProbabilityOfUse", ComparisonOperator.GreaterThan, dDfltProbOfUse));
             oCon1.Add(new IDOpNestCollection(oCon2, Concatinator.None, Concatinator.And));
 
             // Load the tasks for default probability of use

@@ -86,7 +86,8 @@ namespace Welririx.Core.Business
         {
             _items.Clear();
             var data = UnderlyingDataStore;
-            var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            // The filter is the values set on the collection, not the defaults of a new child (SetDefaultValues).
+            var filters = Columns().Where(c => !data.IsNull(c) && (data.IsSetNotNull(c) || data.IsDirty(c))).ToList();
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();

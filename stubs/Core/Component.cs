@@ -42,6 +42,7 @@ namespace Welririx.Core.Business
         void SetNull(string name);
         void SetNotNull(string name);
         bool IsNull(string name);
+        bool IsSetNotNull(string name);
         bool IsDirty(string name);
         void ClearDirty();
         void ClearNull();
@@ -95,6 +96,8 @@ namespace Welririx.Core.Business
         public void SetNull(string name) { _notNull.Remove(name); }
         public void SetNotNull(string name) { _notNull.Add(name); }
         public void ClearNull() { _notNull.Clear(); }
+        /// <summary>True where the column was given a value (SetNotNull) since the defaults were set.</summary>
+        public bool IsSetNotNull(string name) { return _notNull.Contains(name); }
 
         /// <summary>A column is null where it was set null, or never set and still at its null default.</summary>
         public bool IsNull(string name)
