@@ -404,6 +404,13 @@ namespace Welririx.WorkManagement
             "PLANNEDQTY:PlannedQuantity:F", "UOM:UnitOfMeasure:V", "ESTCOST:EstimatedCost:F", "COMPLETED:IsCompleted:V",
             "ADDBY:AddBy:V", "ADDDTTM:AddDateTime:T", "MODBY:ModBy:V", "MODDTTM:ModDateTime:T");
 
+        static WorkOrder()
+        {
+            // The references to the schedules, for the reference updates of the framework (BulkUpdateService).
+            TheSchema.Columns["UNITSCHEDKEY"].FKey = "AssetManagement.SMUNIT";
+            TheSchema.Columns["GRPSCHEDKEY"].FKey = "AssetManagement.SMGROUP";
+        }
+
         private readonly Data _data = new Data();
         private IActivityDefinition _activity;
         private IAsset _asset;

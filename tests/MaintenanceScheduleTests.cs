@@ -1,0 +1,139 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.AssetManagement.Tests
+{
+    /// <summary>Part K: unit and group maintenance schedules, the work orders and batches they generate.</summary>
+    public class MaintenanceScheduleTests : TestDatabase
+    {
+        private const string Unit = "Welririx.AssetManagement.UnitMaintenanceSchedule";
+        private const string Units = "Welririx.AssetManagement.UnitMaintenanceScheduleCollection";
+        private const string Group = "Welririx.AssetManagement.GroupScheduledMaintenance";
+
+        public MaintenanceScheduleTests()
+        {
+            ServerApplication.Today = new DateTime(2026, 12, 13); // a Sunday
+            Host("Welririx.AssetManagement.Asset", "COMPKEY=10", "COMPTYPE=102", "UNITID=PUMP1", "Add");
+            Host("Welririx.AssetManagement.Asset", "COMPKEY=11", "COMPTYPE=102", "UNITID=PUMP2", "Add");
+            Host("Welririx.WorkManagement.ActivityDefinition", "ActivityCode=PM", "AverageProductionPerWorkOrder=2", "Add");
+            Host("Welririx.WorkManagement.TaskDefinition", "ACTDEFNKEY=2", "PROBOFUSE=0.9", "ESTCOST=120", "Add");
+            Host("Welririx.WorkManagement.TaskDefinition", "ACTDEFNKEY=2", "PROBOFUSE=0.3", "ESTCOST=45", "Add");
+        }
+
+        private int AddSchedule(int asset, params string[] settings)
+        {
+            var args = new System.Collections.Generic.List<string> { Unit, "Asset=Welririx.AssetManagement.Asset#" + asset,
+                "Activity=Welririx.WorkManagement.ActivityDefinition#2", "RescheduleMethod=ScheduleDate" };
+            args.AddRange(settings);
+            args.Add("Add");
+            var run = Host(args.ToArray());
+            Assert.Equal(0, run.Code);
+            return Convert.ToInt32(Database.Scalar("SELECT MAX(SCHEDKEY) FROM SMUNIT"));
+        }
+
+        private object WorkOrder(string column, int number) { return Database.Scalar("SELECT " + column + " FROM WORKORDER WHERE WORKORDERID = @p0", number); }
+
+        [Fact]
+        public void AddAndUpdateSetTheCycleStartWhenOnlyTheEndIsGiven()
+        {
+            int key = AddSchedule(10, "CycleToMonthDay=2027-10-31", "TimeInterval=7");
+            Assert.Equal(new DateTime(2026, 12, 13), Convert.ToDateTime(Database.Scalar("SELECT CYCLEFR FROM SMUNIT WHERE SCHEDKEY = @p0", key)).Date);
+            Database.Execute("UPDATE SMUNIT SET CYCLEFR = NULL WHERE SCHEDKEY = @p0", key);
+            Assert.Equal(0, Host(Unit, "UnitScheduleKey=" + key, "CycleToMonthDay=2027-09-30", "Update").Code);
+            Assert.NotNull(Database.Scalar("SELECT CYCLEFR FROM SMUNIT WHERE SCHEDKEY = @p0", key) as object);
+            var bad = Host(Unit, "ACTKEY=99", "TimeInterval=1", "Add");
+            Assert.Contains("code=1170000", bad.Output);
+        }
+
+        [Fact]
+        public void GenerateWeeklyWorkOrdersSkippingHolidaysWithCostAndNextDate()
+        {
+            Host("Welririx.Resources.Holiday", "HolidayDate=2026-12-28", "Add");
+            int key = AddSchedule(10, "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2026-12-14", "DueByDays=1");
+            var run = Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2027-01-10", "user", "wo");
+            Assert.Contains("dt = 4 row(s)", run.Output);
+            Assert.Equal(5L, Count("WORKORDER")); // and the null record
+            Assert.Equal(new DateTime(2026, 12, 29), Convert.ToDateTime(WorkOrder("SCHEDDTTM", 4)));
+            Assert.Equal(120.0, Convert.ToDouble(WorkOrder("ESTCOST", 2))); // tasks above 0.5 only
+            Assert.Equal(2.0, Convert.ToDouble(WorkOrder("PLANNEDQTY", 2)));
+            Assert.Equal(new DateTime(2027, 1, 11), Convert.ToDateTime(Database.Scalar("SELECT SCHEDDTTM FROM SMUNIT WHERE SCHEDKEY = @p0", key)));
+        }
+
+        [Fact]
+        public void DueDateCountsCalendarDaysWhenTheScheduleIsNotWorkdaysOnly()
+        {
+            int key = AddSchedule(11, "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2026-12-18",
+                "DueByDays=1", "WorkdaysOnly=false", "ValidOnWeekend=true");
+            Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-20", "user", "wo");
+            Assert.Equal(new DateTime(2026, 12, 19), Convert.ToDateTime(WorkOrder("DUEDTTM", 2))); // Friday + 1 = Saturday
+        }
+
+        [Fact]
+        public void BlankIntervalUnitStepsByDays()
+        {
+            int key = AddSchedule(11, "TimeInterval=3", "ScheduledDateTime=2026-12-15");
+            var run = Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-27", "user", "wo");
+            Assert.Contains("dt = 4 row(s)", run.Output); // 15th, 18th, 21st, 24th
+        }
+
+        [Fact]
+        public void BothIntervalsZeroIsReported()
+        {
+            int key = AddSchedule(11, "ScheduledDateTime=2026-12-15");
+            Assert.Contains("code=68000", Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-27", "user", "wo").Output);
+            Assert.Equal(1L, Count("WORKORDER"));
+        }
+
+        [Fact]
+        public void CompletionBasedScheduleWaitsForTheOpenWorkOrder()
+        {
+            int key = AddSchedule(10, "TimeInterval=1", "IntervalUnitOfMeasure=Day", "RescheduleMethod=CompleteDate", "ScheduledDateTime=2026-12-14");
+            Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-31", "user", "wo");
+            Assert.Equal(2L, Count("WORKORDER"));
+            Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-31", "user", "wo");
+            Assert.Equal(2L, Count("WORKORDER"));
+            Assert.Equal(0, Host("Welririx.WorkManagement.WorkOrder", "WorkOrderNumber=2", "IsCompleted=true", "Update").Code);
+            Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-31", "user", "wo");
+            Assert.Equal(3L, Count("WORKORDER"));
+        }
+
+        [Fact]
+        public void TheBatchManagerRunsTheUnitScheduleWithItsCondition()
+        {
+            AddSchedule(10, "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2026-12-14");
+            AddSchedule(11, "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2026-12-14", "OnHold=true");
+            Host("Welririx.Core.BatchProcessing.Task", "ClassName=" + Unit,
+                "Condition=<UnitScheduleMaintenanceConfig><DaysInAdvance>10</DaysInAdvance><Activity>PM</Activity></UnitScheduleMaintenanceConfig>", "Add");
+            Host("Welririx.Core.BatchProcessing.Schedule", "TaskKey=2", "Add");
+            var run = Host("Welririx.Core.BatchProcessing.BatchManager", "RunSchedule", "2");
+            Assert.Contains("Result: success", run.Output);
+            Assert.Equal(3L, Count("WORKORDER")); // 14th and 21st for the schedule not on hold
+        }
+
+        [Fact]
+        public void NextScheduledMaintenanceOfAnAsset()
+        {
+            AddSchedule(11, "TimeInterval=1", "ScheduledDateTime=2027-01-14");
+            AddSchedule(11, "TimeInterval=1", "ScheduledDateTime=2027-01-01", "ExpireDate=2026-12-01");
+            AddSchedule(11, "TimeInterval=1", "ScheduledDateTime=2027-01-08");
+            var run = Host(Units, "GetNextScheduledMaintenance", "11");
+            Assert.Contains("scheduleDate = 2027-01-08", run.Output);
+            Assert.Contains("scheduleActivity = \"PM\"", run.Output);
+            Assert.Contains("scheduleActivity = \"\"", Host(Units, "GetNextScheduledMaintenance", "99").Output);
+        }
+
+        [Fact]
+        public void GroupScheduleIsMaintainedAndItsReferencesMoveToTheNullRecord()
+        {
+            Assert.Equal(0, Host(Group, "Activity=Welririx.WorkManagement.ActivityDefinition#2", "TimeInterval=2", "IntervalUnitOfMeasure=Week", "Add").Code);
+            Assert.Equal(0, Host(Group, "GroupScheduleKey=2", "SpecialInstructions=Check seals", "Update").Code);
+            Assert.Equal("Check seals", Database.Scalar("SELECT SPECINST FROM SMGROUP WHERE SCHEDKEY = 2"));
+            Host("Welririx.WorkManagement.WorkOrder", "GRPSCHEDKEY=2", "Add");
+            Assert.Contains("Result: success", Host(Group, "GroupScheduleKey=2", "UpdateGrpMaintSchedKeyReferences").Output);
+            Assert.Equal(1L, Convert.ToInt64(Database.Scalar("SELECT GRPSCHEDKEY FROM WORKORDER WHERE WORKORDERID = 2")));
+            Assert.Contains("code=1240000", Host(Group, "ACTKEY=99", "Add").Output);
+        }
+    }
+}
