@@ -231,7 +231,8 @@ namespace Welririx.AssetManagement
                                 DateTime dteNextWorkOrderDate = dteWORundate;
                                 DateTime dteNextAdjWODate = Core.Business.NullDefault.DateTimeDefault;
 
-                                if (eSchedObj.TimeInterval != 0)
+                                // With no interval unit the date cannot step, and the loops below would not end.
+                                if (eSchedObj.TimeInterval != 0 && eSchedObj.IntervalUnitOfMeasure != TimeUnit2.None)
                                 {
                                     // Widen the end of the range to 23:59:59 so a work order due
                                     // on the last day still falls inside the range whatever its

@@ -52,6 +52,8 @@ namespace Welririx.Core.Business
             _loadTried = true;
             var data = UnderlyingDataStore;
             var filters = Columns().Where(c => !data.IsNull(c)).ToList();
+            // A key at the null record (1, as a parent's getter leaves it) is no filter where other values are set.
+            if (filters.Count > 1) filters.RemoveAll(c => KeyColumnNames.Contains(c, StringComparer.OrdinalIgnoreCase) && !(data.GetValue(c) is string) && Convert.ToInt64(data.GetValue(c)) == 1);
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
             if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");
