@@ -127,6 +127,7 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void GroupScheduleIsMaintainedAndItsReferencesMoveToTheNullRecord()
         {
+            Assert.Equal(0, Host(Group, "Activity=Welririx.WorkManagement.ActivityDefinition#2", "TimeInterval=1", "IntervalUnitOfMeasure=Day", "Add").Code);
             Assert.Equal(0, Host(Group, "Activity=Welririx.WorkManagement.ActivityDefinition#2", "TimeInterval=2", "IntervalUnitOfMeasure=Week", "Add").Code);
             Assert.Equal(0, Host(Group, "GroupScheduleKey=2", "SpecialInstructions=Check seals", "Update").Code);
             Assert.Equal("Check seals", Database.Scalar("SELECT SPECINST FROM SMGROUP WHERE SCHEDKEY = 2"));

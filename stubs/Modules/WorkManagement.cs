@@ -506,7 +506,7 @@ namespace Welririx.WorkManagement
                 if (_unitSchedule == null)
                 {
                     _unitSchedule = ServerApplication.NewComponent<IUnitMaintenanceSchedule>();
-                    if (Get<int>("UNITSCHEDKEY") > 1) _unitSchedule.UnitScheduleKey = _data.UNITSCHEDKEY;
+                    if (Get<int>("UNITSCHEDKEY") > 0) _unitSchedule.UnitScheduleKey = _data.UNITSCHEDKEY;
                 }
                 return _unitSchedule;
             }
@@ -514,7 +514,7 @@ namespace Welririx.WorkManagement
 
         public IGroupScheduledMaintenance GeneratingGroupMaintenanceSchedule
         {
-            set { SetDataValue("GRPSCHEDKEY", value == null ? 1 : value.GroupScheduleKey); }
+            set { SetDataValue("GRPSCHEDKEY", value == null ? 0 : value.GroupScheduleKey); }
         }
 
         public IGroupProject GroupProject
@@ -538,7 +538,7 @@ namespace Welririx.WorkManagement
                 if (_activity.ActivityDefinitionKey > 1) SetDataValue("ACTDEFNKEY", _activity.ActivityDefinitionKey);
             }
             if (_asset != null && _asset.AssetKey > 1) SetDataValue("COMPKEY", _asset.AssetKey);
-            if (_unitSchedule != null && _unitSchedule.UnitScheduleKey > 1) SetDataValue("UNITSCHEDKEY", _unitSchedule.UnitScheduleKey);
+            if (_unitSchedule != null && _unitSchedule.UnitScheduleKey > 0) SetDataValue("UNITSCHEDKEY", _unitSchedule.UnitScheduleKey);
             return Result.Success;
         }
 
