@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement
             {
                 // The business-day count and the plain-day count give different dates. Example:
                 // Friday plus 1 is Monday in one and Saturday in the other.
-                if (this.WorkdaysOnly)
+                if (sched.WorkdaysOnly)
                     oResult = oResult.AddBusinessDays(sched.DueByDays);
                 else
                     oResult = oResult.AddDays(sched.DueByDays);
@@ -675,15 +675,15 @@ namespace Welririx.AssetManagement
             DBOperativeCollection oCon1 = new DBOperativeCollection();
             DBOperativeCollection oCon2 = new DBOperativeCollection();
             string _commonid = @"WorkManagement";
-            // Only tasks with a probability of use at or below 0.5 are counted in the estimate.
+            // Only tasks with a probability of use above 0.5 are counted in the estimate.
             double dDfltProbOfUse = 0.5;
 
             // build nested and conditions            
             oCon1.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ParentActivity", ComparisonOperator.Equal, iActDefnKey));
 
             oCon2.Clear();
-            oCon2.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ProbabilityOfUse", ComparisonOperator.LessEqual, dDfltProbOfUse));
-            oCon1.Add(new IDOpNestCollection(oCon2, Concatinator.NONE, Concatinator.AND));
+            oCon2.Add(new IDOperativeByCommonID(_commonid, "TaskDefinition.ProbabilityOfUse", ComparisonOperator.GreaterThan, dDfltProbOfUse));
+            oCon1.Add(new IDOpNestCollection(oCon2, Concatinator.None, Concatinator.And));
 
             // Load the tasks for default probability of use
             oResult = oTasks.Load(oCon1);
@@ -839,12 +839,12 @@ namespace Welririx.AssetManagement
             // by asset
             DBOperativeCollection dbOpCollection = new DBOperativeCollection();
             dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, sched.Asset.AssetKey));
-            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.LessEqual, lastWOCompletedDateTime));
+            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.LessThanOrEqual, lastWOCompletedDateTime));
 
             myres += usageReadingCollection.Load(dbOpCollection);
             if (myres.IsSuccess && !myres.IsNoDataFound)
             {
-                foreach (UsageReading usageReading in usageReadingCollection)
+                foreach (IUsageReading usageReading in usageReadingCollection)
                 {
                     // Starting from the unset default, the loop keeps the latest reading at or
                     // before the completion time.
@@ -859,7 +859,7 @@ namespace Welririx.AssetManagement
 
             dbOpCollection.Clear();
             dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, sched.Asset.AssetKey));
-            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreatEqual, lastWOCompletedDateTime));
+            dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreaterThanOrEqual, lastWOCompletedDateTime));
 
             myres += usageReadingCollection.Load(dbOpCollection);
             if (myres.IsSuccess && !myres.IsNoDataFound)

@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement.Tests
             Ok(Host("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrderKey=30", "Add"));
             Ok(Host(AM + "AssetPerformanceIndicator", "Asset=" + AM + "Asset#10", "Code=" + AM + "PerformanceIndicator#PRES",
                 "HighestValue=90", "StandardWorkOrder=Welririx.WorkManagement.StandardWorkOrder#30", "Add"));
-            Assert.Contains("No row of STDWO has STDWOKEY=31", Host(AM + "AssetPerformanceIndicator", "Asset=" + AM + "Asset#10",
+            Assert.Contains("No row of WOSTANDARD has STDWOKEY=31", Host(AM + "AssetPerformanceIndicator", "Asset=" + AM + "Asset#10",
                 "Code=" + AM + "PerformanceIndicator#PRES", "StandardWorkOrder=Welririx.WorkManagement.StandardWorkOrder#31", "Add").Output);
             foreach (var value in new[] { "55", "95" })
                 Ok(Host(AM + "HistoricalPerformanceIndicator", "PerformanceKey=" + AM + "AssetPerformanceIndicator#2", "Value=" + value, "Add"));

@@ -54,6 +54,8 @@ namespace Welririx.Core.Business
             // The filter is the key and the values set on the component, not the defaults it holds for a new row.
             var keys = KeyColumnNames;
             var filters = Columns().Where(c => !data.IsNull(c) && (data.IsSet(c) || keys.Contains(c, StringComparer.OrdinalIgnoreCase))).ToList();
+            // A key at the null record (1, as a parent's getter leaves it) is no filter where other values are set.
+            if (filters.Count > 1) filters.RemoveAll(c => keys.Contains(c, StringComparer.OrdinalIgnoreCase) && !(data.GetValue(c) is string) && Convert.ToInt64(data.GetValue(c)) == 1);
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
             if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");

@@ -18,7 +18,7 @@ namespace Welririx.Core
         public static string CastToString(this object value)
         {
             if (value == null || value is DBNull) return "";
-            return Convert.ToString(value, CultureInfo.CurrentCulture);
+            return value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>The value as a double; null, DBNull or text that is no number give 0.</summary>
