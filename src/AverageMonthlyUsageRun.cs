@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement
                     batchTask.Schedule.Task.SetCondition<AverageMonthlyUsageTaskCondition>(m_taskCondition);
                     result += batchTask.Schedule.Task.Update();
                     // The thread count is read after the task update and passed to the generator.
-                    _threads = batchTask.Schedule.Task.GetThreadCount();
+                    _threads = (short)batchTask.Schedule.Task.GetThreadCount();
                     result += InitiateRun();
                 }
             }
@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement
             {
                 result += this.LoadByKey();
                 StartDateTime = System.DateTime.Now;
-                AddedBy = this.UserInfo.Employee.Name;
+                AddedBy = this.UserInfo.UserName;
                 ExceptionCount = NullDefault.IntDefault;
                 AssetCount = NullDefault.IntDefault;
 
@@ -305,7 +305,7 @@ namespace Welririx.AssetManagement
                 AssetType.AssetType = m_taskCondition.AssetType;
                 ConditionFormula.HandlerKey = m_taskCondition.FormulaEventHandlerKey;
                 StartDateTime = System.DateTime.Now;
-                AddedBy = this.UserInfo.Employee.Name;
+                AddedBy = this.UserInfo.UserName;
                 // A null schedule key is stored as 1.
                 Schedule.ScheduleKey = scheduleKey == null ? 1 : (int)scheduleKey;
 

@@ -348,7 +348,7 @@ namespace Welririx.AssetManagement
           _averageMonthlyUsageRunBaseData.ASSETTYPE = 1;
           _averageMonthlyUsageRunBaseData.SetNotNull("ASSETTYPE");
         }
-        res = GetChild("Welririx.AssetManagement.AssetType", "AssetType", out child, true);
+        res = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref child, true);
         if (res[0].Code == 30)
         {
           ((IAssetTypeBase) child).AssetType = _averageMonthlyUsageRunBaseData.ASSETTYPE;
@@ -457,7 +457,7 @@ namespace Welririx.AssetManagement
           _averageMonthlyUsageRunBaseData.CONDITIONFORMULAKEY = 1;
           _averageMonthlyUsageRunBaseData.SetNotNull("CONDITIONFORMULAKEY");
         }
-        res = GetChild("Welririx.Core.EventHandler", "ConditionFormula", out child, true);
+        res = GetChild("Welririx.Core.EventHandler", "ConditionFormula", ref child, true);
         if (res[0].Code == 30)
         {
           ((IEventHandlerBase) child).HandlerKey = _averageMonthlyUsageRunBaseData.CONDITIONFORMULAKEY;
@@ -566,7 +566,7 @@ namespace Welririx.AssetManagement
           _averageMonthlyUsageRunBaseData.SCHEDULEKEY = 1;
           _averageMonthlyUsageRunBaseData.SetNotNull("SCHEDULEKEY");
         }
-        res = GetChild("Welririx.Core.BatchProcessing.Schedule", "Schedule", out child, true);
+        res = GetChild("Welririx.Core.BatchProcessing.Schedule", "Schedule", ref child, true);
         if (res[0].Code == 30)
         {
           ((Core.BatchProcessing.IScheduleBase) child).ScheduleKey = _averageMonthlyUsageRunBaseData.SCHEDULEKEY;

@@ -275,7 +275,7 @@ namespace Welririx.AssetManagement
 							_averageMonthlyUsageRunBaseData.SetNotNull("ASSETTYPE");
 					}
 					else
-						result = new Result(ReservedMessages.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",     Convert.ToString(value)));    
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",     Convert.ToString(value)));    
 					break;
 				case "AVERAGEMONTHLYUSAGERUNKEY":
 					if (value is System.Int32) 
@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement
 							_averageMonthlyUsageRunBaseData.SetNotNull("AVERAGEMONTHLYUSAGERUNKEY");
 					}
 					else
-						result = new Result(ReservedMessages.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",     Convert.ToString(value)));    
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",     Convert.ToString(value)));    
 					break;
 				case "SCHEDULEKEY":
 					if(CanAutoLoad(name)) LoadByKey();
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement
 							_averageMonthlyUsageRunBaseData.SetNotNull("SCHEDULEKEY");
 					}
 					else
-						result = new Result(ReservedMessages.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",     Convert.ToString(value)));    
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",     Convert.ToString(value)));    
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -75,12 +75,12 @@ namespace Welririx.AssetManagement {
           }
         }
         if ( !endDate.Equals( NullDefault.DateTimeDefault ) ) {
-          filters.Add( new IDOperativeByCommonID( readings.TablesProductFamily, seriesMoniker + ".ReadingDateTime", ComparisonOperator.LessThanEqual, endDate ) );
+          filters.Add( new IDOperativeByCommonID( readings.TablesProductFamily, seriesMoniker + ".ReadingDateTime", ComparisonOperator.LessThanOrEqual, endDate ) );
         }
         sorts.Add( new IDOperativeByCommonID( readings.TablesProductFamily, seriesMoniker + ".ReadingDateTime",OrderByDirection.Ascending ) );
         // Readings are sorted by date ascending, which the checks that use the earliest and latest
         // readings depend on.
-        result += readings.Load( loads, filters, sorts, true, true, Mapping.MappingScope.OneToOne | Mapping.MappingScope.OneToMany );
+        result += readings.Load( loads, filters, sorts, true, true, Welririx.Core.Data.Mapping.MappingScope.OneToOne | Welririx.Core.Data.Mapping.MappingScope.OneToMany );
         if ( readings != null ) {
           // The readings are kept on the asset before the failure check, so a failed load still
           // leaves them attached.
@@ -117,8 +117,8 @@ namespace Welririx.AssetManagement {
         }
         // The installed date must not be later than now, and it must be on or before today's
         // server date or be null; assets with no installed date are still eligible.
-        filters.Add( new IDOperativeByCommonID(asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanEqual , DateTime.Now ) );
-        nests.Add( new IDOperativeByCommonID( asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanEqual , ServerApplication.GetDateToday() ) );
+        filters.Add( new IDOperativeByCommonID(asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanOrEqual , DateTime.Now ) );
+        nests.Add( new IDOperativeByCommonID( asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanOrEqual , ServerApplication.GetDateToday() ) );
         nests.Add( new IDOperativeByCommonID( asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.Is , "null" ) );
         filters.Add( new IDOpNestCollection( nests , Concatinator.Or ,Concatinator.And) );
         result+= assets.Load( filters , false );

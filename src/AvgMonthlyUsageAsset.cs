@@ -79,7 +79,7 @@ namespace Welririx.AssetManagement
         /// </summary>
         public AvgMonthlyUsageExceptions CheckForAvgMonthlyUsageException()
         {
-          return AvgMonthlyUsageExceptions.OK;
+          return AvgMonthlyUsageExceptions.NoException;
         }
 
         /// <summary>

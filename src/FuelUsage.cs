@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement
                 // string. For example, 12.5 units at a UnitPrice of 3.20 gives an Amount of 40.00.
                 oJournal.Amount = decimal.Parse(oFuelUsg.Units.ToString()) * oFuelUsg.UnitPrice;
 
-                result = oJournal.AddJournal();
+                result = oJournal.Add();
             }
 
             if (result.IsSuccess)
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement
             // Same double-to-decimal conversion as the reversal; 12.5 units at 3.20 posts 40.00.
             oJournal.Amount = decimal.Parse(Units.ToString()) * UnitPrice;
 
-            result = oJournal.AddJournal();
+            result = oJournal.Add();
             return result;
         }
 

@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.COMPKEY = 1;
 					this._fuelUsageBaseData.SetNotNull("COMPKEY");
 				}
-				resultBase = base.GetChild("Welririx.AssetManagement.Asset", "Asset", out component, true);
+				resultBase = base.GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
 				if (resultBase[0].Code == 30L)
 				{
 					((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)component)).AssetKey = this._fuelUsageBaseData.COMPKEY;
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.DSTBGTKEY = 1;
 					this._fuelUsageBaseData.SetNotNull("DSTBGTKEY");
 				}
-				resultBase = base.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out component, true);
+				resultBase = base.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref component, true);
 				if (resultBase[0].Code == 30L)
 				{
 					((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)component)).BudgetNumberKey = this._fuelUsageBaseData.DSTBGTKEY;
@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.FILLEMP = " ";
 					this._fuelUsageBaseData.SetNotNull("FILLEMP");
 				}
-				resultBase = base.GetChild("Welririx.Resources.Employee", "FilledBy", out component, true);
+				resultBase = base.GetChild("Welririx.Resources.Employee", "FilledBy", ref component, true);
 				if (resultBase[0].Code == 30L)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)component)).EmployeeID = this._fuelUsageBaseData.FILLEMP;
@@ -474,7 +474,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.FILLLOC = " ";
 					this._fuelUsageBaseData.SetNotNull("FILLLOC");
 				}
-				resultBase = base.GetChild("Welririx.AssetManagement.AssetFuelFillLocation", "FilledLocation", out component, true);
+				resultBase = base.GetChild("Welririx.AssetManagement.AssetFuelFillLocation", "FilledLocation", ref component, true);
 				if (resultBase[0].Code == 30L)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetFuelFillLocation)component)).Code = this._fuelUsageBaseData.FILLLOC;
@@ -570,7 +570,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.FUELTYPE = " ";
 					this._fuelUsageBaseData.SetNotNull("FUELTYPE");
 				}
-				resultBase = base.GetChild("Welririx.AssetManagement.AssetFuelType", "FuelType", out component, true);
+				resultBase = base.GetChild("Welririx.AssetManagement.AssetFuelType", "FuelType", ref component, true);
 				if (resultBase[0].Code == 30L)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetFuelType)component)).Code = this._fuelUsageBaseData.FUELTYPE;
@@ -627,7 +627,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SRCBGTKEY = 1;
 					this._fuelUsageBaseData.SetNotNull("SRCBGTKEY");
 				}
-				resultBase = base.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out component, true);
+				resultBase = base.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref component, true);
 				if (resultBase[0].Code == 30L)
 				{
 					((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)component)).BudgetNumberKey = this._fuelUsageBaseData.SRCBGTKEY;
@@ -880,7 +880,7 @@ namespace Welririx.AssetManagement
 					"FuelUsage"
 				})));
 			}
-			if (this.IsNull("ASSFUELKEY") && base.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Create)
+			if (this.IsNull("ASSFUELKEY") && base.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				resultBase = resultBase.Add(new Welririx.Core.Result(1665000L, Welririx.Core.ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] 
 				{

@@ -46,9 +46,9 @@ namespace Welririx.AssetManagement{
             idoList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.UnitOfMeasure"));
 
             // Build WHERE object list
-            whereList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.Asset", ComparisonOperator.Equals, assetKey));
-            whereList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.FilledDateTime", ComparisonOperator.LessThanOrEqualTo, DateTime.Now));
-            whereList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.FilledDateTime", ComparisonOperator.GreaterThanOrEqualTo, thirtyDaysPriorDateTime));
+            whereList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.Asset", ComparisonOperator.Equal, assetKey));
+            whereList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.FilledDateTime", ComparisonOperator.LessThanOrEqual, DateTime.Now));
+            whereList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.FilledDateTime", ComparisonOperator.GreaterThanOrEqual, thirtyDaysPriorDateTime));
 
             // Build ORDER BY list
             orderByList.Add(new IDOperativeByCommonID("AssetManagement", "FuelUsage.FilledDateTime", OrderByDirection.Descending));

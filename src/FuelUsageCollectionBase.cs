@@ -483,7 +483,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
@@ -514,7 +514,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
@@ -545,7 +545,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
@@ -576,7 +576,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.String", Convert.ToString(value)}));
                     }
@@ -607,7 +607,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.String", Convert.ToString(value)}));
                     }
@@ -638,7 +638,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.String", Convert.ToString(value)}));
                     }
@@ -669,7 +669,7 @@ m_sTableName = "ASSETFUEL";
                     {
                         result = new Result(28011, 
                              ResultSeverity.Error, 
-                             LoadLocalString(Welririx.Core.Environment.ErrorMessageFileName,
+                             LoadLocalString(
                              "Component_ErrorInvalidValue",
                              new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }

@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement
 namespace Welririx.AssetManagement
 {
     /// <summary>The interface of UsageReading: a usage (meter) reading of an equipment asset (part C declares the members its files use).</summary>
-    public interface IUsageReading : IComponent
+    public interface IUsageReadingBase : IComponent
     {
         IAsset Asset { get; set; }
         Welririx.WorkManagement.IGroupProject GroupProject { get; set; }
@@ -25,5 +25,11 @@ namespace Welririx.AssetManagement
         System.DateTime ReadingDateTime { get; set; }
         Welririx.CRM.IServiceRequest ServiceRequest { get; set; }
         Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+        int UsageReadingKey { get; set; }
+    }
+
+    /// <summary>The interface of UsageReading.</summary>
+    public interface IUsageReading : IUsageReadingBase
+    {
     }
 }

@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.String", Convert.ToString(value)
 						                                    }));
@@ -680,7 +680,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.DateTime", Convert.ToString(value)
 						                                    }));
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Int32", Convert.ToString(value)
 						                                    }));
@@ -740,7 +740,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Int32", Convert.ToString(value)
 						                                    }));
@@ -770,7 +770,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Int32", Convert.ToString(value)
 						                                    }));
@@ -800,7 +800,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Int32", Convert.ToString(value)
 						                                    }));
@@ -830,7 +830,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.String", Convert.ToString(value)
 						                                    }));
@@ -860,7 +860,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.DateTime", Convert.ToString(value)
 						                                    }));
@@ -890,7 +890,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.DateTime", Convert.ToString(value)
 						                                    }));
@@ -920,7 +920,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Double", Convert.ToString(value)
 						                                    }));
@@ -950,7 +950,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Int32", Convert.ToString(value)
 						                                    }));
@@ -979,7 +979,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(DBMessage.Msg_ErrorInvalidValue, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 						                    LoadLocalString("Component_ErrorInvalidValue", new string[]{
 						                                        name, "System.Int32", Convert.ToString(value)
 						                                    }));
@@ -1025,7 +1025,7 @@ namespace Welririx.AssetManagement
 				                                               "Asset", "UsageReading"
 				                                           })));
 			}
-			if (IsNull("USGREADINGKEY") && ComponentStatus != ComponentProcessStatus.New)
+			if (IsNull("USGREADINGKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				sRet = sRet.Add(new Result(6603003,
 				                           ResultSeverity.Error,
@@ -1053,7 +1053,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (IsDirty("COMPKEY") && !Asset.IsEffective && Asset.IsLoaded)
 				{
-					sRet = sRet.Add(new Result(DBMessage.Msg_ErrorNotEffective,
+					sRet = sRet.Add(new Result(ResultCode.Component_ErrorNotEffective,
 					                           ResultSeverity.Error,
 					                           LoadLocalString("Component_ErrorNotEffective", new string[]{
 					                                               "Asset"
@@ -1077,7 +1077,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (IsDirty("GROUPPROJECT") && !GroupProject.IsEffective && GroupProject.IsLoaded)
 				{
-					sRet = sRet.Add(new Result(DBMessage.Msg_ErrorNotEffective,
+					sRet = sRet.Add(new Result(ResultCode.Component_ErrorNotEffective,
 					                           ResultSeverity.Error,
 					                           LoadLocalString("Component_ErrorNotEffective", new string[]{
 					                                               "GroupProject"
@@ -1101,7 +1101,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (IsDirty("SERVICEREQUEST") && !ServiceRequest.IsEffective && ServiceRequest.IsLoaded)
 				{
-					sRet = sRet.Add(new Result(DBMessage.Msg_ErrorNotEffective,
+					sRet = sRet.Add(new Result(ResultCode.Component_ErrorNotEffective,
 					                           ResultSeverity.Error,
 					                           LoadLocalString("Component_ErrorNotEffective", new string[]{
 					                                               "ServiceRequest"
@@ -1125,7 +1125,7 @@ namespace Welririx.AssetManagement
 				}
 				else if (IsDirty("HISTKEY") && !WorkOrder.IsEffective && WorkOrder.IsLoaded)
 				{
-					sRet = sRet.Add(new Result(DBMessage.Msg_ErrorNotEffective,
+					sRet = sRet.Add(new Result(ResultCode.Component_ErrorNotEffective,
 					                           ResultSeverity.Error,
 					                           LoadLocalString("Component_ErrorNotEffective", new string[]{
 					                                               "WorkOrder"

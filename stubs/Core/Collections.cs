@@ -47,6 +47,13 @@ namespace Welririx.Core.Business
         int Count { get; }
         IComponent this[int index] { get; }
         void Clear();
+        Result Load(Welririx.Core.Data.DBOperativeCollection where, bool distinct);
+        Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where,
+            Welririx.Core.Data.DBOperativeCollection orderBy, bool noNullRec, bool requiresJoin, Welririx.Core.Data.Mapping.MappingScope scope);
+        int StartRecord { get; set; }
+        int MaxRecords { get; set; }
+        bool AutoPage { get; set; }
+        string ChildListCompMoniker { get; }
     }
 
     /// <summary>The base of the generated collections (XCollectionBase).</summary>
@@ -60,6 +67,15 @@ namespace Welririx.Core.Business
 
         /// <summary>The moniker of the member components.</summary>
         protected abstract string ChildMoniker { get; }
+
+        /// <summary>The moniker of the member components, as the framework's callers name it.</summary>
+        public string ChildListCompMoniker { get { return ChildMoniker; } }
+
+        /// <summary>The first row (1-based) a load reads; with MaxRecords, one page.</summary>
+        public int StartRecord { get; set; }
+
+        /// <summary>Whether a load reads page after page (the stand-in reads the one page asked for).</summary>
+        public bool AutoPage { get; set; }
 
         public string ItemMoniker { get { return ChildMoniker; } }
 
@@ -98,6 +114,7 @@ namespace Welririx.Core.Business
                     .Select(o => ColumnOf(o.Field) + (o.Direction == Welririx.Core.Data.OrderByDirection.Descending ? " DESC" : "")));
             else if (keys.Count > 0) sql += " ORDER BY " + string.Join(", ", keys);
             if (MaxRecords > 0) sql += " LIMIT " + MaxRecords;
+            if (StartRecord > 1) sql += (MaxRecords > 0 ? "" : " LIMIT -1") + " OFFSET " + (StartRecord - 1);
             ComponentStatus = ComponentProcessStatus.Loading;
             try
             {

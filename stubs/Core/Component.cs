@@ -169,6 +169,10 @@ namespace Welririx.Core.Business
     public interface IComponent
     {
         Result Load();
+        string TablesProductFamily { get; }
+        string PrettyName { get; }
+        string TableName { get; }
+        Welririx.Core.Data.SchemaTable GetTheSchemaTable();
         bool IsLoaded { get; set; }
         bool AutoLoad { get; set; }
         object PrimaryKey { get; set; }

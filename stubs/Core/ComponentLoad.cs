@@ -15,7 +15,12 @@ namespace Welririx.Core.Business
     public enum ComponentBatchFlags
     {
         None = 0,
-        InBatch = 1
+        InBatch = 1,
+        NoAuditTracking = 2,
+        NoCaseNotification = 4,
+        NoEventEngineExecution = 8,
+        NoPreValidation = 16,
+        UseWorkerThread = 32
     }
 
     public abstract partial class Component
@@ -29,6 +34,15 @@ namespace Welririx.Core.Business
         {
             get { var keys = KeyColumnNames; return keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k))); }
         }
+
+        /// <summary>The product family of this component's table (its schema's).</summary>
+        public string TablesProductFamily { get { var t = Schema; return t == null ? null : t.ProductFamily; } }
+
+        /// <summary>The schema of the component's table.</summary>
+        public SchemaTable GetTheSchemaTable() { return Schema; }
+
+        /// <summary>The component's name in common IDs (its table's common ID, else its class name).</summary>
+        public string PrettyName { get { var t = Schema; return t != null && !string.IsNullOrEmpty(t.CommonID) ? t.CommonID : GetType().Name; } }
 
         /// <summary>The null record, or a component with no key yet.</summary>
         public bool IsNullRecOrEmpty { get { return IsNullRec; } }
@@ -82,6 +96,9 @@ namespace Welririx.Core.Business
             if (UnderlyingDataStore.HasColumn(name)) return name;
             throw new ArgumentException("No column of " + TableName + " has the common ID " + field + ".");
         }
+
+        /// <summary>The column (or expression) of a field named by common IDs, for the framework's selects.</summary>
+        internal string ColumnFor(string field) { return ColumnOf(field); }
 
         /// <summary>A child is in the database where it is the null record (no key, or the foreign-key default 1) or its row exists.</summary>
         public virtual Result CheckInDatabase()

@@ -29,7 +29,8 @@ namespace Welririx.Core.Business
     public abstract partial class Component
     {
         /// <summary>The audit columns every table has.</summary>
-        public string AddedBy { get { return GetDataValue("ADDBY") as string; } }
+        public string AddedBy { get { return GetDataValue("ADDBY") as string; } set { SetDataValue("ADDBY", value); } }
+        public string LastModifiedBy { get { return GetDataValue("MODBY") as string; } }
         public DateTime AddedDateTime { get { return AuditDate("ADDDTTM"); } }
         public DateTime LastModifiedDateTime
         {

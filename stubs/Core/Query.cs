@@ -11,6 +11,9 @@ namespace Welririx.Core.Data.Mapping
     /// <summary>How far a load maps its joins. It drives nothing here.</summary>
     public class MappingScope
     {
+        public static readonly MappingScope OneToOne = new MappingScope();
+        public static readonly MappingScope OneToMany = new MappingScope();
+        public static MappingScope operator |(MappingScope a, MappingScope b) { return a ?? b; }
     }
 }
 
@@ -67,6 +70,13 @@ namespace Welririx.Core.Data
             Field = field;
             Operator = op;
             Value = value;
+        }
+
+        /// <summary>A selected field (the column list of a select).</summary>
+        public IDOperativeByCommonID(string database, string field)
+        {
+            Database = database;
+            Field = field;
         }
 
         /// <summary>A sort term: FIELD in DIRECTION.</summary>

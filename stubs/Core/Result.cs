@@ -76,6 +76,9 @@ namespace Welririx.Core
         public Result(object source, long code, ResultSeverity severity, string name)
             : this(code, severity, ServerApplication.Strings.LoadLocalString(name)) { }
 
+        /// <summary>An entry for the exception EX (raised in SOURCE).</summary>
+        public Result(object source, long code, ResultSeverity severity, Exception ex) : this(code, severity, ex) { }
+
         public Result(long code, ResultSeverity severity, Exception ex)
             : this(code, severity, ex == null ? null : ex.Message)
         {
@@ -168,6 +171,12 @@ namespace Welririx.Core
             if (a != null) r._entries.AddRange(a._entries);
             if (b != null) r._entries.AddRange(b._entries);
             return r;
+        }
+
+        /// <summary>Throws a ResultException where the result failed.</summary>
+        public void Assert()
+        {
+            if (!IsSuccess) throw new ResultException(this);
         }
 
         public override string ToString()

@@ -26,6 +26,9 @@ namespace Welririx.Core.AccessControl
         int GetGroupId(IList<string> groupPath, ref Result result);
         int GetAccessId(IList<string> accessPath, out Result result);
         Welririx.Core.Prefs.UserPreferences Preferences { get; }
+        Welririx.Core.Business.ComponentBatchFlags BatchFlags { get; set; }
+        Welririx.Core.Data.CDBProvider UsersDefaultProvider { get; }
+        Welririx.Core.Data.DataProvider GetProvider();
     }
 }
 
@@ -62,6 +65,14 @@ namespace Welririx.Core
 
         /// <summary>The user's preferences (table USERPREF).</summary>
         public Welririx.Core.Prefs.UserPreferences Preferences { get { return new Welririx.Core.Prefs.UserPreferences(UserName); } }
+
+        /// <summary>The batch state of the components the user's batch work touches.</summary>
+        public Welririx.Core.Business.ComponentBatchFlags BatchFlags { get; set; }
+
+        /// <summary>The user's database provider (the stand-in's one database).</summary>
+        public Welririx.Core.Data.CDBProvider UsersDefaultProvider { get; } = new Welririx.Core.Data.CDBProvider();
+
+        public Welririx.Core.Data.DataProvider GetProvider() { return Welririx.Core.Data.DataProvider.Default; }
     }
 
     /// <summary>The local strings of the framework, from Strings.txt beside the program (NAME=text with {0}...).</summary>

@@ -4,7 +4,12 @@ using Welririx.Core.Business;
 namespace Welririx.CRM
 {
     /// <summary>A service request.</summary>
-    public interface IServiceRequest : IComponent
+    public interface IServiceRequestBase : IComponent
+    {
+        int ServiceRequestNumber { get; set; }
+    }
+
+    public interface IServiceRequest : IServiceRequestBase
     {
         int ServiceRequestNumber { get; set; }
     }

@@ -3,6 +3,7 @@
 // The global aliases name the framework's IComponent and Component for the files that also import System.ComponentModel.
 global using IComponent = Welririx.Core.Business.IComponent;
 global using Component = Welririx.Core.Business.Component;
+global using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 
 namespace Attachments { }
 namespace BKMClient { }

@@ -17,13 +17,23 @@ namespace Welririx.WorkManagement
 namespace Welririx.WorkManagement
 {
     /// <summary>A work order.</summary>
-    public interface IWorkOrder : IComponent
+    public interface IWorkOrderBase : IComponent
+    {
+        int WorkOrderNumber { get; set; }
+    }
+
+    public interface IWorkOrder : IWorkOrderBase
     {
         int WorkOrderNumber { get; set; }
     }
 
     /// <summary>A group project.</summary>
-    public interface IGroupProject : IComponent
+    public interface IGroupProjectBase : IComponent
+    {
+        int GroupProjectKey { get; set; }
+    }
+
+    public interface IGroupProject : IGroupProjectBase
     {
         int GroupProjectKey { get; set; }
     }

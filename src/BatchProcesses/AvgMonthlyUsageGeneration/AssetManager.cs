@@ -137,9 +137,9 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration
                     }
                     DBOperativeCollection cInstalledDateCriteria = new DBOperativeCollection();
                     cInstalledDateCriteria.Add(new IDOperativeByCommonID(
-                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanEq, ServerApplication.GetDateToday()));
+                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateToday()));
                     cInstalledDateCriteria.Add(new IDOperativeByCommonID(
-                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanEq, ServerApplication.GetDateToday()));
+                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateToday()));
                     cInstalledDateCriteria.Add(new IDOperativeByCommonID(
                            assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.Is, "null"));
 

@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                 {
                     // The handler returns the usage through the ref argument. A null value with a
                     // successful result is treated below as a failure to invoke the formula.
-                    result = ServerApplication.InvokeSpecificEvent(eventHandler, Context.User, ref UserProvidedAverageMonthlyUsage, usageAsset);
+                    result = ServerApplication.InvokeSpecificEvent(eventHandler.HandlerKey, Context.User, ref UserProvidedAverageMonthlyUsage, usageAsset);
                 }
                 else
                 {
