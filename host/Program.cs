@@ -147,6 +147,8 @@ namespace Welririx.AssetManagement.Host
             {
                 output.WriteLine("Result: " + (result.IsSuccess ? "success" : "failure") + " code=" + result.Code
                                  + " severity=" + result.Severity + (result.Description.Length > 0 ? " message=" + result.Description : ""));
+                if (Environment.GetEnvironmentVariable("WAM_SQL") == "1")
+                    foreach (var e in result.Entries.Where(e => e.Exception != null)) Console.Error.WriteLine("EXCEPTION: " + e.Exception);
             }
             else if (method.ReturnType != typeof(void))
             {
@@ -203,6 +205,13 @@ namespace Welririx.AssetManagement.Host
         private static void SetProperty(object target, string name, string text, IAccessUser user)
         {
             var component = target as IComponent;
+            if (component != null && name.IndexOf('.') > 0)
+            {
+                // Child.Property: the property of the child component (e.g. Asset.AssetKey).
+                var set = component.SetProperty(name, text);
+                if (!set.IsSuccess) Console.WriteLine("Set " + name + ": " + set.Description);
+                return;
+            }
             var property = target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => p.Name.Equals(name, StringComparison.OrdinalIgnoreCase) && p.CanWrite && p.GetIndexParameters().Length == 0)
                 .OrderByDescending(p => Depth(p.DeclaringType)).FirstOrDefault();

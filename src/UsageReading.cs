@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement
 							{
 								oIComponent.SetProperty("AssetKey", ((IAssetBase) this.Asset).AssetKey);
 
-								oResult = oIComponent.LoadByKey();
+								oResult += oIComponent.LoadByKey();
 
 								// An asset with no equipment row is not an error. The reading is
 								// saved without touching any total.
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement
 							{
 								oIComponent.SetProperty("AssetKey", ((IAssetBase) this.Asset).AssetKey);
 
-								oResult = oIComponent.LoadByKey();
+								oResult += oIComponent.LoadByKey();
 
 								if (oResult.IsSuccess && !oResult.IsNoDataFound)
 								{
