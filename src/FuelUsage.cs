@@ -263,9 +263,8 @@ namespace Welririx.AssetManagement
                     
                     if (oResult.IsSuccess)
                     {              
-                        // Logs a reading on every successful update, without the TotalUsage > 0
-                        // test that Add applies.
-                        oResult += AddUsageReading();
+                        // Logs a reading when the usage is above 0, as Add does.
+                        if (TotalUsage > 0) oResult += AddUsageReading();
                         oResult += AddJournal(oFuelUsg); 
                     }
                     
