@@ -433,11 +433,12 @@ namespace Welririx.Core.Business
             {
                 foreach (var key in KeyColumnNames)
                 {
-                    if (data.IsNull(key) && IsNumericColumn(key))
+                    // A single numeric key at the null record's key (1) is no key yet either: that row is the null record.
+                    if ((data.IsNull(key) || (KeyColumnNames.Count == 1 && IsNumericColumn(key) && Convert.ToInt64(data.GetValue(key)) == 1)) && IsNumericColumn(key))
                     {
                         var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
                         long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
-                        SetStamp(key, next);
+                        SetStamp(key, next, true);
                     }
                 }
                 string user = UserInfo != null ? UserInfo.UserName : null;

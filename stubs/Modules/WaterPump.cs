@@ -61,10 +61,17 @@ namespace Welririx.AssetManagement.Water
             set { _attributes = value; }
         }
 
-        /// <summary>The install date at the asset's current location (its location history).</summary>
+        /// <summary>
+        /// The install date at the asset's current location, from its location history (part M's LocationHistory);
+        /// where that component is not in the build, the pump's own install date.
+        /// </summary>
         public DateTime InstalledDateAtCurrentLocation
         {
-            get { return AverageMonthlyUsageService.GetInstalledDateAtCurrentLocation(AssetKey, InstalledDate); }
+            get
+            {
+                if (ServerApplication.FindType(typeof(ILocationHistoryCollection).FullName) == null) return InstalledDate;
+                return AverageMonthlyUsageService.GetInstalledDateAtCurrentLocation(AssetKey, InstalledDate);
+            }
         }
 
         public IComponentCollection GetReadings(DateTime startDate, DateTime endDate)

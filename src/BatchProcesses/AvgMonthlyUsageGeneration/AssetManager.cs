@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration
 
                     // The install date conditions form one nested group joined to the outer filter
                     // with AND.
-                    cWhere.Add(new IDOpNestCollection(cInstalledDateCriteria, Concatinator.And, Concatinator.Or));
+                    cWhere.Add(new IDOpNestCollection(cInstalledDateCriteria, Concatinator.Or, Concatinator.And));
 
                     // System types share a table across types, so the asset type filter is added
                     // only for non-system types.
