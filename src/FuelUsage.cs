@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement
                 // string. For example, 12.5 units at a UnitPrice of 3.20 gives an Amount of 40.00.
                 oJournal.Amount = decimal.Parse(oFuelUsg.Units.ToString()) * oFuelUsg.UnitPrice;
 
-                result = oJournal.AddJournal();
+                result = oJournal.Add();
             }
 
             if (result.IsSuccess)
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement
             // Same double-to-decimal conversion as the reversal; 12.5 units at 3.20 posts 40.00.
             oJournal.Amount = decimal.Parse(Units.ToString()) * UnitPrice;
 
-            result = oJournal.AddJournal();
+            result = oJournal.Add();
             return result;
         }
 
@@ -263,9 +263,8 @@ namespace Welririx.AssetManagement
                     
                     if (oResult.IsSuccess)
                     {              
-                        // Logs a reading on every successful update, without the TotalUsage > 0
-                        // test that Add applies.
-                        oResult += AddUsageReading();
+                        // Logs a reading when the usage is above 0, as Add does.
+                        if (TotalUsage > 0) oResult += AddUsageReading();
                         oResult += AddJournal(oFuelUsg); 
                     }
                     

@@ -16,14 +16,7 @@ namespace Welririx.AssetManagement
 namespace Welririx.AssetManagement
 {
     /// <summary>The interface of UsageReading: a usage (meter) reading of an equipment asset (part C declares the members its files use).</summary>
-    /// <summary>The columns of a usage reading that the inspection schedules read (part I).</summary>
     public interface IUsageReadingBase : IComponent
-    {
-        double Reading { get; set; }
-        System.DateTime ReadingDateTime { get; set; }
-    }
-
-    public interface IUsageReading : IUsageReadingBase
     {
         IAsset Asset { get; set; }
         Welririx.WorkManagement.IGroupProject GroupProject { get; set; }
@@ -32,5 +25,11 @@ namespace Welririx.AssetManagement
         System.DateTime ReadingDateTime { get; set; }
         Welririx.CRM.IServiceRequest ServiceRequest { get; set; }
         Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
+        int UsageReadingKey { get; set; }
+    }
+
+    /// <summary>The interface of UsageReading.</summary>
+    public interface IUsageReading : IUsageReadingBase
+    {
     }
 }

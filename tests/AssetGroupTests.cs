@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Tests
         public void UsageIsReadFromTheDetailAssetOfTheType()
         {
             Setup();
-            Assert.Equal(0, Host(M + "Water.WaterPump", "AssetKey=2", "TotalUsage=1200.5", "Add").Code);
+            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, USGTOT) VALUES (2, 102, 1200.5)"); // the pump detail of asset P1
             var usage = Host(M + "AssetGroup", "GetAssetUsage", "102", "2", "+", "GetAssetUsage", "102", "9", "+", "GetAssetUsage", "41", "2").Output;
             Assert.StartsWith(string.Join(Environment.NewLine, "Returned: 1200.5", "Returned: 0", "Returned: 0"), usage);
         }

@@ -172,6 +172,10 @@ namespace Welririx.Core.Business
     public interface IComponent : ITransactable
     {
         Result Load();
+        string TablesProductFamily { get; }
+        string PrettyName { get; }
+        string TableName { get; }
+        Welririx.Core.Data.SchemaTable GetTheSchemaTable();
         bool IsLoaded { get; set; }
         bool AutoLoad { get; set; }
         object PrimaryKey { get; set; }
@@ -432,7 +436,8 @@ namespace Welririx.Core.Business
             {
                 foreach (var key in KeyColumnNames)
                 {
-                    if (!data.IsSet(key) && IsNumericColumn(key))
+                    // A single numeric key at the null record's key (1) is no key yet either: that row is the null record.
+                    if (IsNumericColumn(key) && (!data.IsSet(key) || (KeyColumnNames.Count == 1 && Convert.ToInt64(data.GetValue(key)) == 1)))
                     {
                         var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
                         long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;

@@ -15,7 +15,12 @@ namespace Welririx.Core.Business
     public enum ComponentBatchFlags
     {
         None = 0,
-        InBatch = 1
+        InBatch = 1,
+        NoAuditTracking = 2,
+        NoCaseNotification = 4,
+        NoEventEngineExecution = 8,
+        NoPreValidation = 16,
+        UseWorkerThread = 32
     }
 
     public abstract partial class Component
@@ -32,6 +37,12 @@ namespace Welririx.Core.Business
 
         /// <summary>The product family of this component's table (its schema's).</summary>
         public string TablesProductFamily { get { var t = Schema; return t == null ? null : t.ProductFamily; } }
+
+        /// <summary>The schema of the component's table.</summary>
+        public SchemaTable GetTheSchemaTable() { return Schema; }
+
+        /// <summary>The component's name in common IDs (its table's common ID, else its class name).</summary>
+        public string PrettyName { get { var t = Schema; return t != null && !string.IsNullOrEmpty(t.CommonID) ? t.CommonID : GetType().Name; } }
 
         /// <summary>The null record, or a component with no key yet.</summary>
         public bool IsNullRecOrEmpty { get { return IsNullRec; } }

@@ -13,6 +13,9 @@ namespace Welririx.Core.Data.Mapping
     {
         /// <summary>Map the base class only.</summary>
         public static readonly MappingScope BaseClass = new MappingScope();
+        public static readonly MappingScope OneToOne = new MappingScope();
+        public static readonly MappingScope OneToMany = new MappingScope();
+        public static MappingScope operator |(MappingScope a, MappingScope b) { return a ?? b; }
     }
 }
 

@@ -26,6 +26,8 @@ namespace Welririx.Core.AccessControl
         int GetGroupId(IList<string> groupPath, ref Result result);
         int GetAccessId(IList<string> accessPath, out Result result);
         Welririx.Core.Prefs.UserPreferences Preferences { get; }
+        Welririx.Core.Business.ComponentBatchFlags BatchFlags { get; set; }
+        Welririx.Core.Data.CDBProvider UsersDefaultProvider { get; }
         Welririx.Core.Data.DataProvider GetProvider();
     }
 }
@@ -63,6 +65,12 @@ namespace Welririx.Core
 
         /// <summary>The user's preferences (table USERPREF).</summary>
         public Welririx.Core.Prefs.UserPreferences Preferences { get { return new Welririx.Core.Prefs.UserPreferences(UserName); } }
+
+        /// <summary>The batch state of the components the user's batch work touches.</summary>
+        public Welririx.Core.Business.ComponentBatchFlags BatchFlags { get; set; }
+
+        /// <summary>The user's database provider (the stand-in's one database).</summary>
+        public Welririx.Core.Data.CDBProvider UsersDefaultProvider { get; } = new Welririx.Core.Data.CDBProvider();
 
         /// <summary>The data provider of the user's database (the stand-in has one).</summary>
         public Welririx.Core.Data.DataProvider GetProvider() { return Welririx.Core.Data.DataProvider.Default; }

@@ -37,6 +37,8 @@ namespace Welririx.Resources
         AssetCost = 63,
         AssetInspectionLaborCost = 64,
         AssetInspectionVehicleCost = 65,
+        /// <summary>Fuel put into an asset (asset management).</summary>
+        AMFuelUse = 66,
         /// <summary>Asset management (73).</summary>
         AssetManagement = 73
     }

@@ -84,9 +84,13 @@ namespace Welririx.WorkManagement
     }
 
     /// <summary>A group project.</summary>
-    public interface IGroupProject : IComponent
+    public interface IGroupProjectBase : IComponent
     {
         int GroupProjectKey { get; set; }
+    }
+
+    public interface IGroupProject : IGroupProjectBase
+    {
         string ProjectDescription { get; set; }
         string Comments { get; set; }
         System.Collections.Generic.IList<IWorkOrder> WorkOrders { get; }

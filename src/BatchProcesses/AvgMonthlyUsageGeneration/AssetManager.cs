@@ -137,15 +137,15 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration
                     }
                     DBOperativeCollection cInstalledDateCriteria = new DBOperativeCollection();
                     cInstalledDateCriteria.Add(new IDOperativeByCommonID(
-                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanEq, ServerApplication.GetDateToday()));
+                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateToday()));
                     cInstalledDateCriteria.Add(new IDOperativeByCommonID(
-                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanEq, ServerApplication.GetDateToday()));
+                           assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.LessThanOrEqual, ServerApplication.GetDateToday()));
                     cInstalledDateCriteria.Add(new IDOperativeByCommonID(
                            assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".InstalledDate", ComparisonOperator.Is, "null"));
 
                     // The install date conditions form one nested group joined to the outer filter
                     // with AND.
-                    cWhere.Add(new IDOpNestCollection(cInstalledDateCriteria, Concatinator.And, Concatinator.Or));
+                    cWhere.Add(new IDOpNestCollection(cInstalledDateCriteria, Concatinator.Or, Concatinator.And));
 
                     // System types share a table across types, so the asset type filter is added
                     // only for non-system types.
