@@ -367,7 +367,7 @@ namespace Welririx.AssetManagement
             result = base.CheckAllRequired();
 			
 			
-            if (this.IsNull("RNGEKEY") && ComponentStatus != ComponentProcessStatus.Delete)
+            if (this.IsNull("RNGEKEY") && ComponentStatus != ComponentProcessStatus.Adding)
             {
                 result = result.Add(new Result(1573002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {"RangeAddressKey", "AddressRange"})));
             }

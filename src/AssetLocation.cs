@@ -54,7 +54,7 @@ namespace Welririx.AssetManagement
                         
             // Load appends its outcome to oResult rather than replacing it, so a warning or error
             // from the load reaches the caller.
-            oResult += this.Load( oKeyOperatives, oOperatives );
+            oResult += this.Load( oKeyOperatives, oOperatives, null, false, false, null );
 
             return oResult;
         }

@@ -830,7 +830,7 @@ namespace Welririx.AssetManagement
 
 			oResult = base.CheckAllRequired();
 
-			if (IsNull("COMPLOCKEY") && this.ComponentStatus != ComponentProcessStatus.Created)
+			if (IsNull("COMPLOCKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(4241001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "AssetLocationKey","AssetLocation")));
 			}

@@ -345,7 +345,7 @@ namespace Welririx.AssetManagement
 					}
 					else 
 					{
-						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
+						result = new Result(ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement
 					}
 					else 
 					{
-						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
+						result = new Result(ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement
 					}
 					else 
 					{
-						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
+						result = new Result(ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));
@@ -442,7 +442,7 @@ namespace Welririx.AssetManagement
 					}
 					else 
 					{
-						result = new Result(ComponentError.COMPONENT_INVALIDVALUE, 
+						result = new Result(ResultCode.Component_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							this.LoadLocalString("Component_ErrorInvalidValue",
 							name, "System.Int32" , Convert.ToString(value)));

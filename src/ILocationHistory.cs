@@ -5,18 +5,36 @@ namespace Welririx.AssetManagement
     /// <summary>The filter of the collection the asset master reaches as a child.</summary>
     public interface ILocationHistoryCollectionBase : IComponentCollection
     {
+        int Address { get; set; }
         int Asset { get; set; }
+        int LocationKey { get; set; }
     }
 
+    /// <summary>The interface of LocationHistoryCollection: install locations by address, position and date.</summary>
     public interface ILocationHistoryCollection : ILocationHistoryCollectionBase
     {
+        Welririx.Core.Result GetHistoricalAssets(int iAddressKey);
+        Welririx.Core.Result GetMeters(System.DateTime p_dtReadingDate, int p_iAddressKey, int p_iPosition);
+        Welririx.Core.Result GetWaterMeterUsageAtLocation(System.DateTime p_dBeginDate, System.DateTime p_dEndDate, int p_iAddressKey, int p_iPosition, out double p_dblUsage);
+        Welririx.Core.Result GetWaterMeterHighUsageAtLocation(System.DateTime p_dBeginDate, System.DateTime p_dEndDate, int p_iAddressKey, int p_iPosition, out double p_dblUsage);
     }
 }
 
 namespace Welririx.AssetManagement
 {
     /// <summary>The interface of LocationHistory: where an equipment asset was installed, and when (part C declares the members its files use).</summary>
-    public interface ILocationHistory : IComponent
+    public interface ILocationHistoryBase : IComponent
+    {
+        Welririx.Property.IAddress Address { get; set; }
+        IAsset Asset { get; set; }
+        string Comments { get; set; }
+        System.DateTime InstalledDate { get; set; }
+        int LocationKey { get; set; }
+        int Position { get; set; }
+        System.DateTime RemovedDate { get; set; }
+    }
+
+    public interface ILocationHistory : ILocationHistoryBase
     {
         Welririx.Property.IAddress Address { get; set; }
         IAsset Asset { get; set; }
@@ -25,5 +43,6 @@ namespace Welririx.AssetManagement
         int Position { get; set; }
         System.DateTime RemovedDate { get; set; }
         Welririx.Core.Result GetCurrentAsset(int iAddressKey, int iPosition, int iAssetType);
+        Welririx.Core.Result CopyFrom(IComponent source);
     }
 }

@@ -75,9 +75,9 @@ namespace Welririx.AssetManagement
 			Result res = Result.Success;
 			
 			DBOperativeCollection op = new DBOperativeCollection();
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Address.AddressKey", ComparisonOperator.EqualTo, iAddressKey));
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Position", ComparisonOperator.EqualTo, iPosition));
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Asset.AssetType",ComparisonOperator.EqualTo, iAssetType));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Address.AddressKey", ComparisonOperator.Equal, iAddressKey));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Position", ComparisonOperator.Equal, iPosition));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Asset.AssetType",ComparisonOperator.Equal, iAssetType));
 			// Selects the row with a null InstalledDate and a non-null RemovedDate for the given
 			// address, position and asset type.
 			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate",ComparisonOperator.Is, "null"));
@@ -244,17 +244,17 @@ namespace Welririx.AssetManagement
 			int iMeterKey = NullDefault.IntDefault;
 			DBOperativeCollection op = new DBOperativeCollection();
 			DBOperativeCollection op2 = new DBOperativeCollection();
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Address", ComparisonOperator.EqualTo, p_iAddressKey));
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Position", ComparisonOperator.EqualTo, p_iPosition));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Address", ComparisonOperator.Equal, p_iAddressKey));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Position", ComparisonOperator.Equal, p_iPosition));
 			// Matches the installation active on the service date: installed on or before it, and
 			// either not yet removed or removed after it.
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.LessThanOrEqualTo, p_dServicenDate));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.LessThanOrEqual, p_dServicenDate));
 			op2.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.GreaterThan, p_dServicenDate));
 			op2.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.IsNot, "null"));
 			// op2 is nested as an OR group, so the two RemovedDate terms are combined with OR and
 			// the group as a whole is ANDed with the other terms.
 			op.Add(new Welririx.Core.Data.IDOpNestCollection(op2, Welririx.Core.Data.Concatinator.Or, Welririx.Core.Data.Concatinator.None));
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Asset.AssetType",ComparisonOperator.EqualTo, Welririx.Billing.ServiceAssetType.Water));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Asset.AssetType",ComparisonOperator.Equal, Welririx.Billing.ServiceAssetType.Water));
 			res += Load(op);
 			// On no data the meter key stays at the int default even though the result is a
 			// success.
@@ -1088,7 +1088,7 @@ namespace Welririx.AssetManagement
 			Result res = Result.Success;
 
 			DBOperativeCollection dbOpc = new DBOperativeCollection();
-			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.Asset.AssetKey",ComparisonOperator.EqualTo,p_iAssetKey));
+			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.Asset.AssetKey",ComparisonOperator.Equal,p_iAssetKey));
 			// Filters by DBNull.Value, whereas GetCurrentAsset passes the string "null" for the
 			// same kind of check.
 			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.InstalledDate",ComparisonOperator.Is,DBNull.Value));

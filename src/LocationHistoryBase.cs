@@ -1156,7 +1156,7 @@ namespace Welririx.AssetManagement
 
 			oReturnValue = base.CheckAllRequired();
 			if (IsNull("ASSLOCKEY")
-				&& this.ComponentStatus != ComponentProcessStatus.ToBeInserted)
+				&& this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oReturnValue = oReturnValue.Add(new Result(1657001, ResultSeverity.Fatal, LoadLocalString("Component_ErrorRequired", "LocationKey", "LocationHistory")));
 			}

@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement
             //Select
             CDBSchema dbStream = null;
             DataSource dbSource = new DataSource();
-            SchemaLoader dbSchema = new SchemaLoader(((IReadOnlyComponent)UserInfo).GetProvider());
+            SchemaLoader dbSchema = new SchemaLoader((UserInfo).GetProvider());
             DataSetPager pager = null;
             
             result += dbSchema.GenerateSchemaByCommonID(sProductFamily, 
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement
 
             if (result.IsSuccess)
                 result += dbSource.Init(dbStream, 
-                    ((IReadOnlyComponent) this.UserInfo).GetProvider());
+                    (this.UserInfo).GetProvider());
 
             if (result.IsSuccess)
                 result += dbSource.Select_AsSingleTable(d_oSelCollection, 
@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
             //Select
             CDBSchema dbStream = null;
             DataSource dbSource = new DataSource();
-            SchemaLoader dbSchema = new SchemaLoader(((IReadOnlyComponent) UserInfo).GetProvider());
+            SchemaLoader dbSchema = new SchemaLoader((UserInfo).GetProvider());
             DataSetPager pager = null;
 
             result += dbSchema.GenerateSchemaByCommonID(sProductFamily, 
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement
 
             if (result.IsSuccess)
                 result += dbSource.Init(dbStream, 
-                    ((IReadOnlyComponent) this.UserInfo).GetProvider());
+                    (this.UserInfo).GetProvider());
 
             if (result.IsSuccess)
                 result += dbSource.Select_AsSingleTable(d_oSelCollection, 
@@ -271,8 +271,8 @@ namespace Welririx.AssetManagement
                 ComparisonOperator.Equal, p_iPosition));
             // This selects history rows that overlap the period. The meter was installed before
             // the end and was either removed after the begin or never removed.
-            d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.Less, p_dEndDate));
-            oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.Greater, p_dBeginDate));
+            d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.LessThan, p_dEndDate));
+            oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.GreaterThan, p_dBeginDate));
             oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
                 ComparisonOperator.Is, "null"));
@@ -388,8 +388,8 @@ namespace Welririx.AssetManagement
             d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.Position",
                 ComparisonOperator.Equal, p_iPosition));
-            d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.Less, p_dEndDate));
-            oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.Greater, p_dBeginDate));
+            d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.LessThan, p_dEndDate));
+            oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.GreaterThan, p_dBeginDate));
             oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
                 ComparisonOperator.Is, "null"));
@@ -486,8 +486,8 @@ namespace Welririx.AssetManagement
             d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.Position",
                 ComparisonOperator.Equal, p_iPosition));
-            d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.Less, p_dEndDate));
-            oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.Greater, p_dBeginDate));
+            d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.LessThan, p_dEndDate));
+            oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.GreaterThan, p_dBeginDate));
             
             oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
@@ -579,13 +579,13 @@ namespace Welririx.AssetManagement
             // removed exactly on that date still matches through GreaterEqual.
             d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.InstalledDate",
-                ComparisonOperator.Less, p_dtReadingDate));
+                ComparisonOperator.LessThan, p_dtReadingDate));
             d_oWhereCollection.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.Asset.AssetType",
                 ComparisonOperator.Equal, 42));
             oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
-                ComparisonOperator.GreaterEqual, p_dtReadingDate));
+                ComparisonOperator.GreaterThanOrEqual, p_dtReadingDate));
             oCollectionForOrClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
                 ComparisonOperator.Is, "null"));
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement
             // from-date is included.
             oCollection1.Add(new IDOperativeByCommonID(sProductFamily,
               "LocationHistory.InstalledDate",
-                ComparisonOperator.LessEqual, p_dtToDate));
+                ComparisonOperator.LessThanOrEqual, p_dtToDate));
             
             oCollection1.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.Asset.AssetType",
@@ -649,7 +649,7 @@ namespace Welririx.AssetManagement
                         
             oCollection2.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
-                ComparisonOperator.GreaterEqual, p_dtFromdate));
+                ComparisonOperator.GreaterThanOrEqual, p_dtFromdate));
             oCollection2.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
                 ComparisonOperator.Is, "null"));
@@ -657,7 +657,7 @@ namespace Welririx.AssetManagement
             oCollection1.Add(new IDOpNestCollection(oCollection2, Concatinator.Or, Concatinator.And));
 
             // Load the Meter Collection
-            result += this.Load(d_oWhereCollection, oCollection1, p_dbOrderBy, true, true);
+            result += this.Load(d_oWhereCollection, oCollection1, p_dbOrderBy, true, true, null);
             
             // Return result
             return result;
@@ -707,20 +707,20 @@ namespace Welririx.AssetManagement
             // exactly on that date counts as present.
             oCollectionForAndClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.InstalledDate",
-                ComparisonOperator.LessEqual, p_dtOnDateTime));
+                ComparisonOperator.LessThanOrEqual, p_dtOnDateTime));
                 oCollectionForAndClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.Asset.AssetType",
                 ComparisonOperator.Equal, p_iAssetType));
             oCollection2.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
-                ComparisonOperator.GreaterEqual, p_dtOnDateTime));
+                ComparisonOperator.GreaterThanOrEqual, p_dtOnDateTime));
             oCollection2.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
                 ComparisonOperator.Is, "null"));
             oCollectionForAndClause.Add(new IDOpNestCollection(oCollection2, Concatinator.Or, Concatinator.And));
            
             // Load the Collection
-            result += this.Load(oWhereCollection, oCollectionForAndClause, p_dbOrderBy, true, true);
+            result += this.Load(oWhereCollection, oCollectionForAndClause, p_dbOrderBy, true, true, null);
             
             // Return result
             return result;
@@ -1399,7 +1399,7 @@ namespace Welririx.AssetManagement
             {
                 oCollectionForAndClause.Add(new IDOperativeByCommonID(sProductFamily,
                     "LocationHistory.InstalledDate",
-                    ComparisonOperator.LessEqual, p_dtInstallDate));
+                    ComparisonOperator.LessThanOrEqual, p_dtInstallDate));
             }
             oCollectionForAndClause.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.Asset.AssetType",
@@ -1411,14 +1411,14 @@ namespace Welririx.AssetManagement
                 DBOperativeCollection oCollection2 = new DBOperativeCollection();
                 oCollection2.Add(new IDOperativeByCommonID(sProductFamily,
                 "LocationHistory.RemovedDate",
-                ComparisonOperator.GreaterEqual, p_dtRemoveDate));
+                ComparisonOperator.GreaterThanOrEqual, p_dtRemoveDate));
                 oCollection2.Add(new IDOperativeByCommonID(sProductFamily,
                     "LocationHistory.RemovedDate",
                     ComparisonOperator.Is, "null"));
                 oCollectionForAndClause.Add(new IDOpNestCollection(oCollection2, Concatinator.Or, Concatinator.And));
             }
             // Load the Collection
-            result += this.Load(d_oWhereCollection, oCollectionForAndClause, p_dbOrderBy, true, true);
+            result += this.Load(d_oWhereCollection, oCollectionForAndClause, p_dbOrderBy, true, true, null);
 
             // Return result
             return result;

@@ -303,7 +303,7 @@ namespace Welririx.AssetManagement
         {
             Result result1 = Result.Success;
             result1 = base.CheckAllRequired();
-            if (this.IsNull("AREAHISTKEY") && (base.ComponentStatus != ComponentProcessStatus.Deleted))
+            if (this.IsNull("AREAHISTKEY") && (base.ComponentStatus != ComponentProcessStatus.Adding))
             {
                 result1 = result1.Add(new Result(3965000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] { "AreaHistoryKey", "UsageAreaHistory" }), null, string.Empty));
             }

@@ -23,7 +23,7 @@ namespace Welririx.AssetManagement
 	/// Do Not Modify this class.  Add any code to the UsageAreaHistoryCollection class.
    /// </remarks>
 	[GeneratedCode("Northwind Code Generator Rev 8.4.0.0","8.4.0.0")]
-	public class UsageAreaHistoryCollectionBase : ComponentCollection, IUsageAreaHistoryCollectionBase
+	public class UsageAreaHistoryCollectionBase : Welririx.Core.Business.ComponentCollection, IUsageAreaHistoryCollectionBase
 	{
 		private UsageAreaHistoryBase.UsageAreaHistoryBaseData _usageAreaHistoryBaseData = new UsageAreaHistoryBase.UsageAreaHistoryBaseData();
 

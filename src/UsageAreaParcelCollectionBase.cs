@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement
 	/// UsageAreaParcelCollectionBase Business Component Collection
 	/// </summary>
 	[GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
-	public class UsageAreaParcelCollectionBase: ComponentCollection, IUsageAreaParcelCollectionBase
+	public class UsageAreaParcelCollectionBase: Welririx.Core.Business.ComponentCollection, IUsageAreaParcelCollectionBase
 	{
 		#region Variables and Properties
 
@@ -296,7 +296,7 @@ namespace Welririx.AssetManagement
 			switch(name.ToUpper())
 			{
 				
-				case UsageAreaParcelBase.UsageAreaParcelBaseData.COLUMN_COMPKEY:
+				case "COMPKEY":
 					if (this.CanAutoLoad(name))
 					{
 						this.LoadByKey();
@@ -320,10 +320,10 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res += new Result(AssetMessages.INSTANCE_ERROR_INVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res += new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
-				case UsageAreaParcelBase.UsageAreaParcelBaseData.COLUMN_COMPPRCKEY:
+				case "COMPPRCKEY":
 					if (value is int)
 					{
 						if ((int)value != _usageAreaParcelBaseData.COMPPRCKEY)
@@ -346,10 +346,10 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res += new Result(AssetMessages.INSTANCE_ERROR_INVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res += new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
-				case UsageAreaParcelBase.UsageAreaParcelBaseData.COLUMN_PRCLKEY:
+				case "PRCLKEY":
 					if (this.CanAutoLoad(name))
 					{
 						this.LoadByKey();
@@ -373,7 +373,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res += new Result(AssetMessages.INSTANCE_ERROR_INVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						res += new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -46,7 +46,7 @@ namespace Welririx.Core.Business
         void SetClean();
         int Count { get; }
         IComponent this[int index] { get; }
-        void Clear();
+        Result Clear();
     }
 
     /// <summary>The base of the generated collections (XCollectionBase).</summary>
@@ -67,7 +67,7 @@ namespace Welririx.Core.Business
 
         public IComponent this[int index] { get { return _items[index]; } }
 
-        public void Clear() { _items.Clear(); IsLoaded = false; }
+        public Result Clear() { _items.Clear(); IsLoaded = false; return Result.Success; }
 
         public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
 

@@ -67,6 +67,9 @@ namespace Welririx.Core
         public Result(long code, string message) : this(code, ResultSeverity.Error, message) { }
 
         /// <summary>An entry with a message and the exception behind it.</summary>
+        /// <summary>A result with a message, its source object and a detail text (kept in the message only).</summary>
+        public Result(long code, ResultSeverity severity, string message, object source, string detail) : this(code, severity, message) { }
+
         public Result(long code, ResultSeverity severity, string message, Exception ex) : this(code, severity, message)
         {
             _entries[0].Exception = ex;

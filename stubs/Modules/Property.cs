@@ -20,3 +20,75 @@ namespace Welririx.Property
     {
     }
 }
+
+namespace Welririx.Property
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    public interface IPropertyInformationBase : IComponent
+    {
+        int PropertyKey { get; set; }
+        string PropertyID { get; set; }
+    }
+
+    public interface IPropertyInformation : IPropertyInformationBase
+    {
+    }
+
+    /// <summary>A property (parcel record) of the property module (table PROP).</summary>
+    [Serializable]
+    public class PropertyInformation : Component, IPropertyInformation
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int PROPKEY;
+            public string PROPID;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PROP", "Property", "PropertyInformation", "Welririx.Property.PropertyInformation", "PROPKEY:PropertyKey:I", "PROPID:PropertyID:V");
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+
+        public int PropertyKey { get { return _data.PROPKEY; } set { SetDataValue("PROPKEY", value); IsLoaded = false; NotifyParent(); } }
+        public string PropertyID { get { if (CanAutoLoad("PROPID")) LoadByKey(); return _data.PROPID; } set { SetDataValue("PROPID", value); } }
+    }
+}
+
+namespace Welririx.Property
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    /// <summary>An address of the property module (table ADDRESS).</summary>
+    [Serializable]
+    public class Address : Component, IAddress
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int ADDRKEY;
+            public string ADDRESS;
+            public double GPSX;
+            public double GPSY;
+            public double GPSZ;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("ADDRESS", "Property", "Address", "Welririx.Property.Address", "ADDRKEY:AddressKey:I", "ADDRESS:Address:V", "GPSX:GPSXCoordinate:F", "GPSY:GPSYCoordinate:F", "GPSZ:GPSZCoordinate:F");
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+
+        public int AddressKey { get { return _data.ADDRKEY; } set { SetDataValue("ADDRKEY", value); IsLoaded = false; NotifyParent(); } }
+        public string Text { get { if (CanAutoLoad("ADDRESS")) LoadByKey(); return _data.ADDRESS; } set { SetDataValue("ADDRESS", value); } }
+        public double GPSXCoordinate { get { if (CanAutoLoad("GPSX")) LoadByKey(); return _data.GPSX; } set { SetDataValue("GPSX", value); } }
+        public double GPSYCoordinate { get { if (CanAutoLoad("GPSY")) LoadByKey(); return _data.GPSY; } set { SetDataValue("GPSY", value); } }
+        public double GPSZCoordinate { get { if (CanAutoLoad("GPSZ")) LoadByKey(); return _data.GPSZ; } set { SetDataValue("GPSZ", value); } }
+    }
+}

@@ -8,25 +8,25 @@ using Welririx.Modules;
 
 namespace Welririx.AssetManagement.Storm
 {
-    public interface IMeterReadingBase : IComponent
+    public partial interface IMeterReadingBase : IComponent
     {
         DateTime ReadingDateTime { get; set; }
         double Reading { get; set; }
     }
 
-    public interface IMeterReading : IMeterReadingBase
+    public partial interface IMeterReading : IMeterReadingBase
     {
     }
 
-    public interface IMeterReadingCollection : IComponentCollection
+    public partial interface IMeterReadingCollection : IComponentCollection
     {
     }
 
     /// <summary>A reading of a storm meter (its asset key, when, the value).</summary>
     [Serializable]
-    public class MeterReading : Component, IMeterReading
+    public partial class MeterReading : Component, IMeterReading
     {
-        public class Data : ComponentData<Data>
+        public partial class Data : ComponentData<Data>
         {
             public int READINGKEY;
             public int COMPKEY;
@@ -49,7 +49,7 @@ namespace Welririx.AssetManagement.Storm
     }
 
     [Serializable]
-    public class MeterReadingCollection : ComponentCollection, IMeterReadingCollection
+    public partial class MeterReadingCollection : ComponentCollection, IMeterReadingCollection
     {
         private readonly MeterReading.Data _data = new MeterReading.Data();
         public override IComponentData UnderlyingDataStore { get { return _data; } }

@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.Water
 
     // The detail assets whose length, area or usage an asset group's present-condition report totals (called members only).
     public interface IWaterMain : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
-    public interface IWaterMeter : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
+    public interface IWaterMeter : IComponent { int AssetKey { get; set; } double TotalUsage { get; } IAsset Asset { get; set; } Welririx.Property.IAddress Address { get; set; } int Position { get; set; } IMeterUnitType UnitType { get; } Welririx.Core.Result CopyFrom(IComponent source); }
     public interface IWaterMiscellaneous : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } double Width { get; } string WidthUOM { get; } }
     public interface IWaterPump : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
     public interface IWaterServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
