@@ -229,12 +229,21 @@ namespace Welririx.AssetManagement.Host
         }
 
         /// <summary>Text to a parameter's type; MONIKER#KEY is a component loaded by its key.</summary>
+        /// <summary>A new, empty table; text "A,B,..." names its columns (any other text: none).</summary>
+        static System.Data.DataTable NewTable(string text)
+        {
+            var table = new System.Data.DataTable();
+            if (text.Contains(","))
+                foreach (var name in text.Split(',')) table.Columns.Add(name.Trim(), typeof(object));
+            return table;
+        }
+
         public static object Convert(string text, Type type, IAccessUser user)
         {
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t == typeof(string)) return text;
             if (t == typeof(IAccessUser)) return user;                              // any text: the signed-in user
-            if (t == typeof(System.Data.DataTable)) return new System.Data.DataTable(); // any text: a new, empty table
+            if (t == typeof(System.Data.DataTable)) return NewTable(text);            // a new, empty table (A,B,...: its columns)
             if (text == "" || text == "null") return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? NullDefault.For(t) : null;
             if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
             if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";

@@ -78,10 +78,10 @@ namespace Welririx.AssetManagement
 			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Address.AddressKey", ComparisonOperator.Equal, iAddressKey));
 			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Position", ComparisonOperator.Equal, iPosition));
 			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.Asset.AssetType",ComparisonOperator.Equal, iAssetType));
-			// Selects the row with a null InstalledDate and a non-null RemovedDate for the given
-			// address, position and asset type.
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate",ComparisonOperator.Is, "null"));
-			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate",ComparisonOperator.IsNot, "null"));
+			// Selects the current installation (installed, not removed) for the given address,
+			// position and asset type.
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate",ComparisonOperator.IsNot, "null"));
+			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate",ComparisonOperator.Is, "null"));
 			res += Load(op);
 			
 			return res;
@@ -250,7 +250,7 @@ namespace Welririx.AssetManagement
 			// either not yet removed or removed after it.
 			op.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.InstalledDate", ComparisonOperator.LessThanOrEqual, p_dServicenDate));
 			op2.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.GreaterThan, p_dServicenDate));
-			op2.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.IsNot, "null"));
+			op2.Add(new Welririx.Core.Data.IDOperativeByCommonID(sProductFamily, "LocationHistory.RemovedDate", ComparisonOperator.Is, "null"));
 			// op2 is nested as an OR group, so the two RemovedDate terms are combined with OR and
 			// the group as a whole is ANDed with the other terms.
 			op.Add(new Welririx.Core.Data.IDOpNestCollection(op2, Welririx.Core.Data.Concatinator.Or, Welririx.Core.Data.Concatinator.None));
@@ -427,6 +427,9 @@ namespace Welririx.AssetManagement
 								// so no more than N reads are added in all.
 								if ( iReadingCounter >= p_iNoCycleReads )
 									break;
+								// The current meter's reads are already counted above.
+								if ( itemOLH.Asset.AssetKey == iCurrentAssetKey )
+									continue;
 
 								res += this.CalculateLastNCycleMeterUsage( itemOLH .Asset .AssetKey ,  p_iAddressKey ,  p_iPosition ,  p_iNoCycleReads , ref iReadingCounter , ref dUsage ) ;
 									
@@ -439,12 +442,11 @@ namespace Welririx.AssetManagement
 					}
 				}
 			
-				// The sum is divided by the count plus one, and a single read counts as no
-				// average; e.g. three reads summing 90 give 90 / 4 = 22.5, and one read of 40
-				// gives 0.
+				// The sum is divided by the count, and a single read counts as no average; e.g.
+				// three reads summing 90 give 90 / 3 = 30, and one read of 40 gives 0.
 				if ( iReadingCounter > 1)
 				{
-					dUsage =  dUsage / (iReadingCounter + 1  );
+					dUsage =  dUsage / iReadingCounter;
 				}
 				else 
 					dUsage = 0 ;
@@ -496,6 +498,9 @@ namespace Welririx.AssetManagement
 							{
 								if ( iReadingCounter >= p_iNoCycleReads )
 									break;
+								// The current meter's reads are already counted above.
+								if ( itemOLH.Asset.AssetKey == iCurrentAssetKey )
+									continue;
 
 								res += this.CalculateLastNCycleMeterHighUsage( itemOLH .Asset .AssetKey ,  p_iAddressKey ,  p_iPosition ,  p_iNoCycleReads , ref iReadingCounter , ref dUsage ) ;
 									
@@ -509,11 +514,11 @@ namespace Welririx.AssetManagement
 					}
 				}
 			
-				// Same divisor as in GetAVGLastNCycleReads: the count plus one, and zero unless
-				// more than one read was counted.
+				// Same divisor as in GetAVGLastNCycleReads: the count, and zero unless more than
+				// one read was counted.
 				if ( iReadingCounter > 1)
 				{
-					dUsage =  dUsage / (iReadingCounter + 1  );
+					dUsage =  dUsage / iReadingCounter;
 				}
 				else 
 					dUsage = 0 ;
@@ -824,10 +829,9 @@ namespace Welririx.AssetManagement
 										if ( dtCurrRead != NullDefault.DateTimeDefault && dtPrevRead != NullDefault.DateTimeDefault )
 										{
 											double dUsage;
-											// The range starts the day after the current read and
-											// ends at the previous read, so the start lies after
-											// the end.
-											res += oLHC .GetWaterMeterUsageAtLocation( dtCurrRead.AddDays(1) , dtPrevRead , itemRA .Address .AddressKey , itemRA .Position ,  out dUsage );
+											// The range starts the day after the previous read and
+											// ends at the current read.
+											res += oLHC .GetWaterMeterUsageAtLocation( dtPrevRead.AddDays(1) , dtCurrRead , itemRA .Address .AddressKey , itemRA .Position ,  out dUsage );
 										
 											dWaterMeterUsage += dUsage ;
 											
@@ -966,7 +970,7 @@ namespace Welririx.AssetManagement
 										if ( dtCurrRead != NullDefault.DateTimeDefault && dtPrevRead != NullDefault.DateTimeDefault )
 										{
 											double dUsage;
-											res += oLHC .GetWaterMeterHighUsageAtLocation( dtCurrRead.AddDays(1) , dtPrevRead , itemRA .Address .AddressKey , itemRA .Position ,  out dUsage );
+											res += oLHC .GetWaterMeterHighUsageAtLocation( dtPrevRead.AddDays(1) , dtCurrRead , itemRA .Address .AddressKey , itemRA .Position ,  out dUsage );
 										
 											dWaterMeterUsage += dUsage ;
 											
@@ -1090,9 +1094,9 @@ namespace Welririx.AssetManagement
 			DBOperativeCollection dbOpc = new DBOperativeCollection();
 			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.Asset.AssetKey",ComparisonOperator.Equal,p_iAssetKey));
 			// Filters by DBNull.Value, whereas GetCurrentAsset passes the string "null" for the
-			// same kind of check.
-			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.InstalledDate",ComparisonOperator.Is,DBNull.Value));
-			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.RemovedDate",ComparisonOperator.IsNot,DBNull.Value));
+			// same kind of check: the installation that is in place (installed, not removed).
+			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.InstalledDate",ComparisonOperator.IsNot,DBNull.Value));
+			dbOpc.Add(new IDOperativeByCommonID(sProductFamily,"LocationHistory.RemovedDate",ComparisonOperator.Is,DBNull.Value));
 			
 			res += Load(dbOpc);
 

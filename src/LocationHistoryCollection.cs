@@ -1205,6 +1205,9 @@ namespace Welririx.AssetManagement
                     //For each asset history item get mr and tr
                     foreach (ILocationHistory component in this)
                     {
+                        // each asset's window starts from the caller's dates
+                        dtFromDate = p_dtFromDate;
+                        dtToDate = p_dtToDate;
                         // asset could be installed at start date or later
                         if (!(((ILocationHistoryBase)component).InstalledDate.Equals(NullDefault.DateTimeDefault)))
                         {
