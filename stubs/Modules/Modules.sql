@@ -309,7 +309,7 @@ INSERT OR IGNORE INTO CONTACTIDENTITY (IDENTITYKEY, CONTRACTORID) VALUES (1, ' '
 -- Part M. WMETER, STMETER: water and storm meters (Water.Meter.cs); the readings' usage, flags and codes are the
 -- columns after READING/NOREAD above (<Module>.MeterReading.Location.cs); ACCTSRVPOS, BILL, WATERTRKRDG, SEWERTRKRDG,
 -- STORMTRKRDG: billing's service positions, bills and tracked readings (Billing.cs); USGESTSETUP, RTADDR: usage-estimate
--- setups and route addresses (MeterManagement.cs); ADDRESS: addresses (Property.cs).
+-- setups and route addresses (MeterManagement.cs); ADDRESS, PARCEL: addresses and parcels (Property.cs).
 CREATE TABLE IF NOT EXISTS WMETER (
   COMPKEY INTEGER,
   COMPTYPE INTEGER,
@@ -391,4 +391,9 @@ CREATE TABLE IF NOT EXISTS ADDRESS (
   GPSY FLOAT,
   GPSZ FLOAT,
   PRIMARY KEY (ADDRKEY)
+);
+CREATE TABLE IF NOT EXISTS PARCEL (
+  PRCLKEY INTEGER,
+  PRCLID VARCHAR(255),
+  PRIMARY KEY (PRCLKEY)
 );

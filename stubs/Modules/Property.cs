@@ -92,3 +92,31 @@ namespace Welririx.Property
         public double GPSZCoordinate { get { if (CanAutoLoad("GPSZ")) LoadByKey(); return _data.GPSZ; } set { SetDataValue("GPSZ", value); } }
     }
 }
+
+namespace Welririx.Property
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    /// <summary>A parcel of the property module (table PARCEL): its key and ID.</summary>
+    [Serializable]
+    public class Parcel : Component, IParcel
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int PRCLKEY;
+            public string PRCLID;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PARCEL", "Property", "Parcel", "Welririx.Property.Parcel", "PRCLKEY:ParcelKey:I", "PRCLID:ParcelID:V");
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+
+        public int ParcelKey { get { return _data.PRCLKEY; } set { SetDataValue("PRCLKEY", value); IsLoaded = false; NotifyParent(); } }
+        public string ParcelID { get { if (CanAutoLoad("PRCLID")) LoadByKey(); return _data.PRCLID; } set { SetDataValue("PRCLID", value); } }
+    }
+}
