@@ -178,10 +178,13 @@ namespace Welririx.AssetManagement.Tests
         public void MaintainAssetLocationsRangesUsageAreasAndParcels()
         {
             Setup();
-            Ok(M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#42", "Position=1", "Location=Front", "Add");
-            Ok(M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#42", "Position=3", "Location=Back", "Add");
+            // One row an address and asset type: the positions there (3 water meters at address 10, 1 at address 11).
+            Ok(M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#42", "Position=3", "Location=Front", "Add");
+            Ok(M + "AssetLocation", Addr + "11", "AssetType=" + M + "AssetType#42", "Position=1", "Location=Back", "Add");
             Ok(M + "AssetLocation", "AssetLocationKey=3", "Location=Back door", "Update");
-            Has("2 member(s)", M + "AssetLocationCollection", "Address=10", "Load");
+            Has("1 member(s)", M + "AssetLocationCollection", "Address=10", "Load");
+            Has("POS=3", M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#42", "GetMaxPosition");
+            Has("No data found", M + "AssetLocation", Addr + "11", "AssetType=" + M + "AssetType#107", "GetMaxPosition");
             Has("COMPLOCKEY=2", M + "AssetLocation", "GetAssetLocations", "10", "Water");
             Has("No data found", M + "AssetLocation", "GetAssetLocations", "10", "Storm");
             Has("AssetType is invalid", M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#99", "Add");
