@@ -74,20 +74,49 @@ namespace Welririx.Property
         {
             public int ADDRKEY;
             public string ADDRESS;
-            public double GPSX, GPSY, GPSZ;
+            public double GPSX;
+            public double GPSY;
+            public double GPSZ;
             public override int GetColumnIndex(string name) { return 0; }
         }
 
-        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("ADDRESS", "Property", "Address", "Welririx.Property.Address", "ADDRKEY:AddressKey:I", "ADDRESS:Address:V",
-            "GPSX:GPSXCoordinate:F", "GPSY:GPSYCoordinate:F", "GPSZ:GPSZCoordinate:F");
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("ADDRESS", "Property", "Address", "Welririx.Property.Address", "ADDRKEY:AddressKey:I", "ADDRESS:Address:V", "GPSX:GPSXCoordinate:F", "GPSY:GPSYCoordinate:F", "GPSZ:GPSZCoordinate:F");
         private readonly Data _data = new Data();
         public override IComponentData UnderlyingDataStore { get { return _data; } }
         protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
 
         public int AddressKey { get { return _data.ADDRKEY; } set { SetDataValue("ADDRKEY", value); IsLoaded = false; NotifyParent(); } }
         public string Text { get { if (CanAutoLoad("ADDRESS")) LoadByKey(); return _data.ADDRESS; } set { SetDataValue("ADDRESS", value); } }
-        public double GPSXCoordinate { get { if (CanAutoLoad("GPSX")) LoadByKey(); return _data.GPSX; } }
-        public double GPSYCoordinate { get { if (CanAutoLoad("GPSY")) LoadByKey(); return _data.GPSY; } }
-        public double GPSZCoordinate { get { if (CanAutoLoad("GPSZ")) LoadByKey(); return _data.GPSZ; } }
+        public double GPSXCoordinate { get { if (CanAutoLoad("GPSX")) LoadByKey(); return _data.GPSX; } set { SetDataValue("GPSX", value); } }
+        public double GPSYCoordinate { get { if (CanAutoLoad("GPSY")) LoadByKey(); return _data.GPSY; } set { SetDataValue("GPSY", value); } }
+        public double GPSZCoordinate { get { if (CanAutoLoad("GPSZ")) LoadByKey(); return _data.GPSZ; } set { SetDataValue("GPSZ", value); } }
+    }
+}
+
+namespace Welririx.Property
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    /// <summary>A parcel of the property module (table PARCEL): its key and ID.</summary>
+    [Serializable]
+    public class Parcel : Component, IParcel
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int PRCLKEY;
+            public string PRCLID;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PARCEL", "Property", "Parcel", "Welririx.Property.Parcel", "PRCLKEY:ParcelKey:I", "PRCLID:ParcelID:V");
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+
+        public int ParcelKey { get { return _data.PRCLKEY; } set { SetDataValue("PRCLKEY", value); IsLoaded = false; NotifyParent(); } }
+        public string ParcelID { get { if (CanAutoLoad("PRCLID")) LoadByKey(); return _data.PRCLID; } set { SetDataValue("PRCLID", value); } }
     }
 }

@@ -20,6 +20,7 @@ namespace Welririx.AssetManagement.Sewer
             public int COMPTYPE;
             public string UNITID = "";
             public double USGTOT;
+            public int MFGKEY;
             public string ADDBY = "";
             public DateTime ADDDTTM;
             public string MODBY = "";
@@ -28,7 +29,7 @@ namespace Welririx.AssetManagement.Sewer
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("SMETER", "AssetManagement.Sewer", "SewerMeter",
-            "COMPKEY:Asset:I", "COMPTYPE:AssetType:I", "UNITID:ID:V", "USGTOT:TotalUsage:F",
+            "COMPKEY:Asset:I", "COMPTYPE:AssetType:I", "UNITID:ID:V", "USGTOT:TotalUsage:F", "MFGKEY:Manufacturer:I",
             "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
 
         private readonly Data _data = new Data();
