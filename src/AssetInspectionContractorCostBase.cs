@@ -1137,7 +1137,7 @@ namespace Welririx.AssetManagement
                 string sFlag = _assetInspectionContractorCostBaseData.SRC;
                 if (sFlag.Length == 0)
                 {
-                    return AssetInspectionSource.__INVALID;
+                    return AssetInspectionSource.NullValue;
                 }
                 else
                 {
@@ -1157,7 +1157,7 @@ namespace Welririx.AssetManagement
                     bValueHasChanged = true;
                 }
 
-                if (value == AssetInspectionSource.__INVALID)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     _assetInspectionContractorCostBaseData.SetNull("SRC");
                     _assetInspectionContractorCostBaseData.SRC = NullDefault.StringDefault;

@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement
         string value = _assetInspectionExtraItemCostBaseData.SRC;
         if (value.Length == 0)
         {
-          return AssetInspectionSource.NewAssetInspectionSource;
+          return AssetInspectionSource.NullValue;
         }
 
         return (AssetInspectionSource)value[0];
@@ -843,7 +843,7 @@ namespace Welririx.AssetManagement
           isFirePropertyChangedEvent = true;
         }
         
-        if (value == AssetInspectionSource.NewAssetInspectionSource)
+        if (value == AssetInspectionSource.NullValue)
         {
           _assetInspectionExtraItemCostBaseData.SetNull("SRC");
           _assetInspectionExtraItemCostBaseData.SRC = NullDefault.StringDefault;

@@ -727,7 +727,7 @@ namespace Welririx.AssetManagement
                 string temp = _assetInspectionFleetEquipmentCostBaseData.SRC;
                 if (temp.Length == 0)
                 {
-                	return AssetInspectionSource.None;
+                	return AssetInspectionSource.NullValue;
 				}
 				else
 				{
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetDirty("SRC");
                     isChanged = true;
                 }
-                if (value == AssetInspectionSource.None)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     _assetInspectionFleetEquipmentCostBaseData.SetNull("SRC");
                     _assetInspectionFleetEquipmentCostBaseData.SRC = NullDefault.StringDefault;

@@ -499,7 +499,7 @@ namespace Welririx.AssetManagement
 
             objTempAssetInsp.InspectionNumber = InspectionKey;
             objTempAssetInsp.AssetType = this.AssetType;
-            objTempAssetInsp.Source = AssetInspectionSource.Normal;
+            objTempAssetInsp.Source = AssetInspectionSource.S;
 
             result += objTempAssetInsp.Load();
 

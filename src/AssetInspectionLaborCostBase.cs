@@ -1370,7 +1370,7 @@ namespace Welririx.AssetManagement
                 string val = _assetInspectionLaborCostBaseData.SRC;
 				if(val.Length == 0)
 				{
-					return AssetInspectionSource.Default;
+					return AssetInspectionSource.NullValue;
 				} 
 				return (AssetInspectionSource)val[0];
 			}
@@ -1386,7 +1386,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetDirty("SRC");
 					isDirtied = true;
 				}
-				if (value == AssetInspectionSource.Default)
+				if (value == AssetInspectionSource.NullValue)
 				{
 					_assetInspectionLaborCostBaseData.SetNull("SRC");
 					_assetInspectionLaborCostBaseData.SRC = NullDefault.StringDefault;

@@ -691,7 +691,7 @@ namespace Welririx.AssetManagement
             {
                 if (this.CanAutoLoad("SRC")) this.LoadByKey();
                 string _value = this._assetInspectionPlantEquipmentCostBaseData.SRC;
-                if (_value.Length == 0) return AssetInspectionSource.__;
+                if (_value.Length == 0) return AssetInspectionSource.NullValue;
                 return (AssetInspectionSource)_value[0];
             }
             set
@@ -704,7 +704,7 @@ namespace Welririx.AssetManagement
                     bChanged = true;
                 }
                 
-                if (value == AssetInspectionSource.__)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     this._assetInspectionPlantEquipmentCostBaseData.SetNull("SRC");
                     this._assetInspectionPlantEquipmentCostBaseData.SRC = NullDefault.StringDefault;

@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement
         }
         String temp=_assetInspectionToolCostBaseData.SRC;
         if (temp.Length == 0) {
-          return AssetInspectionSource.Null;
+          return AssetInspectionSource.NullValue;
         }
         return (AssetInspectionSource)temp[0];
       }
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetDirty("SRC");
           sendEvent = true;
         }
-        if (value == AssetInspectionSource.Null) {
+        if (value == AssetInspectionSource.NullValue) {
           _assetInspectionToolCostBaseData.SetNull("SRC");
           _assetInspectionToolCostBaseData.SRC = NullDefault.StringDefault;
         }

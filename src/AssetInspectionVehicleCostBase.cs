@@ -965,7 +965,7 @@ namespace Welririx.AssetManagement
 			{
 				if (CanAutoLoad("SRC")) LoadByKey();
 				string sValue = _assetInspectionVehicleCostBaseData.SRC;
-				if (sValue.Length == 0) return AssetInspectionSource.Blank;
+				if (sValue.Length == 0) return AssetInspectionSource.NullValue;
 				return (AssetInspectionSource)(sValue[0]);
 			}
 			set
@@ -977,7 +977,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionVehicleCostBaseData.SetDirty("SRC");
 					bOnPropChangedFired = true;
 				}
-				if (value == AssetInspectionSource.Blank)
+				if (value == AssetInspectionSource.NullValue)
 				{
 					_assetInspectionVehicleCostBaseData.SetNull("SRC");
 					_assetInspectionVehicleCostBaseData.SRC = NullDefault.StringDefault;

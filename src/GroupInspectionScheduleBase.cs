@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement {
                 }
                 string strVal = _groupInspectionScheduleBaseData.INSPSOURCE;
                 if ((strVal.Length == 0)) {
-                    return AssetInspectionSource.Empty;
+                    return AssetInspectionSource.NullValue;
                 }
                 return ((AssetInspectionSource)(strVal[0]));
             }
@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetDirty("INSPSOURCE");
                     changed = true;
                 }
-                if ((value == AssetInspectionSource.Empty)) {
+                if ((value == AssetInspectionSource.NullValue)) {
                     _groupInspectionScheduleBaseData.SetNull("INSPSOURCE");
                     _groupInspectionScheduleBaseData.INSPSOURCE = NullDefault.StringDefault;
                 }

@@ -639,7 +639,7 @@ namespace Welririx.AssetManagement
 				}
 
 				string val = _inspectionSafetyMessageBaseData.INSPECTIONSOURCE;
-				if (val.Length == 0) return AssetInspectionSource.NullDef;
+				if (val.Length == 0) return AssetInspectionSource.NullValue;
 				
 				return (AssetInspectionSource)val[0];
 			}
@@ -658,7 +658,7 @@ namespace Welririx.AssetManagement
 					notify = true;
 				}
 
-				if (value == AssetInspectionSource.NullDef)
+				if (value == AssetInspectionSource.NullValue)
 				{
 					_inspectionSafetyMessageBaseData.SetNull("INSPECTIONSOURCE");
 					_inspectionSafetyMessageBaseData.INSPECTIONSOURCE = NullDefault.StringDefault;

@@ -605,7 +605,7 @@ namespace Welririx.AssetManagement
           string str = _inspectionScheduleBaseData.INSPSOURCE;
           if (str.Length == 0)
           {
-            return AssetInspectionSource.None;
+            return AssetInspectionSource.NullValue;
           }
           return (AssetInspectionSource)str[0];
         }
@@ -622,7 +622,7 @@ namespace Welririx.AssetManagement
             _inspectionScheduleBaseData.SetDirty("INSPSOURCE");
             bUpdated = true;
           }
-          if (value == AssetInspectionSource.None)
+          if (value == AssetInspectionSource.NullValue)
           {
             _inspectionScheduleBaseData.SetNull("INSPSOURCE");
             _inspectionScheduleBaseData.INSPSOURCE = NullDefault.StringDefault;

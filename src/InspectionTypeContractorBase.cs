@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement {
 					
 				var sValue = this._inspectionTypeContractorBaseData.INSPECTIONSRC;
 				if (sValue.Length == 0) {
-					return AssetInspectionSource.NullAssetInspectionSource;
+					return AssetInspectionSource.NullValue;
 				} else {
 
 					return (AssetInspectionSource) sValue[0];
@@ -298,7 +298,7 @@ namespace Welririx.AssetManagement {
 					this._inspectionTypeContractorBaseData.SetDirty("INSPECTIONSRC");
 					bIsPropertyChanged = true;
 				}
-				if (value == AssetInspectionSource.NullAssetInspectionSource) {
+				if (value == AssetInspectionSource.NullValue) {
 					this._inspectionTypeContractorBaseData.SetNull("INSPECTIONSRC");
 					this._inspectionTypeContractorBaseData.INSPECTIONSRC = NullDefault.StringDefault;
 				} else {

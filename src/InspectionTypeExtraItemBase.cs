@@ -368,7 +368,7 @@ namespace Welririx.AssetManagement
 
         if (sSource.Length == 0)
         {
-          return AssetInspectionSource.Undefined;
+          return AssetInspectionSource.NullValue;
         }
 
         return (AssetInspectionSource)(sSource[0]);
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement
           notify = true;
         }
 
-          if (value == AssetInspectionSource.Undefined)
+          if (value == AssetInspectionSource.NullValue)
           {
 					_inspectionTypeExtraItemBaseData.SetNull("INSPECTIONSRC");
 					_inspectionTypeExtraItemBaseData.INSPECTIONSRC = NullDefault.StringDefault;

@@ -386,7 +386,7 @@ namespace Welririx.AssetManagement
 					m_InspectionTypeFEQBaseData.SetDirty("INSPECTIONSRC");
 					bPropertyChanged = true;
 				}
-				if(value == AssetInspectionSource.Standard)				
+				if(value == AssetInspectionSource.NullValue)				
 				{
 					m_InspectionTypeFEQBaseData.SetNull("INSPECTIONSRC");
 					m_InspectionTypeFEQBaseData.INSPECTIONSRC = NullDefault.StringDefault;
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement
 				string raw = m_InspectionTypeFEQBaseData.INSPECTIONSRC;
 				if (raw.Length == 0)
 				{
-					return AssetInspectionSource.Standard;
+					return AssetInspectionSource.NullValue;
 				}
 				else
 				{

@@ -347,7 +347,7 @@ namespace Welririx.AssetManagement
                 string temp = _inspectionTypePEQBaseData.INSPECTIONSRC;
                 if (temp.Length == 0)
                 {
-                    return AssetInspectionSource.InvalidEnumerable;
+                    return AssetInspectionSource.NullValue;
                 }
                 return (AssetInspectionSource)(temp[0]);
             }
@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement
                     _inspectionTypePEQBaseData.SetDirty("INSPECTIONSRC");
                     changed = true;
                 }
-                if (value == AssetInspectionSource.InvalidEnumerable)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     _inspectionTypePEQBaseData.SetNull("INSPECTIONSRC");
 

@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement
 
                 string tmp = _inspectionTypeToolBaseData.INSPECTIONSRC;
                 if(tmp.Length == 0)
-                    return AssetInspectionSource.NullEnum;
+                    return AssetInspectionSource.NullValue;
                 return (AssetInspectionSource)tmp[0];
             }
             set
@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement
                     firePropChanged = true;
                 }
 
-                if (value == AssetInspectionSource.NullEnum)
+                if (value == AssetInspectionSource.NullValue)
                 {
                     _inspectionTypeToolBaseData.SetNull("INSPECTIONSRC");
                     _inspectionTypeToolBaseData.INSPECTIONSRC = NullDefault.StringDefault;
