@@ -18,6 +18,8 @@ using Welririx.Core.Enumerations;
 using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Diagnostics;
+using Welririx.Resources;
+using Welririx.Incident;
 
 namespace Welririx.AssetManagement
 {

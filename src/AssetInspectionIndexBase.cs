@@ -162,12 +162,12 @@ namespace Welririx.AssetManagement
 				// =====================================================================
 				// Attempt to get the child
 				//
-				oResult = this.GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChildT);
+				oResult = this.GetChild("Welririx.AssetManagement.AssetType", "AssetType", out oChildT);
 
 				// When the child is not found, oChildT is still cast and written to. This relies
 				// on GetChild handing back a new instance in that case, which then receives the
 				// stored key.
-				if (oResult[0].Code ==  Component.COMPONENT_NOT_FOUND)
+				if (oResult[0].Code ==  ResultCode.NewInstance)
 				{
 					((IAssetTypeBase)oChildT).AssetType = _assetInspectionIndexBaseData.COMPTYPE;
 				}
@@ -321,11 +321,11 @@ namespace Welririx.AssetManagement
 				// =====================================================================
 				// Attempt to get the child
 				//
-				oResult = this.GetChild("Welririx.Core.EventHandler", "CurveFormular", ref oChildT);
+				oResult = this.GetChild("Welririx.Core.EventHandler", "CurveFormular", out oChildT);
 
 				// When the child is not found, the new child receives this record's stored handler
 				// key.
-				if (oResult[0].Code ==  Component.COMPONENT_NOT_FOUND)
+				if (oResult[0].Code ==  ResultCode.NewInstance)
 				{
 					((IEventHandlerBase)oChildT).HandlerKey = _assetInspectionIndexBaseData.CURVEFORMULAR;
 				}
@@ -419,10 +419,10 @@ namespace Welririx.AssetManagement
 				// =====================================================================
 				// Attempt to get the child
 				//
-				oResult = this.GetChild("Welririx.Core.EventHandler", "EventHandler", ref oChildT);
+				oResult = this.GetChild("Welririx.Core.EventHandler", "EventHandler", out oChildT);
 
 				// When the child is not found, the new child receives the stored handler key.
-				if (oResult[0].Code ==  Component.COMPONENT_NOT_FOUND)
+				if (oResult[0].Code ==  ResultCode.NewInstance)
 				{
 					((IEventHandlerBase)oChildT).HandlerKey = _assetInspectionIndexBaseData.EVENTHANDLERKEY;
 				}
@@ -881,7 +881,7 @@ namespace Welririx.AssetManagement
 			if (IsNull("INSPNDX")) oResult = oResult.Add(new Result(4584003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "InspectionIndex", "AssetInspectionIndex")));
 
 			// INSPNDXKEY
-			if (IsNull("INSPNDXKEY") && this.ComponentStatus != ComponentProcessStatus.NewIdentity)
+			if (IsNull("INSPNDXKEY") && this.ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				// A missing key is allowed while the component status is NewIdentity, because the
 				// key has not been assigned yet.
@@ -952,7 +952,7 @@ namespace Welririx.AssetManagement
 					// Exists & Attempting to save a reference with new data to
 					// a non-effective Parent component.
 					//
-					oResult = oResult.Add(new Result(Component.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
+					oResult = oResult.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "AssetType")));
 				}
 				else
 				{
@@ -990,7 +990,7 @@ namespace Welririx.AssetManagement
 					// Exists & Attempting to save a reference with new data to
 					// a non-effective Parent component.
 					//
-					oResult = oResult.Add(new Result(Component.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "CurveFormular")));
+					oResult = oResult.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "CurveFormular")));
 				}
 				else
 				{
@@ -1028,7 +1028,7 @@ namespace Welririx.AssetManagement
 					// Exists & Attempting to save a reference with new data to
 					// a non-effective Parent component.
 					//
-					oResult = oResult.Add(new Result(Component.COMPONENT_NOT_EFFECTIVE, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "EventHandler")));
+					oResult = oResult.Add(new Result(ResultCode.Component_ErrorNotEffective, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "EventHandler")));
 				}
 				else
 				{
@@ -1288,7 +1288,7 @@ namespace Welririx.AssetManagement
 					{
 						// A type mismatch returns Severe and leaves the stored value and its null
 						// flag unchanged.
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1321,7 +1321,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1354,7 +1354,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1396,7 +1396,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1429,7 +1429,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1462,7 +1462,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1528,7 +1528,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1566,7 +1566,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1602,7 +1602,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1635,7 +1635,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1668,7 +1668,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1701,7 +1701,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1736,7 +1736,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;
@@ -1770,7 +1770,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(ComponentIntegerCodes.E_INVALID_VALUE, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				
 					break;

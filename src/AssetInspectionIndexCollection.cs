@@ -102,9 +102,9 @@ namespace Welririx.AssetManagement
 						}						
 						// Only completed inspections on unexpired assets that are not cancelled
 						// are recalculated, regardless of the date range.
-						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CompletedDateTime", ComparisonOperator.IsNotNull, "null"));
-						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".Asset.ExpireDate", ComparisonOperator.IsNull, "null"));
-						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CancelInspection", ComparisonOperator.Equals, "N"));
+						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CompletedDateTime", ComparisonOperator.IsNot, "null"));
+						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".Asset.ExpireDate", ComparisonOperator.Is, "null"));
+						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CancelInspection", ComparisonOperator.Equal, "N"));
 						// Three filters are always added above, so the unfiltered Load is never
 						// reached.
 						if (Filters.Count > 0)  
@@ -221,7 +221,7 @@ namespace Welririx.AssetManagement
 								Indexes.AssetType = iAssetType;
 								// Indexes are processed in CalculationOrder so the history rows
 								// are added in that order.
-								Indexes.SetOrderBy("CalculationOrder", OrderByDirection.Asc);
+								Indexes.SetOrderBy("CalculationOrder", OrderByDirection.Ascending);
 								tempr = tempr + Indexes.Load();
 								if (tempr.IsSuccess && !tempr.IsNoDataFound)
 								{

@@ -1237,7 +1237,7 @@ namespace Welririx.AssetManagement
 
 			oResult = base.CheckAllRequired();
 
-			if(IsNull("ASSETINSPLOGKEY") && ComponentStatus != ComponentProcessStatus.NonPersistent)
+			if(IsNull("ASSETINSPLOGKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				oResult = oResult.Add(new Result(512442263849582, ResultSeverity.Fatal,LoadLocalString("Component_ErrorRequired","AssetInspLogKey", "AssetInspectionLog")));
 			}

@@ -9,9 +9,10 @@ namespace Welririx.AssetManagement
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
+    using Component = Welririx.Core.Business.Component;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class AssetInspectionLogCollectionBase : ComponentCollection, IAssetInspectionLogCollectionBase
+    public class AssetInspectionLogCollectionBase : Welririx.Core.Business.ComponentCollection, IAssetInspectionLogCollectionBase
     {
         private AssetInspectionLogBase.AssetInspectionLogBaseData _assetInspectionLogBaseData = new AssetInspectionLogBase.AssetInspectionLogBaseData();
         

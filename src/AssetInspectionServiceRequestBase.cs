@@ -10,6 +10,8 @@ namespace Welririx.AssetManagement
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.CRM;
+	using Component = Welririx.Core.Business.Component;
+	using IComponent = Welririx.Core.Business.IComponent;
 
 	using Welririx.AssetManagement;
 
@@ -481,7 +483,7 @@ namespace Welririx.AssetManagement
 				result = result.Add(new Result(9391001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "AssetInspection", "AssetInspectionServiceRequest")));
 			}
 
-			if (IsNull("AICUSTPROBKEY") && ComponentStatus != ComponentProcessStatus.Generating)
+			if (IsNull("AICUSTPROBKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Result(9391000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "AssetInspectionServiceRequestKey", "AssetInspectionServiceRequest")));
 			}

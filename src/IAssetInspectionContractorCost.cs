@@ -2,6 +2,15 @@ using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
+    /// <summary>A cost of an asset inspection (part G writes the component; part F deletes it with its inspection).</summary>
+    public interface IAssetInspectionContractorCostBase : IComponent
+    {
+    }
+
+    public interface IAssetInspectionContractorCost : IAssetInspectionContractorCostBase
+    {
+    }
+
     /// <summary>The filter of the collection the asset master reaches as a child.</summary>
     public interface IAssetInspectionContractorCostCollectionBase : IComponentCollection
     {

@@ -47,6 +47,9 @@ namespace Welririx.Core.Business
         int Count { get; }
         IComponent this[int index] { get; }
         void Clear();
+        int MaxCollectionRecords { get; set; }
+        Result GetDatabaseCount(ref int count);
+        void SetOrderBy(string property, Welririx.Core.Data.OrderByDirection direction);
     }
 
     /// <summary>The base of the generated collections (XCollectionBase).</summary>
@@ -93,6 +96,9 @@ namespace Welririx.Core.Business
             if (terms.Count > 0)
                 sql += " WHERE " + string.Join(" AND ", terms);
             var keys = KeyColumnNames;
+            _countSql = "SELECT COUNT(*) FROM " + TableName + (terms.Count > 0 ? " WHERE " + string.Join(" AND ", terms) : "");
+            _countValues = values.ToArray();
+            if ((orderBy == null || orderBy.Count == 0) && _orderBy.Count > 0) orderBy = _orderBy;
             if (orderBy != null && orderBy.Count > 0)
                 sql += " ORDER BY " + string.Join(", ", orderBy.OfType<Welririx.Core.Data.IDOperativeByCommonID>()
                     .Select(o => ColumnOf(o.Field) + (o.Direction == Welririx.Core.Data.OrderByDirection.Descending ? " DESC" : "")));

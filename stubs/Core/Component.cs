@@ -192,6 +192,10 @@ namespace Welririx.Core.Business
         bool IsEffective { get; }
         IAccessUser UserInfo { get; set; }
         IComponentData UnderlyingDataStore { get; }
+        string MonikerName { get; }
+        IComponent Parent { get; set; }
+        Result Clear();
+        Result ClearAgencyChildren();
     }
 
     /// <summary>Read-only state of a component.</summary>

@@ -135,7 +135,7 @@ namespace Welririx.Core.ConfigurationNew.Derived.AssetManagement
     }
 
     /// <summary>The AssetManagement configuration: families of asset types, and lists of asset types.</summary>
-    public class AssetManagementConfig : ConfigBase
+    public partial class AssetManagementConfig : ConfigBase
     {
         public AssetManagementConfig(string name, XDocument document, bool writable) : base(name, document, writable) { }
 

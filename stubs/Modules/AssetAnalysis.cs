@@ -23,3 +23,16 @@ namespace Welririx.AssetManagement.AssetAnalysis
         Welririx.Core.Result PredictedYValue(int startYear, double startValue, double year, out double predicted);
     }
 }
+
+namespace Welririx.AssetManagement.AssetAnalysis
+{
+    /// <summary>The needs-analysis results of a condition index, a child of the index.</summary>
+    public interface INeedsAnalysisResultIndexCollectionBase : IComponentCollection
+    {
+        int Index { get; set; }
+    }
+
+    public interface INeedsAnalysisResultIndexCollection : INeedsAnalysisResultIndexCollectionBase
+    {
+    }
+}

@@ -16,3 +16,18 @@ namespace Welririx.Incident
     {
     }
 }
+
+namespace Welririx.Incident
+{
+    using Welririx.Core.Business;
+
+    /// <summary>An incident that an inspection may refer to (its key).</summary>
+    public interface IIncidentBase : IComponent
+    {
+        int IncidentKey { get; set; }
+    }
+
+    public interface IIncident : IIncidentBase
+    {
+    }
+}

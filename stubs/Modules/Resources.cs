@@ -21,3 +21,16 @@ namespace Welririx.Resources
     {
     }
 }
+
+namespace Welririx.Resources
+{
+    /// <summary>A budget number (part G writes the stand-in; part F calls its key).</summary>
+    public interface IBudgetNumberBase : IComponent
+    {
+        int BudgetNumberKey { get; set; }
+    }
+
+    public interface IBudgetNumber : IBudgetNumberBase
+    {
+    }
+}

@@ -31,5 +31,32 @@ namespace Welririx.AssetManagement.Roadway
         double DistanceToFeet { get; set; }
         double DistanceFromMeters { get; set; }
         double DistanceToMeters { get; set; }
+        IAsset Asset { get; set; }
+        int Inspection { get; set; }
+        DateTime InspectionDate { get; set; }
+        string InspectionCategory { get; set; }
+        IAssetInspectionIndex Index { get; set; }
+    }
+
+    /// <summary>A roadway service inspection over a stretch (feet and metres) with its observations.</summary>
+    public interface IRoadwayServiceInspection : IComponent
+    {
+        int InspectionNumber { get; set; }
+        double LinearFromFeet { get; set; }
+        double LinearFromMeters { get; set; }
+        double LinearToFeet { get; set; }
+        double LinearToMeters { get; set; }
+        IRWServiceInspectionObservationCollection Observations { get; }
+    }
+
+    /// <summary>An observation of a roadway service inspection, at a distance range.</summary>
+    public interface IRWServiceInspectionObservation : IComponent
+    {
+        double RelativeDistanceFrom { get; set; }
+        double RelativeDistanceTo { get; set; }
+    }
+
+    public interface IRWServiceInspectionObservationCollection : IComponentCollection
+    {
     }
 }

@@ -1,0 +1,10 @@
+-- The batch manager's tasks (stand-in): a task's Condition holds the XML options of its batch process.
+CREATE TABLE IF NOT EXISTS BATCHTASK (
+  TASKKEY INTEGER PRIMARY KEY,
+  DESCRIPTION VARCHAR(100),
+  CONDITION VARCHAR(4000),
+  ADDBY VARCHAR(30),
+  ADDDTTM DATETIME,
+  MODBY VARCHAR(30),
+  MODDTTM DATETIME
+);
