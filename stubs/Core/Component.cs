@@ -423,23 +423,31 @@ namespace Welririx.Core.Business
         protected virtual Result AddInternal()
         {
             ComponentStatus = ComponentProcessStatus.Adding;
-            var result = CheckAllRequired();
-            if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
-            if (!result.IsSuccess) { ComponentStatus = ComponentProcessStatus.None; return result; }
             var data = UnderlyingDataStore;
             var columns = Columns();
             var table = TableName;
+            // The new identity comes first (as the framework's key generator does), so that checks find the key set.
+            var generated = new List<string>();
+            foreach (var key in KeyColumnNames)
+            {
+                if (data.IsNull(key) && IsNumericColumn(key))
+                {
+                    var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
+                    long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
+                    SetStamp(key, next);
+                    generated.Add(key);
+                }
+            }
+            var result = CheckAllRequired();
+            if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
+            if (!result.IsSuccess)
+            {
+                foreach (var key in generated) { data.SetValue(key, NullDefault.For(data.ValueType(key))); data.SetNull(key); }
+                ComponentStatus = ComponentProcessStatus.None;
+                return result;
+            }
             try
             {
-                foreach (var key in KeyColumnNames)
-                {
-                    if (data.IsNull(key) && IsNumericColumn(key))
-                    {
-                        var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
-                        long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
-                        SetStamp(key, next);
-                    }
-                }
                 string user = UserInfo != null ? UserInfo.UserName : null;
                 DateTime now = ServerApplication.GetDateNow();
                 if (user != null) { SetStamp("ADDBY", user); SetStamp("MODBY", user); }

@@ -17,10 +17,25 @@ namespace Welririx.Core.Business
             return Result.Success;
         }
 
-        /// <summary>Reads the first row that matches the columns set on this component and the operatives WHERE.</summary>
+        /// <summary>Reads the first row that matches the operatives WHERE (alone: the values held now are replaced).</summary>
         public virtual Result Load(DBOperativeCollection where)
         {
-            return Load(null, where, null, false, false, null);
+            if (where == null || where.Count == 0) return Load();
+            _loadTried = true;
+            var values = new System.Collections.Generic.List<object>();
+            var sql = "SELECT * FROM " + TableName + " WHERE " + where.ToSql(ColumnOf, values) + " LIMIT 1";
+            ComponentStatus = ComponentProcessStatus.Loading;
+            try
+            {
+                var rows = Database.Query(sql, values.ToArray());
+                if (rows.Count == 0) return Result.NoDataFound;
+                Fill(rows[0]);
+                return Result.Success;
+            }
+            finally
+            {
+                ComponentStatus = ComponentProcessStatus.None;
+            }
         }
     }
 

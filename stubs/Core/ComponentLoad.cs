@@ -80,6 +80,7 @@ namespace Welririx.Core.Business
                 if (column != null) return column.Name;
             }
             if (UnderlyingDataStore.HasColumn(name)) return name;
+            if (parts.Length > 2 && schema != null) return ReferencedColumn(schema, parts);
             throw new ArgumentException("No column of " + TableName + " has the common ID " + field + ".");
         }
 
@@ -117,6 +118,7 @@ namespace Welririx.Core.Business
         /// <summary>A public property of that name, else the column of that name.</summary>
         public virtual object GetProperty(string name)
         {
+            if (name.Contains(".")) return GetPath(name);
             var p = FindProperty(name);
             if (p != null && p.CanRead) return p.GetValue(this);
             return GetDataValue(name);
@@ -125,6 +127,7 @@ namespace Welririx.Core.Business
         /// <summary>Sets a public property of that name (the value converted to its type), else the column of that name.</summary>
         public virtual Result SetProperty(string name, object value)
         {
+            if (name.Contains(".")) return SetPath(name, value);
             var p = FindProperty(name);
             if (p != null && p.CanWrite)
             {
