@@ -141,6 +141,8 @@ namespace Welririx.AssetManagement.Host
             {
                 if (parameters[p].ParameterType.IsByRef)
                     output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
+                else if (callArgs[p] is Component && method.IsStatic)
+                    output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
             }
             return result == null || result.IsSuccess ? 0 : 1;
         }

@@ -52,7 +52,12 @@ namespace Welririx.StandIns
         {
             var r = BeginTransaction("A_ServiceInspection");
             if (!r.IsSuccess) return r;
-            if (D.INSPKEY <= 1) { D.INSPKEY = 0; D.SetNull("INSPKEY"); }
+            if (D.INSPKEY <= 1)
+            {
+                // A new inspection number; 1 is the null record (the facade's default), so numbers start at 2.
+                var max = Welririx.Core.Data.Database.Scalar("SELECT MAX(INSPKEY) FROM " + Table);
+                Set("INSPKEY", Math.Max(2, (max == null || max is DBNull ? 0 : Convert.ToInt32(max)) + 1));
+            }
             r = AddInternal();
             if (r.IsSuccess)
             {
