@@ -50,11 +50,10 @@ namespace Welririx.AssetManagement
 				int iRecordCount = 0;
 				// Get the collection of inspections to recalculate
 				IComponentCollection Inspections;
-				// The result of GetInspectionsToRecalculate is overwritten here, and Inspections
-				// stays null when no inspection moniker exists for the asset type, so the count
-				// call that follows depends on a moniker being found.
+				// Inspections stays null when no inspection moniker exists for the asset type:
+				// then there is nothing to count.
 				r = GetInspectionsToRecalculate(out Inspections, iAssetType, StartDate, EndDate);
-				r = r + Inspections.GetDatabaseCount(ref iRecordCount);
+				if (Inspections != null) r = r + Inspections.GetDatabaseCount(ref iRecordCount);
 				AssetManagementConfig config = (AssetManagementConfig)ServerApplication.ConfigContext.GetConfig("AssetManagement");
 				// Only a count strictly above the configured maximum switches to a batch task;
 				// equal to the limit still runs inline.
@@ -97,7 +96,7 @@ namespace Welririx.AssetManagement
 						{
 							// The end is pushed to the last second of the day so the whole end day
 							// is included.
-							DateTime dtEnd = new DateTime(EndDate.Year, EndDate.Month, EndDate.Day, 23, 59, 59, 59);
+							DateTime dtEnd = new DateTime(EndDate.Year, EndDate.Month, EndDate.Day, 23, 59, 59, 999);
 							Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CompletedDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
 						}						
 						// Only completed inspections on unexpired assets that are not cancelled
@@ -140,9 +139,9 @@ namespace Welririx.AssetManagement
 				// Get the collection of inspections to recalculate
 				IComponentCollection Inspections = null;
 				r = GetInspectionsToRecalculate(out Inspections, iAssetType, StartDate, EndDate);
-				// No-data results are skipped so an empty range is a success with nothing
-				// recalculated.
-				if (r.IsSuccess && !r.IsNoDataFound)
+				// No-data results (and a type without an inspection table) are skipped so an
+				// empty range is a success with nothing recalculated.
+				if (r.IsSuccess && !r.IsNoDataFound && Inspections != null)
 				{
 					foreach (IComponent Insp in Inspections)
 					{

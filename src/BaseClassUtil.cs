@@ -20,28 +20,28 @@ namespace Welririx.AssetManagement
         public static string GetAssetInspectionTableMoniker(int assetType, string source)
         {
             IAssetType type = LoadAssetType(assetType);
-            return type == null ? null : type.InspectionComponentMoniker;
+            return type == null ? "" : type.InspectionComponentMoniker ?? "";
         }
 
         /// <summary>The moniker of the inspection-type component of the type, for an inspection source.</summary>
         public static string GetAssetInspectionTypeTableMoniker(int assetType, string source)
         {
             IAssetType type = LoadAssetType(assetType);
-            return type == null ? null : type.InspectionTypeComponentMoniker;
+            return type == null ? "" : type.InspectionTypeComponentMoniker ?? "";
         }
 
         /// <summary>The moniker of the inspection-type index component of the type, for an inspection source.</summary>
         public static string GetInspectionTypeIndexMoniker(int assetType, string source)
         {
             IAssetType type = LoadAssetType(assetType);
-            return type == null ? null : type.InspectionTypeIndexComponentMoniker;
+            return type == null ? "" : type.InspectionTypeIndexComponentMoniker ?? "";
         }
 
         /// <summary>The moniker of the index-history component of the type.</summary>
         public static string GetIndexHistoryTableMoniker(int assetType)
         {
             IAssetType type = LoadAssetType(assetType);
-            return type == null ? null : type.IndexHistoryComponentMoniker;
+            return type == null ? "" : type.IndexHistoryComponentMoniker ?? "";
         }
 
         /// <summary>The asset type of the code, loaded; null where there is none.</summary>

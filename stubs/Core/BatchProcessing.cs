@@ -88,8 +88,9 @@ namespace Welririx.Core.BatchProcessing
         public ITask Task { get; private set; }
 
         /// <summary>Starts the batch process MONIKER for the task TASKKEY, as the batch manager does.</summary>
-        public static Result Start(string moniker, int scheduleKey, int taskKey, Welririx.Core.AccessControl.IAccessUser user)
+        public static Result Start(string moniker, int scheduleKey, int taskKey)
         {
+            var user = Welririx.Core.Security.UserSecurityService.CurrentUser;
             var process = ServerApplication.NewComponent(moniker, user) as IBatchProcess;
             if (process == null)
                 return new Result(ResultCode.Component_ErrorNotFound, ResultSeverity.Error, "No batch process is named " + moniker + ".");

@@ -73,6 +73,8 @@ namespace Welririx.Core.Business
             var parts = field.Split('.');
             var name = parts.Length > 1 ? parts[1] : parts[0];
             var schema = Schema;
+            var referenced = parts.Length > 2 && schema != null ? ReferencedColumn(schema, parts) : null;
+            if (referenced != null) return referenced;
             if (schema != null)
             {
                 var column = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, name, StringComparison.OrdinalIgnoreCase))
@@ -80,7 +82,6 @@ namespace Welririx.Core.Business
                 if (column != null) return column.Name;
             }
             if (UnderlyingDataStore.HasColumn(name)) return name;
-            if (parts.Length > 2 && schema != null) return ReferencedColumn(schema, parts);
             throw new ArgumentException("No column of " + TableName + " has the common ID " + field + ".");
         }
 

@@ -44,15 +44,13 @@ namespace Welririx.Core.Business
             return column == null ? null : column.Name;
         }
 
-        /// <summary>Table.Reference.Field: the field of the row the reference column points at (a subquery on the referenced table).</summary>
+        /// <summary>Table.Reference.Field: the field of the row the reference column points at (a subquery on the referenced table); null where the reference is not known.</summary>
         private string ReferencedColumn(SchemaTable schema, string[] parts)
         {
             var fk = schema.Columns.FirstOrDefault(c => string.Equals(c.CommonID, parts[1], StringComparison.OrdinalIgnoreCase));
-            if (fk == null || string.IsNullOrEmpty(fk.FKeyAsCommonID))
-                throw new ArgumentException("No reference of " + TableName + " has the common ID " + parts[1] + ".");
-            var moniker = "Welririx." + fk.FKeyAsCommonID;
-            var target = ServerApplication.NewComponent(moniker, UserInfo) as Component;
-            if (target == null) throw new ArgumentException("No component is named " + moniker + ".");
+            if (fk == null || string.IsNullOrEmpty(fk.FKeyAsCommonID)) return null;
+            var target = ServerApplication.NewComponent("Welririx." + fk.FKeyAsCommonID, UserInfo) as Component;
+            if (target == null) return null;
             string field = target.ColumnOf(string.Join(".", new[] { parts[0] }.Concat(parts.Skip(2))));
             string key = string.IsNullOrEmpty(fk.FKeyColName) ? target.KeyColumnNames.First() : fk.FKeyColName;
             return "(SELECT r." + field + " FROM " + target.TableName + " r WHERE r." + key + " = " + TableName + "." + fk.Name + ")";
