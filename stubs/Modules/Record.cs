@@ -48,14 +48,6 @@ namespace Welririx.StandIns
             return Result.Success;
         }
 
-        /// <summary>A key of 1 or less is the null record: nothing to load.</summary>
-        protected override bool CanAutoLoad(string name)
-        {
-            var key = PrimaryKey;
-            if (key is int && (int)key <= 1) return false;
-            return base.CanAutoLoad(name);
-        }
-
         protected T Get<T>(string column)
         {
             if (CanAutoLoad(column)) LoadByKey();

@@ -34,6 +34,12 @@ namespace Welririx.StandIns
 
         public override void SetDefaultValues() { base.SetDefaultValues(); D.CANCELINSP = "N"; D.SetNotNull("CANCELINSP"); }
 
+        /// <summary>Inspection number 1 is the null record (the facade's default): nothing to load.</summary>
+        protected override bool CanAutoLoad(string name)
+        {
+            return D.INSPKEY > 1 && base.CanAutoLoad(name);
+        }
+
         public int InspectionNumber { get { return D.INSPKEY; } set { Set("INSPKEY", value); } }
         public IAsset Asset { get { return Ref<IAsset>("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey"); } set { SetRef("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey", value); } }
         public IComponent InspectionType { get { return Ref<IComponent>(TypeMoniker, "INSPTYPEKEY", "InspectionTypeKey"); } set { SetRef(TypeMoniker, "INSPTYPEKEY", "InspectionTypeKey", value); } }
