@@ -1,0 +1,210 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using System.Linq;
+using Xunit;
+
+namespace Welririx.AssetManagement.Tests
+{
+    /// <summary>Part F: asset inspections through the type facade, their condition indexes and the recalculation batch.</summary>
+    public class InspectionTests : TestDatabase
+    {
+        private const string M = "Welririx.AssetManagement.", Insp = M + "AssetInspection", Water = M + "Water.", Road = M + "Roadway.";
+        private const string Index = M + "AssetInspectionIndex", Recalc = M + "AssetInspectionIndexCollection";
+
+        /// <summary>Water meters 2 and 3, roadway 4; inspection types METER (indexes LEAK order 1, WEAR order 2), PAVE (every 100 ft), HDLPAVE.</summary>
+        private void Setup()
+        {
+            foreach (var k in new[] { "2", "3" }) Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#101", "ID=WM-" + k, "Add");
+            Ok(M + "Asset", "AssetKey=4", "AssetType=" + M + "AssetType#100", "ID=RD-4", "Add");
+            Ok(Water + "WaterMeterInspectionType", "InspectionType=METER", "Add");
+            Ok(Index, "InspectionIndex=WEAR", "AssetType=" + M + "AssetType#101", "CalculationOrder=2", "Add");
+            Ok(Index, "InspectionIndex=LEAK", "AssetType=" + M + "AssetType#101", "CalculationOrder=1", "Add");
+            Ok(Index, "InspectionIndex=OTHER", "AssetType=" + M + "AssetType#101", "CalculationOrder=3", "Add");
+            Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#1", "Add");
+            Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#2", "Add");
+            Ok(Road + "RoadwayInspectionType", "InspectionType=PAVE", "IndexSummaryType=FixedInterval", "FixedIntervalLengthFeet=100", "FixedIntervalLengthMeter=30.48", "Add");
+            Ok(Road + "RoadwayInspectionType", "InspectionType=HDLPAVE", "IndexSummaryType=HDL", "Add");
+            Ok(Index, "InspectionIndex=PCI", "AssetType=" + M + "AssetType#100", "CalculationOrder=1", "Add");
+            Ok(Road + "RoadwayInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#4", "Add");
+            Ok(Road + "RoadwayInspectionTypeIndex", "InspectionType=2", "Index=" + Index + "#4", "Add");
+        }
+
+        private string Ok(params string[] args)
+        {
+            var run = Host(args);
+            Assert.True(run.Code == 0, run.Output);
+            return run.Output;
+        }
+
+        /// <summary>Adds an inspection of ASSET through the facade and completes it at DONE; answers its inspection number.</summary>
+        private int Inspect(int asset, string type, string done, string more = "WaterMeterServiceInspection")
+        {
+            Ok(Insp, "Asset=" + M + "Asset#" + asset, "InspectionType=" + type, "Add", "null", "false");
+            int number = Convert.ToInt32(Database.Scalar("SELECT MAX(INSPKEY) FROM ASSETINSPECTION"));
+            if (done != null)
+                Ok(more.StartsWith("Road") ? Road + more : Water + more, "InspectionNumber=" + number, "CompletedDateTime=" + done, "Update");
+            return number;
+        }
+
+        private string Common(int number) { return Convert.ToString(Database.Scalar("SELECT COMMONKEY FROM ASSETINSPECTION WHERE INSPKEY = @p0", number)); }
+
+        private long History(string table, int number) { return Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM " + table + " WHERE INSPKEY = @p0", number)); }
+
+        [Fact]
+        public void TypeFacadeAddsTheTypeInspectionAndItsShadowAndLoadsBack()
+        {
+            Setup();
+            var added = Ok(Insp, "Asset=" + M + "Asset#2", "InspectionType=METER", "StartDateTime=2026-12-01", "Add", "null", "false");
+            Assert.Contains("COMMONKEY=1", added);
+            Assert.Contains("INSPKEY=2", added);
+            Assert.Equal(2L, Convert.ToInt64(Database.Scalar("SELECT COMPKEY FROM WMTRINSP WHERE INSPKEY = 2")));
+            Assert.Equal("S", Database.Scalar("SELECT SRC FROM ASSETINSPECTION WHERE COMMONKEY = 1"));
+            Assert.Contains("Returned: 1", Ok(Insp, "ServInspForAssetType=" + Water + "WaterMeterServiceInspection#2", "get_CommonInspectionKey"));
+            Assert.Contains("INSPTYPEKEY=1", Ok(Insp, "Asset=" + M + "Asset#3", "InspectionType=METER", "get_ServInspForAssetType"));
+        }
+
+        [Fact]
+        public void UnknownInspectionTypeThrowsAndWritesNothing()
+        {
+            Setup();
+            var run = Host(Insp, "Asset=" + M + "Asset#2", "InspectionType=NOSUCH", "Add", "null", "false");
+            Assert.Contains("ResultException", run.Output);
+            Assert.Equal(0, Count("WMTRINSP") + Count("ASSETINSPECTION"));
+        }
+
+        [Fact]
+        public void InspectionFromServiceRequestTakesAssetAndCommentsAndLinks()
+        {
+            Setup();
+            const string C = "Welririx.CRM.";
+            Ok(C + "RequestType", "InclAssetInInsp=true", "InclCommentsInInsp=true", "Add");
+            Ok(C + "ServiceRequest", "ServiceRequestNumber=1001", "RequestType=" + C + "RequestType#1", "Asset=" + M + "Asset#3", "Comments=Meter leaks", "Add");
+            Assert.Contains("COMPKEY=3", Ok(Insp, "Add", C + "ServiceRequest#1001", "true"));
+            Assert.Equal("Meter leaks", Database.Scalar("SELECT COMMENTS FROM WMTRINSP"));
+            Assert.Equal(1001L, Convert.ToInt64(Database.Scalar("SELECT SERVNO FROM AICUSTPROB WHERE ASSETINSPECTIONKEY = 1")));
+            Assert.Equal("Y", Database.Scalar("SELECT HASASSETINSP FROM REQUEST"));
+        }
+
+        [Fact]
+        public void RequestWithoutAssetTypeAnswersItsError()
+        {
+            Setup();
+            Ok("Welririx.CRM.RequestType", "InclAssetInInsp=false", "Add");
+            Ok("Welririx.CRM.ServiceRequest", "ServiceRequestNumber=1002", "RequestType=Welririx.CRM.RequestType#1", "Add");
+            var run = Host(Insp, "Add", "Welririx.CRM.ServiceRequest#1002", "true");
+            Assert.Contains("code=100 severity=Fatal", run.Output);
+            Assert.Equal(0, Count("ASSETINSPECTION") + Count("AICUSTPROB"));
+        }
+
+        [Fact]
+        public void IndexesAreWrittenInCalculationOrderOnceAndRemovedOnCancel()
+        {
+            Setup();
+            int n = Inspect(2, "METER", "2026-12-05");
+            string calc = "CalculateInspectionIndexes", arg = Water + "WaterMeterServiceInspection#" + n;
+            Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
+            var rows = Database.Query("SELECT INSPNDXKEY, INSPCAT FROM WMTRNDXHIST ORDER BY HISTKEY");
+            Assert.Equal(new object[] { 2L, 1L }, new[] { rows[0]["INSPNDXKEY"], rows[1]["INSPNDXKEY"] });
+            Assert.Equal("service", rows[0]["INSPCAT"]);
+            Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
+            Assert.Equal(2, History("WMTRNDXHIST", n));
+            Ok(Water + "WaterMeterServiceInspection", "InspectionNumber=" + n, "CancelInspection=Y", "Update");
+            Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
+            Assert.Equal(0, History("WMTRNDXHIST", n));
+        }
+
+        [Fact]
+        public void RoadwayIndexesAreSplitIntoStretchesBySummaryType()
+        {
+            Setup();
+            int n = Inspect(4, "PAVE", null);
+            Ok(Road + "RoadwayServiceInspection", "InspectionNumber=" + n, "LinearToFeet=250", "LinearToMeters=76.2", "CompletedDateTime=2026-12-06", "Update");
+            Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", "CalculateInspectionIndexes", Road + "RoadwayServiceInspection#" + n);
+            var ends = Database.Query("SELECT DISTTOFT FROM RDWYNDXHIST ORDER BY HISTKEY").Select(r => Convert.ToDouble(r["DISTTOFT"])).ToArray();
+            Assert.Equal(new[] { 100.0, 200.0, 250.0 }, ends);
+
+            int h = Inspect(4, "HDLPAVE", null);
+            Ok(Road + "RoadwayServiceInspection", "InspectionNumber=" + h, "LinearToFeet=500", "LinearToMeters=152.4", "CompletedDateTime=2026-12-07", "Update");
+            foreach (var d in new[] { "100 200", "150 300" })
+                Ok(Road + "RWServiceInspectionObservation", "InspectionKey=" + Road + "RoadwayServiceInspection#" + h,
+                    "RelativeDistanceFrom=" + d.Split(' ')[0], "RelativeDistanceTo=" + d.Split(' ')[1], "Add");
+            Ok(Insp, "CommonInspectionKey=" + Common(h), "LoadByKey", "+", "CalculateInspectionIndexes", Road + "RoadwayServiceInspection#" + h);
+            Assert.Equal(5, History("RDWYNDXHIST", h));
+            Assert.Equal(45.72, Convert.ToDouble(Database.Scalar("SELECT DISTTOM FROM RDWYNDXHIST WHERE INSPKEY = @p0 AND DISTFROMFT = 100", h)), 6);
+        }
+
+        [Fact]
+        public void BatchRecalculatesTheTaskRangeIncludingTheWholeEndDay()
+        {
+            Setup();
+            int early = Inspect(2, "METER", "2026-12-05"), late = Inspect(3, "METER", "2026-12-20T23:59:59.5"), open = Inspect(2, "METER", null);
+            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
+            Inspect(3, "METER", "2026-12-21");
+            Assert.Contains("UseBatchTask = True", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "102", "2026-12-01", "2026-12-31"));
+
+            Ok("Welririx.Core.BatchProcessing.Task", "Condition=<RecalculateIndexesBatchConfig><AssetType>101</AssetType>"
+               + "<StartDate>2026-12-10T00:00:00</StartDate><EndDate>2026-12-20T00:00:00</EndDate></RecalculateIndexesBatchConfig>", "Add");
+            Ok("Welririx.Core.BatchProcessing.BatchTaskRun", "Start", Recalc, "1", "1");
+            Assert.Equal(0, Count("WMTRNDXHIST"));
+            Ok("Welririx.Core.BatchProcessing.BatchTaskRun", "Start", Recalc, "2", "1");
+            Assert.Equal(2, History("WMTRNDXHIST", late));
+            Assert.Equal(2, Count("WMTRNDXHIST"));
+            Ok(Recalc, "RecalculateIndexes", "101", "2026-12-01", "2026-12-31");
+            Assert.Equal(6, Count("WMTRNDXHIST"));
+            Assert.Equal(0, History("WMTRNDXHIST", open));
+        }
+
+        [Fact]
+        public void ObservationDistancesFlipFromTheEndAndReportOutOfRange()
+        {
+            Setup();
+            int h = Inspect(4, "HDLPAVE", null);
+            Ok(Road + "RoadwayServiceInspection", "InspectionNumber=" + h, "AssetLength=500", "Update");
+            string obs = Road + "RWServiceInspectionObservation", insp = "InspectionKey=" + Road + "RoadwayServiceInspection#" + h;
+            Ok(obs, insp, "RelativeDistanceFrom=150", "RelativeDistanceTo=300", "MeasuredFrom=E", "Add");
+            Ok(obs, insp, "RelativeDistanceFrom=100", "RelativeDistanceTo=600", "MeasuredFrom=E", "Add");
+            var flipped = Ok(M + "AssetInspectionCommon", "ValidateAndCalculateObservationDistances", obs + "#1");
+            Assert.Contains("STARTDIST=200 DISTTO=350", flipped);
+            var outside = Ok(M + "AssetInspectionCommon", "ValidateAndCalculateObservationDistances", obs + "#2");
+            Assert.Contains("Observation cannot be outside of the Surveyed Length", outside);
+            Assert.Contains("STARTDIST=100 DISTTO=600", outside);
+        }
+
+        [Fact]
+        public void LinksSetAndClearTheRequestFlagLogsAndAttachmentsCheckTheirCodes()
+        {
+            Setup();
+            int a = Inspect(2, "METER", null), b = Inspect(3, "METER", null);
+            Ok("Welririx.CRM.ServiceRequest", "ServiceRequestNumber=1001", "Add");
+            string link = M + "AssetInspectionServiceRequest", sr = "ServiceRequest=Welririx.CRM.ServiceRequest#1001";
+            Ok(link, sr, "AssetInspection=" + Insp + "#" + Common(a), "Add");
+            Ok(link, sr, "AssetInspection=" + Insp + "#" + Common(b), "Add");
+            Assert.Equal("Y", Database.Scalar("SELECT HASASSETINSP FROM REQUEST"));
+            Ok(link, "AssetInspectionServiceRequestKey=1", "LoadByKey", "+", "Delete");
+            Assert.Equal("Y", Database.Scalar("SELECT HASASSETINSP FROM REQUEST"));
+            Ok(link, "AssetInspectionServiceRequestKey=2", "LoadByKey", "+", "Delete");
+            Assert.Equal("N", Database.Scalar("SELECT HASASSETINSP FROM REQUEST"));
+
+            Ok(M + "AssetInspectionLogType", "Code=CALL", "Add");
+            Ok(M + "AssetInspectionLog", "AssetInspNum=" + Insp + "#1", "LogType=" + M + "AssetInspectionLogType#CALL", "Comments=Called", "Add");
+            Assert.Equal(1, Host(M + "AssetInspectionLog", "AssetInspNum=" + Insp + "#1", "LogType=" + M + "AssetInspectionLogType#VISIT", "Add").Code);
+            Assert.Contains("1 member(s)", Ok(M + "AssetInspectionLogCollection", "AssetInspNum=1", "Load"));
+
+            Ok("Welririx.Core.Attachments.Attachment", "FileName=photo.jpg", "Add");
+            Ok(M + "InspectionAttachment", "Attachment=Welririx.Core.Attachments.Attachment#1", "Inspection=1", "Add");
+            Assert.Equal(1, Host(M + "InspectionAttachment", "Attachment=Welririx.Core.Attachments.Attachment#9", "Inspection=1", "Add").Code);
+            Assert.Contains("1 member(s)", Ok(M + "InspectionAttachmentCollection", "Inspection=1", "Load"));
+        }
+
+        [Fact]
+        public void GisLabelNamesTheAssetTypeAndInspectionNumber()
+        {
+            Setup();
+            int n = Inspect(2, "METER", null);
+            Assert.Contains("Returned: \"Water Meter Inspection: " + n + "\"", Ok(Insp, "CommonInspectionKey=1", "LoadByKey", "+", "GISToString", "GISLabelTwoLine"));
+            Assert.Contains("Returned: \"\"", Ok(Insp, "CommonInspectionKey=1", "LoadByKey", "+", "GISToString", "GISIcon"));
+        }
+    }
+}
