@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement
     /// be serialized.
     /// </summary>
     [Serializable]
-    public class AssetInspectionCollection : AssetInspectionCollectionBase
+    public class AssetInspectionCollection : AssetInspectionCollectionBase, IAssetInspectionCollection
     {
         #region Constructors
 

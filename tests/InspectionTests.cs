@@ -65,6 +65,17 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AssetAndAssetTypeReachTheirInspectionCollection()
+        {
+            var asset = New<Asset>(M + "Asset");
+            asset.AssetKey = 2;
+            Assert.Equal(2, asset.AssetInspections.Asset);
+            var type = New<AssetType>(M + "AssetType");
+            type.AssetType = 101;
+            Assert.Equal(101, ((IAssetInspectionCollectionBase)type.AssetInspections).AssetType);
+        }
+
+        [Fact]
         public void UnknownInspectionTypeThrowsAndWritesNothing()
         {
             Setup();
