@@ -98,6 +98,18 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void RequestTypeChoosesTheInspectionType()
+        {
+            Setup();
+            const string C = "Welririx.CRM.";
+            Ok(Water + "WaterMeterInspectionType", "InspectionType=LEAKCHK", "Add");
+            Ok(C + "RequestType", "InclAssetInInsp=true", "AssetInspType=2", "Add");
+            Ok(C + "ServiceRequest", "ServiceRequestNumber=1003", "RequestType=" + C + "RequestType#1", "Asset=" + M + "Asset#2", "Add");
+            Assert.Contains("INSPTYPE=\"LEAKCHK\"", Ok(Insp, "Add", C + "ServiceRequest#1003", "true"));
+            Assert.Equal(2L, Convert.ToInt64(Database.Scalar("SELECT INSPTYPEKEY FROM WMTRINSP")));
+        }
+
+        [Fact]
         public void RequestWithoutAssetTypeAnswersItsError()
         {
             Setup();

@@ -53,6 +53,13 @@ namespace Welririx.StandIns
         public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
         public string CancelInspection { get { return Get<string>("CANCELINSP"); } set { Set("CANCELINSP", value); } }
 
+        /// <summary>Takes over the keys of the cached asset and inspection type, where a caller changed them (loaded another row).</summary>
+        private void SyncReferences()
+        {
+            var asset = Asset;
+            var type = InspectionType;
+        }
+
         /// <summary>Adds the inspection (a new inspection number where it has none) and its shadow record, in one transaction.</summary>
         public override Result Add()
         {
@@ -64,6 +71,7 @@ namespace Welririx.StandIns
                 var max = Welririx.Core.Data.Database.Scalar("SELECT MAX(INSPKEY) FROM " + Table);
                 Set("INSPKEY", Math.Max(2, (max == null || max is DBNull ? 0 : Convert.ToInt32(max)) + 1));
             }
+            SyncReferences();
             r = AddInternal();
             if (r.IsSuccess)
             {
@@ -87,6 +95,7 @@ namespace Welririx.StandIns
         {
             var r = BeginTransaction("U_ServiceInspection");
             if (!r.IsSuccess) return r;
+            SyncReferences();
             r = UpdateInternal();
             if (r.IsSuccess)
             {
