@@ -56,8 +56,12 @@ namespace Welririx.StandIns
         /// <summary>Takes over the keys of the cached asset and inspection type, where a caller changed them (loaded another row).</summary>
         private void SyncReferences()
         {
-            var asset = Asset;
-            var type = InspectionType;
+            foreach (var r in new[] { new[] { "Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey" }, new[] { TypeMoniker, "INSPTYPEKEY", "InspectionTypeKey" } })
+            {
+                IComponent child = null;
+                GetChild(r[0], r[1], ref child, false);
+                if (child != null) SetDataValue(r[1], child.GetProperty(r[2]));
+            }
         }
 
         /// <summary>Adds the inspection (a new inspection number where it has none) and its shadow record, in one transaction.</summary>
@@ -95,7 +99,6 @@ namespace Welririx.StandIns
         {
             var r = BeginTransaction("U_ServiceInspection");
             if (!r.IsSuccess) return r;
-            SyncReferences();
             r = UpdateInternal();
             if (r.IsSuccess)
             {
