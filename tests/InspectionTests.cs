@@ -167,11 +167,11 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("UseBatchTask = True", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
             Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "102", "2026-12-01", "2026-12-31"));
 
-            Ok("Welririx.Core.BatchProcessing.Task", "Condition=<RecalculateIndexesBatchConfig><AssetType>101</AssetType>"
+            const string B = "Welririx.Core.BatchProcessing.";
+            Ok(B + "Task", "TaskKey=2", "ClassName=" + Recalc, "Condition=<RecalculateIndexesBatchConfig><AssetType>101</AssetType>"
                + "<StartDate>2026-12-10T00:00:00</StartDate><EndDate>2026-12-20T00:00:00</EndDate></RecalculateIndexesBatchConfig>", "Add");
-            Ok("Welririx.Core.BatchProcessing.BatchTaskRun", "Start", Recalc, "1", "1");
-            Assert.Equal(0, Count("WMTRNDXHIST"));
-            Ok("Welririx.Core.BatchProcessing.BatchTaskRun", "Start", Recalc, "2", "1");
+            Ok(B + "Schedule", "ScheduleKey=2", "TaskKey=2", "Add");
+            Ok(B + "BatchManager", "RunSchedule", "2");
             Assert.Equal(2, History("WMTRNDXHIST", late));
             Assert.Equal(2, Count("WMTRNDXHIST"));
             Ok(Recalc, "RecalculateIndexes", "101", "2026-12-01", "2026-12-31");

@@ -119,7 +119,13 @@ namespace Welririx.Core.Business
         /// <summary>A public property of that name, else the column of that name.</summary>
         public virtual object GetProperty(string name)
         {
-            if (name.Contains(".")) return GetPath(name);
+            // A path "Child.Property" reads the property of the child component that the property Child holds.
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                var child = GetProperty(name.Substring(0, dot)) as IComponent;
+                return child == null ? null : child.GetProperty(name.Substring(dot + 1));
+            }
             var p = FindProperty(name);
             if (p != null && p.CanRead) return p.GetValue(this);
             return GetDataValue(name);
@@ -128,7 +134,16 @@ namespace Welririx.Core.Business
         /// <summary>Sets a public property of that name (the value converted to its type), else the column of that name.</summary>
         public virtual Result SetProperty(string name, object value)
         {
-            if (name.Contains(".")) return SetPath(name, value);
+            // A path "Child.Property" sets the property of the child component that the property Child holds.
+            int dot = name.IndexOf('.');
+            if (dot > 0)
+            {
+                var child = GetProperty(name.Substring(0, dot)) as IComponent;
+                if (child == null)
+                    return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
+                        LoadLocalString("Component_ErrorUnknownColumn", name));
+                return child.SetProperty(name.Substring(dot + 1), value);
+            }
             var p = FindProperty(name);
             if (p != null && p.CanWrite)
             {

@@ -38,7 +38,7 @@ namespace Welririx.StandIns
                         var type = f.FieldType;
                         var c = new SchemaColumn { Name = p[0], CommonID = p[1], ParentObject = t,
                             DataType = type == typeof(int) ? "I" : type == typeof(double) ? "F" : type == typeof(DateTime) ? "T" : "V" };
-                        if (p.Length > 2) c.FKeyAsCommonID = p[2];
+                        if (p.Length > 2) { c.FKeyAsCommonID = p[2]; c.FKeyColName = p[0]; }
                         t.Columns.Add(p[0], c);
                     }
                     t.PrimaryKeyColl.Add(ColumnList.Split(':')[0].Trim());
@@ -46,6 +46,29 @@ namespace Welririx.StandIns
                 }
             }
             return Result.Success;
+        }
+
+        /// <summary>A path through a reference whose module is not in the build ("GroupInspection.GroupInspectionKey") reads its key column.</summary>
+        public override object GetProperty(string name)
+        {
+            string column = PathKeyColumn(name);
+            return column != null ? GetDataValue(column) : base.GetProperty(name);
+        }
+
+        /// <summary>A path through a reference whose module is not in the build sets its key column.</summary>
+        public override Result SetProperty(string name, object value)
+        {
+            string column = PathKeyColumn(name);
+            return column != null ? SetDataValue(column, value) : base.SetProperty(name, value);
+        }
+
+        private string PathKeyColumn(string path)
+        {
+            int dot = path.IndexOf('.');
+            if (dot <= 0 || base.GetProperty(path.Substring(0, dot)) is IComponent) return null;
+            var schema = Schema;
+            var column = schema == null ? null : System.Linq.Enumerable.FirstOrDefault(schema.Columns, c => c.CommonID == path.Substring(0, dot));
+            return column == null ? null : column.Name;
         }
 
         protected T Get<T>(string column)
