@@ -80,8 +80,12 @@ namespace Welririx.AssetManagement.Tests
             report.GroupKey = 2;
             double[,] data = null;
             string[] labels = null;
+            // The report reads the type's index PCI and its history: water meters (101) have both; meter M1 is asset 5.
+            Assert.Equal(0, Host(M + "AssetInspectionIndex", "InspectionIndex=PCI", "AssetType=" + M + "AssetType#101", "Add").Code);
+            Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#101", "ID=M1", "AddAsset").Code);
             Assert.True(report.GetPresentConditionReportData(null, null, "", 101, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
-            Assert.False(report.GetPresentConditionReportData(null, null, "", 102, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
+            Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#5", "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=16", "Add").Code);
+            Assert.False(report.GetPresentConditionReportData(null, null, "", 101, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
         }
 
         [Fact]

@@ -21,13 +21,13 @@ namespace Welririx.AssetManagement.Tests
             Ok(Index, "InspectionIndex=WEAR", "AssetType=" + M + "AssetType#101", "CalculationOrder=2", "Add");
             Ok(Index, "InspectionIndex=LEAK", "AssetType=" + M + "AssetType#101", "CalculationOrder=1", "Add");
             Ok(Index, "InspectionIndex=OTHER", "AssetType=" + M + "AssetType#101", "CalculationOrder=3", "Add");
-            Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#1", "Add");
             Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#2", "Add");
+            Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#3", "Add");
             Ok(Road + "RoadwayInspectionType", "InspectionType=PAVE", "IndexSummaryType=FixedInterval", "FixedIntervalLengthFeet=100", "FixedIntervalLengthMeter=30.48", "Add");
             Ok(Road + "RoadwayInspectionType", "InspectionType=HDLPAVE", "IndexSummaryType=HDL", "Add");
             Ok(Index, "InspectionIndex=PCI", "AssetType=" + M + "AssetType#100", "CalculationOrder=1", "Add");
-            Ok(Road + "RoadwayInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#4", "Add");
-            Ok(Road + "RoadwayInspectionTypeIndex", "InspectionType=2", "Index=" + Index + "#4", "Add");
+            Ok(Road + "RoadwayInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#5", "Add");
+            Ok(Road + "RoadwayInspectionTypeIndex", "InspectionType=2", "Index=" + Index + "#5", "Add");
         }
 
         private string Ok(params string[] args)
@@ -56,11 +56,11 @@ namespace Welririx.AssetManagement.Tests
         {
             Setup();
             var added = Ok(Insp, "Asset=" + M + "Asset#2", "InspectionType=METER", "StartDateTime=2026-12-01", "Add", "null", "false");
-            Assert.Contains("COMMONKEY=1", added);
+            Assert.Contains("COMMONKEY=2", added);
             Assert.Contains("INSPKEY=2", added);
             Assert.Equal(2L, Convert.ToInt64(Database.Scalar("SELECT COMPKEY FROM WMTRINSP WHERE INSPKEY = 2")));
-            Assert.Equal("S", Database.Scalar("SELECT SRC FROM ASSETINSPECTION WHERE COMMONKEY = 1"));
-            Assert.Contains("Returned: 1", Ok(Insp, "ServInspForAssetType=" + Water + "WaterMeterServiceInspection#2", "get_CommonInspectionKey"));
+            Assert.Equal("S", Database.Scalar("SELECT SRC FROM ASSETINSPECTION WHERE COMMONKEY = 2"));
+            Assert.Contains("Returned: 2", Ok(Insp, "ServInspForAssetType=" + Water + "WaterMeterServiceInspection#2", "get_CommonInspectionKey"));
             Assert.Contains("INSPTYPEKEY=1", Ok(Insp, "Asset=" + M + "Asset#3", "InspectionType=METER", "get_ServInspForAssetType"));
         }
 
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Tests
             Ok(C + "ServiceRequest", "ServiceRequestNumber=1001", "RequestType=" + C + "RequestType#1", "Asset=" + M + "Asset#3", "Comments=Meter leaks", "Add");
             Assert.Contains("COMPKEY=3", Ok(Insp, "Add", C + "ServiceRequest#1001", "true"));
             Assert.Equal("Meter leaks", Database.Scalar("SELECT COMMENTS FROM WMTRINSP"));
-            Assert.Equal(1001L, Convert.ToInt64(Database.Scalar("SELECT SERVNO FROM AICUSTPROB WHERE ASSETINSPECTIONKEY = 1")));
+            Assert.Equal(1001L, Convert.ToInt64(Database.Scalar("SELECT SERVNO FROM AICUSTPROB WHERE ASSETINSPECTIONKEY = 2")));
             Assert.Equal("Y", Database.Scalar("SELECT HASASSETINSP FROM REQUEST"));
         }
 
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Tests
             string calc = "CalculateInspectionIndexes", arg = Water + "WaterMeterServiceInspection#" + n;
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
             var rows = Database.Query("SELECT INSPNDXKEY, INSPCAT FROM WMTRNDXHIST ORDER BY HISTKEY");
-            Assert.Equal(new object[] { 2L, 1L }, new[] { rows[0]["INSPNDXKEY"], rows[1]["INSPNDXKEY"] });
+            Assert.Equal(new object[] { 3L, 2L }, new[] { rows[0]["INSPNDXKEY"], rows[1]["INSPNDXKEY"] });
             Assert.Equal("service", rows[0]["INSPCAT"]);
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
             Assert.Equal(2, History("WMTRNDXHIST", n));
@@ -211,14 +211,14 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal("N", Database.Scalar("SELECT HASASSETINSP FROM REQUEST"));
 
             Ok(M + "AssetInspectionLogType", "Code=CALL", "Add");
-            Ok(M + "AssetInspectionLog", "AssetInspNum=" + Insp + "#1", "LogType=" + M + "AssetInspectionLogType#CALL", "Comments=Called", "Add");
-            Assert.Equal(1, Host(M + "AssetInspectionLog", "AssetInspNum=" + Insp + "#1", "LogType=" + M + "AssetInspectionLogType#VISIT", "Add").Code);
-            Assert.Contains("1 member(s)", Ok(M + "AssetInspectionLogCollection", "AssetInspNum=1", "Load"));
+            Ok(M + "AssetInspectionLog", "AssetInspNum=" + Insp + "#2", "LogType=" + M + "AssetInspectionLogType#CALL", "Comments=Called", "Add");
+            Assert.Equal(1, Host(M + "AssetInspectionLog", "AssetInspNum=" + Insp + "#2", "LogType=" + M + "AssetInspectionLogType#VISIT", "Add").Code);
+            Assert.Contains("1 member(s)", Ok(M + "AssetInspectionLogCollection", "AssetInspNum=2", "Load"));
 
             Ok("Welririx.Core.Attachments.Attachment", "FileName=photo.jpg", "Add");
-            Ok(M + "InspectionAttachment", "Attachment=Welririx.Core.Attachments.Attachment#1", "Inspection=1", "Add");
-            Assert.Equal(1, Host(M + "InspectionAttachment", "Attachment=Welririx.Core.Attachments.Attachment#9", "Inspection=1", "Add").Code);
-            Assert.Contains("1 member(s)", Ok(M + "InspectionAttachmentCollection", "Inspection=1", "Load"));
+            Ok(M + "InspectionAttachment", "Attachment=Welririx.Core.Attachments.Attachment#1", "Inspection=2", "Add");
+            Assert.Equal(1, Host(M + "InspectionAttachment", "Attachment=Welririx.Core.Attachments.Attachment#9", "Inspection=2", "Add").Code);
+            Assert.Contains("1 member(s)", Ok(M + "InspectionAttachmentCollection", "Inspection=2", "Load"));
         }
 
         [Fact]
@@ -226,8 +226,8 @@ namespace Welririx.AssetManagement.Tests
         {
             Setup();
             int n = Inspect(2, "METER", null);
-            Assert.Contains("Returned: \"Water Meter Inspection: " + n + "\"", Ok(Insp, "CommonInspectionKey=1", "LoadByKey", "+", "GISToString", "GISLabelTwoLine"));
-            Assert.Contains("Returned: \"\"", Ok(Insp, "CommonInspectionKey=1", "LoadByKey", "+", "GISToString", "GISIcon"));
+            Assert.Contains("Returned: \"Water Meter Inspection: " + n + "\"", Ok(Insp, "CommonInspectionKey=2", "LoadByKey", "+", "GISToString", "GISLabelTwoLine"));
+            Assert.Contains("Returned: \"\"", Ok(Insp, "CommonInspectionKey=2", "LoadByKey", "+", "GISToString", "GISIcon"));
         }
     }
 }
