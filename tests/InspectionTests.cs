@@ -121,6 +121,35 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void DeleteRemovesTheSevenKindsOfCostWithTheInspectionOrNothing()
+        {
+            Setup();
+            int a = Inspect(2, "METER", null), b = Inspect(3, "METER", null);
+            const string R = "Welririx.Resources.";
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            foreach (var code in new[] { "ROADS", "FLEET" }) Ok(R + "BudgetNumber", "Code=" + code, "EffectiveDate=2026-01-01", "Add");
+            Ok(R + "AccountingPeriod", "FiscalYear=2026", "Period=12", "StartDate=2026-12-01", "EndDate=2026-12-31", "Add");
+            Ok(R + "JobClass", "Code=MECH", "HourlyRate=30", "Add");
+            string[] kinds = { "Contractor Usage=2", "ExtraItem QuantityUsed=2", "Labor JOBCLASS=MECH", "FleetEquipment QuantityUsed=2",
+                               "PlantEquipment QuantityUsed=2", "Tool QuantityUsed=2", "Vehicle QuantityUsed=2" };
+            foreach (var n in new[] { a, b })
+                foreach (var kind in kinds)
+                    Ok(Insp + kind.Split(' ')[0] + "Cost", "COMPTYPE=101", "InspectionKey=" + n, "InspectionType=1", "Source=S", "ChargeDateTime=2026-12-10T08:00",
+                       "Rate=10", kind.Split(' ')[1], "DSTBGTKEY=2", "SRCBGTKEY=3", "Add");
+            string load = "CommonInspectionKey=" + Common(a);
+            var costs = Ok(new[] { Insp, load, "LoadByKey" }.Concat(kinds.SelectMany(k => new[] { "+", "get_" + k.Split(' ')[0] + "Costs" })).ToArray());
+            Assert.Equal(7, costs.Split("Returned: 1 member(s)").Length - 1);
+            Func<long> rows = () => "CONT XTRA LABR FEQ PEQ TOOL VEH".Split(' ').Sum(t => Count("INSPCOST" + t));
+            Ok(Insp, load, "LoadByKey", "+", "Delete");
+            Assert.Equal(7L, rows());
+            Assert.Equal("", Common(a));
+            Ok(R + "AccountingPeriod", "FiscalYear=2026", "Period=12", "LoadByKey", "+", "Delete");
+            Assert.Contains("No accounting period holds 2026-12-13", Host(Insp, "CommonInspectionKey=" + Common(b), "LoadByKey", "+", "Delete").Output);
+            Assert.Equal(7L, rows());
+            Assert.NotEqual("", Common(b));
+        }
+
+        [Fact]
         public void IndexesAreWrittenInCalculationOrderOnceAndRemovedOnCancel()
         {
             Setup();

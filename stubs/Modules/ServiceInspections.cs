@@ -131,6 +131,9 @@ namespace Welririx.StandIns
     [Serializable]
     public abstract class ServiceInspectionType<TData> : Record<TData> where TData : InspectionTypeData<TData>, new()
     {
+        /// <summary>Its ID is the type code (LoadByID reads by INSPTYPE).</summary>
+        protected ServiceInspectionType() { IDColumns.Add(new Welririx.Core.Data.DBRef(Table, "INSPTYPE")); }
+
         protected override string ColumnList
         {
             get { return "INSPTYPEKEY:InspectionTypeKey INSPTYPE:InspectionType DESCRIPT:Description INDEXSUMMARYTYPE:IndexSummaryType "
