@@ -195,7 +195,6 @@ namespace Welririx.AssetManagement.Tests
             Has("UsageArea is invalid", M + "UsageAreaHistory", "Asset=" + M + "Asset#3", "UsageArea=" + M + "Asset#55", "Add");
             Ok("Welririx.Property.Parcel", "ParcelKey=20", "ParcelID=P-20", "Add");
             Ok(M + "UsageAreaParcel", "AssetParcelKey=2", "Asset=" + M + "Asset#3", "Parcel=Welririx.Property.Parcel#20", "Add");
-            Has("AssetParcelKey of UsageAreaParcel is required", M + "UsageAreaParcel", "Asset=" + M + "Asset#3", "Parcel=Welririx.Property.Parcel#20", "Add");
             Ok(M + "UsageAreaParcel", "AssetParcelKey=2", "Delete");
             Ok(Lh, "LocationKey=3", "Comments=Replaced WM-2", "Update");
             Has("Asset is invalid", Lh, "Asset=" + M + "Asset#99", Addr + "10", "Position=1", "Add");

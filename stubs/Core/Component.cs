@@ -199,6 +199,10 @@ namespace Welririx.Core.Business
         bool IsEffective { get; }
         IAccessUser UserInfo { get; set; }
         IComponentData UnderlyingDataStore { get; }
+        string MonikerName { get; }
+        IComponent Parent { get; set; }
+        Result Clear();
+        Result ClearAgencyChildren();
     }
 
     /// <summary>Read-only state of a component.</summary>
@@ -426,26 +430,34 @@ namespace Welririx.Core.Business
         protected virtual Result AddInternal()
         {
             ComponentStatus = ComponentProcessStatus.Adding;
-            var result = CheckAllRequired();
-            if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
-            if (!result.IsSuccess) { ComponentStatus = ComponentProcessStatus.None; return result; }
             var data = UnderlyingDataStore;
             var columns = Columns();
             var table = TableName;
+            // The new identity comes first (as the framework's key generator does), so that checks find the key set.
+            var generated = new List<string>();
+            foreach (var key in KeyColumnNames)
+            {
+                // A single numeric key at the null record's key (1) is no key yet either: that row is the null record.
+                if (IsNumericColumn(key) && (!data.IsSet(key) || (KeyColumnNames.Count == 1 && Convert.ToInt64(data.GetValue(key)) == 1)))
+                {
+                    var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
+                    long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
+                    // Key 1 of a table with a null record is that record's.
+                    if (next == 1 && Schema != null && Schema.HasNullRec) next = 2;
+                    SetStamp(key, next, true);
+                    generated.Add(key);
+                }
+            }
+            var result = CheckAllRequired();
+            if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
+            if (!result.IsSuccess)
+            {
+                foreach (var key in generated) { data.SetValue(key, NullDefault.For(data.ValueType(key))); data.SetNull(key); }
+                ComponentStatus = ComponentProcessStatus.None;
+                return result;
+            }
             try
             {
-                foreach (var key in KeyColumnNames)
-                {
-                    // A single numeric key at the null record's key (1) is no key yet either: that row is the null record.
-                    if (IsNumericColumn(key) && (!data.IsSet(key) || (KeyColumnNames.Count == 1 && Convert.ToInt64(data.GetValue(key)) == 1)))
-                    {
-                        var max = Database.Scalar("SELECT MAX(" + key + ") FROM " + table);
-                        long next = (max == null || max is DBNull ? 0 : Convert.ToInt64(max)) + 1;
-                        // Key 1 of a table with a null record is that record's.
-                        if (next == 1 && Schema != null && Schema.HasNullRec) next = 2;
-                        SetStamp(key, next, true);
-                    }
-                }
                 string user = UserInfo != null ? UserInfo.UserName : null;
                 DateTime now = ServerApplication.GetDateNow();
                 if (user != null) { SetStamp("ADDBY", user); SetStamp("MODBY", user); }

@@ -26,15 +26,3 @@ namespace Welririx.Core.Business
         }
     }
 }
-
-namespace Welririx.Core.Business
-{
-    public abstract partial class Component
-    {
-        /// <summary>Reads the first row that matches the columns set on this component and WHERE.</summary>
-        public Result Load(Welririx.Core.Data.DBOperativeCollection where)
-        {
-            return Load(null, where, null, false, false, null);
-        }
-    }
-}
