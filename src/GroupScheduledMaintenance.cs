@@ -457,13 +457,13 @@ namespace Welririx.AssetManagement
             double dblTotalEstCost = 0;
 
             // Set Planned Quantity
-            if (this.Activity.AverageProductionPerWorkOrder == 0)
+            if (sched.Activity.AverageProductionPerWorkOrder == 0)
             {
                 newWorkOrder.PlannedQuantity = 1;
             }
             else
             {
-                newWorkOrder.PlannedQuantity = this.Activity.AverageProductionPerWorkOrder;
+                newWorkOrder.PlannedQuantity = sched.Activity.AverageProductionPerWorkOrder;
             }
 
             newWorkOrder.UnitOfMeasure = sched.Activity.AverageDailyProductionUnit;

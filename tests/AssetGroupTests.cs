@@ -92,5 +92,30 @@ namespace Welririx.AssetManagement.Tests
             var usage = Host(M + "AssetGroup", "GetAssetUsage", "102", "2", "+", "GetAssetUsage", "102", "9", "+", "GetAssetUsage", "41", "2").Output;
             Assert.StartsWith(string.Join(Environment.NewLine, "Returned: 1200.5", "Returned: 0", "Returned: 0"), usage);
         }
+
+        [Fact]
+        public void DeleteDetachesWhatTheGroupsSchedulesMade()
+        {
+            const string W = "Welririx.WorkManagement.";
+            Host(M + "AssetGroup", "AssetGroupID=G", "Add");
+            Host(M + "AssetGroup", "AssetGroupID=H", "Add");
+            Host(W + "ActivityDefinition", "ActivityCode=PM", "Add");
+            foreach (int group in new[] { 2, 3 })
+                Assert.Equal(0, Host(M + "GroupScheduledMaintenance", "Activity=" + W + "ActivityDefinition#2", "AssetGroup=" + M + "AssetGroup#" + group,
+                    "TimeInterval=1", "IntervalUnitOfMeasure=Day", "Add").Code);
+            Host(W + "WorkOrder", "GRPSCHEDKEY=2", "Add");
+            Host(W + "WorkOrder", "GRPSCHEDKEY=3", "Add");
+            Host(M + "Sewer.SewerMeterInspectionType", "InspectionTypeKey=2", "InspectionType=ANNUAL", "Add");
+            Assert.Equal(0, Host(M + "GroupInspectionSchedule", "GroupInspectionScheduleKey=2", "AssetGroup=" + M + "AssetGroup#2", "AssetType=" + M + "AssetType#104",
+                "InspectionSource=S", "InspectionType=2", "TimeInterval=1", "IntervalUnitOfMeasure=Week", "Add").Code);
+            Host(M + "Asset", "AssetKey=2", "AssetType=" + M + "AssetType#104", "ID=SM-1", "Add");
+            Host(M + "Sewer.SewerMeterInspection", "GroupInspectionSchedule=" + M + "GroupInspectionSchedule#2",
+                "InspectionType=" + M + "Sewer.SewerMeterInspectionType#2", "Asset=" + M + "Asset#2", "Add");
+            Assert.Contains("Result: success", Host(M + "AssetGroup", "GroupKey=2", "Delete").Output);
+            Assert.Equal(0L, Count("ASSETGRP WHERE GROUPKEY = 2"));
+            Assert.Equal("1 3", string.Join(" ", Database.Query("SELECT GRPSCHEDKEY FROM WORKORDER WHERE WORKORDERID > 1 ORDER BY WORKORDERID").ConvertAll(r => r["GRPSCHEDKEY"])));
+            Assert.Equal(1L, Count("SMTRINSP WHERE GROUPSCHEDKEY = 1"));
+            Assert.Contains("code=28040", Host(M + "AssetGroup", "GroupKey=2", "Delete").Output);
+        }
     }
 }

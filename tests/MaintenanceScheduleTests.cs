@@ -136,5 +136,75 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(1L, Convert.ToInt64(Database.Scalar("SELECT GRPSCHEDKEY FROM WORKORDER WHERE WORKORDERID = 2")));
             Assert.Contains("code=1240000", Host(Group, "ACTKEY=99", "Add").Output);
         }
+
+        private const string AM = "Welririx.AssetManagement.";
+
+        /// <summary>Group G (key 2): pumps 10 and 11 and sewer meter 12; activity PM (key 2) is for pumps (type 102) only.</summary>
+        private void AddGroup()
+        {
+            Host(AM + "Asset", "COMPKEY=12", "COMPTYPE=104", "UNITID=SM1", "Add");
+            Host(AM + "AssetGroup", "AssetGroupID=G", "Add");
+            foreach (int asset in new[] { 10, 11, 12 })
+                Host(AM + "AssetGroupItem", "Asset=" + AM + "Asset#" + asset, "AssetGroup=" + AM + "AssetGroup#2", "ComponentOrder=" + asset, "Add");
+            Host("Welririx.WorkManagement.ActivityAssetType", "ACTDEFNKEY=2", "COMPTYPE=102", "Add");
+        }
+
+        private string AddGroupSchedule(params string[] settings)
+        {
+            var args = new System.Collections.Generic.List<string> { Group, "Activity=Welririx.WorkManagement.ActivityDefinition#2",
+                "AssetGroup=" + AM + "AssetGroup#2", "TimeInterval=1", "IntervalUnitOfMeasure=Week" };
+            args.AddRange(settings);
+            args.Add("Add");
+            return Host(args.ToArray()).Output;
+        }
+
+        private string WorkOrders()
+        {
+            var rows = Database.Query("SELECT COMPKEY, GRPPROJKEY, SCHEDDTTM FROM WORKORDER WHERE WORKORDERID > 1 ORDER BY WORKORDERID");
+            return string.Join(" ", rows.ConvertAll(r => r["COMPKEY"] + "/" + r["GRPPROJKEY"] + "@" + Convert.ToDateTime(r["SCHEDDTTM"]).ToString("MM-dd")));
+        }
+
+        [Fact]
+        public void GroupScheduleMakesAProjectADateAndAWorkOrderForEachMatchingAsset()
+        {
+            AddGroup();
+            Host("Welririx.WorkManagement.StandardWorkOrder", "Description=Pump PM", "Add");
+            AddGroupSchedule("StandardWorkOrder=Welririx.WorkManagement.StandardWorkOrder#2", "ScheduledDateTime=2026-12-14", "DueByDays=2", "RescheduleMethod=ScheduleDate");
+            var run = Host(Group, "GenerateGroupScheduledMaintenanceWorkOrders", "2", "2026-12-27", "user", "dt");
+            Assert.Contains("dt = 2 row(s)", run.Output);
+            Assert.Equal("10/2@12-14 11/2@12-14 10/3@12-21 11/3@12-21", WorkOrders());
+            Assert.Equal("Pump PM", WorkOrder("DESCRIPT", 2));
+            Assert.Equal(new DateTime(2026, 12, 16), Convert.ToDateTime(WorkOrder("DUEDTTM", 2)));
+            Assert.Equal(120.0, Convert.ToDouble(WorkOrder("ESTCOST", 3)));
+            Assert.Equal(2.0, Convert.ToDouble(WorkOrder("PLANNEDQTY", 3)));
+            Assert.Equal(new DateTime(2026, 12, 28), Convert.ToDateTime(Database.Scalar("SELECT SCHEDDTTM FROM SMGROUP WHERE SCHEDKEY = 2")));
+        }
+
+        [Fact]
+        public void TheBatchManagerRunsTheGroupScheduleOfItsGroupUntilTheWorkIsDone()
+        {
+            AddGroup();
+            AddGroupSchedule("ScheduledDateTime=2026-12-15", "RescheduleMethod=CompleteDate");
+            Host("Welririx.Core.BatchProcessing.Task", "ClassName=" + Group,
+                "Condition=<GroupScheduledMaintenanceConfig><DaysInAdvance>20</DaysInAdvance><AssetGroupID>G</AssetGroupID></GroupScheduledMaintenanceConfig>", "Add");
+            Host("Welririx.Core.BatchProcessing.Schedule", "TaskKey=2", "Add");
+            Assert.Contains("Result: success", Host("Welririx.Core.BatchProcessing.BatchManager", "RunSchedule", "2").Output);
+            Host("Welririx.Core.BatchProcessing.BatchManager", "RunSchedule", "2");
+            Assert.Equal("10/2@12-15 11/2@12-15", WorkOrders()); // the second run waits for these to be completed
+        }
+
+        [Fact]
+        public void NextGroupMaintenanceOfAnAsset()
+        {
+            AddGroup();
+            AddGroupSchedule("ScheduledDateTime=2027-01-14");
+            AddGroupSchedule("ScheduledDateTime=2027-01-01", "ExpireDate=2026-12-01");
+            AddGroupSchedule("ScheduledDateTime=2026-12-10");
+            AddGroupSchedule("ScheduledDateTime=2027-01-08");
+            var run = Host(AM + "GroupScheduledMaintenanceCollection", "GetNextGroupScheduledMaintenance", "11").Output;
+            Assert.Contains("scheduleDate = 2027-01-08", run);
+            Assert.Contains("scheduleActivity = \"PM\"", run);
+            Assert.Contains("No data found", Host(AM + "GroupScheduledMaintenanceCollection", "GetNextGroupScheduledMaintenance", "99").Output);
+        }
     }
 }
