@@ -181,6 +181,16 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AnExpiredAssetInTheGroupStopsItsSchedule()
+        {
+            AddGroup();
+            AddGroupSchedule("ScheduledDateTime=2026-12-14");
+            Host(AM + "Asset", "AssetKey=12", "ExpireDate=2026-12-01", "UpdateAsset");
+            Assert.Contains("dt = 0 row(s)", Host(Group, "GenerateGroupScheduledMaintenanceWorkOrders", "2", "2026-12-27", "user", "dt").Output);
+            Assert.Equal(1L, Count("WORKORDER"));
+        }
+
+        [Fact]
         public void TheBatchManagerRunsTheGroupScheduleOfItsGroupUntilTheWorkIsDone()
         {
             AddGroup();

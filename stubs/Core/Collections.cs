@@ -72,7 +72,7 @@ namespace Welririx.Core.Business
 
         public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
 
-        public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
+        public IEnumerator GetEnumerator() { LoadAsChild(); return _items.GetEnumerator(); }
 
         /// <summary>A collection's key columns are those of its members; it has none to auto-load by.</summary>
         protected override bool CanAutoLoad(string name) { return false; }
