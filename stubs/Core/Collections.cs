@@ -72,7 +72,12 @@ namespace Welririx.Core.Business
 
         public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
 
-        public IEnumerator GetEnumerator() { LoadAsChild(); return _items.GetEnumerator(); }
+        /// <summary>A child collection (of a parent component) that holds nothing and was not loaded loads on first use.</summary>
+        public IEnumerator GetEnumerator()
+        {
+            if (Parent != null && !IsLoaded && _items.Count == 0) Load();
+            return _items.GetEnumerator();
+        }
 
         /// <summary>A collection's key columns are those of its members; it has none to auto-load by.</summary>
         protected override bool CanAutoLoad(string name) { return false; }
