@@ -256,7 +256,7 @@ namespace Welririx.AssetManagement
                         // GetLastResultYear. That is the current calendar year, since that method
                         // returns the year before.
                         oResult += oPredictiveCurve.PredictedYValue((double)oIndexHistory.InspectionDate.Year,
-                            (double)oIndexHistory.IndexValue, (double)(GetLastResultYear() + 1), ref pdYValue);
+                            (double)oIndexHistory.IndexValue, (double)(GetLastResultYear() + 1), out pdYValue);
 
                         dIndexDeterioratedValue = pdYValue; 
 
@@ -328,7 +328,7 @@ namespace Welririx.AssetManagement
 
                         // Same as the overload above, but projects to the year the caller gives.
                         oResult += oPredictiveCurve.PredictedYValue((double)oIndexHistory.InspectionDate.Year,
-                            (double)oIndexHistory.IndexValue, (double)iCurrentYear, ref pdYValue);
+                            (double)oIndexHistory.IndexValue, (double)iCurrentYear, out pdYValue);
 
                         dIndexDeterioratedValue = pdYValue;
 
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement
             Result oResult = Result.Success;
             dOverlapLength = 0.0;
 
-            object ouomPreferenceObject = ((ObjectPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
+            object ouomPreferenceObject = ((UserPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
 
             string sUntOfMeasurePref;
 
@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement
             Result oResult = Result.Success;
             dOverlapLength = 0.0;
 
-            object ouomPreferenceObject = ((ObjectPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
+            object ouomPreferenceObject = ((UserPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
 
             string sUntOfMeasurePref;
 
@@ -1369,7 +1369,7 @@ namespace Welririx.AssetManagement
             switch (oFeatureType)
             {
                 case FeatureType.Attribute:
-                    IAttributeTypeCollection oAttTypes = (IAttributeTypeCollection)ServerApplication.NewComponent(
+                    Roadway.IAttributeTypeCollection oAttTypes = (Roadway.IAttributeTypeCollection)ServerApplication.NewComponent(
                         "Welririx.AssetManagement.Roadway.AttributeTypeCollection", this.UserInfo);
                     oOperatives.Add(new IDOperativeByCommonID("AssetManagement.Roadway", 
                         "AttributeType.Code", ComparisonOperator.Equal, sFeatureCode));
@@ -1377,7 +1377,7 @@ namespace Welririx.AssetManagement
 
                     if (oResult.IsSuccess)
                     {
-                        foreach (AttributeType oAttType in oAttTypes)
+                        foreach (Roadway.AttributeType oAttType in oAttTypes)
                         {
                             count++;
                             // The array grows by one for each matching type, so it holds every key

@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement
 			Result result = Result.Success;
 
             DBOperativeCollection operativeCollection = new DBOperativeCollection();
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName" , ComparisonOperator.Equals, sModuleName));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName" , ComparisonOperator.Equal, sModuleName));
 
             result += base.Load(operativeCollection);
 
@@ -88,19 +88,19 @@ namespace Welririx.AssetManagement
             DBOperativeCollection toDistCollection = new DBOperativeCollection();
 
             //All Comparisons from fromDist and toDist are "opposites" that cross out the segments
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName", ComparisonOperator.Equals, sModuleName));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName", ComparisonOperator.Equal, sModuleName));
             // A group key of zero means no group filter.
             if (iGroupByKey != 0)
-                operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.GroupByKey", ComparisonOperator.Equals, iGroupByKey));
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.Asset.AssetKey", ComparisonOperator.Equals, iAssetKey));
+                operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.GroupByKey", ComparisonOperator.Equal, iGroupByKey));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.Asset.AssetKey", ComparisonOperator.Equal, iAssetKey));
             // Both distances zero means no range filter, so every segment of the asset is loaded.
             if (dDistFromFt != 0 || dDistToFt != 0)
             {
                 // Overlap test: a stored segment matches when it starts at or before the requested
                 // end and ends at or after the requested start. Example: a request for 100-200 ft
                 // matches a 150-300 segment and a 50-120 segment, but not 250-300.
-                distCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.DistFromFt", ComparisonOperator.LessThanEquals, dDistToFt));
-                toDistCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.DistToFt", ComparisonOperator.GreaterThanEquals, dDistFromFt));
+                distCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.DistFromFt", ComparisonOperator.LessThanOrEqual, dDistToFt));
+                toDistCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.DistToFt", ComparisonOperator.GreaterThanOrEqual, dDistFromFt));
                 distCollection.Add(new IDOpNestCollection(toDistCollection, Concatinator.And, Concatinator.Or)); //AND TOL.DIST_TO >= P_DIST_FROM
                 operativeCollection.Add(new IDOpNestCollection(distCollection, Concatinator.And, Concatinator.And));
             }
@@ -329,8 +329,8 @@ namespace Welririx.AssetManagement
             Result result = Result.Success;
             DBOperativeCollection operativeCollection = new DBOperativeCollection();
 
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName", ComparisonOperator.Equals, sModuleName));
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.Asset.AssetKey", ComparisonOperator.Equals, iAssetKey));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName", ComparisonOperator.Equal, sModuleName));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.Asset.AssetKey", ComparisonOperator.Equal, iAssetKey));
 
             result += base.Load(operativeCollection);
 
@@ -345,11 +345,11 @@ namespace Welririx.AssetManagement
             Result result = Result.Success;
             DBOperativeCollection operativeCollection = new DBOperativeCollection();
 
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName", ComparisonOperator.Equals, sModuleName));
-            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.Asset.AssetKey", ComparisonOperator.Equals, iAssetKey));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.ModuleName", ComparisonOperator.Equal, sModuleName));
+            operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.Asset.AssetKey", ComparisonOperator.Equal, iAssetKey));
             // A group key of zero means no group filter, as in the range overload.
             if (iGroupByKey != 0)
-                operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.GroupByKey", ComparisonOperator.Equals, iGroupByKey));
+                operativeCollection.Add(new IDOperativeByCommonID("AssetManagement", "AssetSegment.GroupByKey", ComparisonOperator.Equal, iGroupByKey));
 
             result += base.Load(operativeCollection);
 

@@ -250,8 +250,8 @@ namespace Welririx.AssetManagement
                             // The first filter limits records to this asset and the second to the
                             // current attribute type. Each attribute record's own From/To footage
                             // becomes a raw section.
-                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWATTR.COMPKEY", ComparisonOperator.EqualsTo, oAssetGI.Asset.AssetKey));
-                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.AttributeDefinition.AttributeTypeKey", ComparisonOperator.EqualsTo, iFeatureTypeKey[i-1]));
+                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWATTR.COMPKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
+                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "RWAttribute.AttributeDefinition.AttributeTypeKey", ComparisonOperator.Equal, iFeatureTypeKey[i-1]));
 
                             oRWAttributeColl.Load(DBOpColl);
 
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement
                             DBOpColl = new DBOperativeCollection();
                             // Only the asset filter goes to the database here. The asset-type
                             // match is made in the loop below for each attached asset.
-                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.COMPKEY", ComparisonOperator.EqualsTo, oAssetGI.Asset.AssetKey));
+                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.COMPKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
 
 
                             oRWACol.Load(DBOpColl);
@@ -319,8 +319,8 @@ namespace Welririx.AssetManagement
                             DBOpColl = new DBOperativeCollection();
                             // Markings are filtered by asset and by marking key, like the
                             // attribute case.
-                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWMRK.COMPKEY", ComparisonOperator.EqualsTo, oAssetGI.Asset.AssetKey));
-                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Marking.MarkingDefinition.MarkingKey", ComparisonOperator.EqualsTo,  iFeatureTypeKey[i-1]));
+                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWMRK.COMPKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
+                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Marking.MarkingDefinition.MarkingKey", ComparisonOperator.Equal,  iFeatureTypeKey[i-1]));
 
                             oMktCol.Load(DBOpColl);
                             foreach (Welririx.AssetManagement.Roadway.IMarking oMkt in oMktCol)
@@ -348,8 +348,8 @@ namespace Welririx.AssetManagement
                             Welririx.AssetManagement.Roadway.IElementCollection oELMCol = (Welririx.AssetManagement.Roadway.IElementCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.ElementCollection", this.UserInfo);
                             DBOpColl = new DBOperativeCollection();
                             // Elements are filtered by asset and by element key.
-                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWELM.COMPKEY", ComparisonOperator.EqualsTo, oAssetGI.Asset.AssetKey));
-                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Element.ElementDefinition.ElementKey", ComparisonOperator.EqualsTo, iFeatureTypeKey[i-1]));
+                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWELM.COMPKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
+                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Element.ElementDefinition.ElementKey", ComparisonOperator.Equal, iFeatureTypeKey[i-1]));
 
                             oELMCol.Load(DBOpColl);
                             foreach (Welririx.AssetManagement.Roadway.IElement oELM in oELMCol)
@@ -377,8 +377,8 @@ namespace Welririx.AssetManagement
                             Welririx.AssetManagement.Roadway.ILaneCollection oLaneCol = (Welririx.AssetManagement.Roadway.ILaneCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.LaneCollection", this.UserInfo);
                             DBOpColl = new DBOperativeCollection();
                             // Lanes are filtered by asset and by lane key.
-                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWLN.COMPKEY", ComparisonOperator.EqualsTo, oAssetGI.Asset.AssetKey));
-                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Lane.LaneDefinition.LaneKey", ComparisonOperator.EqualsTo, iFeatureTypeKey[i-1]));
+                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWLN.COMPKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
+                            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "Lane.LaneDefinition.LaneKey", ComparisonOperator.Equal, iFeatureTypeKey[i-1]));
 
                             oLaneCol.Load(DBOpColl);
                             foreach (Welririx.AssetManagement.Roadway.ILane oLane in oLaneCol)
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement
             IAssetTypeCollection oAssetTypeColl = (IAssetTypeCollection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetTypeCollection", this.UserInfo);
 
             DBOpColl= new DBOperativeCollection();
-            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement", "AssetType.Description", ComparisonOperator.EqualsTo, sAssetTypeDesc));
+            DBOpColl.Add(new IDOperativeByCommonID("AssetManagement", "AssetType.Description", ComparisonOperator.Equal, sAssetTypeDesc));
 
             oAssetTypeColl.Load(DBOpColl);
             foreach (IAssetType oAssetType in oAssetTypeColl)
@@ -1388,7 +1388,7 @@ namespace Welririx.AssetManagement
 
                 case FeatureType.Attribute:
                     Roadway.IAttributeTypeCollection AttrColl = (Roadway.IAttributeTypeCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.AttributeTypeCollection", this.UserInfo);
-                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "AttributeType.Code", ComparisonOperator.EqualsTo, sFeatureCode));
+                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "AttributeType.Code", ComparisonOperator.Equal, sFeatureCode));
                     oResult = oResult + AttrColl.Load(DBOpColl);
                     if (oResult.IsSuccess)
                     {
@@ -1427,7 +1427,7 @@ namespace Welririx.AssetManagement
 
                 case FeatureType.Marking:
                     Roadway.IMarkingTypeCollection MTColl = (Roadway.IMarkingTypeCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.MarkingTypeCollection", this.UserInfo);
-                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "MarkingType.Code", ComparisonOperator.EqualsTo, sFeatureCode));
+                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "MarkingType.Code", ComparisonOperator.Equal, sFeatureCode));
                     oResult = oResult + MTColl.Load(DBOpColl);
                     if (oResult.IsSuccess)
                     {
@@ -1446,7 +1446,7 @@ namespace Welririx.AssetManagement
 
                 case FeatureType.Element:
                     Roadway.IElementTypeCollection ETColl = (Roadway.IElementTypeCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.ElementTypeCollection", this.UserInfo);
-                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "ElementType.Code", ComparisonOperator.EqualsTo, sFeatureCode));
+                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "ElementType.Code", ComparisonOperator.Equal, sFeatureCode));
                     oResult = oResult + ETColl.Load(DBOpColl);
                     if (oResult.IsSuccess)
                     {
@@ -1465,7 +1465,7 @@ namespace Welririx.AssetManagement
 
                 case FeatureType.Lane:
                     Roadway.ILaneTypeCollection LTColl = (Roadway.ILaneTypeCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Roadway.LaneTypeCollection", this.UserInfo);
-                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "LaneType.Code", ComparisonOperator.EqualsTo, sFeatureCode));
+                    DBOpColl.Add(new IDOperativeByCommonID("AssetManagement.Roadway", "LaneType.Code", ComparisonOperator.Equal, sFeatureCode));
                     oResult = oResult + LTColl.Load(DBOpColl);
                     if (oResult.IsSuccess)
                     {
@@ -1574,11 +1574,11 @@ namespace Welririx.AssetManagement
 
             // Both unit names must exist in UnitsOfMeasureConfig, because the returned unit's
             // factor is read without a check.
-            Welririx.Core.Configuration.LinearUnit oLU = ServerApplication.UnitsOfMeasureConfig.GetLinearUnit(sTargetUOM);
-            dUomTargetLength = oLU.ConversionFactor;
+            Welririx.Core.LinearUnit oLU = ServerApplication.UnitsOfMeasureConfig.GetLinearUnit(sTargetUOM);
+            dUomTargetLength = oLU.FootMultiplier;
 
             oLU = ServerApplication.UnitsOfMeasureConfig.GetLinearUnit(sCurrentUOM);
-            dUomCurrentLength = oLU.ConversionFactor;
+            dUomCurrentLength = oLU.FootMultiplier;
 
             dNConvertedValue = dValue * (dUomCurrentLength / dUomTargetLength);
 

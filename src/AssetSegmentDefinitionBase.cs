@@ -311,7 +311,7 @@ namespace Welririx.AssetManagement
 			if (this.IsNull("NAME"))
 			{
 				result = result.Add(new Result(
-					AssetManagement.ResultCode.Component_ErrorRequired,
+					ResultCode.Component_ErrorRequired,
 					ResultSeverity.Error,
 					LoadLocalString("Component_ErrorRequired",
 						"Name",

@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, c_arErrors, "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value) });
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement
   using Envelope = Welririx.Core.Xml.Soap.Envelope;
 
   [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-  public class AssetSegmentDefinitionCriteriaCollectionBase : ComponentCollection, IAssetSegmentDefinitionCriteriaCollectionBase
+  public class AssetSegmentDefinitionCriteriaCollectionBase : Welririx.Core.Business.ComponentCollection, IAssetSegmentDefinitionCriteriaCollectionBase
   {
     AssetSegmentDefinitionCriteriaBase.AssetSegmentDefinitionCriteriaBaseData _assetSegmentDefinitionCriteriaBaseData = new AssetSegmentDefinitionCriteriaBase.AssetSegmentDefinitionCriteriaBaseData();
     public AssetSegmentDefinitionCriteriaCollectionBase() : base()
@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement
     public virtual int AssetSegmentDefinition
     {
       get { if (CanAutoLoad("ASSETSEGMENTDEFNKEY")) { LoadByKey(); } return _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY; }
-      set { if (CanAutoLoad("ASSETSEGMENTDEFNKEY")) { LoadByKey(); } bool bNotify = false; if (_assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY != value) { _assetSegmentDefinitionCriteriaBaseData.SetDirty("ASSETSEGMENTDEFNKEY"); bNotify = true; } if (Component.IsEmptyValue(value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY = NullDefault.IntDefault; } else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY = value; } if (bNotify) { InternalOnPropertyChanged("ASSETSEGMENTDEFNKEY", _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY); } }
+      set { if (CanAutoLoad("ASSETSEGMENTDEFNKEY")) { LoadByKey(); } bool bNotify = false; if (_assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY != value) { _assetSegmentDefinitionCriteriaBaseData.SetDirty("ASSETSEGMENTDEFNKEY"); bNotify = true; } if (IsEmptyValue(value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY = NullDefault.IntDefault; } else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY = value; } if (bNotify) { InternalOnPropertyChanged("ASSETSEGMENTDEFNKEY", _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY); } }
     }
     /// <summary>
     /// ASSETSEGMENTDEFNCRITKEY
@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement
     public virtual int AssetSegmentDefinitionCriteriaKey
     {
       get { return _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY; }
-      set { bool bNotify = false; bool bRaise = false; if (_assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY != value) { _assetSegmentDefinitionCriteriaBaseData.SetDirty("ASSETSEGMENTDEFNCRITKEY"); bRaise = true; IsValid = false; IsLoaded = false; bNotify = true; } if (Component.IsEmptyValue(value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNCRITKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY = NullDefault.IntDefault; } else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNCRITKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY = value; } if (bNotify) { NotifyParent(); } if (bRaise) { InternalOnPropertyChanged("ASSETSEGMENTDEFNCRITKEY", _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY); } }
+      set { bool bNotify = false; bool bRaise = false; if (_assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY != value) { _assetSegmentDefinitionCriteriaBaseData.SetDirty("ASSETSEGMENTDEFNCRITKEY"); bRaise = true; IsValid = false; IsLoaded = false; bNotify = true; } if (IsEmptyValue(value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNCRITKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY = NullDefault.IntDefault; } else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNCRITKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY = value; } if (bNotify) { NotifyParent(); } if (bRaise) { InternalOnPropertyChanged("ASSETSEGMENTDEFNCRITKEY", _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY); } }
     }
     /// <summary>
     /// COMPTYPE
@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement
     public virtual int AssetType
     {
       get { if (CanAutoLoad("COMPTYPE")) { LoadByKey(); } return _assetSegmentDefinitionCriteriaBaseData.COMPTYPE; }
-      set { if (CanAutoLoad("COMPTYPE")) { LoadByKey(); } bool bNotify = false; if (_assetSegmentDefinitionCriteriaBaseData.COMPTYPE != value) { _assetSegmentDefinitionCriteriaBaseData.SetDirty("COMPTYPE"); bNotify = true; } if (Component.IsEmptyValue(value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("COMPTYPE"); _assetSegmentDefinitionCriteriaBaseData.COMPTYPE = NullDefault.IntDefault; } else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("COMPTYPE"); _assetSegmentDefinitionCriteriaBaseData.COMPTYPE = value; } if (bNotify) { InternalOnPropertyChanged("COMPTYPE", _assetSegmentDefinitionCriteriaBaseData.COMPTYPE); } }
+      set { if (CanAutoLoad("COMPTYPE")) { LoadByKey(); } bool bNotify = false; if (_assetSegmentDefinitionCriteriaBaseData.COMPTYPE != value) { _assetSegmentDefinitionCriteriaBaseData.SetDirty("COMPTYPE"); bNotify = true; } if (IsEmptyValue(value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("COMPTYPE"); _assetSegmentDefinitionCriteriaBaseData.COMPTYPE = NullDefault.IntDefault; } else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("COMPTYPE"); _assetSegmentDefinitionCriteriaBaseData.COMPTYPE = value; } if (bNotify) { InternalOnPropertyChanged("COMPTYPE", _assetSegmentDefinitionCriteriaBaseData.COMPTYPE); } }
     }
 
     public override string SystemLicense
@@ -150,10 +150,10 @@ namespace Welririx.AssetManagement
               NotifyParent();
               InternalOnPropertyChanged("ASSETSEGMENTDEFNCRITKEY", _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNCRITKEY);
             }
-            if (Component.IsEmptyValue( value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNCRITKEY"); }
+            if (IsEmptyValue( value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNCRITKEY"); }
             else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNCRITKEY"); }
           }
-          else { oResult = new Result((int)SystemErrorCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value) })); }
+          else { oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value) })); }
           break;
         case "ASSETSEGMENTDEFNKEY":
           
@@ -166,10 +166,10 @@ namespace Welririx.AssetManagement
               _assetSegmentDefinitionCriteriaBaseData.SetDirty("ASSETSEGMENTDEFNKEY"); _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY = (int)value;
               InternalOnPropertyChanged("ASSETSEGMENTDEFNKEY", _assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY);
             }
-            if (Component.IsEmptyValue( value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNKEY"); }
+            if (IsEmptyValue( value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("ASSETSEGMENTDEFNKEY"); }
             else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNKEY"); }
           }
-          else { oResult = new Result((int)SystemErrorCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value) })); }
+          else { oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value) })); }
           break;
         case "COMPTYPE":
           
@@ -182,10 +182,10 @@ namespace Welririx.AssetManagement
               _assetSegmentDefinitionCriteriaBaseData.SetDirty("COMPTYPE"); _assetSegmentDefinitionCriteriaBaseData.COMPTYPE = (int)value;
               InternalOnPropertyChanged("COMPTYPE", _assetSegmentDefinitionCriteriaBaseData.COMPTYPE);
             }
-            if (Component.IsEmptyValue( value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("COMPTYPE"); }
+            if (IsEmptyValue( value)) { _assetSegmentDefinitionCriteriaBaseData.SetNull("COMPTYPE"); }
             else { _assetSegmentDefinitionCriteriaBaseData.SetNotNull("COMPTYPE"); }
           }
-          else { oResult = new Result((int)SystemErrorCodes.COMPONENT_ERROR_INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value) })); }
+          else { oResult = new Result((int)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value) })); }
           break;
         default:
           oResult = base.SetDataValue( name, value);

@@ -39,6 +39,10 @@ namespace Welririx.Core.Business
     {
         Result Load(Welririx.Core.Data.DBOperativeCollection where);
         Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where);
+        Result FindByKey(object key, ref IComponent component);
+        Result RemoveByKey(object key);
+        Result AddUnique(IComponent item);
+        Result CopyFrom(IComponentCollection other);
         Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where, Welririx.Core.Data.DBOperativeCollection orderBy);
         IComponent NewChild();
         Result Add(IComponent item);

@@ -172,6 +172,7 @@ namespace Welririx.Core.Business
     public interface IComponent
     {
         Result Load();
+        Result Load(Welririx.Core.Data.DBOperativeCollection where);
         bool IsLoaded { get; set; }
         bool AutoLoad { get; set; }
         object PrimaryKey { get; set; }

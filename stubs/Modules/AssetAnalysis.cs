@@ -20,6 +20,6 @@ namespace Welririx.AssetManagement.AssetAnalysis
     public interface IPredictiveCurve : IComponent
     {
         string Name { get; set; }
-        Welririx.Core.Result PredictedYValue(int startYear, double startValue, double year, out double predicted);
+        Welririx.Core.Result PredictedYValue(double startYear, double startValue, double year, out double predicted);
     }
 }

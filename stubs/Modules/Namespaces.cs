@@ -3,6 +3,7 @@
 // The global aliases name the framework's IComponent and Component for the files that also import System.ComponentModel.
 global using IComponent = Welririx.Core.Business.IComponent;
 global using Component = Welririx.Core.Business.Component;
+global using ComponentCollection = Welririx.Core.Business.ComponentCollection;
 
 namespace Attachments { }
 namespace BKMClient { }
@@ -459,3 +460,4 @@ namespace Welririx.Core.BatchManager.Constants { }
 namespace Welririx.AssetManagement.EntityHelpers { }
 namespace Welririx.Billing.BillingManager { }
 namespace Welririx.Core.ExternalInterface { }
+namespace System.Xml.Serialization.Configuration { }

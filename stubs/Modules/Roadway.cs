@@ -1,4 +1,5 @@
-// Stand-in for the roadway asset module (Welririx.AssetManagement.Roadway), as the asset components use it.
+// Stand-in for the roadway asset module (Welririx.AssetManagement.Roadway): the roadway detail asset (type 100,
+// table ROADWAY, its length in feet) and the interfaces of the roadway links the asset components use.
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -9,6 +10,7 @@ namespace Welririx.AssetManagement.Roadway
     public interface IRoadway : IBaseAsset
     {
         double RoadwayLengthInFeet { get; set; }
+        double StartDistanceFeet { get; set; }
     }
 
     /// <summary>The link of an asset to the roadway it lies on.</summary>
@@ -17,6 +19,9 @@ namespace Welririx.AssetManagement.Roadway
         DateTime ExpireDateTime { get; set; }
         IAsset Roadway { get; set; }
         int AttachedAssetKey { get; set; }
+        IAsset AssociatedAsset { get; set; }
+        double FeetFromEntity { get; set; }
+        double FeetToEntity { get; set; }
         Result Clear();
     }
 
@@ -33,3 +38,163 @@ namespace Welririx.AssetManagement.Roadway
         double DistanceToMeters { get; set; }
     }
 }
+namespace Welririx.AssetManagement.Roadway
+{
+    using Welririx.Core.Data;
+
+    /// <summary>A roadway: the detail of a linear asset of type 100, table ROADWAY.</summary>
+    [Serializable]
+    public class Roadway : Welririx.AssetManagement.LinearAsset, IRoadway
+    {
+        [Serializable]
+        public class Data : ComponentData<Data>
+        {
+            public int COMPKEY;
+            public int COMPTYPE;
+            public string UNITID;
+            public string UNITTYPE;
+            public string UNITDESC;
+            public string AREA;
+            public string DISTRICT;
+            public string LOC;
+            public string SUBAREA;
+            public double PIPELEN;
+            public double RDWYLEN;
+            public double STARTDIST;
+            public string ISCURRENT;
+            public string ADDBY;
+            public DateTime ADDDTTM;
+            public string MODBY;
+            public DateTime MODDTTM;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        /// <summary>A roadway is found by its ID (UNITID) as well as by its key.</summary>
+        public Roadway()
+        {
+            IDColumns.Add(new DBRef("ROADWAY", "UNITID"));
+        }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+                _schema = Welririx.Modules.ModuleSchema.Build("ROADWAY", "AssetManagement.Roadway", "Roadway", typeof(Roadway).FullName,
+                    "COMPKEY:Asset:I", "COMPTYPE:AssetType:I", "UNITID:ID:V", "UNITTYPE:UnitType:V", "UNITDESC:UnitDesc:V",
+                    "AREA:Area:V", "DISTRICT:District:V", "LOC:Location:V", "SUBAREA:SubArea:V", "PIPELEN:Length:F",
+                    "RDWYLEN:RoadwayLengthInFeet:F", "STARTDIST:StartDistanceFeet:F", "ISCURRENT:IsCurrent:V", "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
+            oTable = _schema;
+            return Result.Success;
+        }
+
+        /// <summary>Whether this is the roadway's current alignment (ISCURRENT Y).</summary>
+        public bool IsCurrent
+        {
+            get { if (CanAutoLoad("ISCURRENT")) LoadByKey(); return _data.ISCURRENT == "Y"; }
+            set { SetDataValue("ISCURRENT", value ? "Y" : "N"); }
+        }
+
+        public double RoadwayLengthInFeet
+        {
+            get { if (CanAutoLoad("RDWYLEN")) LoadByKey(); return _data.RDWYLEN; }
+            set { SetDataValue("RDWYLEN", value); }
+        }
+
+        /// <summary>The station (feet) where the roadway starts.</summary>
+        public double StartDistanceFeet
+        {
+            get { if (CanAutoLoad("STARTDIST")) LoadByKey(); return _data.STARTDIST; }
+            set { SetDataValue("STARTDIST", value); }
+        }
+    }
+}
+
+namespace Welririx.AssetManagement.Roadway
+{
+    using Welririx.Core.Data;
+
+    /// <summary>The link of an asset (AssociatedAsset) to a roadway asset, until it expires: a row of RDWYASSET.</summary>
+    [Serializable]
+    public class RoadwayAsset : Component, IRoadwayAsset
+    {
+        [Serializable]
+        public class Data : ComponentData<Data>
+        {
+            public int RDWYASSETKEY;
+            public int COMPKEY;
+            public int RDWYKEY;
+            public DateTime EXPDTTM;
+            public double FEETFROM;
+            public double FEETTO;
+            public string ADDBY;
+            public DateTime ADDDTTM;
+            public string MODBY;
+            public DateTime MODDTTM;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+                _schema = Welririx.Modules.ModuleSchema.Build("RDWYASSET", "AssetManagement.Roadway", "RoadwayAsset", typeof(RoadwayAsset).FullName,
+                    "RDWYASSETKEY:RoadwayAssetKey:I", "COMPKEY:AssociatedAsset:I", "RDWYKEY:Roadway:I", "EXPDTTM:ExpireDateTime:T",
+                    "FEETFROM:FeetFromEntity:F", "FEETTO:FeetToEntity:F", "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
+            oTable = _schema;
+            return Result.Success;
+        }
+
+        private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
+
+        public int RoadwayAssetKey { get { return _data.RDWYASSETKEY; } set { SetDataValue("RDWYASSETKEY", value); } }
+        /// <summary>The key of the asset attached to the roadway (0 where the link is empty).</summary>
+        public int AttachedAssetKey { get { Auto("COMPKEY"); return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
+        public int RoadwayKey { get { Auto("RDWYKEY"); return _data.RDWYKEY; } set { SetDataValue("RDWYKEY", value); } }
+        public DateTime ExpireDateTime { get { Auto("EXPDTTM"); return _data.EXPDTTM; } set { SetDataValue("EXPDTTM", value); } }
+        /// <summary>Where on the roadway (feet) the attached asset lies.</summary>
+        public double FeetFromEntity { get { Auto("FEETFROM"); return _data.FEETFROM; } set { SetDataValue("FEETFROM", value); } }
+        public double FeetToEntity { get { Auto("FEETTO"); return _data.FEETTO; } set { SetDataValue("FEETTO", value); } }
+
+        /// <summary>The attached asset, loaded by its key.</summary>
+        public IAsset AssociatedAsset
+        {
+            get
+            {
+                var asset = ServerApplication.NewComponent<IAsset>(UserInfo);
+                asset.AssetKey = AttachedAssetKey;
+                asset.LoadByKey();
+                return asset;
+            }
+            set { AttachedAssetKey = value == null ? 0 : value.AssetKey; }
+        }
+
+        /// <summary>The roadway asset, loaded by its key.</summary>
+        public IAsset Roadway
+        {
+            get
+            {
+                var asset = ServerApplication.NewComponent<IAsset>(UserInfo);
+                asset.AssetKey = RoadwayKey;
+                asset.LoadByKey();
+                return asset;
+            }
+            set { RoadwayKey = value == null ? 0 : value.AssetKey; }
+        }
+    }
+
+    [Serializable]
+    public class RoadwayAssetCollection : ComponentCollection, IRoadwayAssetCollection
+    {
+        private readonly RoadwayAsset.Data _data = new RoadwayAsset.Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override string ChildMoniker { get { return typeof(RoadwayAsset).FullName; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { return new RoadwayAsset().GetSchema(out oTable); }
+    }
+}
+

@@ -20,6 +20,7 @@ namespace Welririx.WorkManagement
     public interface IWorkOrder : IComponent
     {
         int WorkOrderNumber { get; set; }
+        Welririx.AssetManagement.IAsset Asset { get; set; }
     }
 
     /// <summary>A group project.</summary>
