@@ -157,6 +157,8 @@ namespace Welririx.AssetManagement.Host
             {
                 if (parameters[p].ParameterType.IsByRef)
                     output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
+                if (parameters[p].ParameterType.IsByRef && callArgs[p] is ComponentCollection)
+                    Print(callArgs[p], output);
             }
             return result == null || result.IsSuccess ? 0 : 1;
         }

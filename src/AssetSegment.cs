@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement
     /// and risk totals to the base segment.
     /// </summary>
     [Serializable]
-    public class AssetSegment : AssetSegmentBase
+    public class AssetSegment : AssetSegmentBase, IAssetSegment
     {
         /// <summary>
         /// Each operation uses its own savepoint name, so Add, Update and Delete each roll back

@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement
 	/// This class provides full implementation of the IAssetSegmentDefinition component.
 	/// </summary>
 	[Serializable()]
-	public class AssetSegmentDefinition : AssetSegmentDefinitionBase
+	public class AssetSegmentDefinition : AssetSegmentDefinitionBase, IAssetSegmentDefinition
 
 	{
         #region Private Constants
@@ -517,9 +517,9 @@ namespace Welririx.AssetManagement
                 //max
                 IAssetSegmentCollection tempSectionColl = (IAssetSegmentCollection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetSegmentCollection", this.UserInfo);
 
-                // Each section end that is not the range end becomes a zero-length marker section
-                // starting there. Later it serves as a break point, so a feature's end also splits
-                // the asset. Example: a feature at 600 to 900 ft adds a marker at 900 ft.
+                // Each section end that is not the range end becomes a marker section from there
+                // to the range end. Later it serves as a break point, so a feature's end also splits
+                // the asset, and the last one keeps the range end. Example: a feature at 600 to 900 ft adds a marker at 900 ft.
                 foreach (IAssetSegment oAssetSegment in oSectionColl)
                 {
                     if (oAssetSegment.DistToFt != dStationTo)
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement
                         oAssetSection.AssetSegmentKey = iAssetSegmentKey;
                         oAssetSection.Asset = oAssetGI.Asset;
                         oAssetSection.DistFromFt = oAssetSegment.DistToFt;
-                        oAssetSection.DistToFt = oAssetSegment.DistToFt ;
+                        oAssetSection.DistToFt = dStationTo;
 
                         tempSectionColl.Add(oAssetSection);
                     }

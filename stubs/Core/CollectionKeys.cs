@@ -1,5 +1,6 @@
 // Stand-in for the vendor framework (Welririx.Core.Business): a collection's members by their key
-// (FindByKey, RemoveByKey, AddUnique) and a copy of another collection's members (CopyFrom).
+// (FindByKey, RemoveByKey, AddUnique), a copy of another collection's members (CopyFrom), and a child
+// collection's load on first use.
 using System;
 using System.Linq;
 
@@ -7,6 +8,17 @@ namespace Welririx.Core.Business
 {
     public abstract partial class ComponentCollection
     {
+        /// <summary>
+        /// A child collection (one its parent made) loads itself on first use, by the values its parent set on it,
+        /// where it has no members yet.
+        /// </summary>
+        private void AutoLoadChild()
+        {
+            if (IsLoaded || !AutoLoad || Parent == null || _items.Count > 0 || ComponentStatus == ComponentProcessStatus.Loading) return;
+            var data = UnderlyingDataStore;
+            if (Columns().Any(c => data.IsSet(c) && !data.IsNull(c))) Load();
+        }
+
         private IComponent ByKey(object key)
         {
             return this.Cast<IComponent>().FirstOrDefault(c => Equals(Convert.ToString(c.PrimaryKey), Convert.ToString(key)));

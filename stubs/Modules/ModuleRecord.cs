@@ -22,7 +22,11 @@ namespace Welririx.Modules
         {
             lock (Schemas)
             {
-                if (!Schemas.TryGetValue(GetType(), out oTable)) Schemas[GetType()] = oTable = Build();
+                if (!Schemas.TryGetValue(GetType(), out oTable))
+                {
+                    Schemas[GetType()] = oTable = Build();
+                    oTable.HasNullRec = true; // key 1 is the null record: the first new row gets key 2
+                }
             }
             return Result.Success;
         }
