@@ -244,6 +244,13 @@ namespace Welririx.AssetManagement.Host
                 {
                     var key = component.KeyColumnNames.First();
                     var keyType = component.UnderlyingDataStore.ValueType(key);
+                    // A collection (MONIKER#KEY or MONIKER#, every row) is loaded by the key given.
+                    if (component is ComponentCollection)
+                    {
+                        if (hash + 1 < text.Length) component.SetDataValue(key, Convert(text.Substring(hash + 1), keyType, user));
+                        component.Load();
+                        return component;
+                    }
                     component.SetDataValue(key, Convert(text.Substring(hash + 1), keyType, user));
                     component.LoadByKey();
                 }

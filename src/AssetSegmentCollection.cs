@@ -238,6 +238,7 @@ namespace Welririx.AssetManagement
             // Existing segments of this collection are included so new items merge with them as
             // well as with each other.
             result += oSegments.CopyFrom(this);
+            foreach (IAssetSegment oSeg in oSegments) iSegKeysAssigned = System.Math.Max(iSegKeysAssigned, oSeg.AssetSegmentKey);
 
             foreach (IAssetGroupItem oItem in oAssetGroup.GroupAssets)
             {
@@ -293,7 +294,7 @@ namespace Welririx.AssetManagement
                     oSegment.DistToFt = oItem.FeetToEntity;
                     oSegment.DistFromM = oItem.MetersFromEntity;
                     oSegment.DistToM = oItem.MetersToEntity;
-                    // Keys count up from 1 within this call, and segments are told apart only by
+                    // Keys count up from the highest key copied in, and segments are told apart only by
                     // this key during removal.
                     iSegKeysAssigned++;
                     oSegment.AssetSegmentKey = iSegKeysAssigned;
