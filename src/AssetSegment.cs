@@ -1570,7 +1570,7 @@ namespace Welririx.AssetManagement
 
         /// <summary>
         /// Writes the share of this segment's length that each loaded segment covers, as a
-        /// percentage, into LengthPercent.
+        /// percentage, into PercentOverlap (the weight GetAverageRiskValue reads).
         /// </summary>
         private Result SetPercentOverlap(ref IAssetSegmentCollection oSegments)
         {
@@ -1588,7 +1588,7 @@ namespace Welririx.AssetManagement
                 if( oSegments.Count == 1 )
                 {
                     dTempValue = 100.0;
-                    oSegment.LengthPercent = dTempValue;
+                    oSegment.PercentOverlap = dTempValue;
                     break;
                 }
                 else
@@ -1598,7 +1598,7 @@ namespace Welririx.AssetManagement
                         this.DistToFt <= oSegment.DistToFt) 
                     {
                         dTempValue = 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                     else if (this.DistFromFt < oSegment.DistFromFt &&
                              this.DistToFt > oSegment.DistToFt) 
@@ -1607,7 +1607,7 @@ namespace Welririx.AssetManagement
                         // and loaded range 200..400 give 200 / 1000 * 100 = 20.
                         dValue1 = oSegment.DistToFt - oSegment.DistFromFt;
                         dTempValue = (dValue1 / dSegmentLength) * 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                     else if (this.DistFromFt > oSegment.DistFromFt) 
                     {
@@ -1615,7 +1615,7 @@ namespace Welririx.AssetManagement
                         // 100..600 and loaded range 0..300 give (300 - 100) / 500 * 100 = 40.
                         dValue2 = oSegment.DistToFt - this.DistFromFt;
                         dTempValue = (dValue2 / dSegmentLength) * 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                     else 
                     {
@@ -1624,7 +1624,7 @@ namespace Welririx.AssetManagement
                         // / 500 * 100 = 40.
                         dValue2 = this.DistToFt - oSegment.DistFromFt;
                         dTempValue = (dValue2 / dSegmentLength) * 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                 }
             }
