@@ -130,9 +130,21 @@ namespace Welririx.AssetManagement.AssetAnalysis
         }
     }
 
-    /// <summary>A segment of a needs analysis: an asset segment of the analysis module.</summary>
+    /// <summary>
+    /// A segment of a needs analysis: an asset segment of the analysis module whose index histories (the asset's
+    /// current indexes over the segment's stretch, projected on their curves) are read when it is loaded.
+    /// </summary>
     [Serializable]
     public class NeedsAnalysisSegment : AssetSegment
     {
+        public override Result LoadByKey()
+        {
+            Result result = base.LoadByKey();
+            if (!result.IsSuccess || result.IsNoDataFound) return result;
+            IAssetIndexHistory[] histories = null;
+            result.Add(Asset.GetCurrentIndexes(true, ref histories, DistFromFt, DistToFt));
+            AssetIndexHistories = histories ?? new IAssetIndexHistory[0];
+            return result;
+        }
     }
 }
