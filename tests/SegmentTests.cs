@@ -63,6 +63,7 @@ namespace Welririx.AssetManagement.Tests
         public void ADefinitionCutsARoadwayAtItsFeaturesAndTheMaximumLength()
         {
             Setup();
+            RiskSegments(); // stored segments with the keys the cut numbers its pieces by: they are not read over them
             var run = Host(M + "AssetSegmentDefinition", "AssetSegmentDefinitionKey=2", "GetAssetSegments", M + "AssetSegmentCollection", M + "AssetGroupItem#2", "true");
             Assert.Contains("oSegments = 5 member(s)", run.Output);
             foreach (var r in new[] { "KEY=1 DISTTOFT=500", "DISTFROMFT=500 DISTTOFT=800", "DISTFROMFT=800 DISTTOFT=1400", "DISTFROMFT=1400 DISTTOFT=1500", "DISTFROMFT=1500 DISTTOFT=2000" })

@@ -351,6 +351,8 @@ namespace Welririx.Core.Business
         {
             if (!AutoLoad || _isLoaded || _loadTried || ComponentStatus != ComponentProcessStatus.None) return false;
             if (KeyColumnNames.Any(k => k.Equals(name, StringComparison.OrdinalIgnoreCase))) return false;
+            // A component holding values set in memory (a record being built or edited) is not read over them.
+            if (Columns().Any(c => UnderlyingDataStore.IsDirty(c) && !KeyColumnNames.Contains(c, StringComparer.OrdinalIgnoreCase))) return false;
             return KeyIsSet();
         }
 
