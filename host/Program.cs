@@ -161,6 +161,8 @@ namespace Welririx.AssetManagement.Host
                     output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
                 else if (callArgs[p] is Component && method.IsStatic)
                     output.WriteLine(parameters[p].Name + " = " + Show(callArgs[p]));
+                if (parameters[p].ParameterType.IsByRef && callArgs[p] is ComponentCollection)
+                    Print(callArgs[p], output);
             }
             return result == null || result.IsSuccess ? 0 : 1;
         }
@@ -269,6 +271,13 @@ namespace Welririx.AssetManagement.Host
                 {
                     var key = component.KeyColumnNames.First();
                     var keyType = component.UnderlyingDataStore.ValueType(key);
+                    // A collection (MONIKER#KEY or MONIKER#, every row) is loaded by the key given.
+                    if (component is ComponentCollection)
+                    {
+                        if (hash + 1 < text.Length) component.SetDataValue(key, Convert(text.Substring(hash + 1), keyType, user));
+                        component.Load();
+                        return component;
+                    }
                     component.SetDataValue(key, Convert(text.Substring(hash + 1), keyType, user));
                     component.LoadByKey();
                 }

@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement
     /// and risk totals to the base segment.
     /// </summary>
     [Serializable]
-    public class AssetSegment : AssetSegmentBase
+    public class AssetSegment : AssetSegmentBase, IAssetSegment
     {
         /// <summary>
         /// Each operation uses its own savepoint name, so Add, Update and Delete each roll back
@@ -256,7 +256,7 @@ namespace Welririx.AssetManagement
                         // GetLastResultYear. That is the current calendar year, since that method
                         // returns the year before.
                         oResult += oPredictiveCurve.PredictedYValue((double)oIndexHistory.InspectionDate.Year,
-                            (double)oIndexHistory.IndexValue, (double)(GetLastResultYear() + 1), ref pdYValue);
+                            (double)oIndexHistory.IndexValue, (double)(GetLastResultYear() + 1), out pdYValue);
 
                         dIndexDeterioratedValue = pdYValue; 
 
@@ -328,7 +328,7 @@ namespace Welririx.AssetManagement
 
                         // Same as the overload above, but projects to the year the caller gives.
                         oResult += oPredictiveCurve.PredictedYValue((double)oIndexHistory.InspectionDate.Year,
-                            (double)oIndexHistory.IndexValue, (double)iCurrentYear, ref pdYValue);
+                            (double)oIndexHistory.IndexValue, (double)iCurrentYear, out pdYValue);
 
                         dIndexDeterioratedValue = pdYValue;
 
@@ -348,7 +348,7 @@ namespace Welririx.AssetManagement
         /// Returns how much the activity would raise the index over its projected value for the
         /// current year. The result is 0 when no history is built or no handler result comes back.
         /// </summary>
-        public double GetIndexImprovementValueDiff(IActivityDefinition oActivityDefinition, string sInspectionIndex)
+        public double GetIndexImprovementValueDiff(Welririx.AssetManagement.AssetAnalysis.IActivityDefinition oActivityDefinition, string sInspectionIndex)
         {
             double dIndexDeterioratedValue = 0.0;
             double dIndexImprValueDiff = 0.0;
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement
             Result oResult = Result.Success;
             dOverlapLength = 0.0;
 
-            object ouomPreferenceObject = ((ObjectPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
+            object ouomPreferenceObject = ((UserPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
 
             string sUntOfMeasurePref;
 
@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement
             Result oResult = Result.Success;
             dOverlapLength = 0.0;
 
-            object ouomPreferenceObject = ((ObjectPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
+            object ouomPreferenceObject = ((UserPreferences)this.UserInfo.Preferences).Get("Welririx8", "Roadway", "UnitOfMeasure");
 
             string sUntOfMeasurePref;
 
@@ -1141,7 +1141,7 @@ namespace Welririx.AssetManagement
                                 "Welririx.AssetManagement.Roadway.RoadwayAssetCollection", this.UserInfo);
 
                             DBOperativeCollection oOperatives = new DBOperativeCollection();
-                            oOperatives.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.COMPKEY", ComparisonOperator.Equal,
+                            oOperatives.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.RDWYKEY", ComparisonOperator.Equal,
                                 this.Asset.AssetKey));
 
                             oAssetChildren.Load(oOperatives);
@@ -1369,7 +1369,7 @@ namespace Welririx.AssetManagement
             switch (oFeatureType)
             {
                 case FeatureType.Attribute:
-                    IAttributeTypeCollection oAttTypes = (IAttributeTypeCollection)ServerApplication.NewComponent(
+                    Roadway.IAttributeTypeCollection oAttTypes = (Roadway.IAttributeTypeCollection)ServerApplication.NewComponent(
                         "Welririx.AssetManagement.Roadway.AttributeTypeCollection", this.UserInfo);
                     oOperatives.Add(new IDOperativeByCommonID("AssetManagement.Roadway", 
                         "AttributeType.Code", ComparisonOperator.Equal, sFeatureCode));
@@ -1377,7 +1377,7 @@ namespace Welririx.AssetManagement
 
                     if (oResult.IsSuccess)
                     {
-                        foreach (AttributeType oAttType in oAttTypes)
+                        foreach (Roadway.AttributeType oAttType in oAttTypes)
                         {
                             count++;
                             // The array grows by one for each matching type, so it holds every key
@@ -1570,7 +1570,7 @@ namespace Welririx.AssetManagement
 
         /// <summary>
         /// Writes the share of this segment's length that each loaded segment covers, as a
-        /// percentage, into LengthPercent.
+        /// percentage, into PercentOverlap (the weight GetAverageRiskValue reads).
         /// </summary>
         private Result SetPercentOverlap(ref IAssetSegmentCollection oSegments)
         {
@@ -1588,7 +1588,7 @@ namespace Welririx.AssetManagement
                 if( oSegments.Count == 1 )
                 {
                     dTempValue = 100.0;
-                    oSegment.LengthPercent = dTempValue;
+                    oSegment.PercentOverlap = dTempValue;
                     break;
                 }
                 else
@@ -1598,7 +1598,7 @@ namespace Welririx.AssetManagement
                         this.DistToFt <= oSegment.DistToFt) 
                     {
                         dTempValue = 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                     else if (this.DistFromFt < oSegment.DistFromFt &&
                              this.DistToFt > oSegment.DistToFt) 
@@ -1607,7 +1607,7 @@ namespace Welririx.AssetManagement
                         // and loaded range 200..400 give 200 / 1000 * 100 = 20.
                         dValue1 = oSegment.DistToFt - oSegment.DistFromFt;
                         dTempValue = (dValue1 / dSegmentLength) * 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                     else if (this.DistFromFt > oSegment.DistFromFt) 
                     {
@@ -1615,7 +1615,7 @@ namespace Welririx.AssetManagement
                         // 100..600 and loaded range 0..300 give (300 - 100) / 500 * 100 = 40.
                         dValue2 = oSegment.DistToFt - this.DistFromFt;
                         dTempValue = (dValue2 / dSegmentLength) * 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                     else 
                     {
@@ -1624,7 +1624,7 @@ namespace Welririx.AssetManagement
                         // / 500 * 100 = 40.
                         dValue2 = this.DistToFt - oSegment.DistFromFt;
                         dTempValue = (dValue2 / dSegmentLength) * 100.0;
-                        oSegment.LengthPercent = dTempValue;
+                        oSegment.PercentOverlap = dTempValue;
                     }
                 }
             }

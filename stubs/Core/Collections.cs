@@ -39,6 +39,10 @@ namespace Welririx.Core.Business
     {
         Result Load(Welririx.Core.Data.DBOperativeCollection where);
         Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where);
+        Result FindByKey(object key, ref IComponent component);
+        Result RemoveByKey(object key);
+        Result AddUnique(IComponent item);
+        Result CopyFrom(IComponentCollection other);
         Result Load(Welririx.Core.Data.DBOperativeCollection select, Welririx.Core.Data.DBOperativeCollection where, Welririx.Core.Data.DBOperativeCollection orderBy);
         IComponent NewChild();
         Result Add(IComponent item);
@@ -82,7 +86,7 @@ namespace Welririx.Core.Business
 
         public string ItemMoniker { get { return ChildMoniker; } }
 
-        public int Count { get { return _items.Count; } }
+        public int Count { get { AutoLoadChild(); return _items.Count; } }
 
         public IComponent this[int index] { get { return _items[index]; } }
 

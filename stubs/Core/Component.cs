@@ -176,6 +176,7 @@ namespace Welririx.Core.Business
         string PrettyName { get; }
         string TableName { get; }
         Welririx.Core.Data.SchemaTable GetTheSchemaTable();
+        Result Load(Welririx.Core.Data.DBOperativeCollection where);
         bool IsLoaded { get; set; }
         bool AutoLoad { get; set; }
         object PrimaryKey { get; set; }
@@ -358,6 +359,8 @@ namespace Welririx.Core.Business
         {
             if (!AutoLoad || _isLoaded || _loadTried || ComponentStatus != ComponentProcessStatus.None) return false;
             if (KeyColumnNames.Any(k => k.Equals(name, StringComparison.OrdinalIgnoreCase))) return false;
+            // A component holding values set in memory (a record being built or edited) is not read over them.
+            if (Columns().Any(c => UnderlyingDataStore.IsDirty(c) && !KeyColumnNames.Contains(c, StringComparer.OrdinalIgnoreCase))) return false;
             return KeyIsSet();
         }
 

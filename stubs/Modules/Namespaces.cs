@@ -461,3 +461,4 @@ namespace Welririx.Core.BatchManager.Constants { }
 namespace Welririx.AssetManagement.EntityHelpers { }
 namespace Welririx.Billing.BillingManager { }
 namespace Welririx.Core.ExternalInterface { }
+namespace System.Xml.Serialization.Configuration { }
