@@ -456,7 +456,7 @@ namespace Welririx.AssetManagement {
 			string sTempValue = _groupInspectionBaseData.INSPSOURCE;
 			if (sTempValue.Length == 0)
 			{
-				return Welririx.AssetManagement.AssetInspectionSource.NullDefault;
+				return Welririx.AssetManagement.AssetInspectionSource.NullValue;
 			}
 			return (AssetInspectionSource)sTempValue[0];
 		}
@@ -475,7 +475,7 @@ namespace Welririx.AssetManagement {
 				bPropertyChanged = true;
 			}
 			
-			if (value == Welririx.AssetManagement.AssetInspectionSource.NullDefault)
+			if (value == Welririx.AssetManagement.AssetInspectionSource.NullValue)
 			{
 				_groupInspectionBaseData.SetNull("INSPSOURCE");
 				_groupInspectionBaseData.INSPSOURCE = Welririx.Core.Business.NullDefault.StringDefault;

@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement
             {
 
               String strTemp = "";
-              result = LoadLocalString(out strTemp, "ChargeToGTChargeFrom");
+              result = LoadLocalString(ref strTemp, "ChargeToGTChargeFrom");
               result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
             }
             else
@@ -107,7 +107,7 @@ namespace Welririx.AssetManagement
           // Any exception rolls back the add and attaches error 2031. Delete uses 2033 and Update
           // uses 2032.
           result = result.Add(RollBackTransaction(AddSavePoint));
-          result = result.Add(new Result(2031, ex));
+          result = result.Add(new Result(2031, ResultSeverity.Error, ex));
         }
       }
       return result;
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement
         catch (Exception ex)
         {
           result = result.Add(RollBackTransaction(DeleteSavePoint));
-          result = result.Add(new Result(2033, ex));
+          result = result.Add(new Result(2033, ResultSeverity.Error, ex));
         }
       }
       return result;
@@ -171,7 +171,7 @@ namespace Welririx.AssetManagement
             if (ChargeDateTimeEnd < ChargeDateTime)
             {
               String strTemp = "";
-              result = LoadLocalString(out strTemp, "ChargeToGTChargeFrom");
+              result = LoadLocalString(ref strTemp, "ChargeToGTChargeFrom");
               result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
             }
             else
@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement
         catch (Exception ex)
         {
           result = result.Add(RollBackTransaction(UpdateSavePoint));
-          result = result.Add(new Result(2032, ex));
+          result = result.Add(new Result(2032, ResultSeverity.Error, ex));
         }
       }
       return result;
@@ -269,7 +269,7 @@ namespace Welririx.AssetManagement
       IAccountingPeriodCollection AccountingPeriodCollection = Welririx.Core.ServerApplication.NewComponent<IAccountingPeriodCollection>();
 
       // The fiscal year and period come from AddedDateTime, not from the charge dates.
-      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(AddedDateTime, out intFiscalYear, out intAccountPeriod);
+      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(AddedDateTime, ref intFiscalYear, ref intAccountPeriod);
 
       if (result.IsSuccess)
       {
@@ -312,7 +312,7 @@ namespace Welririx.AssetManagement
 
       // The fiscal period of the old row's AddedDateTime is used, so the reversal is posted in the
       // period of the original entry.
-      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(obj_POldTrans.AddedDateTime, out intFiscalYear, out intAccountPeriod);
+      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(obj_POldTrans.AddedDateTime, ref intFiscalYear, ref intAccountPeriod);
 
       if (result.IsSuccess)
       {

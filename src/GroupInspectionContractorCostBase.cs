@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement
             // Only require ID once an ID is attempted to be set. Don't check when a new record is created.
             // Check that the iD is null because properties will run through the property tests even if 
             // they have the same value.
-            if ((IsNull(@"COSTKEY")) && (ComponentStatus != ComponentProcessStatus.NewRecord))
+            if ((IsNull(@"COSTKEY")) && (ComponentStatus != ComponentProcessStatus.Adding))
             {                
                 oCheckRequiredResult = oCheckRequiredResult.Add(new Result(512441319496834, ResultSeverity.Error, LoadLocalString(@"Component_ErrorRequired", "CostKey", @"GroupInspectionContractorCost")));
             }

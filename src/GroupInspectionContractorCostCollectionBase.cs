@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement
     /// Provides a strong-typed collection of <see cref="GroupInspectionContractorCost"/> objects.
     /// </summary>
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class GroupInspectionContractorCostCollectionBase : ComponentCollection,
+    public class GroupInspectionContractorCostCollectionBase : Welririx.Core.Business.ComponentCollection,
         IGroupInspectionContractorCostCollectionBase
     {
         #region Data
@@ -126,7 +126,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("CTRACLIKEY");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("CONTACT");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -218,7 +218,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("RATEKEY");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -260,7 +260,7 @@ namespace Welririx.AssetManagement
                     IsLoaded = false;
                     notifyParent = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -310,7 +310,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("DSTBGTKEY");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("GRPINSPKEY");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -402,7 +402,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("SRCBGTKEY");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -448,7 +448,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetDirty("UOM");
                     onPropertyChanged = true;
                 }
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     // The "EmptyValue" of a field is passed in, nullify the 
                     // field in that case.
@@ -613,7 +613,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.CONTACT = (int)value;
                             InternalOnPropertyChanged("CONTACT", _groupInspectionContractorCostBaseData.CONTACT);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("CONTACT");
                         }
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement
                             NotifyParent();
                             InternalOnPropertyChanged("COSTKEY", _groupInspectionContractorCostBaseData.COSTKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("COSTKEY");
                         }
@@ -670,7 +670,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.CTRACLIKEY = (int)value;
                             InternalOnPropertyChanged("CTRACLIKEY", _groupInspectionContractorCostBaseData.CTRACLIKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("CTRACLIKEY");
                         }
@@ -699,7 +699,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.DSTBGTKEY = (int)value;
                             InternalOnPropertyChanged("DSTBGTKEY", _groupInspectionContractorCostBaseData.DSTBGTKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("DSTBGTKEY");
                         }
@@ -728,7 +728,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.GRPINSPKEY = (int)value;
                             InternalOnPropertyChanged("GRPINSPKEY", _groupInspectionContractorCostBaseData.GRPINSPKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("GRPINSPKEY");
                         }
@@ -757,7 +757,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.RATEKEY = (int)value;
                             InternalOnPropertyChanged("RATEKEY", _groupInspectionContractorCostBaseData.RATEKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("RATEKEY");
                         }
@@ -786,7 +786,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.SRCBGTKEY = (int)value;
                             InternalOnPropertyChanged("SRCBGTKEY", _groupInspectionContractorCostBaseData.SRCBGTKEY);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("SRCBGTKEY");
                         }
@@ -815,7 +815,7 @@ namespace Welririx.AssetManagement
                             _groupInspectionContractorCostBaseData.UOM = (string)value;
                             InternalOnPropertyChanged("UOM", _groupInspectionContractorCostBaseData.UOM);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _groupInspectionContractorCostBaseData.SetNull("UOM");
                         }

@@ -634,7 +634,7 @@ namespace Welririx.AssetManagement
 
 			res = base.CheckAllRequired();
 
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.NULL_RECORD)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				res = res.Add(new Result(512442440697602L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "GroupInspectionExtraItemCost")));
 			}

@@ -834,7 +834,7 @@ namespace Welririx.AssetManagement
 			result = base.CheckAllRequired();
 
 			// CostKey is required
-			if (IsNull("COSTKEY") && ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Delete)
+			if (IsNull("COSTKEY") && ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding)
 			{
 				result = result.Add(new Welririx.Core.Result(512441710457896, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[2] {"CostKey", "GroupInspectionFleetEquipmentCost"})));
 			}

@@ -261,11 +261,11 @@ namespace Welririx.AssetManagement
 			int accountingPeriod = 0;
 			Result result = Result.Success;
 			IJournal journal = ServerApplication.NewComponent<IJournal>();
-			journal.Origin = JournalOrigin.LABR;
+			journal.Origin = JournalOrigin.AssetInspectionLaborCost;
 			IAccountingPeriodCollection accPerCol = ServerApplication.NewComponent<IAccountingPeriodCollection>();
 			// The fiscal year and period come from AddedDateTime, not the charge date, so the
 			// posting lands in the period when the entry was recorded.
-			result = accPerCol.GetFiscalYearAndAccountPeriod(this.AddedDateTime, out fiscalYear, out accountingPeriod);
+			result = accPerCol.GetFiscalYearAndAccountPeriod(this.AddedDateTime, ref fiscalYear, ref accountingPeriod);
 			if (result.IsSuccess)
 			{
 				journal.FiscalYear = fiscalYear;
@@ -296,9 +296,9 @@ namespace Welririx.AssetManagement
 			// must implement IGroupInspectionLaborCost or the cast throws.
 			oldTrans = (IGroupInspectionLaborCost)objOldTrans;
 			IJournal journal = ServerApplication.NewComponent<IJournal>();
-			journal.Origin = JournalOrigin.LABR;
+			journal.Origin = JournalOrigin.AssetInspectionLaborCost;
 			IAccountingPeriodCollection accPerCol = ServerApplication.NewComponent<IAccountingPeriodCollection>();
-			result = accPerCol.GetFiscalYearAndAccountPeriod(oldTrans.AddedDateTime, out fiscalYear, out accountingPeriod);
+			result = accPerCol.GetFiscalYearAndAccountPeriod(oldTrans.AddedDateTime, ref fiscalYear, ref accountingPeriod);
 			if (result.IsSuccess)
 			{
 				journal.FiscalYear = fiscalYear;
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement
 						decimal benefitRate = 0;
 						// The result of the rate lookup is kept, but Rate and BenefitRate are
 						// overwritten with whatever came back even when the lookup failed.
-						result = employee.GetRatesBenefitRates(Employee.EmployeeID, this.ChargeDateTime, out payRate, out benefitRate);
+						result = employee.GetRatesBenefitRates(Employee.EmployeeID, this.ChargeDateTime, ref payRate, ref benefitRate);
 						this.Rate = payRate;
 						this.BenefitRate = benefitRate;
 					}

@@ -309,7 +309,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.DSTBGTKEY = 1;
 					this._groupInspectionLaborCostBaseData.SetNotNull("DSTBGTKEY");
 				}
-				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref obj);
+				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out obj);
 				if (result[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumber)obj).BudgetNumberKey = this._groupInspectionLaborCostBaseData.DSTBGTKEY;
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.EMPID = " ";
 					this._groupInspectionLaborCostBaseData.SetNotNull("EMPID");
 				}
-				result = GetChild("Welririx.Resources.Employee", "Employee", ref obj);
+				result = GetChild("Welririx.Resources.Employee", "Employee", out obj);
 				if (result[0].Code == 30)
 				{
 					((Welririx.Resources.IEmployee)obj).EmployeeID = this._groupInspectionLaborCostBaseData.EMPID;
@@ -435,7 +435,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.GRPINSPKEY = 1;
 					this._groupInspectionLaborCostBaseData.SetNotNull("GRPINSPKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref obj);
+				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", out obj);
 				if (result[0].Code == 30)
 				{
 					((Welririx.AssetManagement.IGroupInspection)obj).GroupInspectionKey = this._groupInspectionLaborCostBaseData.GRPINSPKEY;
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.JOBCLASS = " ";
 					this._groupInspectionLaborCostBaseData.SetNotNull("JOBCLASS");
 				}
-				result = GetChild("Welririx.Resources.JobClass", "JobClassification", ref obj);
+				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out obj);
 				if (result[0].Code == 30)
 				{
 					((Welririx.Resources.IJobClass)obj).Code = this._groupInspectionLaborCostBaseData.JOBCLASS;
@@ -645,7 +645,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.PAYTYPE = " ";
 					this._groupInspectionLaborCostBaseData.SetNotNull("PAYTYPE");
 				}
-				result = GetChild("Welririx.Resources.PayType", "PayType", ref obj);
+				result = GetChild("Welririx.Resources.PayType", "PayType", out obj);
 				if (result[0].Code == 30)
 				{
 					((Welririx.Resources.IPayType)obj).Code = this._groupInspectionLaborCostBaseData.PAYTYPE;
@@ -834,7 +834,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SRCBGTKEY = 1;
 					this._groupInspectionLaborCostBaseData.SetNotNull("SRCBGTKEY");
 				}
-				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref obj);
+				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out obj);
 				if (result[0].Code == 30)
 				{
 					((Welririx.Resources.IBudgetNumber)obj).BudgetNumberKey = this._groupInspectionLaborCostBaseData.SRCBGTKEY;
@@ -946,11 +946,11 @@ namespace Welririx.AssetManagement
 			Result childResult = Result.Success;
 
 			result = base.CheckAllRequired();
-			if (IsNull("COSTKEY") && (ComponentStatus != ComponentProcessStatus.CHANGING))
+			if (IsNull("COSTKEY") && (ComponentStatus != ComponentProcessStatus.Adding))
 			{
 				result = result.Add(
 					new Result(		512444333691091,
-						Severity.ERROR,
+						ResultSeverity.Error,
 						LoadLocalString("Component_ErrorRequired", "CostKey", "GroupInspectionLaborCost")));
 			}
 
@@ -962,7 +962,7 @@ namespace Welririx.AssetManagement
 				result = result.Add(childResult);
 				result = result.Add(
 					new Result(		512444333691092,
-						Severity.ERROR,
+						ResultSeverity.Error,
 						LoadLocalString("Component_ErrorRequired", "GroupInspection", "GroupInspectionLaborCost")));
 			}
 			return result;
@@ -981,7 +981,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(512444333691093,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidRecord", "DestinationBudgetKey")));
 					result = result.Add(childResult);
 				}
@@ -989,7 +989,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(		2029,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorNotEffective", "DestinationBudgetKey")));
 				}
 				else
@@ -1004,7 +1004,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(512444333691094,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidRecord", "Employee")));
 					result = result.Add(childResult);
 				}
@@ -1012,7 +1012,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(		2029,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorNotEffective", "Employee")));
 				}
 				else
@@ -1027,7 +1027,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(512444333691095,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidRecord", "GroupInspection")));
 					result = result.Add(childResult);
 				}
@@ -1035,7 +1035,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(		2029,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorNotEffective", "GroupInspection")));
 				}
 				else
@@ -1050,7 +1050,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(512444333691096,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidRecord", "JobClassification")));
 					result = result.Add(childResult);
 				}
@@ -1058,7 +1058,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(		2029,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorNotEffective", "JobClassification")));
 				}
 				else
@@ -1073,7 +1073,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(512444333691097,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidRecord", "PayType")));
 					result = result.Add(childResult);
 				}
@@ -1081,7 +1081,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(		2029,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorNotEffective", "PayType")));
 				}
 				else
@@ -1096,7 +1096,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(512444333691098,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidRecord", "SourceBudgetKey")));
 					result = result.Add(childResult);
 				}
@@ -1104,7 +1104,7 @@ namespace Welririx.AssetManagement
 				{
 					result = result.Add(
 						new Result(		2029,
-							Severity.ERROR,
+							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorNotEffective", "SourceBudgetKey")));
 				}
 				else
@@ -1787,7 +1787,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "ADDDTTM":
@@ -1805,7 +1805,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "BNFTMULT":
@@ -1823,7 +1823,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "BNFTRATE":
@@ -1841,7 +1841,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "CHRGDTTM":
@@ -1859,7 +1859,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "CHRGDTTMTO":
@@ -1877,7 +1877,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "COMMENTS":
@@ -1895,7 +1895,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "COSTKEY":
@@ -1915,7 +1915,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "DSTBGTKEY":
@@ -1933,7 +1933,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "EMPID":
@@ -1951,7 +1951,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "GRPINSPKEY":
@@ -1969,7 +1969,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "HRLYADJ":
@@ -1987,7 +1987,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "JOBCLASS":
@@ -2005,7 +2005,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODBY":
@@ -2023,7 +2023,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODDTTM":
@@ -2041,7 +2041,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "PAYTYPE":
@@ -2059,7 +2059,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "RATE":
@@ -2077,7 +2077,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "RATEADD":
@@ -2095,7 +2095,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "RATEMULT":
@@ -2113,7 +2113,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "SRCBGTKEY":
@@ -2131,7 +2131,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "TOTCOST":
@@ -2149,7 +2149,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "USAGE":
@@ -2167,7 +2167,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, Severity.FATAL, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				}
 				break;
 			default:

@@ -31,7 +31,7 @@ using Welririx.AssetManagement;
 
 
 [System.CodeDom.Compiler.GeneratedCode("Component Generator Rev 8.4.0.0", "8.4.0.0")]
-public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGroupInspectionLaborCostCollectionBase
+public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.ComponentCollection, IGroupInspectionLaborCostCollectionBase
 {
 	#region Constructors and initialization members
 
@@ -89,7 +89,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				bWasChanged = true; 
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("COSTKEY"); 
 				_groupInspectionLaborCostBaseData.COSTKEY = NullDefault.IntDefault;
@@ -129,7 +129,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("DSTBGTKEY"); 
 				_groupInspectionLaborCostBaseData.DSTBGTKEY = NullDefault.IntDefault;
@@ -167,7 +167,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("EMPID"); 
 				_groupInspectionLaborCostBaseData.EMPID = NullDefault.StringDefault;
@@ -205,7 +205,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("GRPINSPKEY"); 
 				_groupInspectionLaborCostBaseData.GRPINSPKEY = NullDefault.IntDefault;
@@ -243,7 +243,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("JOBCLASS"); 
 				_groupInspectionLaborCostBaseData.JOBCLASS = NullDefault.StringDefault;
@@ -281,7 +281,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("PAYTYPE"); 
 				_groupInspectionLaborCostBaseData.PAYTYPE = NullDefault.StringDefault;
@@ -319,7 +319,7 @@ public class GroupInspectionLaborCostCollectionBase : ComponentCollection, IGrou
 				
 			}
 
-			if (Component.IsEmptyValue(value))
+			if (Welririx.Core.Business.Component.IsEmptyValue(value))
 			{
 				_groupInspectionLaborCostBaseData.SetNull("SRCBGTKEY"); 
 				_groupInspectionLaborCostBaseData.SRCBGTKEY = NullDefault.IntDefault;

@@ -1357,7 +1357,7 @@ namespace Welririx.AssetManagement
 			Result theResults1 = Result.Success;
 			theResults = base.CheckAllRequired();
 			
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.CREATED)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				theResults = theResults.Add(new Result(512442574378123, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"CostKey", "GroupInspectionPlantEquipmentCost"})));
 			}

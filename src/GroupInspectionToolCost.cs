@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement
 					{
 						string locMsg = "";
 						myResult = this.LoadLocalString(ref locMsg, "ChargeToGTChargeFrom");
-						myResult = myResult.Add(new Result(512441306841669L, ResultSeverity.Error, (object) locMsg));
+						myResult = myResult.Add(new Result(512441306841669L, ResultSeverity.Error, locMsg));
 					}
 					else
 					{
@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(this.RollBackTransaction(GroupInspectionToolCost.AddSavePoint));
-					myResult = myResult.Add(new Result(2031L, ResultSeverity.Error, (object) ex));
+					myResult = myResult.Add(new Result(2031L, ResultSeverity.Error, ex));
 				}
 			}
 
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(this.RollBackTransaction(GroupInspectionToolCost.DeleteSavePoint));
-					myResult = myResult.Add(new Result(2033L, ResultSeverity.Error, (object) ex));
+					myResult = myResult.Add(new Result(2033L, ResultSeverity.Error, ex));
 				}
 			}
 
@@ -144,7 +144,7 @@ namespace Welririx.AssetManagement
 					{
 						string locMsg = "";
 						myResult = this.LoadLocalString(ref locMsg, "ChargeToGTChargeFrom");
-						myResult = myResult.Add(new Result(512441306841669L, ResultSeverity.Error, (object) locMsg));
+						myResult = myResult.Add(new Result(512441306841669L, ResultSeverity.Error, locMsg));
 					}
 					else
 					{
@@ -198,7 +198,7 @@ namespace Welririx.AssetManagement
 				catch (Exception ex)
 				{
 					myResult = myResult.Add(this.RollBackTransaction(GroupInspectionToolCost.UpdateSavePoint));
-					myResult = myResult.Add(new Result(2032L, ResultSeverity.Error, (object) ex));
+					myResult = myResult.Add(new Result(2032L, ResultSeverity.Error, ex));
 				}
 			}
 
@@ -220,7 +220,7 @@ namespace Welririx.AssetManagement
 			// Add a GL Journal
 			// Source and Destination Budget Numbers are required of course.
 			IJournal journal = ServerApplication.NewComponent<IJournal>();
-			journal.Origin = JournalOrigin.GroupInspection;
+			journal.Origin = JournalOrigin.GroupInspectionCost;
 
 			IAccountingPeriodCollection aPCol = ServerApplication.NewComponent<IAccountingPeriodCollection>();
 			// With no matching fiscal period nothing is posted and the failure goes back to the
@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
 			// Add a GL Journal
 			// Source and Destination Budget Numbers are required of course.
 			IJournal journal = ServerApplication.NewComponent<IJournal>();
-			journal.Origin = JournalOrigin.GroupInspection;
+			journal.Origin = JournalOrigin.GroupInspectionCost;
 
 			IAccountingPeriodCollection aPCol	= ServerApplication.NewComponent<IAccountingPeriodCollection>();
 			// The period of the original added date is used, so the reversal lands in the same

@@ -648,7 +648,7 @@ namespace Welririx.AssetManagement
 			Result oResult = Result.Success;
 			Result oSubResult = Result.Success;
 			oResult = base.CheckAllRequired();
-			if (this.IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Error)
+			if (this.IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			    oResult = oResult.Add(new Result(512441306841669L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[] { "CostKey", "GroupInspectionToolCost" })));
 			return oResult;
 		}

@@ -17,15 +17,15 @@ using Welririx.Core.Launcher;
 namespace Welririx.AssetManagement
 {
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class GroupInspectionToolCostCollectionBase : ComponentCollection, IGroupInspectionToolCostCollectionBase
+	public class GroupInspectionToolCostCollectionBase : Welririx.Core.Business.ComponentCollection, IGroupInspectionToolCostCollectionBase
 	{
 		private GroupInspectionToolCostBase.GroupInspectionToolCostBaseData _groupInspectionToolCostBaseData = new GroupInspectionToolCostBase.GroupInspectionToolCostBaseData();
 
 		public GroupInspectionToolCostCollectionBase()
 		{
 			this.m_sTableName = "GRPINSPCOSTTOOL";
-			this.KeyColumns.Add((object)new DBRef(this.m_sTableName, "COSTKEY"));
-			this.ParentLinkages.Add((object)new DBParentLinkage("GRPINSPKEY", "GROUPINSPKEY", "GROUPINSP"));
+			this.KeyColumns.Add(new DBRef(this.m_sTableName, "COSTKEY"));
+			this.ParentLinkages.Add(new DBParentLinkage("GRPINSPKEY", "GROUPINSPKEY", "GROUPINSP"));
 			this.SetDefaultValues();
 		}
 
@@ -33,8 +33,8 @@ namespace Welririx.AssetManagement
 		  : base(info, context)
 		{
 			this.m_sTableName = "GRPINSPCOSTTOOL";
-			this.KeyColumns.Add((object)new DBRef(this.m_sTableName, "COSTKEY"));
-			this.ParentLinkages.Add((object)new DBParentLinkage("GRPINSPKEY", "GROUPINSPKEY", "GROUPINSP"));
+			this.KeyColumns.Add(new DBRef(this.m_sTableName, "COSTKEY"));
+			this.ParentLinkages.Add(new DBParentLinkage("GRPINSPKEY", "GROUPINSPKEY", "GROUPINSP"));
 			this.SetDefaultValues();
 		}
 
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("COSTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, (object)this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -333,7 +333,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("DSTBGTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, (object)this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("GRPINSPKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, (object)this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("SRCBGTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, (object)this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("TOOLCODE");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, (object)this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.String",

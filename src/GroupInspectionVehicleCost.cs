@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement
       int AccountingPeriod = 0;
       Result result = (Result) Result.Success;
       IJournal journal = (IJournal) ServerApplication.NewComponent<IJournal>();
-      journal.Origin = JournalOrigin.IASInspectionVehicleCost;
+      journal.Origin = JournalOrigin.AssetInspectionVehicleCost;
       IAccountingPeriodCollection periods = (IAccountingPeriodCollection) ServerApplication.NewComponent<IAccountingPeriodCollection>();
       // The period lookup uses AddedDateTime, not the charge dates. If the lookup fails, no
       // journal is written and the caller rolls back.
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement
       IGroupInspectionVehicleCost oldCost = (IGroupInspectionVehicleCost) ServerApplication.NewComponent<IGroupInspectionVehicleCost>();
       oldCost = (IGroupInspectionVehicleCost) objOldTrans;
       IJournal journal = (IJournal) ServerApplication.NewComponent<IJournal>();
-      journal.Origin = JournalOrigin.IASInspectionVehicleCost;
+      journal.Origin = JournalOrigin.AssetInspectionVehicleCost;
       IAccountingPeriodCollection periods = (IAccountingPeriodCollection) ServerApplication.NewComponent<IAccountingPeriodCollection>();
       // The fiscal year, period, user and time all come from the old record's AddedDateTime. This
       // keeps a reversal in the same period as the entry it cancels.

@@ -849,7 +849,7 @@ namespace Welririx.AssetManagement
 			Result checkResult = Result.Success;
 			Result functionResult = Result.Success;
 			checkResult = base.CheckAllRequired();
-			if (this.IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.DBIntegrityCheck)
+			if (this.IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				checkResult = checkResult.Add(new Result(512441777858646L, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorRequired", "CostKey", "GroupInspectionVehicleCost")));
 			}

@@ -5,6 +5,7 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of the generated component ExtraItemBase (the code lookup of extra items).</summary>
     public interface IExtraItemBase : IComponentCode
     {
+        IAssetUnitOfMeasure UsageUnit { get; set; }
     }
 
     /// <summary>The interface of ExtraItem.</summary>

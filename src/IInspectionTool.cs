@@ -5,6 +5,7 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of the generated component InspectionToolBase (the code lookup of inspection tools).</summary>
     public interface IInspectionToolBase : IComponentCode
     {
+        IAssetUnitOfMeasure UsageUnit { get; set; }
     }
 
     /// <summary>The interface of InspectionTool.</summary>

@@ -22,23 +22,25 @@ namespace Welririx.AssetManagement.Fleet
     /// <summary>A fleet equipment type code (FLEETEQUIPMENTTYPE), as an inspection type's fleet equipment template names it.</summary>
     public interface IFleetEquipmentType : IComponentCode
     {
+        Welririx.AssetManagement.IAssetUnitOfMeasure UnitOfWork { get; }
     }
 
     [Serializable]
     public class FleetEquipmentType : ModuleCode, IFleetEquipmentType
     {
-        public FleetEquipmentType() : base("AssetManagement.Fleet", "FLEETEQUIPMENTTYPE", "FleetEquipmentType") { }
+        public FleetEquipmentType() : base("AssetManagement.Fleet", "FLEETEQUIPMENTTYPE", "FleetEquipmentType", true) { }
     }
 
     /// <summary>A vehicle type code (FLEETVEHICLETYPE), as an inspection type's vehicle usage template names it.</summary>
     public interface IVehicleType : IComponentCode
     {
+        Welririx.AssetManagement.IAssetUnitOfMeasure UnitOfWork { get; }
     }
 
     [Serializable]
     public class VehicleType : ModuleCode, IVehicleType
     {
-        public VehicleType() : base("AssetManagement.Fleet", "FLEETVEHICLETYPE", "VehicleType") { }
+        public VehicleType() : base("AssetManagement.Fleet", "FLEETVEHICLETYPE", "VehicleType", true) { }
     }
 }
 

@@ -52,12 +52,13 @@ namespace Welririx.AssetManagement.Plant
     /// <summary>A plant equipment type code (PLANTEQUIPMENTTYPE), as an inspection type's plant equipment template names it.</summary>
     public interface IPlantEquipmentType : IComponentCode
     {
+        Welririx.AssetManagement.IAssetUnitOfMeasure UnitOfWork { get; }
     }
 
     [Serializable]
     public class PlantEquipmentType : ModuleCode, IPlantEquipmentType
     {
-        public PlantEquipmentType() : base("AssetManagement.Plant", "PLANTEQUIPMENTTYPE", "PlantEquipmentType") { }
+        public PlantEquipmentType() : base("AssetManagement.Plant", "PLANTEQUIPMENTTYPE", "PlantEquipmentType", true) { }
     }
 }
 

@@ -46,6 +46,14 @@ namespace Welririx.Resources
         AssetCost = 63,
         AssetInspectionLaborCost = 64,
         AssetInspectionVehicleCost = 65,
+        /// <summary>A transfer between the budgets of organisational areas (a group inspection's contractor cost).</summary>
+        OrganisationalAreaBudgetTransfer = 66,
+        /// <summary>A group inspection's cost.</summary>
+        GroupInspectionCost = 67,
+        /// <summary>An inspection's cost.</summary>
+        Inspection = 68,
+        /// <summary>A plant equipment cost.</summary>
+        PlantEquipmentCost = 69,
         /// <summary>Asset management (73).</summary>
         AssetManagement = 73
     }
@@ -95,6 +103,7 @@ namespace Welririx.Resources
     {
         string ContractorId { get; set; }
         Result LoadByContractorId();
+        string GetPrettyName();
     }
 
     /// <summary>The schema of a resources table, from the public fields of its data class (one column each).</summary>
@@ -394,6 +403,13 @@ namespace Welririx.Resources
         public int IdentityKey { get { return Data.IDENTITYKEY; } set { Set("IDENTITYKEY", value); NotifyParent(); } }
         public string ContractorId { get { return Get<string>("CONTRACTORID") ?? ""; } set { Set("CONTRACTORID", value); } }
         public string Name { get { return Get<string>("NAME"); } set { Set("NAME", value); } }
+
+        /// <summary>The name to show: the contact's name, else its contractor ID.</summary>
+        public string GetPrettyName()
+        {
+            var name = Name;
+            return string.IsNullOrWhiteSpace(name) ? ContractorId : name;
+        }
 
         /// <summary>Reads the contact whose contractor ID is the one set (NoDataFound where none is).</summary>
         public Result LoadByContractorId()
