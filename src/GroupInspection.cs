@@ -6,7 +6,7 @@ namespace Welririx.AssetManagement
     using Welririx.Core;
 
     [System.Serializable]
-    public class GroupInspection : GroupInspectionBase
+    public class GroupInspection : GroupInspectionBase, IGroupInspection
     {
         #region Constructors
         public GroupInspection() { }

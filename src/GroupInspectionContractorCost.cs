@@ -55,17 +55,14 @@ namespace Welririx.AssetManagement
       {
         try
         {
-          // The range check and the save run only when an end date is set. When ChargeDateTimeEnd
-          // equals the null default, nothing is saved, the result stays successful and the empty
-          // transaction is committed.
-          if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0)
+          // The range check runs only when an end date is set; a blank end date is open-ended.
           {
-            if (ChargeDateTimeEnd < ChargeDateTime)
+            if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
             {
 
               String strTemp = "";
               result = LoadLocalString(ref strTemp, "ChargeToGTChargeFrom");
-              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
+              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Error, strTemp));
             }
             else
             {
@@ -166,13 +163,12 @@ namespace Welririx.AssetManagement
       {
         try
         {
-          if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0)
           {
-            if (ChargeDateTimeEnd < ChargeDateTime)
+            if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
             {
               String strTemp = "";
               result = LoadLocalString(ref strTemp, "ChargeToGTChargeFrom");
-              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
+              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Error, strTemp));
             }
             else
             {

@@ -98,7 +98,7 @@ namespace Welririx.AssetManagement
                     oOldTrans.LoadByKey();
 
 
-                    DeleteInternal();
+                    oResult = DeleteInternal();
 					if(oResult.IsSuccess && oOldTrans.DestinationBudgetKey.Code.Trim() != "" && oOldTrans.SourceBudgetKey.Code.Trim() != "")
 					{
 						AddJournal(oOldTrans, true);

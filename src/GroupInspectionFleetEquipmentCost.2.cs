@@ -11,7 +11,7 @@ namespace Welririx.AssetManagement
 	/// Class of side effect methods
 	/// </summary>
 	[Serializable]
-	public class GroupInspectionFleetEquipmentCost:  GroupInspectionFleetEquipmentCostBase
+	public class GroupInspectionFleetEquipmentCost:  GroupInspectionFleetEquipmentCostBase, IGroupInspectionFleetEquipmentCost
 	{
 		#region Private Constants
 		/// <summary>

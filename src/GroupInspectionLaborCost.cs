@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement
 					{
 						string resultResource = "";
 						result = this.LoadLocalString(ref resultResource, "ChargeToGTChargeFrom");
-						result += result.Add(new Result(512444333691091, ResultSeverity.Error, resultResource));
+						result = result.Add(new Result(512444333691091, ResultSeverity.Error, resultResource));
 					}
 					else
 					{
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement
 					{
 						string resultResource = "";
 						result = this.LoadLocalString(ref resultResource, "ChargeToGTChargeFrom");
-						result += result.Add(new Result(512444333691091, ResultSeverity.Error, resultResource));
+						result = result.Add(new Result(512444333691091, ResultSeverity.Error, resultResource));
 					}
 					else
 					{
@@ -245,7 +245,7 @@ namespace Welririx.AssetManagement
 					{
 						string resultResource = "";
 						result = this.LoadLocalString(ref resultResource, "DailyHoursWorkedGT24");
-						result += result.Add(new Result(512444333691091, ResultSeverity.Error, resultResource));
+						result = result.Add(new Result(512444333691091, ResultSeverity.Error, resultResource));
 					}
 				}
 			}

@@ -133,9 +133,8 @@ namespace Welririx.AssetManagement
                     oldCost.PrimaryKey = CostKey;
                     oldCost.LoadByKey();
 
-                    // The result of DeleteInternal is not captured, so the commit test below sees
-                    // only the transaction result.
-                    DeleteInternal();
+                    // The result of DeleteInternal decides the reversal and the commit below.
+                    result = DeleteInternal();
 
                     if(result.IsSuccess
                         && oldCost.DestinationBudgetKey.Code.Trim() != ""

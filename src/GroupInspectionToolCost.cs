@@ -152,7 +152,7 @@ namespace Welririx.AssetManagement
 
 						// The saved state is read before UpdateInternal overwrites it; the
 						// reversal needs the amounts and accounts first posted.
-						IAssetInspectionToolCost cost = (IAssetInspectionToolCost)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspectionToolCost", null, this.UserInfo);
+						IGroupInspectionToolCost cost = (IGroupInspectionToolCost)ServerApplication.NewComponent("Welririx.AssetManagement.GroupInspectionToolCost", null, this.UserInfo);
 						cost.PrimaryKey = this.CostKey;
 						cost.LoadByKey();
 						// Budget codes are reloaded by ID so the code comparison below uses

@@ -85,6 +85,7 @@ namespace Welririx.AssetManagement.Sewer
             public string COMMENTS = "";
             public DateTime SCHEDDTTM;
             public DateTime COMPDTTM;
+            public string COMPBY = "";
             public string ADDBY = "";
             public DateTime ADDDTTM;
             public string MODBY = "";
@@ -95,7 +96,7 @@ namespace Welririx.AssetManagement.Sewer
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("SMTRINSP", "AssetManagement.Sewer", "SewerMeterInspection",
             "INSPKEY:InspectionNumber:I", "COMPKEY:Asset:I", "INSPSCHEDKEY:InspectionSchedule:I", "GROUPSCHEDKEY:GroupInspectionSchedule:I",
             "GROUPINSPKEY:GroupInspection:I", "INSPTYPE:InspectionType:I", "ASSIGNED:AssignedTo:V", "RESPONSIBILITY:Responsibility:V",
-            "COMMENTS:Comments:V", "SCHEDDTTM:ScheduledDateTime:T", "COMPDTTM:CompletedDateTime:T",
+            "COMMENTS:Comments:V", "SCHEDDTTM:ScheduledDateTime:T", "COMPDTTM:CompletedDateTime:T", "COMPBY:CompletedBy:V",
             "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
         static SewerMeterInspection()
         {
@@ -114,13 +115,16 @@ namespace Welririx.AssetManagement.Sewer
         public IGroupInspectionSchedule GroupInspectionSchedule { get { return (IGroupInspectionSchedule)Link("GROUPSCHEDKEY", value: null); } set { Link("GROUPSCHEDKEY", value); } }
         public IGroupInspection GroupInspection { get { return (IGroupInspection)Link("GROUPINSPKEY", value: null); } set { Link("GROUPINSPKEY", value); } }
         public ISewerMeterInspectionType InspectionType { get { return (ISewerMeterInspectionType)Link("INSPTYPE", value: null); } set { Link("INSPTYPE", value); } }
+        /// <summary>The employee who completed it (COMPBY holds the employee ID; a group inspection's close sets it).</summary>
+        public Welririx.Resources.IEmployee CompletedBy { get { return (Welririx.Resources.IEmployee)Link("COMPBY", value: null); } set { Link("COMPBY", value); } }
 
         private static readonly System.Collections.Generic.Dictionary<string, string[]> Links = new System.Collections.Generic.Dictionary<string, string[]>
         {
             { "INSPSCHEDKEY", new[] { "Welririx.AssetManagement.InspectionSchedule", "InspectionScheduleKey" } },
             { "GROUPSCHEDKEY", new[] { "Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionScheduleKey" } },
             { "GROUPINSPKEY", new[] { "Welririx.AssetManagement.GroupInspection", "GroupInspectionKey" } },
-            { "INSPTYPE", new[] { typeof(SewerMeterInspectionType).FullName, "InspectionTypeKey" } }
+            { "INSPTYPE", new[] { typeof(SewerMeterInspectionType).FullName, "InspectionTypeKey" } },
+            { "COMPBY", new[] { "Welririx.Resources.Employee", "EmployeeID" } }
         };
         private readonly System.Collections.Generic.Dictionary<string, IComponent> _links = new System.Collections.Generic.Dictionary<string, IComponent>();
 
@@ -190,5 +194,6 @@ namespace Welririx.AssetManagement.Sewer
         public int InspectionSchedule { get { return _data.INSPSCHEDKEY; } set { SetDataValue("INSPSCHEDKEY", value); } }
         public int GroupInspectionSchedule { get { return _data.GROUPSCHEDKEY; } set { SetDataValue("GROUPSCHEDKEY", value); } }
         public int InspectionType { get { return _data.INSPTYPE; } set { SetDataValue("INSPTYPE", value); } }
+        public int GroupInspection { get { return _data.GROUPINSPKEY; } set { SetDataValue("GROUPINSPKEY", value); } }
     }
 }
