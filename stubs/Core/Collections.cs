@@ -63,7 +63,7 @@ namespace Welririx.Core.Business
 
         public string ItemMoniker { get { return ChildMoniker; } }
 
-        public int Count { get { return _items.Count; } }
+        public int Count { get { AutoLoadChild(); return _items.Count; } }
 
         public IComponent this[int index] { get { return _items[index]; } }
 
@@ -71,7 +71,7 @@ namespace Welririx.Core.Business
 
         public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
 
-        public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
+        public IEnumerator GetEnumerator() { AutoLoadChild(); return _items.GetEnumerator(); }
 
         /// <summary>A collection's key columns are those of its members; it has none to auto-load by.</summary>
         protected override bool CanAutoLoad(string name) { return false; }
@@ -228,7 +228,7 @@ namespace Welririx.Core
 
         public virtual string Description
         {
-            get { return (string)GetDataValue(_descriptionColumn); }
+            get { if (CanAutoLoad(_descriptionColumn)) LoadByKey(); return (string)GetDataValue(_descriptionColumn); }
             set { SetDataValue(_descriptionColumn, value ?? NullDefault.StringDefault); }
         }
 
