@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement.Host
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t == typeof(string)) return text;
             if (t == typeof(IAccessUser)) return user;                              // any text: the signed-in user
-            if (t == typeof(System.Data.DataTable)) return new System.Data.DataTable(); // any text: a new, empty table
+            if (t == typeof(System.Data.DataTable)) return Table(text); // a new table: empty, or NAME:TYPE,...;VALUE,...;...
             if (text == "" || text == "null") return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? NullDefault.For(t) : null;
             if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
             if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";
@@ -262,6 +262,24 @@ namespace Welririx.AssetManagement.Host
                 return map;
             }
             return System.Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A table a client hands in: text without ':' is a new, empty table; else "NAME:TYPE,NAME:TYPE;V,V;V,V", the columns
+        /// (TYPE int, long, double, float, decimal, string or date) and then one row a part (a group inspection's members).
+        /// </summary>
+        private static System.Data.DataTable Table(string text)
+        {
+            var table = new System.Data.DataTable();
+            if (!text.Contains(":")) return table;
+            var parts = text.Split(';');
+            var types = new Dictionary<string, Type> { { "int", typeof(int) }, { "long", typeof(long) }, { "double", typeof(double) },
+                { "float", typeof(float) }, { "decimal", typeof(decimal) }, { "string", typeof(string) }, { "date", typeof(DateTime) } };
+            foreach (var column in parts[0].Split(','))
+                table.Columns.Add(column.Split(':')[0], types[column.Split(':')[1]]);
+            foreach (var row in parts.Skip(1).Where(r => r.Length > 0))
+                table.Rows.Add(row.Split(',').Select((v, i) => System.Convert.ChangeType(v, table.Columns[i].DataType, CultureInfo.InvariantCulture)).ToArray());
+            return table;
         }
 
         /// <summary>CREATE TABLE for each table of the project's own components, from their SchemaTables.</summary>
