@@ -50,11 +50,10 @@ namespace Welririx.AssetManagement
 				int iRecordCount = 0;
 				// Get the collection of inspections to recalculate
 				IComponentCollection Inspections;
-				// The result of GetInspectionsToRecalculate is overwritten here, and Inspections
-				// stays null when no inspection moniker exists for the asset type, so the count
-				// call that follows depends on a moniker being found.
+				// Inspections stays null when no inspection moniker exists for the asset type:
+				// then there is nothing to count.
 				r = GetInspectionsToRecalculate(out Inspections, iAssetType, StartDate, EndDate);
-				r = r + Inspections.GetDatabaseCount(ref iRecordCount);
+				if (Inspections != null) r = r + Inspections.GetDatabaseCount(ref iRecordCount);
 				AssetManagementConfig config = (AssetManagementConfig)ServerApplication.ConfigContext.GetConfig("AssetManagement");
 				// Only a count strictly above the configured maximum switches to a batch task;
 				// equal to the limit still runs inline.
@@ -97,14 +96,14 @@ namespace Welririx.AssetManagement
 						{
 							// The end is pushed to the last second of the day so the whole end day
 							// is included.
-							DateTime dtEnd = new DateTime(EndDate.Year, EndDate.Month, EndDate.Day, 23, 59, 59, 59);
+							DateTime dtEnd = new DateTime(EndDate.Year, EndDate.Month, EndDate.Day, 23, 59, 59, 999);
 							Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CompletedDateTime", ComparisonOperator.LessThanOrEqual, dtEnd));
 						}						
 						// Only completed inspections on unexpired assets that are not cancelled
 						// are recalculated, regardless of the date range.
-						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CompletedDateTime", ComparisonOperator.IsNotNull, "null"));
-						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".Asset.ExpireDate", ComparisonOperator.IsNull, "null"));
-						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CancelInspection", ComparisonOperator.Equals, "N"));
+						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CompletedDateTime", ComparisonOperator.IsNot, "null"));
+						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".Asset.ExpireDate", ComparisonOperator.Is, "null"));
+						Filters.Add(new IDOperativeByCommonID(KeyComponent, KeyProperty + ".CancelInspection", ComparisonOperator.Equal, "N"));
 						// Three filters are always added above, so the unfiltered Load is never
 						// reached.
 						if (Filters.Count > 0)  
@@ -140,9 +139,9 @@ namespace Welririx.AssetManagement
 				// Get the collection of inspections to recalculate
 				IComponentCollection Inspections = null;
 				r = GetInspectionsToRecalculate(out Inspections, iAssetType, StartDate, EndDate);
-				// No-data results are skipped so an empty range is a success with nothing
-				// recalculated.
-				if (r.IsSuccess && !r.IsNoDataFound)
+				// No-data results (and a type without an inspection table) are skipped so an
+				// empty range is a success with nothing recalculated.
+				if (r.IsSuccess && !r.IsNoDataFound && Inspections != null)
 				{
 					foreach (IComponent Insp in Inspections)
 					{
@@ -221,7 +220,7 @@ namespace Welririx.AssetManagement
 								Indexes.AssetType = iAssetType;
 								// Indexes are processed in CalculationOrder so the history rows
 								// are added in that order.
-								Indexes.SetOrderBy("CalculationOrder", OrderByDirection.Asc);
+								Indexes.SetOrderBy("CalculationOrder", OrderByDirection.Ascending);
 								tempr = tempr + Indexes.Load();
 								if (tempr.IsSuccess && !tempr.IsNoDataFound)
 								{
