@@ -891,6 +891,11 @@ namespace Welririx.AssetManagement
                                 break;
                         }
 
+                        // The member's Add recomputes its total from its hours, so it takes the share of the
+                        // rate additive (once per entry) that its hours are of the group's.
+                        if (grpcostlabor.HoursWorked != 0)
+                            cost.RateAdditive = grpcostlabor.RateAdditive * (decimal)(cost.HoursWorked / grpcostlabor.HoursWorked);
+
                         if (res.IsSuccess)
                             res = cost.Add();
 

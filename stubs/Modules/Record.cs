@@ -109,5 +109,15 @@ namespace Welririx.StandIns
         protected override string ChildMoniker { get { return typeof(TItem).FullName; } }
         protected override Result GetTheSchemaTable(out SchemaTable oTable) { return new TItem().GetSchema(out oTable); }
         protected void Set(string column, object value) { SetDataValue(column, value); }
+
+        /// <summary>A filter named by its common ID ("GroupInspection") sets its column where the collection has no such property.</summary>
+        public override Result SetProperty(string name, object value)
+        {
+            SchemaTable schema;
+            GetTheSchemaTable(out schema);
+            var column = GetType().GetProperty(name) != null || schema == null ? null
+                : System.Linq.Enumerable.FirstOrDefault(schema.Columns, c => c.CommonID == name);
+            return column != null ? SetDataValue(column.Name, value) : base.SetProperty(name, value);
+        }
     }
 }

@@ -131,6 +131,9 @@ namespace Welririx.StandIns
     [Serializable]
     public abstract class ServiceInspectionType<TData> : Record<TData> where TData : InspectionTypeData<TData>, new()
     {
+        /// <summary>Its ID is its name (INSPTYPE): LoadByID reads the type of that name.</summary>
+        protected ServiceInspectionType() { IDColumns.Add(new Welririx.Core.Data.DBRef(Table, "INSPTYPE")); }
+
         protected override string ColumnList
         {
             get { return "INSPTYPEKEY:InspectionTypeKey INSPTYPE:InspectionType DESCRIPT:Description INDEXSUMMARYTYPE:IndexSummaryType "
