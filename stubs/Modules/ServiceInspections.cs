@@ -53,10 +53,11 @@ namespace Welririx.StandIns
         public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
         public string CancelInspection { get { return Get<string>("CANCELINSP"); } set { Set("CANCELINSP", value); } }
 
-        /// <summary>Takes over the keys of the cached asset and inspection type, where a caller changed them (loaded another row).</summary>
+        /// <summary>Takes over the keys of the cached asset, inspection type, completing employee and group inspection, where a caller changed them.</summary>
         private void SyncReferences()
         {
-            foreach (var r in new[] { new[] { "Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey" }, new[] { TypeMoniker, "INSPTYPEKEY", "InspectionTypeKey" } })
+            foreach (var r in new[] { new[] { "Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey" }, new[] { TypeMoniker, "INSPTYPEKEY", "InspectionTypeKey" },
+                         new[] { "Welririx.Resources.Employee", "COMPBY", "EmployeeID" }, new[] { "Welririx.AssetManagement.GroupInspection", "GROUPINSPKEY", "GroupInspectionKey" } })
             {
                 IComponent child = null;
                 GetChild(r[0], r[1], ref child, false);
@@ -99,6 +100,7 @@ namespace Welririx.StandIns
         {
             var r = BeginTransaction("U_ServiceInspection");
             if (!r.IsSuccess) return r;
+            SyncReferences();
             r = UpdateInternal();
             if (r.IsSuccess)
             {
