@@ -200,8 +200,9 @@ namespace Welririx.AssetManagement.Host
             var collection = value as ComponentCollection;
             if (collection != null) return collection.Count + " member(s)";
             var table = value as System.Data.DataTable;
-            if (table != null) return table.Rows.Count + " row(s)" + string.Concat(table.Rows.Cast<System.Data.DataRow>()
-                .Select(r => "\n  " + string.Join(" ", table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + Show(r[c])))));
+            if (table != null)
+                return table.Rows.Count + " row(s)" + string.Concat(table.Rows.Cast<System.Data.DataRow>()
+                    .Select(r => "\n  [" + string.Join(", ", r.ItemArray.Select(Show)) + "]"));
             if (value is Component) return "{" + Columns((Component)value) + "}";
             var enumerable = value as IEnumerable;
             if (enumerable != null) return "[" + string.Join(", ", enumerable.Cast<object>().Select(Show)) + "]";
@@ -241,28 +242,17 @@ namespace Welririx.AssetManagement.Host
         }
 
         /// <summary>Text to a parameter's type; MONIKER#KEY is a component loaded by its key.</summary>
-        /// <summary>A new, empty table; text "A,B,..." names its columns (any other text: none).</summary>
-        static System.Data.DataTable NewTable(string text)
-        {
-            var table = new System.Data.DataTable();
-            if (text.Contains(","))
-                foreach (var name in text.Split(',')) table.Columns.Add(name.Trim(), typeof(object));
-            return table;
-        }
-
         public static object Convert(string text, Type type, IAccessUser user)
         {
             var t = Nullable.GetUnderlyingType(type) ?? type;
             if (t == typeof(string)) return text;
             if (t == typeof(IAccessUser)) return user;                              // any text: the signed-in user
-            if (t == typeof(System.Data.DataTable)) return NewTable(text);            // a new, empty table (A,B,...: its columns)
+            if (t == typeof(System.Data.DataTable)) return Table(text); // a new table: empty, or NAME:TYPE,...;VALUE,...;...
             if (text == "" || text == "null") return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? NullDefault.For(t) : null;
             if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
             if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";
             if (t == typeof(char)) return text[0];
             if (t.IsEnum) return Enum.Parse(t, text, true);
-            if (t == typeof(IAccessUser)) return user;
-            if (t == typeof(System.Data.DataTable)) return new System.Data.DataTable(text);
             if (typeof(IComponent).IsAssignableFrom(t) || t.IsInterface)
             {
                 int hash = text.IndexOf('#');
@@ -292,6 +282,30 @@ namespace Welririx.AssetManagement.Host
                 return map;
             }
             return System.Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A table a client hands in: text without ':' is a new, empty table ("A,B,...": with those columns); else
+        /// "NAME:TYPE,NAME:TYPE;V,V;V,V", the columns
+        /// (TYPE int, long, double, float, decimal, string or date) and then one row a part (a group inspection's members).
+        /// </summary>
+        private static System.Data.DataTable Table(string text)
+        {
+            var table = new System.Data.DataTable();
+            if (!text.Contains(":"))
+            {
+                if (text.Contains(","))
+                    foreach (var name in text.Split(',')) table.Columns.Add(name.Trim(), typeof(object));
+                return table;
+            }
+            var parts = text.Split(';');
+            var types = new Dictionary<string, Type> { { "int", typeof(int) }, { "long", typeof(long) }, { "double", typeof(double) },
+                { "float", typeof(float) }, { "decimal", typeof(decimal) }, { "string", typeof(string) }, { "date", typeof(DateTime) } };
+            foreach (var column in parts[0].Split(','))
+                table.Columns.Add(column.Split(':')[0], types[column.Split(':')[1]]);
+            foreach (var row in parts.Skip(1).Where(r => r.Length > 0))
+                table.Rows.Add(row.Split(',').Select((v, i) => System.Convert.ChangeType(v, table.Columns[i].DataType, CultureInfo.InvariantCulture)).ToArray());
+            return table;
         }
 
         /// <summary>CREATE TABLE for each table of the project's own components, from their SchemaTables.</summary>

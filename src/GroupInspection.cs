@@ -6,7 +6,7 @@ namespace Welririx.AssetManagement
     using Welririx.Core;
 
     [System.Serializable]
-    public class GroupInspection : GroupInspectionBase
+    public class GroupInspection : GroupInspectionBase, IGroupInspection
     {
         #region Constructors
         public GroupInspection() { }
@@ -891,6 +891,11 @@ namespace Welririx.AssetManagement
                                 break;
                         }
 
+                        // The member's Add recomputes its total from its hours, so it takes the share of the
+                        // rate additive (once per entry) that its hours are of the group's.
+                        if (grpcostlabor.HoursWorked != 0)
+                            cost.RateAdditive = grpcostlabor.RateAdditive * (decimal)(cost.HoursWorked / grpcostlabor.HoursWorked);
+
                         if (res.IsSuccess)
                             res = cost.Add();
 
@@ -1373,7 +1378,7 @@ namespace Welririx.AssetManagement
                         if (comp.GetProperty<DateTime>("CompletedDateTime") == Welririx.Core.Business.NullDefault.DateTimeDefault)
                         {
                             comp.SetProperty("CompletedDateTime", Welririx.Core.ServerApplication.GetDateNow());
-                            comp.SetProperty("CompletedBy.EmployeeID", this.UserInfo.Employee.EmployeeID);
+                            comp.SetProperty("CompletedBy.EmployeeID", this.UserInfo.Employee.ToString());
                         }
                     }
 

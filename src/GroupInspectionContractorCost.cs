@@ -55,17 +55,14 @@ namespace Welririx.AssetManagement
       {
         try
         {
-          // The range check and the save run only when an end date is set. When ChargeDateTimeEnd
-          // equals the null default, nothing is saved, the result stays successful and the empty
-          // transaction is committed.
-          if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0)
+          // The range check runs only when an end date is set; a blank end date is open-ended.
           {
-            if (ChargeDateTimeEnd < ChargeDateTime)
+            if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
             {
 
               String strTemp = "";
-              result = LoadLocalString(out strTemp, "ChargeToGTChargeFrom");
-              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
+              result = LoadLocalString(ref strTemp, "ChargeToGTChargeFrom");
+              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Error, strTemp));
             }
             else
             {
@@ -107,7 +104,7 @@ namespace Welririx.AssetManagement
           // Any exception rolls back the add and attaches error 2031. Delete uses 2033 and Update
           // uses 2032.
           result = result.Add(RollBackTransaction(AddSavePoint));
-          result = result.Add(new Result(2031, ex));
+          result = result.Add(new Result(2031, ResultSeverity.Error, ex));
         }
       }
       return result;
@@ -151,7 +148,7 @@ namespace Welririx.AssetManagement
         catch (Exception ex)
         {
           result = result.Add(RollBackTransaction(DeleteSavePoint));
-          result = result.Add(new Result(2033, ex));
+          result = result.Add(new Result(2033, ResultSeverity.Error, ex));
         }
       }
       return result;
@@ -166,13 +163,12 @@ namespace Welririx.AssetManagement
       {
         try
         {
-          if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0)
           {
-            if (ChargeDateTimeEnd < ChargeDateTime)
+            if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
             {
               String strTemp = "";
-              result = LoadLocalString(out strTemp, "ChargeToGTChargeFrom");
-              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Information, strTemp));
+              result = LoadLocalString(ref strTemp, "ChargeToGTChargeFrom");
+              result = result.Add(new Result(512441319496834, Welririx.Core.ResultSeverity.Error, strTemp));
             }
             else
             {
@@ -251,7 +247,7 @@ namespace Welririx.AssetManagement
         catch (Exception ex)
         {
           result = result.Add(RollBackTransaction(UpdateSavePoint));
-          result = result.Add(new Result(2032, ex));
+          result = result.Add(new Result(2032, ResultSeverity.Error, ex));
         }
       }
       return result;
@@ -269,7 +265,7 @@ namespace Welririx.AssetManagement
       IAccountingPeriodCollection AccountingPeriodCollection = Welririx.Core.ServerApplication.NewComponent<IAccountingPeriodCollection>();
 
       // The fiscal year and period come from AddedDateTime, not from the charge dates.
-      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(AddedDateTime, out intFiscalYear, out intAccountPeriod);
+      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(AddedDateTime, ref intFiscalYear, ref intAccountPeriod);
 
       if (result.IsSuccess)
       {
@@ -312,7 +308,7 @@ namespace Welririx.AssetManagement
 
       // The fiscal period of the old row's AddedDateTime is used, so the reversal is posted in the
       // period of the original entry.
-      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(obj_POldTrans.AddedDateTime, out intFiscalYear, out intAccountPeriod);
+      result = AccountingPeriodCollection.GetFiscalYearAndAccountPeriod(obj_POldTrans.AddedDateTime, ref intFiscalYear, ref intAccountPeriod);
 
       if (result.IsSuccess)
       {

@@ -95,11 +95,7 @@ namespace Welririx.Core.Business
         public virtual Result Add(IComponent item) { _items.Add(item); return Result.Success; }
 
         /// <summary>A child collection (of a parent component) that holds nothing and was not loaded loads on first use.</summary>
-        public IEnumerator GetEnumerator()
-        {
-            if (Parent != null && !IsLoaded && _items.Count == 0) Load();
-            return _items.GetEnumerator();
-        }
+        public IEnumerator GetEnumerator() { AutoLoadChild(); return _items.GetEnumerator(); }
 
         /// <summary>A collection's key columns are those of its members; it has none to auto-load by.</summary>
         protected override bool CanAutoLoad(string name) { return false; }
@@ -260,7 +256,7 @@ namespace Welririx.Core
 
         public virtual string Description
         {
-            get { return (string)GetDataValue(_descriptionColumn); }
+            get { if (CanAutoLoad(_descriptionColumn)) LoadByKey(); return (string)GetDataValue(_descriptionColumn); }
             set { SetDataValue(_descriptionColumn, value ?? NullDefault.StringDefault); }
         }
 
