@@ -79,9 +79,9 @@ namespace Welririx.AssetManagement
 
                 //Order by 
                 DBOperativeCollection orderBy = new DBOperativeCollection();
-                // Sorted by scheduled date descending, so index 0 below is the row with the latest
-                // scheduled date among the matches.
-                orderBy.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ScheduledDateTime", OrderByDirection.Descending));
+                // Sorted by scheduled date ascending, so index 0 below is the next (earliest) scheduled
+                // date among the matches, as the group maintenance helper does.
+                orderBy.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ScheduledDateTime", OrderByDirection.Ascending));
 
                 result = groupInspSchedules.Load(null, whereClause, orderBy);
                 if (result.IsSuccess && !result.IsNoDataFound)

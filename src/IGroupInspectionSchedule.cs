@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement
     }
 
     /// <summary>A group inspection schedule: generates the group inspections of an asset group.</summary>
-    public interface IGroupInspectionSchedule : IGroupInspectionScheduleBase
+    public interface IGroupInspectionSchedule : IGroupInspectionScheduleBase, Welririx.Core.BatchProcessing.IBatchProcess
     {
         Result GenerateGroupInspections(int scheduleKey, DateTime endOfDateRange, IAccessUser user, ref DataTable dt);
         IComponentCollection GetGroupInspectionCollection();

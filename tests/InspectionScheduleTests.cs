@@ -163,5 +163,62 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host(GroupSched, "GroupInspectionScheduleKey=2", "UpdateGroupInspKeyReferences").Code);
             Assert.Equal(2L, Count("SMTRINSP WHERE GROUPSCHEDKEY = 1"));
         }
+
+        private const string M = "Welririx.AssetManagement.";
+
+        /// <summary>Group G (key 2) holds the two sewer meters and a water pump (type 102); group H (key 3) holds meter 2.</summary>
+        private void AddGroups()
+        {
+            Host(M + "Asset", "AssetKey=4", "AssetType=" + M + "AssetType#102", "ID=WP-4", "Add");
+            Host(M + "AssetGroup", "AssetGroupID=G", "Add");
+            Host(M + "AssetGroup", "AssetGroupID=H", "Add");
+            foreach (var k in new[] { 2, 3, 4 })
+                Host(M + "AssetGroupItem", "Asset=" + M + "Asset#" + k, "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=" + k, "Add");
+            Host(M + "AssetGroupItem", "Asset=" + M + "Asset#2", "AssetGroup=" + M + "AssetGroup#3", "ComponentOrder=1", "Add");
+        }
+
+        private void AddGroupSchedule(int key, int group, int type, string date, params string[] more)
+        {
+            var args = new System.Collections.Generic.List<string> { GroupSched, "GroupInspectionScheduleKey=" + key, "AssetGroup=" + M + "AssetGroup#" + group,
+                "AssetType=" + M + "AssetType#104", "InspectionSource=S", "InspectionType=" + type, "TimeInterval=1", "IntervalUnitOfMeasure=Week",
+                "ScheduledDateTime=" + date, "RescheduleMethod=ScheduleDate" };
+            args.AddRange(more);
+            args.Add("Add");
+            Assert.Equal(0, Host(args.ToArray()).Code);
+        }
+
+        [Fact]
+        public void TheBatchManagerRunsTheGroupSchedulesOfItsGroup()
+        {
+            AddGroups();
+            AddGroupSchedule(2, 2, 2, "2026-12-14");
+            const string condition = "<GroupInspectionScheduleConfig><AssetGroupID>{0}</AssetGroupID><AssetType>104</AssetType><DaysInAdvance>14</DaysInAdvance>"
+                + "<InspectionSource>Service</InspectionSource><InspectionType>ANNUAL</InspectionType></GroupInspectionScheduleConfig>";
+            foreach (var group in new[] { "X", "G" })
+                Host("Welririx.Core.BatchProcessing.Task", "ClassName=" + GroupSched, "Condition=" + string.Format(condition, group), "Add");
+            Host("Welririx.Core.BatchProcessing.Schedule", "TaskKey=2", "Add");
+            Host("Welririx.Core.BatchProcessing.Schedule", "TaskKey=3", "Add");
+            Assert.Contains("No data found", Host("Welririx.Core.BatchProcessing.BatchManager", "RunSchedule", "2").Output);   // no group X
+            Assert.Equal(0L, Count("SMTRINSP"));
+            Assert.Contains("Result: success", Host("Welririx.Core.BatchProcessing.BatchManager", "RunSchedule", "3").Output);
+            Assert.Equal(2L, Count("SMTRINSP WHERE GROUPINSPKEY = 2 AND SCHEDDTTM LIKE '2026-12-14%'"));   // the meters, not the pump
+            Assert.Equal(2L, Count("SMTRINSP WHERE GROUPINSPKEY = 3 AND SCHEDDTTM LIKE '2026-12-21%'"));
+            Assert.Contains("SCHEDDTTM=2026-12-28", Host(GroupSched, "GroupInspectionScheduleKey=2", "LoadByKey").Output);
+            Host("Welririx.Core.BatchProcessing.BatchManager", "RunSchedule", "3");
+            Assert.Equal(4L, Count("SMTRINSP"));   // a second run finds nothing new
+        }
+
+        [Fact]
+        public void TheNextGroupInspectionIsTheEarliestEffectiveOfTheAssetsGroups()
+        {
+            AddGroups();
+            AddGroupSchedule(2, 3, 3, "2027-01-18");
+            AddGroupSchedule(3, 2, 2, "2026-12-28");
+            AddGroupSchedule(4, 3, 2, "2026-12-20", "ExpireDate=2026-12-01");
+            var next = Host(GroupSched + "Collection", "GetNextGroupScheduledInspection", "2").Output;
+            Assert.Contains("GroupInspectionDate = 2026-12-28", next);
+            Assert.Contains("GroupInspectionType = \"ANNUAL\"", next);
+            Assert.Contains("No data found", Host(GroupSched + "Collection", "GetNextGroupScheduledInspection", "99").Output);
+        }
     }
 }

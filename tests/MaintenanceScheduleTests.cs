@@ -216,5 +216,22 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("scheduleActivity = \"PM\"", run);
             Assert.Contains("No data found", Host(AM + "GroupScheduledMaintenanceCollection", "GetNextGroupScheduledMaintenance", "99").Output);
         }
+
+        [Fact]
+        public void UsageMaintenanceIsDueAtTheNextScheduledUsageWithNoOpenWorkOrder()
+        {
+            foreach (var pump in new[] { "12", "13" })   // water pumps: equipment, their type supports usage
+                Host("Welririx.AssetManagement.Water.WaterPump", "AssetKey=" + pump, "AssetType=Welririx.AssetManagement.AssetType#102", "ID=P" + pump,
+                    "TotalUsage=" + (pump == "12" ? 1200 : 800), "Add");
+            int due = AddSchedule(12, "UsageInterval=500", "UsageNextScheduled=1000");
+            int notDue = AddSchedule(13, "UsageInterval=500", "UsageNextScheduled=1000");
+            System.Func<int, string> generate = key => Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-31", "user", "wo").Output;
+            Assert.Contains("dt = 1 row(s)", generate(due));
+            Assert.Equal(new DateTime(2026, 12, 13), Convert.ToDateTime(WorkOrder("SCHEDDTTM", 2)));   // today
+            Assert.Contains("dt = 0 row(s)", generate(notDue));   // 800 < 1000
+            Assert.Contains("dt = 0 row(s)", generate(due));      // work order 2 is open
+            Assert.Equal(0, Host("Welririx.WorkManagement.WorkOrder", "WorkOrderNumber=2", "IsCompleted=true", "Update").Code);
+            Assert.Contains("dt = 1 row(s)", generate(due));
+        }
     }
 }

@@ -175,5 +175,30 @@ namespace Welririx.AssetManagement.Tests
             pump.AvgMonthlyUsageAttributes.TotalAssetUsageDays = 0;
             Assert.Equal(0.0, AverageMonthlyUsageService.CalculateUsage(pump));
         }
+
+        [Fact]
+        public void ReadingsCountFromTheInstallAtTheCurrentLocation()
+        {
+            Func<int, string> monthsAgo = n => DateTime.Today.AddMonths(-n).ToString("yyyy-MM-dd");
+            AddPump(2, "P1");
+            AddPump(3, "P2");
+            Host("Welririx.Property.Address", "AddressKey=10", "Text=1 Elm St", "Add");
+            Host("Welririx.Property.Address", "AddressKey=11", "Text=2 Elm St", "Add");
+            const string Lh = "Welririx.AssetManagement.LocationHistory";
+            Host(Lh, "Asset=Welririx.AssetManagement.Asset#2", "Address=Welririx.Property.Address#10", "Position=1", "InstalledDate=2024-01-01", "RemovedDate=" + monthsAgo(7), "Add");
+            Host(Lh, "Asset=Welririx.AssetManagement.Asset#2", "Address=Welririx.Property.Address#11", "Position=1", "InstalledDate=" + monthsAgo(6), "Add");
+            Host(Lh, "Asset=Welririx.AssetManagement.Asset#3", "Address=Welririx.Property.Address#10", "Position=2", "InstalledDate=2024-01-01", "RemovedDate=2025-01-01", "Add");
+            const string Service = "Welririx.AssetManagement.AverageMonthlyUsageService";
+            Assert.Contains("Returned: " + monthsAgo(6), Host(Service, "GetInstalledDateAtCurrentLocation", "2", "2025-01-01").Output);
+            Assert.Contains("Returned: 0001-01-01", Host(Service, "GetInstalledDateAtCurrentLocation", "3", "2025-01-01").Output);   // removed: no current location
+            foreach (var pump in new[] { 2, 3 })
+            {
+                AddReading(pump, 100, monthsAgo(8));
+                AddReading(pump, 160, monthsAgo(5));
+                AddReading(pump, 250, monthsAgo(2));
+            }
+            Assert.Contains("Returned: 2 member(s)", Host(Pump, "AssetKey=2", "LoadByKey", "+", "GetReadings", "365").Output);   // the one before the install left out
+            Assert.Contains("Returned: 3 member(s)", Host(Pump, "AssetKey=3", "LoadByKey", "+", "GetReadings", "365").Output);
+        }
     }
 }
