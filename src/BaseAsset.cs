@@ -528,8 +528,8 @@ namespace Welririx.AssetManagement
             {
                if (oResult.IsSuccess)
                {
-                  // Check if ID is being updated
-                  bool bHasIDChanged = IsDataChanged("ID");
+                  // Check if ID (the UNITID column) is being updated
+                  bool bHasIDChanged = IsDataChanged("UNITID");
 
                   // Set LastModifiedDate
                   if (Asset.LastModifiedDateTime == NullDefault.DateTimeDefault)
@@ -594,7 +594,7 @@ namespace Welririx.AssetManagement
             // Determine whether the Asset is being used as NodeNumber1 in Networks
             oResult = UpdateForNetworkNodeID(1);
             // Determine whether the Asset is being used as NodeNumber2 in Networks
-            oResult = UpdateForNetworkNodeID(2);
+            oResult += UpdateForNetworkNodeID(2);
          }
 
          return oResult;

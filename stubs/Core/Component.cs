@@ -317,9 +317,11 @@ namespace Welririx.Core.Business
             if (data == null || !data.HasColumn(name))
                 return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                     LoadLocalString("Component_ErrorUnknownColumn", name));
+            bool changed = !Equals(data.GetValue(name), value);
             data.SetValue(name, value);
             data.SetDirty(name);
             if (IsEmptyValue(value)) data.SetNull(name); else data.SetNotNull(name);
+            if (changed && ComponentStatus != ComponentProcessStatus.Loading) InternalOnPropertyChanged(name, value);
             return Result.Success;
         }
 
@@ -349,7 +351,13 @@ namespace Welririx.Core.Business
             return ComponentStatus == ComponentProcessStatus.Loading;
         }
 
-        protected virtual void InternalOnPropertyChanged(string name, object value) { OnPropertyChanged(this, name, value); }
+        /// <summary>A column announced as changed is written by the next update, and OnPropertyChanged is told.</summary>
+        protected virtual void InternalOnPropertyChanged(string name, object value)
+        {
+            var data = UnderlyingDataStore;
+            if (data != null && data.HasColumn(name) && ComponentStatus != ComponentProcessStatus.Loading) data.SetDirty(name);
+            OnPropertyChanged(this, name, value);
+        }
 
         /// <summary>Tells the parent that a key of this component changed.</summary>
         protected virtual void NotifyParent() { var p = Parent as Component; if (p != null) p.ChildKeyChanged(this); }
@@ -470,6 +478,8 @@ namespace Welririx.Core.Business
                 var sql = "INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES ("
                           + string.Join(", ", names.Select((c, i) => "@p" + i)) + ")";
                 Database.Execute(sql, names.Select(c => data.GetValue(c)).ToArray());
+                // A key given here is announced like a set one (the master asset passes it to its detail).
+                foreach (var key in generated) InternalOnPropertyChanged(key, data.GetValue(key));
                 data.ClearDirty();
                 _isLoaded = true;
                 IsValid = true;

@@ -32,7 +32,15 @@ namespace Welririx.Core.Business
         /// <summary>The null record: a component whose key values are null or blank (a code's null record is " ").</summary>
         public bool IsNullRec
         {
-            get { var keys = KeyColumnNames; return keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k))); }
+            get
+            {
+                var keys = KeyColumnNames;
+                if (keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k)))) return true;
+                // A table with a null record keeps it at the numeric key 1 (the default of the links to it).
+                var key = keys.Count == 1 ? UnderlyingDataStore.GetValue(keys[0]) : null;
+                var schema = Schema;
+                return schema != null && schema.HasNullRec && (key is int || key is long || key is short) && Convert.ToInt64(key) == 1;
+            }
         }
 
         /// <summary>The product family of this component's table (its schema's).</summary>

@@ -73,6 +73,13 @@ namespace Welririx.Core
         public Result(long code, ResultSeverity severity, string message, Exception ex) : this(code, severity, message)
         {
             _entries[0].Exception = ex;
+            Trace(ex);
+        }
+
+        /// <summary>WAM_TRACE=1 prints the exception behind a result to standard error.</summary>
+        private static void Trace(Exception ex)
+        {
+            if (ex != null && Environment.GetEnvironmentVariable("WAM_TRACE") == "1") Console.Error.WriteLine("TRACE: " + ex);
         }
 
         /// <summary>An entry whose message is the local string NAME (of the component SOURCE).</summary>
@@ -86,6 +93,7 @@ namespace Welririx.Core
             : this(code, severity, ex == null ? null : ex.Message)
         {
             _entries[0].Exception = ex;
+            Trace(ex);
         }
 
         /// <summary>A new, empty, successful result.</summary>

@@ -225,3 +225,175 @@ namespace Welririx.AssetManagement.Water
     public interface IWaterServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
     public interface IWaterValve : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
 }
+
+namespace Welririx.AssetManagement.Water
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+
+    /// <summary>
+    /// A water pump: the detail of an asset (table WPUMP, keyed by its master's COMPKEY) with the usage the
+    /// present-condition report totals and the installation date it ages by.
+    /// </summary>
+    [Serializable]
+    public class WaterPump : Component, IWaterPump
+    {
+        [Serializable]
+        public class Data : ComponentData<Data>
+        {
+            public int COMPKEY;
+            public DateTime INSTDATE;
+            public double USGTOT;
+            public string USGUOM;
+            public string ADDBY;
+            public DateTime ADDDTTM;
+            public string MODBY;
+            public DateTime MODDTTM;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+            {
+                var t = new SchemaTable { Name = "WPUMP", CommonID = "WaterPump", Owner = "AssetManagement.Water", Moniker = typeof(WaterPump).FullName };
+                foreach (var c in new[] { "COMPKEY:Asset:I", "INSTDATE:InstalledDate:T", "USGTOT:TotalUsage:F", "USGUOM:UsageUOM:V",
+                             "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T" })
+                {
+                    var p = c.Split(':');
+                    t.Columns.Add(p[0], new SchemaColumn { Name = p[0], CommonID = p[1], DataType = p[2], ParentObject = t });
+                }
+                t.PrimaryKeyColl.Add("COMPKEY");
+                _schema = t;
+            }
+            oTable = _schema;
+            return Result.Success;
+        }
+
+        public int AssetKey { get { return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
+        public DateTime InstalledDate { get { Auto("INSTDATE"); return _data.INSTDATE; } set { SetDataValue("INSTDATE", value); } }
+        public double TotalUsage { get { Auto("USGTOT"); return _data.USGTOT; } set { SetDataValue("USGTOT", value); } }
+        public string UsageUOM { get { Auto("USGUOM"); return _data.USGUOM; } set { SetDataValue("USGUOM", value); } }
+
+        private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
+    }
+}
+
+namespace Welririx.AssetManagement.Water
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Data;
+    using Welririx.Modules;
+
+    /// <summary>The columns every water detail asset has (its master's key, type and ID, location and position).</summary>
+    [Serializable]
+    public class WaterDetailData<T> : ComponentData<T> where T : WaterDetailData<T>
+    {
+        public int COMPKEY;
+        public int COMPTYPE;
+        public string UNITID;
+        public string UNITTYPE;
+        public string UNITDESC;
+        public int ADDRKEY;
+        public string AREA;
+        public string DISTRICT;
+        public string LOC;
+        public string SUBAREA;
+        public double XCOORD;
+        public double YCOORD;
+        public double ZCOORD;
+        public int GISSTATIC;
+        public string ADDBY;
+        public DateTime ADDDTTM;
+        public string MODBY;
+        public DateTime MODDTTM;
+        public override int GetColumnIndex(string name) { return 0; }
+
+        internal static readonly string[] Columns =
+        {
+            "COMPKEY:Asset:I", "COMPTYPE:AssetType:I", "UNITID:ID:V", "UNITTYPE:UnitType:V", "UNITDESC:UnitDesc:V",
+            "ADDRKEY:Address:I", "AREA:Area:V", "DISTRICT:District:V", "LOC:Location:V", "SUBAREA:SubArea:V",
+            "XCOORD:XCoordinate:F", "YCOORD:YCoordinate:F", "ZCOORD:ZCoordinate:F", "GISSTATIC:GISStaticIdentifier:I",
+            "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T"
+        };
+    }
+
+    /// <summary>A water valve: the detail of a simple (point) asset, table WVALVE.</summary>
+    [Serializable]
+    public class WaterValve : Welririx.AssetManagement.SimpleAsset
+    {
+        [Serializable]
+        public class Data : WaterDetailData<Data>
+        {
+            public string ASBLT;
+            public DateTime INSTDATE;
+            public string VALVETYPE;
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+            {
+                var cols = new System.Collections.Generic.List<string>(Data.Columns) { "ASBLT:AsBuilt:V", "INSTDATE:InstalledDate:T", "VALVETYPE:ValveType:V" };
+                _schema = ModuleSchema.Build("WVALVE", "AssetManagement.Water", "WaterValve", typeof(WaterValve).FullName, cols.ToArray());
+            }
+            oTable = _schema;
+            return Result.Success;
+        }
+
+        public string ValveType { get { return _data.VALVETYPE; } set { SetDataValue("VALVETYPE", value); } }
+    }
+
+    /// <summary>A water meter: the detail of an equipment asset, table WMETER.</summary>
+    [Serializable]
+    public class WaterMeter : Welririx.AssetManagement.EquipmentAsset
+    {
+        [Serializable]
+        public class Data : WaterDetailData<Data>
+        {
+            public double AVGMONUSG;
+            public short EXPECTLIFE;
+            public string EXPECTUOM;
+            public int MFGKEY;
+            public string MODELNO;
+            public int MTBF;
+            public int POSITION;
+            public decimal PURCCOST;
+            public DateTime PURCDATE;
+            public string SERNO;
+            public double USGTOT;
+            public string USGUOM;
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+            {
+                var cols = new System.Collections.Generic.List<string>(Data.Columns)
+                {
+                    "AVGMONUSG:AverageMonthlyUsage:F", "EXPECTLIFE:ExpectedLife:I", "EXPECTUOM:ExpectedLifeUOM:V", "MFGKEY:Manufacturer:I",
+                    "MODELNO:ModelNumber:V", "MTBF:MTBF:I", "POSITION:Position:I", "PURCCOST:PurchaseCost:N", "PURCDATE:PurchaseDate:T",
+                    "SERNO:SerialNumber:V", "USGTOT:TotalUsage:F", "USGUOM:UsageUOM:V"
+                };
+                _schema = ModuleSchema.Build("WMETER", "AssetManagement.Water", "WaterMeter", typeof(WaterMeter).FullName, cols.ToArray());
+            }
+            oTable = _schema;
+            return Result.Success;
+        }
+    }
+}
