@@ -116,8 +116,9 @@ namespace Welririx.AssetManagement.Host
             var type = target as Type ?? target.GetType();
             var candidates = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(methodName, StringComparison.OrdinalIgnoreCase))
-                .Where(m => m.GetParameters().Count(p => !p.IsOut) == values.Count).ToList();
-            // Of overloads with as many arguments, the first whose parameter types take the converted values.
+                .Where(m => m.GetParameters().Count(p => !p.IsOut) == values.Count)
+                .OrderBy(m => m.GetParameters().Count(p => p.ParameterType == typeof(string))).ToList();
+            // Of overloads with as many arguments (numbers before text), the first whose parameter types take the converted values.
             var method = candidates.FirstOrDefault(m => Accepts(m, values, user)) ?? candidates.FirstOrDefault();
             if (method == null)
             {
@@ -196,6 +197,10 @@ namespace Welririx.AssetManagement.Host
             if (value == null) return "null";
             if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             if (value is string) return "\"" + value + "\"";
+            var table = value as System.Data.DataTable;
+            if (table != null)
+                return table.Rows.Count + " row(s)" + string.Concat(table.Rows.Cast<System.Data.DataRow>().Select(r => " {" + string.Join(" ",
+                    table.Columns.Cast<System.Data.DataColumn>().Where(c => !(r[c] is DBNull)).Select(c => c.ColumnName + "=" + Show(r[c]))) + "}"));
             if (value is IConvertible) return System.Convert.ToString(value, CultureInfo.InvariantCulture);
             var collection = value as ComponentCollection;
             if (collection != null) return collection.Count + " member(s)";

@@ -583,6 +583,9 @@ namespace Welririx.Core.Business
         public void Fill(IDictionary<string, object> row)
         {
             var data = UnderlyingDataStore;
+            // Children cached for another row (another key) are not this row's.
+            var keys = KeyColumnNames;
+            if (keys.Any(k => row.ContainsKey(k) && !Equals(Database.FromDb(row[k], data.ValueType(k)), data.GetValue(k)))) _children.Clear();
             foreach (var pair in row)
             {
                 if (!data.HasColumn(pair.Key)) continue;
