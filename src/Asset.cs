@@ -444,8 +444,10 @@ namespace Welririx.AssetManagement
 						throw new ResultException("Unable to load the associated roadway component", res);
 
 					// The key is cached before the loop, so an asset with no roadway is not
-					// queried again on each access.
+					// queried again on each access. The previous asset's roadway is emptied first,
+					// so that it is not kept for this one.
 					_loadedRoadwayAssetKey = AssetKey;
+					_associatedRoadway.Clear();
 
 					if (cRoadwayAssetCol.Count > 0)
 					{

@@ -16,6 +16,9 @@ namespace Welririx.Core.Business
         /// <summary>Empties the component: default values, not loaded, no cached children.</summary>
         public virtual Result Clear()
         {
+            var data = UnderlyingDataStore;
+            foreach (var column in Columns())
+                data.SetValue(column, NullDefault.For(data.ValueType(column)));
             SetDefaultValues();
             _children.Clear();
             IsLoaded = false;

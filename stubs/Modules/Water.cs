@@ -397,3 +397,49 @@ namespace Welririx.AssetManagement.Water
         }
     }
 }
+
+namespace Welririx.AssetManagement.Water
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Data;
+    using Welririx.Modules;
+
+    /// <summary>A water main: the detail of a segment asset between two end assets (UNITID, UNITID2), table WMAIN.</summary>
+    [Serializable]
+    public class WaterMain : Welririx.AssetManagement.SegmentAsset
+    {
+        [Serializable]
+        public class Data : WaterDetailData<Data>
+        {
+            public string UNITID2;
+            public string ASBLT;
+            public double BASEDPTH;
+            public double ELEVHIGH;
+            public double ELEVLOW;
+            public double GRADE;
+            public DateTime INSTDATE;
+            public double SEGLEN;
+            public string SUBGRDSTRN;
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+            {
+                var cols = new System.Collections.Generic.List<string>(Data.Columns)
+                {
+                    "UNITID2:ID2:V", "ASBLT:AsBuilt:V", "BASEDPTH:BaseDepth:F", "ELEVHIGH:HighElevation:F", "ELEVLOW:LowElevation:F",
+                    "GRADE:Grade:F", "INSTDATE:InstalledDate:T", "SEGLEN:Length:F", "SUBGRDSTRN:SubgradeStrength:V"
+                };
+                _schema = ModuleSchema.Build("WMAIN", "AssetManagement.Water", "WaterMain", typeof(WaterMain).FullName, cols.ToArray());
+            }
+            oTable = _schema;
+            return Result.Success;
+        }
+    }
+}

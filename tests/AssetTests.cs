@@ -1,0 +1,144 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.AssetManagement.Tests
+{
+    /// <summary>Part C: the asset master, its type-specific detail assets and their links.</summary>
+    public class AssetTests : TestDatabase
+    {
+        private const string Valve = "Welririx.AssetManagement.Water.WaterValve";
+        private const string Asset = "Welririx.AssetManagement.Asset";
+        private const string Type = "AssetType=Welririx.AssetManagement.AssetType#";
+
+        private string Col(string sql, params object[] values) { return Convert.ToString(Database.Scalar(sql, values)); }
+
+        /// <summary>Adds a water valve (type 103) with extra properties; answers its key.</summary>
+        private int AddValve(string id, params string[] more)
+        {
+            var args = new System.Collections.Generic.List<string> { Valve, Type + "103", "ID=" + id };
+            args.AddRange(more);
+            args.Add("Add");
+            var run = Host(args.ToArray());
+            Assert.True(run.Code == 0, run.Output);
+            return Convert.ToInt32(Database.Scalar("SELECT COMPKEY FROM COMP WHERE UNITID = @p0", id));
+        }
+
+        [Fact]
+        public void MaintainAnAssetAndItsDetail()
+        {
+            int v1 = AddValve("V-1", "ValveType=GATE");
+            AddValve("V-2");
+            Assert.Equal("V-1", Col("SELECT UNITID FROM WVALVE WHERE COMPKEY = @p0", v1));
+            Assert.Equal(0, Host(Valve, "AssetKey=" + v1, "ID=V-1A", "ValveType=BALL", "Update").Code);
+            Assert.Equal("V-1A", Col("SELECT UNITID FROM COMP WHERE COMPKEY = @p0", v1));
+            Assert.Contains("VALVETYPE=\"BALL\"", Host(Valve, "AssetKey=" + v1, "LoadByKey").Output);
+            var delete = Host(Valve, "AssetKey=" + v1, "Delete");
+            Assert.Contains("can only be expired", delete.Output);
+            Assert.Equal(3, Count("COMP"));
+        }
+
+        [Fact]
+        public void AnAssetWithoutTypeIsRefusedAndNothingIsWritten()
+        {
+            var run = Host(Valve, "ID=V-9", "Add");
+            Assert.Equal(1, run.Code);
+            Assert.Contains("The field AssetType of Asset is required", run.Output);
+            Assert.Equal(1, Count("COMP"));
+            Assert.Equal(0, Count("WVALVE"));
+        }
+
+        [Fact]
+        public void AnIdChangeOfANetworkNodeReachesItsNetworksOrRollsBack()
+        {
+            Database.Execute("UPDATE COMPTYPE SET CLASS = @p0 WHERE COMPTYPE = 103", (int)AssetTypeClass.NetworkNode);
+            int node = AddValve("N-1");
+            int net = AddValve("NET", "UnitIDAsset=" + Asset + "#" + node);
+            Assert.Equal(0, Host(Valve, "AssetKey=" + node, "ID=N-1A", "Update").Code);
+            Assert.Equal("N-1A", Col("SELECT UNITID FROM COMP WHERE COMPKEY = @p0", net));
+            Database.Execute("UPDATE COMP SET MAINKEY2 = 99 WHERE COMPKEY = @p0", net);
+            Assert.Equal(1, Host(Valve, "AssetKey=" + node, "ID=N-1B", "Update").Code);
+            Assert.Equal("N-1A", Col("SELECT UNITID FROM COMP WHERE COMPKEY = @p0", node));
+        }
+
+        [Fact]
+        public void DeletingAnAssetResetsTheLinksToIt()
+        {
+            int site = AddValve("SITE");
+            int a = AddValve("A", "Site=" + Asset + "#" + site);
+            int b = AddValve("B", "Site=" + Asset + "#" + site, "Complex=" + Asset + "#" + site);
+            Assert.Equal(0, Host(Asset, "AssetKey=" + site, "Delete").Code);
+            Assert.Equal("0", Col("SELECT COUNT(*) FROM COMP WHERE COMPKEY = @p0", site));
+            Assert.Equal("1|1", Col("SELECT SITEKEY || '|' || COMPLEXKEY FROM COMP WHERE COMPKEY = @p0", b));
+            Assert.Equal("1", Col("SELECT SITEKEY FROM COMP WHERE COMPKEY = @p0", a));
+            Assert.Equal(1, Host(Asset, "AssetKey=" + site, "Delete").Code);
+        }
+
+        [Fact]
+        public void MasterAndDetailKeepInStepBothWays()
+        {
+            int v = AddValve("V-1");
+            var detail = Host(Asset, "AssetKey=" + v, "LoadByKey", "+", "set_ID", "V-NEW", "+", "get_Detail").Output;
+            Assert.Contains("UNITID=\"V-NEW\" ", detail.Substring(detail.IndexOf("Returned:")));
+            var master = Host(Valve, "AssetKey=" + v, "LoadByKey", "+", "SetDataValue", "UNITDESC", "At the gate", "+", "get_Asset").Output;
+            Assert.Contains("UNITDESC=\"At the gate\"", master.Substring(master.IndexOf("Returned:")));
+            Assert.Contains("Returned: null", Host(Asset, "AssetKey=1", "get_Detail").Output);
+        }
+
+        [Fact]
+        public void SegmentWithoutEndIdsIsRefusedOncePerId()
+        {
+            var run = Host("Welririx.AssetManagement.Water.WaterMain", Type + "103", "Add");
+            Assert.EndsWith("message=ID is required for a valid Segment Asset; ID2 is required for a valid Segment Asset",
+                run.Output.Split('\n')[0].TrimEnd());
+            Assert.Equal(0, Count("WMAIN"));
+        }
+
+        [Fact]
+        public void LoadByIdAndTypeAndFormattedIds()
+        {
+            AddValve("V-1");
+            int v2 = AddValve("V-2");
+            Assert.Equal(0, Host("Welririx.AssetManagement.Roadway.Roadway", Type + "100", "ID=MAIN-ST", "RoadwayLengthInFeet=5280", "Add").Code);
+            Assert.Contains("COMPKEY=" + v2 + " ", Host(Asset, "ID=V-2", Type + "103", "LoadAssetByIDandType").Output);
+            var road = Host(Asset, "ID=MAIN-ST", Type + "100", "LoadAssetByIDandType", "+", "GetFormattedAssetID", "1000", "2500").Output;
+            Assert.Contains("Returned: \"MAIN-ST From 304.8 meters to 762 meters\"", road);
+            Assert.Contains("No data found", Host(Asset, "ID=NONE", Type + "103", "LoadAssetByIDandType").Output);
+            Assert.Contains("Returned: \"Water Valve - V-2\"", Host(Asset, "AssetKey=" + v2, "get_FullFormattedAssetId").Output);
+            User.Preferences.Set("Welririx8", "AssetPreferences", "RWDisplayUnit", "feet");
+            Assert.Contains("From 1000 feet to 2500 feet", Host(Asset, "ID=MAIN-ST", Type + "100", "LoadAssetByIDandType", "+", "GetFormattedAssetID", "1000", "2500").Output);
+        }
+
+        [Fact]
+        public void AssociatedRoadwayNeedsTheLicenceAndFollowsTheAsset()
+        {
+            const string R = "Welririx.AssetManagement.Roadway.";
+            Assert.Equal(0, Host(R + "Roadway", Type + "100", "ID=R-1", "IsCurrent=false", "Add").Code);
+            Assert.Equal(0, Host(R + "Roadway", Type + "100", "ID=R-2", "IsCurrent=false", "Add").Code);
+            int a = AddValve("A"), b = AddValve("B");
+            Assert.Equal(0, Host(R + "RoadwayAsset", "AttachedAssetKey=" + a, "RoadwayKey=2", "Add").Code);
+            Assert.Equal(0, Host(R + "RoadwayAsset", "AttachedAssetKey=" + b, "RoadwayKey=3", "Add").Code);
+            Assert.Contains("Returned: null", Host(Asset, "AssetKey=" + a, "get_AssociatedRoadway").Output);
+            User.GrantLicenseForTest("Asset Roadway");
+            var run = Host(Asset, "AssetKey=" + a, "get_AssociatedRoadway", "+", "set_AssetKey", b.ToString(), "+", "get_AssociatedRoadway").Output;
+            Assert.Contains("Returned: {RDWYASSETKEY=1 COMPKEY=" + a + " RDWYKEY=2", run);
+            Assert.Contains("Returned: {RDWYASSETKEY=2 COMPKEY=" + b + " RDWYKEY=3", run);
+        }
+
+        [Fact]
+        public void CdrApplicationsComeBackOnlyWithTheirLicence()
+        {
+            int a = AddValve("A");
+            Assert.Equal(0, Host("Welririx.CDR.Use.UseApplication", "AssetKey=" + a, "ApplicationNumber=U-1", "SetDataValue", "COMPLETED", "N", "+", "Add").Code);
+            Assert.Equal(0, Host("Welririx.CDR.Use.UseApplication", "AssetKey=" + a, "ApplicationNumber=U-2", "SetDataValue", "COMPLETED", "Y", "+", "Add").Code);
+            Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "All").Output);
+            User.GrantLicenseForTest("CDR Use");
+            Assert.Contains("dtResults = 2 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "All").Output);
+            var open = Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "true", "Land").Output;
+            Assert.Contains("dtResults = 1 row(s) {CDRFamily=", open);
+            Assert.Contains("ApplicationNumber=\"U-1\"", open);
+            Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "Planning").Output);
+        }
+    }
+}
