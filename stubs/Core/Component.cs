@@ -372,6 +372,9 @@ namespace Welririx.Core.Business
             return KeyIsSet();
         }
 
+        /// <summary>Set while a load that a property read started runs: it keeps the values set and not saved yet.</summary>
+        private bool _lazyLoad;
+
         protected bool KeyIsSet()
         {
             var keys = KeyColumnNames;
@@ -586,14 +589,17 @@ namespace Welririx.Core.Business
             // Children cached for another row (another key) are not this row's.
             var keys = KeyColumnNames;
             if (keys.Any(k => row.ContainsKey(k) && !Equals(Database.FromDb(row[k], data.ValueType(k)), data.GetValue(k)))) _children.Clear();
+            var pending = new HashSet<string>(_lazyLoad ? row.Keys.Where(k => data.HasColumn(k) && data.IsDirty(k)) : Enumerable.Empty<string>(), StringComparer.OrdinalIgnoreCase);
+            _lazyLoad = false;
             foreach (var pair in row)
             {
-                if (!data.HasColumn(pair.Key)) continue;
+                if (!data.HasColumn(pair.Key) || pending.Contains(pair.Key)) continue;
                 Type type = data.ValueType(pair.Key);
                 data.SetValue(pair.Key, Database.FromDb(pair.Value, type));
                 if (pair.Value is DBNull) data.SetNull(pair.Key); else data.SetNotNull(pair.Key);
             }
             data.ClearDirty();
+            foreach (var column in pending) data.SetDirty(column);
             _isLoaded = true;
             _loadTried = true;
             IsValid = true;
