@@ -140,5 +140,19 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("ApplicationNumber=\"U-1\"", open);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "Planning").Output);
         }
+        [Fact]
+        public void EquipmentAddUpdateAndPositionChecks()
+        {
+            const string Meter = "Welririx.AssetManagement.Water.WaterMeter";
+            Assert.Equal(0, Host(Meter, Type + "101", "ID=M-1", "SerialNumber=SN1", "Add", "2026-01-10").Code);
+            int m = Convert.ToInt32(Database.Scalar("SELECT COMPKEY FROM COMP WHERE UNITID = 'M-1'"));
+            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ModelNumber=X9", "UpdateAssetOnly").Code);
+            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "SerialNumber=SN2", "Update", "2026-02-01").Code);
+            Assert.Equal("X9|SN2", Col("SELECT MODELNO || '|' || SERNO FROM WMETER WHERE COMPKEY = @p0", m));
+            Assert.Contains("positionRequired = False", Host(Meter, "AssetKey=" + m, "IsPositionRequired", "Welririx.Property.Address#1").Output);
+            Assert.Equal(0, Host("Welririx.Property.Address", "AddressKey=2", "StreetName=Main", "Add").Code);
+            Assert.Contains("message=PositionNotValid", Host(Meter, "AssetKey=" + m, "Address=Welririx.Property.Address#2", "ValidateSelectedPosition", "0").Output);
+            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
+        }
     }
 }
