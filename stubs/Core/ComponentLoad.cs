@@ -36,10 +36,12 @@ namespace Welririx.Core.Business
             {
                 var keys = KeyColumnNames;
                 if (keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k)))) return true;
-                // A table with a null record keeps it at the numeric key 1 (the default of the links to it).
+                // A table with a null record has it at the numeric key 1 (the default of the links to it) where no
+                // real row of the table holds that key.
                 var key = keys.Count == 1 ? UnderlyingDataStore.GetValue(keys[0]) : null;
                 var schema = Schema;
-                return schema != null && schema.HasNullRec && (key is int || key is long || key is short) && Convert.ToInt64(key) == 1;
+                if (schema == null || !schema.HasNullRec || !(key is int || key is long || key is short) || Convert.ToInt64(key) != 1) return false;
+                return Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM " + TableName + " WHERE " + keys[0] + " = 1")) == 0;
             }
         }
 

@@ -66,6 +66,7 @@ CREATE TABLE IF NOT EXISTS PLANTEQUIPMENTTYPE (
   MODDTTM DATETIME,
   UNITOFWORK VARCHAR(255),
   PRIMARY KEY (CODE)
+);
 
 -- Water detail assets (Water.cs): valves (simple assets) and meters (equipment assets).
 CREATE TABLE IF NOT EXISTS WVALVE (
