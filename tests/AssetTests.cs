@@ -139,6 +139,12 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("dtResults = 1 row(s) {CDRFamily=", open);
             Assert.Contains("ApplicationNumber=\"U-1\"", open);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "Planning").Output);
+            int b = AddValve("B");
+            Assert.Equal(0, Host("Welririx.CDR.Use.AssociatedProperty", "COMPKEY=" + b, "USEAPPKEY=1", "LINKED=Y", "COMPLETED=N", "Add").Code);
+            var linked = Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "true", "All").Output;
+            Assert.Contains("dtResults = 1 row(s)", linked);
+            Assert.Contains("IsPrimarySite=False", linked);
+            Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "false", "All").Output);
         }
         [Fact]
         public void EquipmentAddUpdateAndPositionChecks()
