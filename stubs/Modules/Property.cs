@@ -34,6 +34,9 @@ namespace Welririx.Property
             public int ADDRKEY;
             public string ADDRNUM;
             public string STNAME;
+            public double XCOORD;
+            public double YCOORD;
+            public double ZCOORD;
             public string ADDBY;
             public DateTime ADDDTTM;
             public string MODBY;
@@ -50,6 +53,7 @@ namespace Welririx.Property
             if (_schema == null)
                 _schema = Welririx.Modules.ModuleSchema.Build("ADDRESS", "Property", "Address", typeof(Address).FullName,
                     "ADDRKEY:AddressKey:I", "ADDRNUM:StreetNumber:V", "STNAME:StreetName:V",
+                    "XCOORD:GPSXCoordinate:F", "YCOORD:GPSYCoordinate:F", "ZCOORD:GPSZCoordinate:F",
                     "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
             oTable = _schema;
             return Result.Success;
@@ -58,6 +62,10 @@ namespace Welririx.Property
         public int AddressKey { get { return _data.ADDRKEY; } set { SetDataValue("ADDRKEY", value); NotifyParent(); } }
         public string StreetNumber { get { Auto("ADDRNUM"); return _data.ADDRNUM; } set { SetDataValue("ADDRNUM", value); } }
         public string StreetName { get { Auto("STNAME"); return _data.STNAME; } set { SetDataValue("STNAME", value); } }
+
+        public double GPSXCoordinate { get { Auto("XCOORD"); return _data.XCOORD; } }
+        public double GPSYCoordinate { get { Auto("YCOORD"); return _data.YCOORD; } }
+        public double GPSZCoordinate { get { Auto("ZCOORD"); return _data.ZCOORD; } }
 
         private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
     }
