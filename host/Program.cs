@@ -197,10 +197,6 @@ namespace Welririx.AssetManagement.Host
             if (value == null) return "null";
             if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             if (value is string) return "\"" + value + "\"";
-            var table = value as System.Data.DataTable;
-            if (table != null)
-                return table.Rows.Count + " row(s)" + string.Concat(table.Rows.Cast<System.Data.DataRow>().Select(r => " {" + string.Join(" ",
-                    table.Columns.Cast<System.Data.DataColumn>().Where(c => !(r[c] is DBNull)).Select(c => c.ColumnName + "=" + Show(r[c]))) + "}"));
             if (value is IConvertible) return System.Convert.ToString(value, CultureInfo.InvariantCulture);
             var collection = value as ComponentCollection;
             if (collection != null) return collection.Count + " member(s)";

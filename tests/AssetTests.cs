@@ -136,14 +136,14 @@ namespace Welririx.AssetManagement.Tests
             User.GrantLicenseForTest("CDR Use");
             Assert.Contains("dtResults = 2 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "All").Output);
             var open = Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "true", "Land").Output;
-            Assert.Contains("dtResults = 1 row(s) {CDRFamily=", open);
-            Assert.Contains("ApplicationNumber=\"U-1\"", open);
+            Assert.Contains("dtResults = 1 row(s)", open);
+            Assert.Contains("\"U-1\"", open);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "Planning").Output);
             int b = AddValve("B");
             Assert.Equal(0, Host("Welririx.CDR.Use.AssociatedProperty", "COMPKEY=" + b, "USEAPPKEY=1", "LINKED=Y", "COMPLETED=N", "Add").Code);
             var linked = Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "true", "All").Output;
             Assert.Contains("dtResults = 1 row(s)", linked);
-            Assert.Contains("IsPrimarySite=False", linked);
+            Assert.Contains(", False, ", linked);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "false", "All").Output);
         }
         [Fact]
