@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
 				// reads asset AND (the expiry group).
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 				cActiveUMSs.Load(cWhereAsset);
 				return cActiveUMSs;
 			}
@@ -290,7 +290,7 @@ namespace Welririx.AssetManagement
 					cWhereGroup.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.AssetGroup.GroupKey", Welririx.Core.Data.ComparisonOperator.Equal, item.AssetGroup.GroupKey));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 					cGSMCol.Load(cWhereGroup);
 					foreach (IGroupScheduledMaintenance item2 in cGSMCol)
 					{
@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement
 				cWhereAsset.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset.AssetKey", Welririx.Core.Data.ComparisonOperator.Equal, this.AssetKey));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 				cActiveInspectionSchedules.Load(cWhereAsset);
 				return cActiveInspectionSchedules;
 			}
@@ -343,7 +343,7 @@ namespace Welririx.AssetManagement
 					cWhereGroup.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.AssetGroup.GroupKey", Welririx.Core.Data.ComparisonOperator.Equal, item.AssetGroup.GroupKey));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 					cGroupISCol.Load(cWhereGroup);
 					foreach (IGroupInspectionSchedule item2 in cGroupISCol)
 					{

@@ -160,5 +160,26 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("message=PositionNotValid", Host(Meter, "AssetKey=" + m, "Address=Welririx.Property.Address#2", "ValidateSelectedPosition", "0").Output);
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
         }
+        [Fact]
+        public void ActiveInspectionSchedulesOfAnAssetAndOfItsGroups()
+        {
+            const string M = "Welririx.AssetManagement.";
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            Host(M + "Sewer.SewerMeterInspectionType", "InspectionTypeKey=2", "InspectionType=ANNUAL", "Add");
+            Assert.Equal(0, Host(Asset, Type + "104", "ID=SM-1", "Add").Code);
+            Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=G1", "Description=Meters", "Add").Code);
+            foreach (var s in new[] { "2:", "3:2099-01-01", "4:2020-01-01" })
+            {
+                var p = s.Split(':');
+                Assert.Equal(0, Host(M + "InspectionSchedule", "InspectionScheduleKey=" + p[0], "Asset=" + Asset + "#2", "InspectionSource=S",
+                    "InspectionType=2", "RescheduleMethod=ScheduleDate", "ExpireDate=" + p[1], "Add").Code);
+                Assert.Equal(0, Host(M + "GroupInspectionSchedule", "GroupInspectionScheduleKey=" + p[0], Type + "104", "AssetGroup=" + M + "AssetGroup#2",
+                    "InspectionSource=S", "InspectionType=2", "RescheduleMethod=CompleteDate", "ExpireDate=" + p[1], "Add").Code);
+            }
+            Assert.Contains("Returned: 0 member(s)", Host(Asset, "AssetKey=2", "get_ActiveGroupInspectionSchedules").Output);
+            Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + Asset + "#2", "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=1", "Add").Code);
+            Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveInspectionSchedules").Output);
+            Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveGroupInspectionSchedules").Output);
+        }
     }
 }
