@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host("Welririx.CDR.Use.AssociatedProperty", "COMPKEY=" + b, "USEAPPKEY=1", "LINKED=Y", "COMPLETED=N", "Add").Code);
             var linked = Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "true", "All").Output;
             Assert.Contains("dtResults = 1 row(s)", linked);
-            Assert.Contains(", False, ", linked);
+            Assert.Contains("IsPrimarySite=False", linked);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "false", "All").Output);
         }
         [Fact]
@@ -156,7 +156,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "SerialNumber=SN2", "Update", "2026-02-01").Code);
             Assert.Equal("X9|SN2", Col("SELECT MODELNO || '|' || SERNO FROM WMETER WHERE COMPKEY = @p0", m));
             Assert.Contains("positionRequired = False", Host(Meter, "AssetKey=" + m, "IsPositionRequired", "Welririx.Property.Address#1").Output);
-            Assert.Equal(0, Host("Welririx.Property.Address", "AddressKey=2", "StreetName=Main", "Add").Code);
+            Assert.Equal(0, Host("Welririx.Property.Address", "AddressKey=2", "Text=10 Main St", "Add").Code);
             Assert.Contains("message=PositionNotValid", Host(Meter, "AssetKey=" + m, "Address=Welririx.Property.Address#2", "ValidateSelectedPosition", "0").Output);
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
         }
