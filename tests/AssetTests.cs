@@ -161,7 +161,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
         }
         [Fact]
-        public void ActiveInspectionSchedulesOfAnAssetAndOfItsGroups()
+        public void ActiveSchedulesOfAnAssetAndOfItsGroups()
         {
             const string M = "Welririx.AssetManagement.";
             ServerApplication.Today = new DateTime(2026, 12, 13);
@@ -180,6 +180,15 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + Asset + "#2", "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=1", "Add").Code);
             Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveInspectionSchedules").Output);
             Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveGroupInspectionSchedules").Output);
+            const string Act = "Activity=Welririx.WorkManagement.ActivityDefinition#2";
+            Assert.Equal(0, Host("Welririx.WorkManagement.ActivityDefinition", "ActivityCode=PM", "Add").Code);
+            foreach (var e in new[] { "", "2099-01-01", "2020-01-01" })
+            {
+                Assert.Equal(0, Host(M + "UnitMaintenanceSchedule", "Asset=" + Asset + "#2", Act, "RescheduleMethod=ScheduleDate", "TimeInterval=7", "ExpireDate=" + e, "Add").Code);
+                Assert.Equal(0, Host(M + "GroupScheduledMaintenance", "AssetGroup=" + M + "AssetGroup#2", Act, "TimeInterval=1", "IntervalUnitOfMeasure=Day", "ExpireDate=" + e, "Add").Code);
+            }
+            Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveUnitMaintenanceSchedules").Output);
+            Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveGroupMaintenanceSchedules").Output);
         }
     }
 }
