@@ -160,6 +160,22 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("message=PositionNotValid", Host(Meter, "AssetKey=" + m, "Address=Welririx.Property.Address#2", "ValidateSelectedPosition", "0").Output);
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
         }
+
+        [Fact]
+        public void AnExchangedMeterHandsItsGroupPlacesToTheNewOne()
+        {
+            const string Meter = "Welririx.AssetManagement.Water.WaterMeter", M = "Welririx.AssetManagement.";
+            foreach (var id in new[] { "M-1", "M-2" }) Assert.Equal(0, Host(Meter, Type + "101", "ID=" + id, "Add", "2026-01-10").Code);
+            foreach (var g in new[] { "G1", "G2" }) Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=" + g, "Description=" + g, "Add").Code);
+            foreach (var item in new[] { "2:2:1", "2:3:1", "3:3:2" })
+            {
+                var p = item.Split(':');
+                Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + Asset + "#" + p[0], "AssetGroup=" + M + "AssetGroup#" + p[1], "ComponentOrder=" + p[2], "Add").Code);
+            }
+            Assert.Equal(0, Host(Meter, "AssetKey=2", "Exchange", "3").Code);
+            var rows = Database.Query("SELECT GROUPKEY, COMPKEY, INDEXNO FROM GRPCOMP ORDER BY GROUPITEMKEY");
+            Assert.Equal("2:3:1 3:3:1", string.Join(" ", rows.ConvertAll(r => r["GROUPKEY"] + ":" + r["COMPKEY"] + ":" + r["INDEXNO"])));
+        }
         [Fact]
         public void ActiveSchedulesOfAnAssetAndOfItsGroups()
         {

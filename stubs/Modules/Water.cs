@@ -395,6 +395,12 @@ namespace Welririx.AssetManagement.Water
             oTable = _schema;
             return Result.Success;
         }
+
+        /// <summary>The meter exchange: the newly installed meter takes this meter's places in its asset groups.</summary>
+        public Result Exchange(int newlyInstalledAssetKey)
+        {
+            return MaintainExchangeAssetGroup(newlyInstalledAssetKey);
+        }
     }
 }
 
