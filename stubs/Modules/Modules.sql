@@ -128,21 +128,6 @@ CREATE TABLE IF NOT EXISTS WMETER (
   PRIMARY KEY (COMPKEY)
 );
 
--- Addresses (Property.cs); key 1 is the null record an asset without an address points at.
-CREATE TABLE IF NOT EXISTS ADDRESS (
-  ADDRKEY INTEGER,
-  ADDRNUM VARCHAR(10),
-  STNAME VARCHAR(60),
-  XCOORD FLOAT,
-  YCOORD FLOAT,
-  ZCOORD FLOAT,
-  ADDBY VARCHAR(30),
-  ADDDTTM DATETIME,
-  MODBY VARCHAR(30),
-  MODDTTM DATETIME,
-  PRIMARY KEY (ADDRKEY)
-);
-
 -- WPUMP: the water pump (WaterPump.cs), an equipment asset: its usage, installation date and average monthly usage.
 CREATE TABLE IF NOT EXISTS WPUMP (
   COMPKEY INTEGER,

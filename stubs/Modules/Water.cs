@@ -230,65 +230,6 @@ namespace Welririx.AssetManagement.Water
 {
     using System;
     using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-
-    /// <summary>
-    /// A water pump: the detail of an asset (table WPUMP, keyed by its master's COMPKEY) with the usage the
-    /// present-condition report totals and the installation date it ages by.
-    /// </summary>
-    [Serializable]
-    public class WaterPump : Component, IWaterPump
-    {
-        [Serializable]
-        public class Data : ComponentData<Data>
-        {
-            public int COMPKEY;
-            public DateTime INSTDATE;
-            public double USGTOT;
-            public string USGUOM;
-            public string ADDBY;
-            public DateTime ADDDTTM;
-            public string MODBY;
-            public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
-
-        private static SchemaTable _schema;
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-        protected override Result GetTheSchemaTable(out SchemaTable oTable)
-        {
-            if (_schema == null)
-            {
-                var t = new SchemaTable { Name = "WPUMP", CommonID = "WaterPump", Owner = "AssetManagement.Water", Moniker = typeof(WaterPump).FullName };
-                foreach (var c in new[] { "COMPKEY:Asset:I", "INSTDATE:InstalledDate:T", "USGTOT:TotalUsage:F", "USGUOM:UsageUOM:V",
-                             "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T" })
-                {
-                    var p = c.Split(':');
-                    t.Columns.Add(p[0], new SchemaColumn { Name = p[0], CommonID = p[1], DataType = p[2], ParentObject = t });
-                }
-                t.PrimaryKeyColl.Add("COMPKEY");
-                _schema = t;
-            }
-            oTable = _schema;
-            return Result.Success;
-        }
-
-        public int AssetKey { get { return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
-        public DateTime InstalledDate { get { Auto("INSTDATE"); return _data.INSTDATE; } set { SetDataValue("INSTDATE", value); } }
-        public double TotalUsage { get { Auto("USGTOT"); return _data.USGTOT; } set { SetDataValue("USGTOT", value); } }
-        public string UsageUOM { get { Auto("USGUOM"); return _data.USGUOM; } set { SetDataValue("USGUOM", value); } }
-
-        private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
-    }
-}
-
-namespace Welririx.AssetManagement.Water
-{
-    using System;
-    using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Modules;
 
