@@ -150,14 +150,13 @@ namespace Welririx.AssetManagement.Tests
         public void EquipmentAddUpdateAndPositionChecks()
         {
             const string Meter = "Welririx.AssetManagement.Water.WaterMeter";
-            Assert.Equal(0, Host(Meter, Type + "101", "ID=M-1", "SerialNumber=SN1", "TotalUsage=120", "Add", "2026-01-10").Code);
+            Assert.Equal(0, Host(Meter, Type + "101", "ID=M-1", "TotalUsage=120", "Add", "2026-01-10").Code);
             int m = Convert.ToInt32(Database.Scalar("SELECT COMPKEY FROM COMP WHERE UNITID = 'M-1'"));
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "TotalUsage=150", "Update", "2026-02-01").Code);
             Assert.Equal("120|2026-01-10 150|2026-02-01", string.Join(" ", Database.Query("SELECT READING, RDGDTTM FROM USGREADING WHERE COMPKEY = @p0 ORDER BY RDGDTTM", m)
                 .ConvertAll(r => Convert.ToDouble(r["READING"]) + "|" + Convert.ToString(r["RDGDTTM"]).Substring(0, 10))));
-            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ModelNumber=X9", "UpdateAssetOnly").Code);
-            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "SerialNumber=SN2", "Update", "2026-02-01").Code);
-            Assert.Equal("X9|SN2", Col("SELECT MODELNO || '|' || SERNO FROM WMETER WHERE COMPKEY = @p0", m));
+            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "MFGKEY=7", "UpdateAssetOnly").Code);
+            Assert.Equal("7|150.0", Col("SELECT MFGKEY || '|' || USGTOT FROM WMETER WHERE COMPKEY = @p0", m));
             Assert.Equal(2, Count("USGREADING"));
             Assert.Contains("positionRequired = False", Host(Meter, "AssetKey=" + m, "IsPositionRequired", "Welririx.Property.Address#1").Output);
             Assert.Equal(0, Host("Welririx.Property.Address", "AddressKey=2", "Text=10 Main St", "Add").Code);

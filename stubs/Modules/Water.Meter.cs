@@ -69,6 +69,12 @@ namespace Welririx.AssetManagement.Water
         {
             get { return new MeterUnitType(RegisterConfiguration == "D" ? MeterRegisterConfig.Dual : MeterRegisterConfig.Single); }
         }
+
+        /// <summary>The meter exchange: the newly installed meter takes this meter's places in its asset groups (part C).</summary>
+        public Result Exchange(int newlyInstalledAssetKey)
+        {
+            return MaintainExchangeAssetGroup(newlyInstalledAssetKey);
+        }
     }
 }
 

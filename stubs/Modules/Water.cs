@@ -295,54 +295,6 @@ namespace Welririx.AssetManagement.Water
 
         public string ValveType { get { return _data.VALVETYPE; } set { SetDataValue("VALVETYPE", value); } }
     }
-
-    /// <summary>A water meter: the detail of an equipment asset, table WMETER.</summary>
-    [Serializable]
-    public class WaterMeter : Welririx.AssetManagement.EquipmentAsset
-    {
-        [Serializable]
-        public class Data : WaterDetailData<Data>
-        {
-            public double AVGMONUSG;
-            public short EXPECTLIFE;
-            public string EXPECTUOM;
-            public int MFGKEY;
-            public string MODELNO;
-            public int MTBF;
-            public int POSITION;
-            public decimal PURCCOST;
-            public DateTime PURCDATE;
-            public string SERNO;
-            public double USGTOT;
-            public string USGUOM;
-        }
-
-        private static SchemaTable _schema;
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-        protected override Result GetTheSchemaTable(out SchemaTable oTable)
-        {
-            if (_schema == null)
-            {
-                var cols = new System.Collections.Generic.List<string>(Data.Columns)
-                {
-                    "AVGMONUSG:AverageMonthlyUsage:F", "EXPECTLIFE:ExpectedLife:I", "EXPECTUOM:ExpectedLifeUOM:V", "MFGKEY:Manufacturer:I",
-                    "MODELNO:ModelNumber:V", "MTBF:MTBF:I", "POSITION:Position:I", "PURCCOST:PurchaseCost:N", "PURCDATE:PurchaseDate:T",
-                    "SERNO:SerialNumber:V", "USGTOT:TotalUsage:F", "USGUOM:UsageUOM:V"
-                };
-                _schema = ModuleSchema.Build("WMETER", "AssetManagement.Water", "WaterMeter", typeof(WaterMeter).FullName, cols.ToArray());
-            }
-            oTable = _schema;
-            return Result.Success;
-        }
-
-        /// <summary>The meter exchange: the newly installed meter takes this meter's places in its asset groups.</summary>
-        public Result Exchange(int newlyInstalledAssetKey)
-        {
-            return MaintainExchangeAssetGroup(newlyInstalledAssetKey);
-        }
-    }
 }
 
 namespace Welririx.AssetManagement.Water
