@@ -162,6 +162,10 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host("Welririx.Property.Address", "AddressKey=2", "Text=10 Main St", "Add").Code);
             Assert.Contains("message=PositionNotValid", Host(Meter, "AssetKey=" + m, "Address=Welririx.Property.Address#2", "ValidateSelectedPosition", "0").Output);
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
+            int area = AddValve("AREA-1");
+            Assert.Equal(0, Host(Meter, Type + "101", "ID=M-2", "Address=Welririx.Property.Address#2", "UsageArea=" + Asset + "#" + area, "Add", "2026-03-01").Code);
+            Assert.Equal("2|2026-03-01", Col("SELECT ADDRKEY || '|' || substr(INSTDT, 1, 10) FROM ASSLOC"));
+            Assert.Equal(area + "|2026-03-01", Col("SELECT USGAREAKEY || '|' || substr(INSTDT, 1, 10) FROM ASSUSGAREA"));
         }
 
         [Fact]
