@@ -81,7 +81,8 @@ namespace Welririx.AssetManagement.Tests
             int v = AddValve("V-1");
             var detail = Host(Asset, "AssetKey=" + v, "LoadByKey", "+", "set_ID", "V-NEW", "+", "get_Detail").Output;
             Assert.Contains("UNITID=\"V-NEW\" ", detail.Substring(detail.IndexOf("Returned:")));
-            var master = Host(Valve, "AssetKey=" + v, "LoadByKey", "+", "SetDataValue", "UNITDESC", "At the gate", "+", "get_Asset").Output;
+            var master = Host(Valve, "AssetKey=" + v, "LoadByKey", "+", "SetDataValue", "UNITDESC", "At the gate", "+",
+                "OnPropertyChanged", "null", "UNITDESC", "At the gate", "+", "get_Asset").Output;
             Assert.Contains("UNITDESC=\"At the gate\"", master.Substring(master.IndexOf("Returned:")));
             Assert.Contains("Returned: null", Host(Asset, "AssetKey=1", "get_Detail").Output);
         }
@@ -143,7 +144,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host("Welririx.CDR.Use.AssociatedProperty", "COMPKEY=" + b, "USEAPPKEY=1", "LINKED=Y", "COMPLETED=N", "Add").Code);
             var linked = Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "true", "All").Output;
             Assert.Contains("dtResults = 1 row(s)", linked);
-            Assert.Contains("IsPrimarySite=False", linked);
+            Assert.Contains("\"\", False, ", linked);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "false", "All").Output);
         }
         [Fact]

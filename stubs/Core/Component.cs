@@ -317,11 +317,9 @@ namespace Welririx.Core.Business
             if (data == null || !data.HasColumn(name))
                 return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                     LoadLocalString("Component_ErrorUnknownColumn", name));
-            bool changed = !Equals(data.GetValue(name), value);
             data.SetValue(name, value);
             data.SetDirty(name);
             if (IsEmptyValue(value)) data.SetNull(name); else data.SetNotNull(name);
-            if (changed && ComponentStatus != ComponentProcessStatus.Loading) InternalOnPropertyChanged(name, value);
             return Result.Success;
         }
 
@@ -351,11 +349,11 @@ namespace Welririx.Core.Business
             return ComponentStatus == ComponentProcessStatus.Loading;
         }
 
-        /// <summary>A column announced as changed is written by the next update, and OnPropertyChanged is told.</summary>
+        /// <summary>A link (integer column) announced as changed is written by the next update; OnPropertyChanged is told.</summary>
         protected virtual void InternalOnPropertyChanged(string name, object value)
         {
             var data = UnderlyingDataStore;
-            if (data != null && data.HasColumn(name) && ComponentStatus != ComponentProcessStatus.Loading) data.SetDirty(name);
+            if (value is int && data != null && data.HasColumn(name) && ComponentStatus != ComponentProcessStatus.Loading) data.SetDirty(name);
             OnPropertyChanged(this, name, value);
         }
 
