@@ -116,8 +116,9 @@ namespace Welririx.AssetManagement.Host
             var type = target as Type ?? target.GetType();
             var candidates = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
                 .Where(m => m.Name.Equals(methodName, StringComparison.OrdinalIgnoreCase))
-                .Where(m => m.GetParameters().Count(p => !p.IsOut) == values.Count).ToList();
-            // Of overloads with as many arguments, the first whose parameter types take the converted values.
+                .Where(m => m.GetParameters().Count(p => !p.IsOut) == values.Count)
+                .OrderBy(m => m.GetParameters().Count(p => p.ParameterType == typeof(string))).ToList();
+            // Of overloads with as many arguments (numbers before text), the first whose parameter types take the converted values.
             var method = candidates.FirstOrDefault(m => Accepts(m, values, user)) ?? candidates.FirstOrDefault();
             if (method == null)
             {

@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
 				// reads asset AND (the expiry group).
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "UnitMaintenanceSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 				cActiveUMSs.Load(cWhereAsset);
 				return cActiveUMSs;
 			}
@@ -290,7 +290,7 @@ namespace Welririx.AssetManagement
 					cWhereGroup.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.AssetGroup.GroupKey", Welririx.Core.Data.ComparisonOperator.Equal, item.AssetGroup.GroupKey));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupScheduledMaintenance.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 					cGSMCol.Load(cWhereGroup);
 					foreach (IGroupScheduledMaintenance item2 in cGSMCol)
 					{
@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement
 				cWhereAsset.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.Asset.AssetKey", Welririx.Core.Data.ComparisonOperator.Equal, this.AssetKey));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 				cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "InspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+				cWhereAsset.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 				cActiveInspectionSchedules.Load(cWhereAsset);
 				return cActiveInspectionSchedules;
 			}
@@ -343,7 +343,7 @@ namespace Welririx.AssetManagement
 					cWhereGroup.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.AssetGroup.GroupKey", Welririx.Core.Data.ComparisonOperator.Equal, item.AssetGroup.GroupKey));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.Is, null));
 					cWhereExpire.Add(new IDOperativeByCommonID("AssetManagement", "GroupInspectionSchedule.ExpireDate", Welririx.Core.Data.ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
-					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.And, Concatinator.None));
+					cWhereGroup.Add(new IDOpNestCollection(cWhereExpire, Concatinator.Or, Concatinator.None));
 					cGroupISCol.Load(cWhereGroup);
 					foreach (IGroupInspectionSchedule item2 in cGroupISCol)
 					{
@@ -444,8 +444,10 @@ namespace Welririx.AssetManagement
 						throw new ResultException("Unable to load the associated roadway component", res);
 
 					// The key is cached before the loop, so an asset with no roadway is not
-					// queried again on each access.
+					// queried again on each access. The previous asset's roadway is emptied first,
+					// so that it is not kept for this one.
 					_loadedRoadwayAssetKey = AssetKey;
+					_associatedRoadway.Clear();
 
 					if (cRoadwayAssetCol.Count > 0)
 					{

@@ -349,7 +349,13 @@ namespace Welririx.Core.Business
             return ComponentStatus == ComponentProcessStatus.Loading;
         }
 
-        protected virtual void InternalOnPropertyChanged(string name, object value) { OnPropertyChanged(this, name, value); }
+        /// <summary>A link (integer column) announced as changed is written by the next update; OnPropertyChanged is told.</summary>
+        protected virtual void InternalOnPropertyChanged(string name, object value)
+        {
+            var data = UnderlyingDataStore;
+            if (value is int && data != null && data.HasColumn(name) && ComponentStatus != ComponentProcessStatus.Loading) data.SetDirty(name);
+            OnPropertyChanged(this, name, value);
+        }
 
         /// <summary>Tells the parent that a key of this component changed.</summary>
         protected virtual void NotifyParent() { var p = Parent as Component; if (p != null) p.ChildKeyChanged(this); }
@@ -363,6 +369,9 @@ namespace Welririx.Core.Business
             if (Columns().Any(c => UnderlyingDataStore.IsDirty(c) && !KeyColumnNames.Contains(c, StringComparer.OrdinalIgnoreCase))) return false;
             return KeyIsSet();
         }
+
+        /// <summary>Set while a load that a property read started runs: it keeps the values set and not saved yet.</summary>
+        private bool _lazyLoad;
 
         protected bool KeyIsSet()
         {
@@ -470,6 +479,8 @@ namespace Welririx.Core.Business
                 var sql = "INSERT INTO " + table + " (" + string.Join(", ", names) + ") VALUES ("
                           + string.Join(", ", names.Select((c, i) => "@p" + i)) + ")";
                 Database.Execute(sql, names.Select(c => data.GetValue(c)).ToArray());
+                // A key given here is announced like a set one (the master asset passes it to its detail).
+                foreach (var key in generated) InternalOnPropertyChanged(key, data.GetValue(key));
                 data.ClearDirty();
                 _isLoaded = true;
                 IsValid = true;
@@ -573,14 +584,20 @@ namespace Welririx.Core.Business
         public void Fill(IDictionary<string, object> row)
         {
             var data = UnderlyingDataStore;
+            // Children cached for another row (another key) are not this row's.
+            var keys = KeyColumnNames;
+            if (keys.Any(k => row.ContainsKey(k) && !Equals(Database.FromDb(row[k], data.ValueType(k)), data.GetValue(k)))) _children.Clear();
+            var pending = new HashSet<string>(_lazyLoad ? row.Keys.Where(k => data.HasColumn(k) && data.IsDirty(k)) : Enumerable.Empty<string>(), StringComparer.OrdinalIgnoreCase);
+            _lazyLoad = false;
             foreach (var pair in row)
             {
-                if (!data.HasColumn(pair.Key)) continue;
+                if (!data.HasColumn(pair.Key) || pending.Contains(pair.Key)) continue;
                 Type type = data.ValueType(pair.Key);
                 data.SetValue(pair.Key, Database.FromDb(pair.Value, type));
                 if (pair.Value is DBNull) data.SetNull(pair.Key); else data.SetNotNull(pair.Key);
             }
             data.ClearDirty();
+            foreach (var column in pending) data.SetDirty(column);
             _isLoaded = true;
             _loadTried = true;
             IsValid = true;

@@ -225,3 +225,120 @@ namespace Welririx.AssetManagement.Water
     public interface IWaterServiceLine : IComponent { int AssetKey { get; set; } double Length { get; } string LengthUOM { get; } }
     public interface IWaterValve : IComponent { int AssetKey { get; set; } double TotalUsage { get; } }
 }
+
+namespace Welririx.AssetManagement.Water
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Data;
+    using Welririx.Modules;
+
+    /// <summary>The columns every water detail asset has (its master's key, type and ID, location and position).</summary>
+    [Serializable]
+    public class WaterDetailData<T> : ComponentData<T> where T : WaterDetailData<T>
+    {
+        public int COMPKEY;
+        public int COMPTYPE;
+        public string UNITID;
+        public string UNITTYPE;
+        public string UNITDESC;
+        public int ADDRKEY;
+        public string AREA;
+        public string DISTRICT;
+        public string LOC;
+        public string SUBAREA;
+        public double XCOORD;
+        public double YCOORD;
+        public double ZCOORD;
+        public int GISSTATIC;
+        public string ADDBY;
+        public DateTime ADDDTTM;
+        public string MODBY;
+        public DateTime MODDTTM;
+        public override int GetColumnIndex(string name) { return 0; }
+
+        internal static readonly string[] Columns =
+        {
+            "COMPKEY:Asset:I", "COMPTYPE:AssetType:I", "UNITID:ID:V", "UNITTYPE:UnitType:V", "UNITDESC:UnitDesc:V",
+            "ADDRKEY:Address:I", "AREA:Area:V", "DISTRICT:District:V", "LOC:Location:V", "SUBAREA:SubArea:V",
+            "XCOORD:XCoordinate:F", "YCOORD:YCoordinate:F", "ZCOORD:ZCoordinate:F", "GISSTATIC:GISStaticIdentifier:I",
+            "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T"
+        };
+    }
+
+    /// <summary>A water valve: the detail of a simple (point) asset, table WVALVE.</summary>
+    [Serializable]
+    public class WaterValve : Welririx.AssetManagement.SimpleAsset
+    {
+        [Serializable]
+        public class Data : WaterDetailData<Data>
+        {
+            public string ASBLT;
+            public DateTime INSTDATE;
+            public string VALVETYPE;
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+            {
+                var cols = new System.Collections.Generic.List<string>(Data.Columns) { "ASBLT:AsBuilt:V", "INSTDATE:InstalledDate:T", "VALVETYPE:ValveType:V" };
+                _schema = ModuleSchema.Build("WVALVE", "AssetManagement.Water", "WaterValve", typeof(WaterValve).FullName, cols.ToArray());
+            }
+            oTable = _schema;
+            return Result.Success;
+        }
+
+        public string ValveType { get { return _data.VALVETYPE; } set { SetDataValue("VALVETYPE", value); } }
+    }
+}
+
+namespace Welririx.AssetManagement.Water
+{
+    using System;
+    using Welririx.Core;
+    using Welririx.Core.Data;
+    using Welririx.Modules;
+
+    /// <summary>A water main: the detail of a segment asset between two end assets (UNITID, UNITID2), table WMAIN.</summary>
+    [Serializable]
+    public class WaterMain : Welririx.AssetManagement.SegmentAsset
+    {
+        [Serializable]
+        public class Data : WaterDetailData<Data>
+        {
+            public string UNITID2;
+            public string ASBLT;
+            public double BASEDPTH;
+            public double ELEVHIGH;
+            public double ELEVLOW;
+            public double GRADE;
+            public DateTime INSTDATE;
+            public double SEGLEN;
+            public string SUBGRDSTRN;
+        }
+
+        private static SchemaTable _schema;
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            if (_schema == null)
+            {
+                var cols = new System.Collections.Generic.List<string>(Data.Columns)
+                {
+                    "UNITID2:ID2:V", "ASBLT:AsBuilt:V", "BASEDPTH:BaseDepth:F", "ELEVHIGH:HighElevation:F", "ELEVLOW:LowElevation:F",
+                    "GRADE:Grade:F", "INSTDATE:InstalledDate:T", "SEGLEN:Length:F", "SUBGRDSTRN:SubgradeStrength:V"
+                };
+                _schema = ModuleSchema.Build("WMAIN", "AssetManagement.Water", "WaterMain", typeof(WaterMain).FullName, cols.ToArray());
+            }
+            oTable = _schema;
+            return Result.Success;
+        }
+    }
+}
