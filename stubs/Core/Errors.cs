@@ -1,4 +1,4 @@
-// Stand-in for the vendor framework (Welririx.Core): the errors a generated component throws when a value cannot be stored (Welririx.Core).
+// Stand-in for the vendor framework (Welririx.Core): the errors a generated component throws when a value cannot be stored.
 using System;
 using Welririx.Core.Data;
 
