@@ -1,18 +1,4 @@
 -- The tables of the other modules' stand-ins (stubs/Modules) that jobs touch.
--- COMP: the asset table, as the agency-defined asset stand-ins (AgencyDefined.cs) use it.
-CREATE TABLE IF NOT EXISTS COMP (
-  ADDBY VARCHAR(30),
-  ADDDTTM DATETIME,
-  COMPKEY INTEGER,
-  COMPTYPE INTEGER,
-  UNITID VARCHAR(40),
-  EXPDATE DATETIME,
-  EXPBY VARCHAR(30),
-  MODBY VARCHAR(30),
-  MODDTTM DATETIME,
-  PRIMARY KEY (COMPKEY)
-);
-
 -- CONTRACTORTYPE: a code lookup of another module (ModuleCode.cs: WorkManagement.ContractorType).
 CREATE TABLE IF NOT EXISTS CONTRACTORTYPE (
   ADDBY VARCHAR(255),
