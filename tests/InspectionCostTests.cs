@@ -159,13 +159,36 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ALabourCostOnAFacadeInspectionPostsOnAddCostUpdateCostAndDeleteCost()
+        {
+            Budgets();
+            Labour();
+            const string M = "Welririx.AssetManagement.";
+            Assert.Equal(0, Host(M + "Asset", "AssetKey=2", "AssetType=" + M + "AssetType#101", "ID=WM-2", "Add").Code);
+            Assert.Equal(0, Host(M + "Water.WaterMeterInspectionType", "InspectionType=METER", "Add").Code);
+            Assert.Equal(0, Host(A, "Asset=" + M + "Asset#2", "InspectionType=METER", "Add", "null", "false").Code);
+            var add = Host(A + "LaborCost", "COMPTYPE=101", "InspectionKey=2", "EMPID=E1", "ChargeDateTime=2026-12-10T08:00", "HoursWorked=8",
+                "PayType=" + R + "PayType#OT", "DSTBGTKEY=2", "SRCBGTKEY=3", "AddCost");
+            Assert.Contains("INSPTYPE=1 ", add.Output);
+            Assert.Contains("TOTCOST=314", add.Output);
+            Assert.Contains("TOTCOST=390", Host(A + "LaborCost", "CostKey=2", "LoadByKey", "+", "set_HoursWorked", "10", "+", "UpdateCost").Output);
+            Assert.Equal(0, Host(A + "LaborCost", "CostKey=2", "LoadByKey", "+", "DeleteCost").Code);
+            var journals = Journals();
+            Assert.Contains("4 member(s)", journals);
+            Assert.Contains("JOURNALKEY=3 ORIGIN=64 FISCALYEAR=2026 ACCTPERIOD=12 DEBITBGTKEY=2 CREDITBGTKEY=3", journals);
+            Assert.Contains("JOURNALKEY=4 ORIGIN=64 FISCALYEAR=2026 ACCTPERIOD=12 DEBITBGTKEY=3 CREDITBGTKEY=2", journals);
+            Assert.Contains("AMOUNT=390", journals);
+            Assert.Equal(0, Count("INSPCOSTLABR"));
+        }
+
+        [Fact]
         public void ALabourCostOnAnInspectionThatIsNotThereIsRefused()
         {
             Budgets();
             Labour();
             var add = Host(A + "LaborCost", "COMPTYPE=500", "InspectionKey=99", "EMPID=E1", "ChargeDateTime=2026-12-10T08:00", "HoursWorked=8",
                 "DSTBGTKEY=2", "SRCBGTKEY=3", "AddCost");
-            Assert.Equal(1, add.Code);
+            Assert.Contains("code=7036002", add.Output);
             Assert.Equal(0, Count("INSPCOSTLABR"));
             Assert.Contains("0 member(s)", Journals());
         }
