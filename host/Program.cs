@@ -207,6 +207,9 @@ namespace Welririx.AssetManagement.Host
             if (value is Component) return "{" + Columns((Component)value) + "}";
             var enumerable = value as IEnumerable;
             if (enumerable != null) return "[" + string.Join(", ", enumerable.Cast<object>().Select(Show)) + "]";
+            if (value.GetType().GetMethod("ToString", Type.EmptyTypes).DeclaringType == typeof(object))
+                return "{" + string.Join(" ", value.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0
+                    && (typeof(IConvertible).IsAssignableFrom(p.PropertyType))).Select(p => p.Name + "=" + Show(p.GetValue(value)))) + "}";
             return value.ToString();
         }
 

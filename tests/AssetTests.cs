@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Xunit;
@@ -213,6 +214,21 @@ namespace Welririx.AssetManagement.Tests
             }
             Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveUnitMaintenanceSchedules").Output);
             Assert.Contains("Returned: 2 member(s)", Host(Asset, "AssetKey=2", "get_ActiveGroupMaintenanceSchedules").Output);
+        }
+
+        [Fact]
+        public void CurrentIndexesAverageTheNewestStretchesOfARoadway()
+        {
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            RoadwayIndexes();
+            Assert.Equal("60|60|90|100|100|100|100", string.Join("|", Database.Query("SELECT INDEXVAL FROM ASSETMANAGEMENT_ROADWAY.CONDINDHIST ORDER BY CONDINDHISTKEY").Select(r => r["INDEXVAL"])));
+            Assert.Contains("IndexValue=72 ", Host(Asset, "AssetKey=2", "GetCurrentIndexes", "false", "null").Output);
+            Assert.Contains("IndexValue=67.5 ", Host(Asset, "AssetKey=2", "GetCurrentIndexes", "false", "null", "100", "500").Output);
+            ServerApplication.Today = new DateTime(2028, 6, 1);
+            Assert.Contains("IndexValue=100 Curve=\"DECAY\" DeterioratedValue=90 ", Host(Asset, "AssetKey=3", "GetCurrentIndexes", "true", "null").Output);
+            Assert.Contains("IndexValue = 60", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "PCI", "2026-07-01").Output);
+            Assert.Contains("IndexValue = 90", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "PCI", "2026-12-31").Output);
+            Assert.Contains("Invalid inspection index", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "IRI", "2026-12-31").Output);
         }
     }
 }

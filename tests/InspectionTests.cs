@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement.Tests
             int n = Inspect(4, "PAVE", null);
             Ok(Road + "RoadwayServiceInspection", "InspectionNumber=" + n, "LinearToFeet=250", "LinearToMeters=76.2", "CompletedDateTime=2026-12-06", "Update");
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", "CalculateInspectionIndexes", Road + "RoadwayServiceInspection#" + n);
-            var ends = Database.Query("SELECT DISTTOFT FROM RDWYNDXHIST ORDER BY HISTKEY").Select(r => Convert.ToDouble(r["DISTTOFT"])).ToArray();
+            var ends = Database.Query("SELECT DISTTOFT FROM ASSETMANAGEMENT_ROADWAY.CONDINDHIST ORDER BY CONDINDHISTKEY").Select(r => Convert.ToDouble(r["DISTTOFT"])).ToArray();
             Assert.Equal(new[] { 100.0, 200.0, 250.0 }, ends);
 
             int h = Inspect(4, "HDLPAVE", null);
@@ -182,8 +182,8 @@ namespace Welririx.AssetManagement.Tests
                 Ok(Road + "RWServiceInspectionObservation", "InspectionKey=" + Road + "RoadwayServiceInspection#" + h,
                     "RelativeDistanceFrom=" + d.Split(' ')[0], "RelativeDistanceTo=" + d.Split(' ')[1], "Add");
             Ok(Insp, "CommonInspectionKey=" + Common(h), "LoadByKey", "+", "CalculateInspectionIndexes", Road + "RoadwayServiceInspection#" + h);
-            Assert.Equal(5, History("RDWYNDXHIST", h));
-            Assert.Equal(45.72, Convert.ToDouble(Database.Scalar("SELECT DISTTOM FROM RDWYNDXHIST WHERE INSPKEY = @p0 AND DISTFROMFT = 100", h)), 6);
+            Assert.Equal(5, History("ASSETMANAGEMENT_ROADWAY.CONDINDHIST", h));
+            Assert.Equal(45.72, Convert.ToDouble(Database.Scalar("SELECT DISTTOM FROM ASSETMANAGEMENT_ROADWAY.CONDINDHIST WHERE INSPKEY = @p0 AND DISTFROMFT = 100", h)), 6);
         }
 
         [Fact]

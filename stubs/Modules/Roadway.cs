@@ -130,6 +130,17 @@ namespace Welririx.AssetManagement.Roadway
             set { SetDataValue("RDWYLEN", value); }
         }
 
+        /// <summary>The roadway's service inspections (an index's event handler reads them).</summary>
+        public RoadwayServiceInspectionCollection ServiceInspections
+        {
+            get
+            {
+                var c = ServerApplication.NewComponent<RoadwayServiceInspectionCollection>(UserInfo);
+                c.SetProperty("Asset", AssetKey);
+                return c;
+            }
+        }
+
         /// <summary>The station (feet) where the roadway starts.</summary>
         public double StartDistanceFeet
         {

@@ -1,7 +1,7 @@
 // Stand-in for the asset module Welririx.AssetManagement.Roadway: the roadway's service inspection over a stretch
 // (feet and metres) with its observations, its inspection types (how indexes split the stretch), the indexes of
 // an inspection type and the condition index history by stretch (tables RDWYINSP, RDWYINSPOBS, RDWYINSPTYPE,
-// RDWYINSPTYPENDX, RDWYNDXHIST), as the asset inspection jobs call them.
+// RDWYINSPTYPENDX, ASSETMANAGEMENT_ROADWAY.CONDINDHIST), as the asset inspection jobs call them.
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -109,34 +109,51 @@ namespace Welririx.AssetManagement.Roadway
     }
 
     [Serializable]
-    public class ConditionIndexHistoryData : IndexHistoryData<ConditionIndexHistoryData>
+    public class ConditionIndexHistoryData : ComponentData<ConditionIndexHistoryData>
     {
-        public double DISTFROMFT; public double DISTFROMM; public double DISTTOFT; public double DISTTOM;
+        public int CONDINDHISTKEY; public int COMPKEY; public int INDEXKEY; public double INDEXVAL; public int INSPKEY; public DateTime INSPDATE;
+        public string INSPCATEGORY; public double DISTFROMFT; public double DISTFROMM; public double DISTTOFT; public double DISTTOM;
+        public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
+        public override int GetColumnIndex(string name) { return 0; }
     }
 
-    /// <summary>A condition index an inspection calculated over one stretch of a roadway.</summary>
+    /// <summary>A condition index an inspection calculated over one stretch of a roadway, in the table the raw SQL of
+    /// Asset.GetCurrentIndexes reads.</summary>
     [Serializable]
-    public class ConditionIndexHistory : IndexHistory<ConditionIndexHistoryData>, IConditionIndexHistory
+    public class ConditionIndexHistory : Record<ConditionIndexHistoryData>, IConditionIndexHistory
     {
-        protected override string Table { get { return "RDWYNDXHIST"; } }
+        protected override string Table { get { return "ASSETMANAGEMENT_ROADWAY.CONDINDHIST"; } }
         protected override string ColumnList
         {
-            get { return Columns + " DISTFROMFT:DistanceFromFeet DISTFROMM:DistanceFromMeters DISTTOFT:DistanceToFeet DISTTOM:DistanceToMeters"; }
+            get { return "CONDINDHISTKEY:IndexHistoryKey COMPKEY:Asset:AssetManagement.Asset INDEXKEY:Index:AssetManagement.AssetInspectionIndex INDEXVAL:IndexValue "
+                         + "INSPKEY:Inspection INSPDATE:InspectionDate INSPCATEGORY:InspectionCategory DISTFROMFT:DistanceFromFeet DISTFROMM:DistanceFromMeters "
+                         + "DISTTOFT:DistanceToFeet DISTTOM:DistanceToMeters ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime"; }
         }
 
+        public int IndexHistoryKey { get { return D.CONDINDHISTKEY; } set { Set("CONDINDHISTKEY", value); } }
+        public IAsset Asset { get { return Ref<IAsset>("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey"); } set { SetRef("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey", value); } }
+        public int Inspection { get { return Get<int>("INSPKEY"); } set { Set("INSPKEY", value); } }
+        public DateTime InspectionDate { get { return Get<DateTime>("INSPDATE"); } set { Set("INSPDATE", value); } }
+        public string InspectionCategory { get { return Get<string>("INSPCATEGORY"); } set { Set("INSPCATEGORY", value); } }
+        public IAssetInspectionIndex Index
+        {
+            get { return Ref<IAssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex", "INDEXKEY", "InspectionIndexKey"); }
+            set { SetRef("Welririx.AssetManagement.AssetInspectionIndex", "INDEXKEY", "InspectionIndexKey", value); }
+        }
+        public double IndexValue { get { return Get<double>("INDEXVAL"); } set { Set("INDEXVAL", value); } }
         public double DistanceFromFeet { get { return Get<double>("DISTFROMFT"); } set { Set("DISTFROMFT", value); } }
         public double DistanceFromMeters { get { return Get<double>("DISTFROMM"); } set { Set("DISTFROMM", value); } }
         public double DistanceToFeet { get { return Get<double>("DISTTOFT"); } set { Set("DISTTOFT", value); } }
         public double DistanceToMeters { get { return Get<double>("DISTTOM"); } set { Set("DISTTOM", value); } }
 
-        /// <summary>Writes this stretch's row (the roadway's way of adding a history row).</summary>
-        public Result CreateIndexHistory() { return Add(); }
+        /// <summary>Writes this stretch's row the roadway's way: AssetIndex.Add takes the value from the index's event handler.</summary>
+        public Result CreateIndexHistory() { return AssetIndex.Add(this, typeof(RoadwayServiceInspection).FullName, typeof(Roadway).FullName); }
     }
 
     [Serializable]
     public class ConditionIndexHistoryCollection : RecordCollection<ConditionIndexHistory, ConditionIndexHistoryData>
     {
         public int Inspection { get { return D.INSPKEY; } set { Set("INSPKEY", value); } }
-        public string InspectionCategory { get { return D.INSPCAT; } set { Set("INSPCAT", value); } }
+        public string InspectionCategory { get { return D.INSPCATEGORY; } set { Set("INSPCATEGORY", value); } }
     }
 }
