@@ -193,8 +193,8 @@ namespace Welririx.AssetManagement
                         //Get all inspection index / condition index values from the asset group items
                         foreach (object list in arrListAssets)
                         {
-                            // The asset key is also the hashtable key. A second entry for the same
-                            // key makes Hashtable.Add throw.
+                            // The asset key is also the hashtable key; an asset that is in the group
+                            // twice (two stretches) is counted once.
                             int tempKey = Converter.CastToInt(list);
 
                             IAsset asset = (IAsset)ServerApplication.NewComponent("Welririx.AssetManagement.Asset", UserInfo);
@@ -227,11 +227,11 @@ namespace Welririx.AssetManagement
                                                 // bucketed instead of the recorded IndexValue.
                                                 if (bDeteriorated == true)
                                                 {
-                                                    htList.Add(tempKey, inspHistory.DeterioratedValue);
+                                                    htList[tempKey] = inspHistory.DeterioratedValue;
                                                 }
                                                 else
                                                 {
-                                                    htList.Add(tempKey, inspHistory.IndexValue);
+                                                    htList[tempKey] = inspHistory.IndexValue;
                                                 }
 
                                             }

@@ -121,5 +121,22 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(1L, Count("SMTRINSP WHERE GROUPSCHEDKEY = 1"));
             Assert.Contains("code=28040", Host(M + "AssetGroup", "GroupKey=2", "Delete").Output);
         }
+
+        [Fact]
+        public void PresentConditionBucketsEachAssetOnceByItsCurrentIndex()
+        {
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            RoadwayIndexes();
+            Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=G", "Description=Roads", "Add").Code);
+            foreach (var a in new[] { 2, 3, 2 })
+                Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#" + a, "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=1", "Add").Code);
+            Func<string, string, string, string> report = (group, scale, deteriorated) => Host(M + "AssetGroup", "GroupKey=" + group, "GetPresentConditionReportData",
+                "null", "FT:Feet,M:Meters", "M", "100", scale, "PCI", deteriorated, "null", "null").Output;
+            Assert.Contains("data = [0, 0, 0, 0, 0, 0, 0, 1, 0, 1]", report("2", "Count", "false"));
+            Assert.Contains("data = [0, 0, 0, 0, 0, 0, 0, 152.39999512320014, 0, 304.7999902464003]", report("1", "Length", "false"));
+            ServerApplication.Today = new DateTime(2028, 6, 1);
+            Assert.Contains("data = [0, 0, 0, 0, 0, 0, 50, 0, 50, 0]", report("2", "Percent", "true"));
+            Assert.Contains("No data found", report("9", "Count", "false"));
+        }
     }
 }
