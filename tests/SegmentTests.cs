@@ -162,5 +162,24 @@ namespace Welririx.AssetManagement.Tests
             Ok(M + "AssetSegment", "AssetSegmentKey=4", "Delete");
             Assert.Equal(2, Count("ASSETSEGMENT"));
         }
+
+        public static double Overlay(object workOrder, double value, DateTime inspected, double deteriorated) { return 90.0; }
+
+        [Fact]
+        public void ASegmentProjectsItsCurrentIndexAndAnActivitysImprovement()
+        {
+            Welririx.Core.ServerApplication.Today = new DateTime(2026, 12, 13);
+            RoadwayIndexes();
+            foreach (var r in new[] { "0 500", "0 200" })
+                Ok(M + "AssetSegment", "Asset=" + M + "Asset#2", "ModuleName=AssetAnalysis", "DistFromFt=" + r.Split(' ')[0], "DistToFt=" + r.Split(' ')[1], "Add");
+            Database.Execute("INSERT INTO EVENTHANDLER (HANDLERKEY, CLASSNAME, METHODNAME) VALUES (4, @p0, 'Overlay')", typeof(SegmentTests).FullName);
+            const string A = "Welririx.AssetManagement.AssetAnalysis.";
+            Ok(A + "ActivityDefinition", "ActivityKey=2", "Name=OVERLAY", "Add", "+", "AddAffectedIndex", "2", "4");
+            Func<string, string> run = k => Returns(Host(A + "NeedsAnalysisSegment", "AssetSegmentKey=" + k, "LoadByKey", "+", "GetLastestIndexValue", "PCI",
+                "+", "GetLatestIndexDeterioratedValue", "PCI", "2031", "+", "GetMinimumIndexValue", "PCI", "+", "GetIndexImprovementValueDiff", A + "ActivityDefinition#2", "PCI",
+                "+", "GetLastestIndexValue", "NOPE").Output);
+            Assert.Equal("72 50 0 18 0", run("2"));
+            Assert.Equal("90 65 0 0 0", run("3"));
+        }
     }
 }
