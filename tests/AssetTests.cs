@@ -229,6 +229,10 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("IndexValue = 60", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "PCI", "2026-07-01").Output);
             Assert.Contains("IndexValue = 90", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "PCI", "2026-12-31").Output);
             Assert.Contains("Invalid inspection index", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "IRI", "2026-12-31").Output);
+            Assert.Equal(0, Host("Welririx.AssetManagement.AssetInspectionIndex", "InspectionIndex=LEAK", Type + "101", "Add").Code);
+            Assert.Contains("code=2031", Host("Welririx.AssetManagement.Roadway.ConditionIndexHistory", "Asset=" + Asset + "#2", "Index=Welririx.AssetManagement.AssetInspectionIndex#3",
+                "Inspection=2", "CreateIndexHistory").Output);
+            Assert.Equal(7L, Count("ASSETMANAGEMENT_ROADWAY.CONDINDHIST"));
         }
     }
 }
