@@ -45,6 +45,16 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ATypeAddedWithoutAnIdGetsTheNextIdWithItsNames()
+        {
+            Assert.Equal(0, Host(Type, "Description=Kerb", "Class=agencydefined", "Add").Code);
+            var id = "AssetType=" + Database.Scalar("SELECT COMPTYPE FROM COMPTYPE WHERE COMPDESC = 'Kerb'");
+            Assert.Contains("ShortDisplayName=\"Kerb\" FullDisplayName=\"Kerb\"", Config("AssetManagement"));
+            Assert.Contains("Result: success code=0 ", Host(Type, id, "Load").Output);
+            Assert.Contains("Returned: True", Host(Type, id, "UserCanCreateAsset").Output);
+        }
+
+        [Fact]
         public void ExpiringATypeExpiresItsAssetsYesterdayAndActivatingShowsItAgain()
         {
             ServerApplication.Today = new DateTime(2026, 6, 10);

@@ -89,6 +89,14 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AFillWithNoAssetIsRefused()
+        {
+            // The empty link points at the null asset, key 1 (a row of COMP): the required check refuses it.
+            Assert.Contains("Result: failure code=1665001", Host(Fuel, "FilledDateTime=2026-12-06", "Units=10", "UnitPrice=4", "Add").Output);
+            Assert.Equal(0, Count("ASSETFUEL"));
+        }
+
+        [Fact]
         public void UpdatingAMissingReadingFailsAndLeavesTheTotal()
         {
             AddPump(3, "P2");

@@ -29,19 +29,16 @@ namespace Welririx.Core.Business
 
         public ComponentBatchFlags BatchFlags { get; set; }
 
-        /// <summary>The null record: a component whose key values are null or blank (a code's null record is " ").</summary>
+        /// <summary>The null record: key 1 of a table that has one, or a blank code (" ").</summary>
         public bool IsNullRec
         {
             get
             {
                 var keys = KeyColumnNames;
-                if (keys.Count == 0 || keys.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k)))) return true;
-                // A table with a null record has it at the numeric key 1 (the default of the links to it) where no
-                // real row of the table holds that key.
                 var key = keys.Count == 1 ? UnderlyingDataStore.GetValue(keys[0]) : null;
+                if (key is string) return ((string)key).Length > 0 && ((string)key).Trim().Length == 0;
                 var schema = Schema;
-                if (schema == null || !schema.HasNullRec || !(key is int || key is long || key is short) || Convert.ToInt64(key) != 1) return false;
-                return Convert.ToInt64(Database.Scalar("SELECT COUNT(*) FROM " + TableName + " WHERE " + keys[0] + " = 1")) == 0;
+                return schema != null && schema.HasNullRec && (key is int || key is long || key is short) && Convert.ToInt64(key) == 1;
             }
         }
 
@@ -55,7 +52,9 @@ namespace Welririx.Core.Business
         public string PrettyName { get { var t = Schema; return t != null && !string.IsNullOrEmpty(t.CommonID) ? t.CommonID : GetType().Name; } }
 
         /// <summary>The null record, or a component with no key yet.</summary>
-        public bool IsNullRecOrEmpty { get { return IsNullRec; } }
+        public bool IsNullRecOrEmpty { get { return IsNullRec || KeyIsEmpty; } }
+
+        private bool KeyIsEmpty { get { return KeyColumnNames.All(k => NullDefault.IsNull(UnderlyingDataStore.GetValue(k))); } }
 
         /// <summary>The value of the (first) key column.</summary>
         public object PrimaryKey
@@ -118,7 +117,7 @@ namespace Welririx.Core.Business
         /// <summary>A child is in the database where it is the null record (no key, or the foreign-key default 1) or its row exists.</summary>
         public virtual Result CheckInDatabase()
         {
-            if (IsNullRec) return Result.Success;
+            if (IsNullRecOrEmpty) return Result.Success;
             var key = PrimaryKey;
             if (KeyColumnNames.Count == 1 && !(key is string) && Convert.ToInt64(key, CultureInfo.InvariantCulture) == 1) return Result.Success;
             var found = LoadByKey();
@@ -131,7 +130,7 @@ namespace Welririx.Core.Business
         /// <summary>The key columns must be set.</summary>
         public virtual Result CheckRequiredIDs()
         {
-            if (!IsNullRec) return Result.Success;
+            if (!KeyIsEmpty) return Result.Success;
             return new Result(ResultCode.Component_ErrorRequired, ResultSeverity.Error,
                 LoadLocalString("Component_ErrorRequired", string.Join(", ", KeyColumnNames), TableName));
         }

@@ -152,8 +152,8 @@ namespace Welririx.Core.ConfigurationNew.Derived.AssetManagement
 
         public AssetManagementConfigElement(XElement node) : base(node) { }
 
-        /// <summary>The placeholder of a blank asset type; it belongs to no configuration.</summary>
-        public static readonly AssetTypeConfigElement EmptyAssetType = new AssetTypeConfigElement(new XElement("AssetType"));
+        /// <summary>The placeholder of a new asset type (no id yet, an agency's); it belongs to no configuration.</summary>
+        public static readonly AssetTypeConfigElement EmptyAssetType = new AssetTypeConfigElement(new XElement("AssetType", new XAttribute("Source", (short)SourceType.agency)));
 
         public FamiliesConfigElement Families { get { return new FamiliesConfigElement(Child("Families", true)); } }
         public ListsConfigElement Lists { get { return new ListsConfigElement(Child("Lists", true)); } }

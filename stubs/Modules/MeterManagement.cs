@@ -105,7 +105,7 @@ namespace Welririx.MeterManagement.Water
         public static bool HasServicePosition(Welririx.AssetManagement.Water.IMeterReading reading, Welririx.AssetManagement.Water.IWaterMeter meter,
             Welririx.AssetManagement.ILocationHistory location, Welririx.Billing.IAccountServicePosition position)
         {
-            return position != null && !position.IsNullRec;
+            return position != null && !((Welririx.Core.Business.Component)position).IsNullRecOrEmpty;
         }
 
         /// <summary>Condition: always met.</summary>
