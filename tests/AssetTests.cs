@@ -79,11 +79,11 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void MasterAndDetailKeepInStepBothWays()
         {
-            int v = AddValve("V-1");
+            int v = AddValve("V-1", "AREA=NORTH");
+            Assert.Equal("NORTH|NORTH", Col("SELECT c.AREA || '|' || w.AREA FROM COMP c JOIN WVALVE w ON w.COMPKEY = c.COMPKEY WHERE c.COMPKEY = @p0", v));
             var detail = Host(Asset, "AssetKey=" + v, "LoadByKey", "+", "set_ID", "V-NEW", "+", "get_Detail").Output;
             Assert.Contains("UNITID=\"V-NEW\" ", detail.Substring(detail.IndexOf("Returned:")));
-            var master = Host(Valve, "AssetKey=" + v, "LoadByKey", "+", "SetDataValue", "UNITDESC", "At the gate", "+",
-                "OnPropertyChanged", "null", "UNITDESC", "At the gate", "+", "get_Asset").Output;
+            var master = Host(Valve, "AssetKey=" + v, "LoadByKey", "+", "SetDataValue", "UNITDESC", "At the gate", "+", "get_Asset").Output;
             Assert.Contains("UNITDESC=\"At the gate\"", master.Substring(master.IndexOf("Returned:")));
             Assert.Contains("Returned: null", Host(Asset, "AssetKey=1", "get_Detail").Output);
         }

@@ -317,9 +317,12 @@ namespace Welririx.Core.Business
             if (data == null || !data.HasColumn(name))
                 return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                     LoadLocalString("Component_ErrorUnknownColumn", name));
+            bool changed = !Equals(data.GetValue(name), value);
             data.SetValue(name, value);
             data.SetDirty(name);
             if (IsEmptyValue(value)) data.SetNull(name); else data.SetNotNull(name);
+            // Announced as a property setter announces it (the master and detail asset keep in step through it).
+            if (changed && ComponentStatus != ComponentProcessStatus.Loading) InternalOnPropertyChanged(name, value);
             return Result.Success;
         }
 
