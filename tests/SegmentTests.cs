@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement.Tests
             RiskSegments(); // stored segments with the keys the cut numbers its pieces by: they are not read over them
             var run = Host(M + "AssetSegmentDefinition", "AssetSegmentDefinitionKey=2", "GetAssetSegments", M + "AssetSegmentCollection", M + "AssetGroupItem#2", "true");
             Assert.Contains("oSegments = 5 member(s)", run.Output);
-            foreach (var r in new[] { "KEY=1 DISTTOFT=500", "DISTFROMFT=500 DISTTOFT=800", "DISTFROMFT=800 DISTTOFT=1400", "DISTFROMFT=1400 DISTTOFT=1500", "DISTFROMFT=1500 DISTTOFT=2000" })
+            foreach (var r in new[] { "KEY=1 DISTTOFT=500", "DISTFROMFT=500 DISTFROMM=0 DISTTOFT=800", "DISTFROMFT=800 DISTFROMM=0 DISTTOFT=1400", "DISTFROMFT=1400 DISTTOFT=1500", "DISTFROMFT=1500 DISTTOFT=2000" })
                 Assert.Contains(r, run.Output);
             var length = Host(M + "AssetSegmentDefinition", "AssetSegmentDefinitionKey=2", "GetAssetLength", M + "Asset#4", "+", "GetAssetLength", M + "Asset#2").Output;
             Assert.Contains("dDistFromInFeet = 98.4252", length);
@@ -95,6 +95,17 @@ namespace Welririx.AssetManagement.Tests
             var range = Host(M + "AssetSegmentCollection", "Load", "RiskManagement", "1", "2", "1300", "1400").Output;
             Assert.Contains("1 member(s)", range);
             Assert.Contains("ASSETSEGMENTKEY=4", range);
+        }
+
+        [Fact]
+        public void ASegmentFromZeroOverlapsTheRangeItCovers()
+        {
+            Setup();
+            RiskSegments();
+            // Its start of 0 is stored as the column's default (0), not null.
+            var range = Host(M + "AssetSegmentCollection", "Load", "RiskManagement", "1", "2", "100", "300").Output;
+            Assert.Contains("1 member(s)", range);
+            Assert.Contains("ASSETSEGMENTKEY=2 ", range);
         }
 
         [Fact]

@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Welririx.Core.Data
@@ -109,10 +110,20 @@ namespace Welririx.Core.Data
         /// <summary>The CREATE TABLE statement of this table.</summary>
         public string ToCreateSql()
         {
-            var cols = Columns.Select(c => "  " + c.Name + " " + c.SqlType).ToList();
+            var cols = Columns.Select(c => "  " + c.Name + " " + c.SqlType + SqlDefault(c.DefaultValue)).ToList();
             if (PrimaryKeyColl.Count > 0)
                 cols.Add("  PRIMARY KEY (" + string.Join(", ", PrimaryKeyColl) + ")");
             return "CREATE TABLE IF NOT EXISTS " + Name + " (\n" + string.Join(",\n", cols) + "\n);";
+        }
+
+        /// <summary>A column's DefaultValue as its SQL DEFAULT: a number as it is, GETDATE() the time now, other text quoted.</summary>
+        private static string SqlDefault(string value)
+        {
+            double number;
+            if (string.IsNullOrEmpty(value)) return "";
+            if (value == "GETDATE()") return " DEFAULT (datetime('now', 'localtime'))";
+            if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) return " DEFAULT " + value;
+            return " DEFAULT '" + value.Replace("'", "''") + "'";
         }
     }
 
