@@ -144,6 +144,17 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AFeatureIsFoundByItsDate()
+        {
+            Setup();
+            RiskSegments();
+            Ok(M + "Roadway.AttributeType", "Code=RESURF", "Add");
+            Ok(M + "Roadway.RWAttribute", "Roadway=2", "FeatureTypeKey=3", "DateFieldValue=2025-06-01", "FeetFromEntity=500", "FeetToEntity=1200", "Add");
+            Assert.Equal("True False", Returns(Host(M + "AssetSegment", "AssetSegmentKey=3", "FeatureExists", "ATTRIBUTE", "RESURF", "2025-06-01",
+                "+", "FeatureExists", "ATTRIBUTE", "RESURF", "2025-07-01").Output));
+        }
+
+        [Fact]
         public void RiskValuesOverASegmentCountLiveEventsWeightedByOverlap()
         {
             Setup();

@@ -114,7 +114,7 @@ namespace Welririx.Core.Business
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
-            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");
+            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values, Schema) + ")");
             if (terms.Count > 0)
                 sql += " WHERE " + string.Join(" AND ", terms);
             var keys = KeyColumnNames;

@@ -23,7 +23,7 @@ namespace Welririx.Core.Business
             if (where == null || where.Count == 0) return Load();
             _loadTried = true;
             var values = new System.Collections.Generic.List<object>();
-            var sql = "SELECT * FROM " + TableName + " WHERE " + where.ToSql(ColumnOf, values) + " LIMIT 1";
+            var sql = "SELECT * FROM " + TableName + " WHERE " + where.ToSql(ColumnOf, values, Schema) + " LIMIT 1";
             ComponentStatus = ComponentProcessStatus.Loading;
             try
             {

@@ -78,7 +78,7 @@ namespace Welririx.Core.Business
             if (filters.Count > 1) filters.RemoveAll(c => keys.Contains(c, StringComparer.OrdinalIgnoreCase) && !(data.GetValue(c) is string) && Convert.ToInt64(data.GetValue(c)) == 1);
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
-            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");
+            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values, Schema) + ")");
             var sql = "SELECT * FROM " + TableName + (terms.Count > 0 ? " WHERE " + string.Join(" AND ", terms) : "") + " LIMIT 1";
             ComponentStatus = ComponentProcessStatus.Loading;
             try

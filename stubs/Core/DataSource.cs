@@ -70,7 +70,7 @@ namespace Welririx.Core.Data
             var values = new List<object>();
             var fields = select == null ? new List<string>() : select.OfType<IDOperativeByCommonID>().Select(o => c.ColumnFor(o.Field)).ToList();
             var sql = "SELECT " + (fields.Count > 0 ? string.Join(", ", fields) : "*") + " FROM " + c.TableName;
-            if (where != null && where.Count > 0) sql += " WHERE " + where.ToSql(c.ColumnFor, values);
+            if (where != null && where.Count > 0) sql += " WHERE " + where.ToSql(c.ColumnFor, values, c.Schema);
             if (orderBy != null && orderBy.Count > 0)
                 sql += " ORDER BY " + string.Join(", ", orderBy.OfType<IDOperativeByCommonID>()
                     .Select(o => c.ColumnFor(o.Field) + (o.Direction == OrderByDirection.Descending ? " DESC" : "")));

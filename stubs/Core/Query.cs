@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Welririx.Core.Data.Mapping
@@ -59,8 +60,8 @@ namespace Welririx.Core.Data
         /// <summary>How this term joins the term before it.</summary>
         public Concatinator Concat = Concatinator.And;
 
-        /// <summary>SQL for this term; COLUMNOF maps a field to a column, VALUES collects the parameters.</summary>
-        public abstract string ToSql(Func<string, string> columnOf, List<object> values);
+        /// <summary>SQL for this term; COLUMNOF maps a field to a column of SCHEMA, VALUES collects the parameters.</summary>
+        public abstract string ToSql(Func<string, string> columnOf, List<object> values, SchemaTable schema);
     }
 
     /// <summary>A comparison of a field, named by common IDs, with a value.</summary>
@@ -95,9 +96,10 @@ namespace Welririx.Core.Data
         public ComparisonOperator Operator;
         public object Value;
 
-        public override string ToSql(Func<string, string> columnOf, List<object> values)
+        public override string ToSql(Func<string, string> columnOf, List<object> values, SchemaTable schema)
         {
             string column = columnOf(Field);
+            var type = schema != null && schema.Columns[column] != null ? schema.Columns[column].ValueType : null;
             if (Operator == ComparisonOperator.Is || (Operator == ComparisonOperator.Equal && Value == null))
                 return column + " IS NULL";
             if (Operator == ComparisonOperator.IsNot)
@@ -106,10 +108,10 @@ namespace Welririx.Core.Data
             {
                 var list = ((IEnumerable)Value).Cast<object>().ToList();
                 if (list.Count == 0) return "1 = 0";
-                var names = list.Select(v => { values.Add(v); return "@p" + (values.Count - 1); });
+                var names = list.Select(v => { values.Add(As(type, v)); return "@p" + (values.Count - 1); });
                 return column + " IN (" + string.Join(", ", names) + ")";
             }
-            values.Add(Value);
+            values.Add(Operator == ComparisonOperator.Like ? Value : As(type, Value));
             string p = "@p" + (values.Count - 1);
             switch (Operator)
             {
@@ -121,6 +123,15 @@ namespace Welririx.Core.Data
                 case ComparisonOperator.Like: return column + " LIKE " + p;
                 default: return column + " = " + p;
             }
+        }
+
+        /// <summary>A value as its column's type (text formatted by the caller's culture), where it converts.</summary>
+        private static object As(Type type, object value)
+        {
+            if (type == null || value == null || type.IsInstanceOfType(value) || !(value is IConvertible)) return value;
+            try { return Convert.ChangeType(value, type, CultureInfo.CurrentCulture); }
+            catch (FormatException) { return value; }
+            catch (InvalidCastException) { return value; }
         }
     }
 
@@ -137,9 +148,9 @@ namespace Welririx.Core.Data
         public DBOperativeCollection Operatives;
         public Concatinator Inner;
 
-        public override string ToSql(Func<string, string> columnOf, List<object> values)
+        public override string ToSql(Func<string, string> columnOf, List<object> values, SchemaTable schema)
         {
-            return "(" + Operatives.ToSql(columnOf, values, Inner) + ")";
+            return "(" + Operatives.ToSql(columnOf, values, schema, Inner) + ")";
         }
     }
 
@@ -155,12 +166,12 @@ namespace Welririx.Core.Data
         IEnumerator IEnumerable.GetEnumerator() { return _items.GetEnumerator(); }
 
         /// <summary>The terms joined in order; JOIN overrides how each term joins (a nest's inner join).</summary>
-        public string ToSql(Func<string, string> columnOf, List<object> values, Concatinator join = Concatinator.None)
+        public string ToSql(Func<string, string> columnOf, List<object> values, SchemaTable schema, Concatinator join = Concatinator.None)
         {
             var sql = "";
             foreach (var op in _items)
             {
-                var term = op.ToSql(columnOf, values);
+                var term = op.ToSql(columnOf, values, schema);
                 if (sql.Length > 0)
                 {
                     var c = join != Concatinator.None ? join : op.Concat;

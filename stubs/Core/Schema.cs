@@ -61,6 +61,21 @@ namespace Welririx.Core.Data
                 }
             }
         }
+
+        /// <summary>The type a value compared with the column is converted to; null for text.</summary>
+        public Type ValueType
+        {
+            get
+            {
+                switch ((DataType ?? "V").ToUpperInvariant())
+                {
+                    case "I": case "L": return typeof(long);
+                    case "F": case "N": return typeof(double);
+                    case "T": return typeof(DateTime);
+                    default: return null;
+                }
+            }
+        }
     }
 
     /// <summary>The columns of a table by name, in the order they were added.</summary>

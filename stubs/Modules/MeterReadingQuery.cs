@@ -16,7 +16,7 @@ namespace Welririx.Modules
 
         public SqlTerm(string sql, params object[] args) { _sql = sql; _args = args; }
 
-        public override string ToSql(Func<string, string> columnOf, List<object> values)
+        public override string ToSql(Func<string, string> columnOf, List<object> values, SchemaTable schema)
         {
             var sql = _sql;
             for (int i = 0; i < _args.Length; i++)
