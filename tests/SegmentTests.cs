@@ -185,6 +185,16 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(2, Count("ASSETSEGMENT"));
         }
 
+        [Fact]
+        public void ASegmentWithNoIndexHistoryFallsBackToTheIndexLowRange()
+        {
+            Ok(M + "Roadway.Roadway", "AssetType=" + M + "AssetType#100", "ID=OAK-RD", "RoadwayLengthInFeet=600", "Add");
+            Ok(M + "AssetInspectionIndex", "InspectionIndex=PCI", "AssetType=" + M + "AssetType#100", "CalculationOrder=1", "LowRange=10", "HighRange=100", "Add");
+            Ok(M + "AssetSegment", "Asset=" + M + "Asset#2", "ModuleName=AssetAnalysis", "DistToFt=600", "Add");
+            Assert.Equal("10 10", Returns(Host(M + "AssetAnalysis.NeedsAnalysisSegment", "AssetSegmentKey=2", "LoadByKey", "+", "GetMinimumIndexValue", "PCI",
+                "+", "GetLastestIndexValue", "PCI").Output));
+        }
+
         public static double Overlay(object workOrder, double value, DateTime inspected, double deteriorated) { return 90.0; }
 
         [Fact]

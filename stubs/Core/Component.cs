@@ -557,10 +557,11 @@ namespace Welririx.Core.Business
             return LoadBy(KeyColumnNames);
         }
 
-        /// <summary>Reads the row by its ID columns, or by its key where it has none.</summary>
+        /// <summary>Reads the row by the ID columns that are set, or by its key where it has no ID columns.</summary>
         public virtual Result LoadByID()
         {
-            return LoadBy(_idColumns.Count > 0 ? _idColumns.Select(c => c.Column).ToList() : KeyColumnNames);
+            var data = UnderlyingDataStore;
+            return LoadBy(_idColumns.Count > 0 ? _idColumns.Select(c => c.Column).Where(c => data.IsSet(c) && !data.IsNull(c)).ToList() : KeyColumnNames);
         }
 
         protected Result LoadBy(List<string> columns)
