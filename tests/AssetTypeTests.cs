@@ -132,6 +132,17 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AttributesGivenWithANewTypeAreWrittenWithIt()
+        {
+            AddAttribute("Install");
+            // No id: the rows take the id the insert gives the type.
+            Assert.Equal(0, Host(Type, "Description=Yard", "Class=agencydefined", "AddAttributes", "Welririx.AssetManagement.AttributeTypeCollection#", "+", "Add").Code);
+            var id = "AssetType=" + Database.Scalar("SELECT COMPTYPE FROM COMPTYPE WHERE COMPDESC = 'Yard'");
+            Assert.Contains("1 member(s)", Host("Welririx.AssetManagement.AssetTypeAttributeCollection", id, "Load").Output);
+            Assert.Contains("Returned: True", Host(Type, id, "IsInstallable").Output);
+        }
+
+        [Fact]
         public void AssetListsSelectTheActiveTypesTheyHold()
         {
             AddType(500, "Hydrant");

@@ -169,6 +169,15 @@ namespace Welririx.Core.Business
             return result;
         }
 
+        /// <summary>Adds the members not in the database yet, each given PARENT's key where its column of that name is empty.</summary>
+        internal Result AddFor(Component parent)
+        {
+            foreach (var item in _items.OfType<Component>().Where(c => !c.IsLoaded))
+                foreach (var key in parent.KeyColumnNames.Where(k => item.UnderlyingDataStore.HasColumn(k) && item.IsNull(k)))
+                    item.SetDataValue(key, parent.GetDataValue(key));
+            return Add();
+        }
+
         /// <summary>Deletes every member.</summary>
         public override Result Delete()
         {

@@ -484,6 +484,8 @@ namespace Welririx.Core.Business
                 Database.Execute(sql, names.Select(c => data.GetValue(c)).ToArray());
                 // A key given here is announced like a set one (the master asset passes it to its detail).
                 foreach (var key in generated) InternalOnPropertyChanged(key, data.GetValue(key));
+                // The rows added to its child collections are written with it.
+                foreach (var children in _children.Values.OfType<ComponentCollection>().ToList()) result.Add(children.AddFor(this));
                 data.ClearDirty();
                 _isLoaded = true;
                 IsValid = true;
