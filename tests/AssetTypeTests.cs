@@ -157,6 +157,16 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ANewTypesInspectionsGroupGivesItsPermissionToTheMenu()
+        {
+            AddType(795, "Tank");
+            Assert.Contains("Returned: True", Host(Type, "AssetType=795", "UserHasInspectionGroupPermission").Output);
+            Assert.Equal(0, Host(Menu, "AddAssetTypeToMenuConfig", Type + "#795", "Configured Assets", "tester").Code);
+            foreach (var item in new[] { "Create Inspection", "Lookup Inspection", "Inspection Types" })
+                Assert.Matches("ITEM name=\"" + item + "\" accid=\"[1-9]", Config("menu"));
+        }
+
+        [Fact]
         public void MenuHoldsTypesAndGroups()
         {
             AddType(500, "Hydrant");

@@ -120,6 +120,16 @@ namespace Welririx.Core.AccessControl
 
         public Result UpdateAccessGroup() { return Update(); }
 
+        /// <summary>Adds the group and its group-permission item, named after the group.</summary>
+        public override Result Add()
+        {
+            var result = base.Add();
+            if (!result.IsSuccess) return result;
+            var item = new AccessItem { UserInfo = UserInfo, AccessName = AccessGroupName, GroupPermission = true };
+            item.AccessGroup.AccessGroupKey = AccessGroupKey;
+            return result.Add(item.Add());
+        }
+
         /// <summary>Removes the group with its items and its subgroups.</summary>
         public override Result Delete()
         {
