@@ -67,7 +67,6 @@ namespace Welririx.Core.AccessControl
             public string ACCESSGRPNAME;
             public int PARENTKEY;
             public bool DISPLAY;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = AccessSchema.Table("ACCESSGRP", "AccessGroup",
@@ -154,7 +153,6 @@ namespace Welririx.Core.AccessControl
             public int ACCESSGRPKEY;
             public string ACCESSNAME;
             public string GROUPPERM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = AccessSchema.Table("ACCESSITEM", "AccessItem",

@@ -31,7 +31,6 @@ namespace Welririx.Core.Attachments
             public string DESCRIPT;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Build();

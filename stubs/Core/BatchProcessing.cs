@@ -85,7 +85,6 @@ namespace Welririx.Core.BatchProcessing
             public DateTime ADDDTTM;
             public string MODBY = "";
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = BatchSchema.Table("TASK", "Task",
@@ -149,7 +148,6 @@ namespace Welririx.Core.BatchProcessing
             public DateTime ADDDTTM;
             public string MODBY = "";
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = BatchSchema.Table("SCHEDULE", "Schedule",

@@ -37,7 +37,6 @@ namespace Welririx.Core.Business
     /// <summary>The data object of a component: values by column name, with null and dirty flags.</summary>
     public interface IComponentData
     {
-        int GetColumnIndex(string name);
         void SetDirty(string name);
         void SetNull(string name);
         void SetNotNull(string name);
@@ -75,7 +74,8 @@ namespace Welririx.Core.Business
         protected ComponentData() { }
         protected ComponentData(int columnCount) { }
 
-        public abstract int GetColumnIndex(string name);
+        /// <summary>The position of a column: the generated data classes of src/ override it; nothing calls it.</summary>
+        public virtual int GetColumnIndex(string name) { return -1; }
 
         /// <summary>Copies the column values of one data object to another.</summary>
         protected virtual void Copy(T from, T to)
@@ -91,7 +91,6 @@ namespace Welririx.Core.Business
 
         public void SetDirty(string name) { _dirty.Add(name); }
         public bool IsDirty(string name) { return _dirty.Contains(name); }
-        public bool IsAnyDirty { get { return _dirty.Count > 0; } }
         public void ClearDirty() { _dirty.Clear(); }
         public void SetNull(string name) { _notNull.Remove(name); }
         public void SetNotNull(string name) { _notNull.Add(name); }

@@ -324,7 +324,6 @@ namespace Welririx.Core.ConfigurationNew.Derived.AssetManagement
 
         public string DisplayName { get { return Get("DisplayName"); } set { Set("DisplayName", value); } }
         public string DisplayId { get { return Get("DisplayId"); } set { Set("DisplayId", value); } }
-        public IEnumerable<PageConfigElement> Pages { get { return Node.Elements("Page").Select(e => new PageConfigElement(e)).ToList(); } }
         public PageConfigElement AddPage() { var e = new XElement("Page"); Node.Add(e); return new PageConfigElement(e); }
         public MenuConfigElement AddMenu() { var e = new XElement("Menu"); Node.Add(e); return new MenuConfigElement(e); }
     }

@@ -16,7 +16,6 @@ namespace Welririx.Core
             public string DESCRIPTION = "";
             public string CLASSNAME = "";
             public string METHODNAME = "";
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static SchemaTable _schema;

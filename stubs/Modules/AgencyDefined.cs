@@ -48,7 +48,6 @@ namespace Welririx.AssetManagement.AgencyDefined
             public string EXPBY;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static SchemaTable _schema;

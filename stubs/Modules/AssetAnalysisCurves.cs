@@ -34,7 +34,6 @@ namespace Welririx.AssetManagement.AssetAnalysis
         {
             public int CURVEKEY;
             public string NAME;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         public PredictiveCurve() { IDColumns.Add(new DBRef("PREDCURVE", "NAME")); }
         protected override SchemaTable Build()
@@ -95,7 +94,6 @@ namespace Welririx.AssetManagement.AssetAnalysis
         {
             public int ACTIVITYKEY;
             public string NAME;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         protected override SchemaTable Build()
         {

@@ -60,7 +60,6 @@ namespace Welririx.Billing
             public int ADDRKEY;
             public int POS;
             public int SRVTYPE;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("ACCTSRVPOS", "Billing", "AccountServicePosition",
@@ -107,7 +106,6 @@ namespace Welririx.Billing
         {
             public int BILLKEY;
             public string BILLNO = "";
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("BILL", "Billing", "Bill", "BILLKEY:BillKey:I", "BILLNO:BillNumber:V");
@@ -144,7 +142,6 @@ namespace Welririx.Billing
             public int SRVPOSKEY;
             public int READINGKEY;
             public int BILLKEY;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WATERTRKRDG", "Billing", "WaterTrackedReading",
@@ -224,7 +221,6 @@ namespace Welririx.Billing
             public int SRVPOSKEY;
             public int READINGKEY;
             public int BILLKEY;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("SEWERTRKRDG", "Billing", "SewerTrackedReading",
@@ -304,7 +300,6 @@ namespace Welririx.Billing
             public int SRVPOSKEY;
             public int READINGKEY;
             public int BILLKEY;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("STORMTRKRDG", "Billing", "StormTrackedReading",

@@ -225,7 +225,6 @@ namespace Welririx.CDR
         public class Data : ComponentCodeData<Data>
         {
             public int APPKEY;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private readonly Data _data = new Data();
@@ -273,7 +272,6 @@ namespace Welririx.CDR.Use
             public DateTime ADDDTTM;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly string[] Columns =
@@ -340,7 +338,6 @@ namespace Welririx.CDR.Use
             public int USEAPPKEY;
             public string LINKED;
             public string COMPLETED;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static SchemaTable _schema;

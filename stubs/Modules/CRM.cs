@@ -38,7 +38,6 @@ namespace Welririx.CRM
     {
         public int REQTYPEKEY; public string DESCRIPT; public string INCLASSET; public string INCLCOMMENTS; public int ASSETINSPTYPE; public int COMPTYPE;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     [Serializable]
@@ -69,7 +68,6 @@ namespace Welririx.CRM
     {
         public int REQUESTID; public int REQTYPEKEY; public int COMPKEY; public string COMMENTS; public string HASASSETINSP;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     [Serializable]

@@ -56,7 +56,6 @@ namespace Welririx.Contract
         {
             public int CTRACTKEY; public string CODE; public string DESCRIPT;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "SERVICECONTRACT", "CTRACTKEY"); } }
@@ -74,7 +73,6 @@ namespace Welririx.Contract
         {
             public int CTRACLIKEY; public int CTRACTKEY; public string DESCRIPT;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "SERVICECONTRACTLI", "CTRACLIKEY"); } }
@@ -92,7 +90,6 @@ namespace Welririx.Contract
         {
             public int RATEKEY; public int CTRACTKEY; public int CTRACLIKEY; public int CNTRCTRKEY; public string UOM; public decimal RATE;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "SERVICECONTRACTRATE", "RATEKEY"); } }

@@ -53,7 +53,6 @@ namespace Welririx.Resources
             public int HOLIDAYKEY;
             public DateTime HOLIDAYDATE;
             public string DESCRIPTION = "";
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("HOLIDAY", "Resources", "Holiday",

@@ -42,7 +42,6 @@ namespace Welririx.Inventory
             public int PRTKEY;
             public string PRTID;
             public string DESCRIPT;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PRTCAT", "Inventory", "PartCatalog", "Welririx.Inventory.PartCatalog", "PRTKEY:PartKey:I", "PRTID:PartID:V", "DESCRIPT:Description:V");

@@ -57,7 +57,6 @@ namespace Welririx.MeterManagement.Water
             public string DESCRIPT = "";
             public int CONDHANDLER;
             public int USGHANDLER;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("USGESTSETUP", "MeterManagement.Water", "UsageEstimateSetup",
@@ -159,7 +158,6 @@ namespace Welririx.MeterManagement.Water
             public int ROUTEKEY;
             public int ADDRKEY;
             public int POS;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("RTADDR", "MeterManagement.Water", "RouteAddresses",

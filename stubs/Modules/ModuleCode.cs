@@ -15,7 +15,6 @@ namespace Welririx.Modules
         {
             /// <summary>The unit a type's work is counted in (fleet and plant equipment types, vehicle types).</summary>
             public string UNITOFWORK;
-            public override int GetColumnIndex(string name) { return 0; }
             string IComponentCodeData.ADDBY { get { return ADDBY; } set { ADDBY = value; } }
             DateTime IComponentCodeData.ADDDTTM { get { return ADDDTTM; } set { ADDDTTM = value; } }
             string IComponentCodeData.MODBY { get { return MODBY; } set { MODBY = value; } }

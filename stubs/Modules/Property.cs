@@ -46,7 +46,6 @@ namespace Welririx.Property
         {
             public int PROPKEY;
             public string PROPID;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PROP", "Property", "PropertyInformation", "Welririx.Property.PropertyInformation", "PROPKEY:PropertyKey:I", "PROPID:PropertyID:V");
@@ -77,7 +76,6 @@ namespace Welririx.Property
             public double GPSX;
             public double GPSY;
             public double GPSZ;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("ADDRESS", "Property", "Address", "Welririx.Property.Address", "ADDRKEY:AddressKey:I", "ADDRESS:Address:V", "GPSX:GPSXCoordinate:F", "GPSY:GPSYCoordinate:F", "GPSZ:GPSZCoordinate:F");
@@ -108,7 +106,6 @@ namespace Welririx.Property
         {
             public int PRCLKEY;
             public string PRCLID;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("PARCEL", "Property", "Parcel", "Welririx.Property.Parcel", "PRCLKEY:ParcelKey:I", "PRCLID:ParcelID:V");

@@ -165,7 +165,6 @@ namespace Welririx.Resources
         {
             public int BUDGETKEY; public string CODE; public string DESCRIPT; public DateTime EFFDATE; public DateTime EXPDATE;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         public BudgetNumber() { IDColumns.Add(new DBRef("BUDGETNUMBER", "CODE")); }
@@ -197,7 +196,6 @@ namespace Welririx.Resources
             public int JOURNALKEY; public int ORIGIN; public int FISCALYEAR; public int ACCTPERIOD; public int DEBITBGTKEY; public int CREDITBGTKEY;
             public string TRANSBY; public DateTime TRANSDTTM; public long TRANSNUM; public decimal AMOUNT;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "JOURNAL", "JOURNALKEY"); } }
@@ -248,7 +246,6 @@ namespace Welririx.Resources
         {
             public int FISCALYEAR; public int ACCTPERIOD; public DateTime STARTDATE; public DateTime ENDDATE;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "ACCOUNTINGPERIOD", "FISCALYEAR", "ACCTPERIOD"); } }
@@ -285,7 +282,6 @@ namespace Welririx.Resources
         {
             public string EMPLOYEEID; public string NAME;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "EMPLOYEE", "EMPLOYEEID"); } }
@@ -315,7 +311,6 @@ namespace Welririx.Resources
         {
             public string EMPLOYEEID; public DateTime EFFDATE; public decimal PAYRATE; public decimal BENEFITRATE;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "EMPLOYEERATE", "EMPLOYEEID", "EFFDATE"); } }
@@ -355,7 +350,6 @@ namespace Welririx.Resources
         public class Row : ComponentCodeData<Row>
         {
             public decimal HOURLYRATE; public decimal BENEFITRATE;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override string TableName_ { get { return "JOBCLASS"; } }
@@ -370,7 +364,6 @@ namespace Welririx.Resources
         public class Row : ComponentCodeData<Row>
         {
             public decimal HRLYADJ; public decimal RATEMULT; public decimal RATEADD; public decimal BNFTMULT;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override string TableName_ { get { return "PAYTYPE"; } }
@@ -388,7 +381,6 @@ namespace Welririx.Resources
         {
             public int IDENTITYKEY; public string CONTRACTORID; public string NAME;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         protected override SchemaTable Table { get { return ResourceSchema.Of(typeof(Row), "CONTACTIDENTITY", "IDENTITYKEY"); } }
@@ -448,7 +440,6 @@ namespace Welririx.Resources
             public int CNTCTKEY;
             public string NAME;
             public string PHONE;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("CNTCT", "Resources", "Contact", "Welririx.Resources.Contact", "CNTCTKEY:ContactKey:I", "NAME:Name:V", "PHONE:Phone:V");
@@ -487,7 +478,6 @@ namespace Welririx.Resources
         {
             public int MFGKEY;
             public string NAME;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = Welririx.Modules.ModuleSchema.Build("MFG", "Resources", "Manufacturer", "Welririx.Resources.Manufacturer", "MFGKEY:ManufacturerKey:I", "NAME:Name:V");

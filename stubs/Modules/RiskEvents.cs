@@ -52,7 +52,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
             public DateTime EXPDATE;
             public string USERESULT;
             public double RISKSCORE, MAXRISKSCORE, RISKCOST, CRITICALITY, POF, RISKRATING;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         protected override SchemaTable Build()
         {
@@ -89,7 +88,6 @@ namespace Welririx.AssetManagement.Risk.Mgmt
         {
             public int RISKEVENTTYPEKEY;
             public string FAILURE;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         protected override SchemaTable Build()
         {

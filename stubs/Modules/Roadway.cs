@@ -93,7 +93,6 @@ namespace Welririx.AssetManagement.Roadway
             public DateTime ADDDTTM;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static SchemaTable _schema;
@@ -171,7 +170,6 @@ namespace Welririx.AssetManagement.Roadway
             public DateTime ADDDTTM;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static SchemaTable _schema;

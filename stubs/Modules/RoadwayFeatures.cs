@@ -42,7 +42,6 @@ namespace Welririx.AssetManagement.Roadway
             public int TYPEKEY;
             public string CODE;
             public string DESCRIPT;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         private readonly string _table, _keyId;
         protected RoadwayFeatureType(string table, string keyId) { _table = table; _keyId = keyId; }
@@ -82,7 +81,6 @@ namespace Welririx.AssetManagement.Roadway
             public DateTime DATEVAL;
             public double FEETFROM;
             public double FEETTO;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         private readonly string _table, _defId, _typeMoniker;
         protected RoadwayFeature(string table, string defId, string typeMoniker) { _table = table; _defId = defId; _typeMoniker = typeMoniker; }

@@ -53,7 +53,6 @@ namespace Welririx.AssetManagement.Roadway
     {
         public int OBSKEY; public int INSPKEY; public double RELDISTFROM; public double RELDISTTO; public string MEASUREDFROM; public double STARTDIST; public double DISTTO;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     /// <summary>An observation of a roadway inspection: where it was seen, measured from the start (S) or the end (E).</summary>
@@ -114,7 +113,6 @@ namespace Welririx.AssetManagement.Roadway
         public int CONDINDHISTKEY; public int COMPKEY; public int INDEXKEY; public double INDEXVAL; public int INSPKEY; public DateTime INSPDATE;
         public string INSPCATEGORY; public double DISTFROMFT; public double DISTFROMM; public double DISTTOFT; public double DISTTOM;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     /// <summary>A condition index an inspection calculated over one stretch of a roadway, in the table the raw SQL of

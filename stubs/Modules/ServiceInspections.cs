@@ -17,7 +17,6 @@ namespace Welririx.StandIns
         public DateTime COMPDTTM; public int GROUPINSPKEY; public string RESPONSIBILITY; public DateTime SCHEDDTTM;
         public DateTime STARTDTTM; public string COMMENTS; public string CANCELINSP;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     /// <summary>A type-specific service inspection of one asset.</summary>
@@ -126,7 +125,6 @@ namespace Welririx.StandIns
     {
         public int INSPTYPEKEY; public string INSPTYPE; public string DESCRIPT; public string INDEXSUMMARYTYPE; public double FIXEDINTFT; public double FIXEDINTM;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     /// <summary>An inspection type of an asset type, by name; how its indexes split a linear asset (IndexSummaryType).</summary>
@@ -155,7 +153,6 @@ namespace Welririx.StandIns
     {
         public int TYPENDXKEY; public int INSPTYPEKEY; public int INSPNDXKEY;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     /// <summary>A condition index that an inspection type calculates.</summary>
@@ -181,7 +178,6 @@ namespace Welririx.StandIns
     {
         public int HISTKEY; public int COMPKEY; public int INSPKEY; public DateTime INSPDATE; public string INSPCAT; public int INSPNDXKEY;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
     }
 
     /// <summary>A row of an asset type's index history: an index an inspection calculated, on its date, by category (service...).</summary>

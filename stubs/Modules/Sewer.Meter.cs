@@ -25,7 +25,6 @@ namespace Welririx.AssetManagement.Sewer
             public DateTime ADDDTTM;
             public string MODBY = "";
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("SMETER", "AssetManagement.Sewer", "SewerMeter",
@@ -52,7 +51,6 @@ namespace Welririx.AssetManagement.Sewer
             public int INSPTYPEKEY;
             public string INSPTYPE = "";
             public string DESCRIPTION = "";
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("SMTRINSPTYPE", "AssetManagement.Sewer", "SewerMeterInspectionType",
@@ -91,7 +89,6 @@ namespace Welririx.AssetManagement.Sewer
             public DateTime ADDDTTM;
             public string MODBY = "";
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("SMTRINSP", "AssetManagement.Sewer", "SewerMeterInspection",

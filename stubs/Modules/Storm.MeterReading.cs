@@ -32,7 +32,6 @@ namespace Welririx.AssetManagement.Storm
             public int COMPKEY;
             public DateTime READDTTM;
             public double READING;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("STORMMTRRDG", "AssetManagement.Storm", "MeterReading",

@@ -17,7 +17,6 @@ namespace Welririx.AssetManagement.Street
             public int COMPKEY;
             public double LENGTH;
             public string LENGTHUOM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
         protected override SchemaTable Build()
         {

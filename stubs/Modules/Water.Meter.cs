@@ -46,7 +46,6 @@ namespace Welririx.AssetManagement.Water
             public DateTime ADDDTTM;
             public string MODBY = "";
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WMETER", "AssetManagement.Water", "WaterMeter",
@@ -95,7 +94,6 @@ namespace Welririx.AssetManagement.Storm
             public DateTime ADDDTTM;
             public string MODBY = "";
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("STMETER", "AssetManagement.Storm", "StormMeter",

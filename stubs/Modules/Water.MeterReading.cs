@@ -33,7 +33,6 @@ namespace Welririx.AssetManagement.Water
             public DateTime READDTTM;
             public double READING;
             public string NOREAD = "";
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WATERMTRRDG", "AssetManagement.Water", "MeterReading",

@@ -255,7 +255,6 @@ namespace Welririx.AssetManagement.Water
         public DateTime ADDDTTM;
         public string MODBY;
         public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
 
         internal static readonly string[] Columns =
         {

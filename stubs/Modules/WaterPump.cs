@@ -23,7 +23,6 @@ namespace Welririx.AssetManagement.Water
             public int MTBF; public int POSITION; public decimal PURCCOST; public DateTime PURCDATE; public string SERNO;
             public double USGTOT; public string USGUOM;
             public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static SchemaTable _schema;

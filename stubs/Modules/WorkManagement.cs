@@ -155,7 +155,6 @@ namespace Welririx.WorkManagement
     {
         public class Data : ComponentCodeData<Data>
         {
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly Dictionary<string, SchemaTable> Schemas = new Dictionary<string, SchemaTable>();
@@ -194,7 +193,6 @@ namespace Welririx.WorkManagement
             public string DESCRIPT;
             public double AVGPRODWO;
             public string AVGDAILYUNIT;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WOACTDEFN", "WorkManagement", "ActivityDefinition",
@@ -234,7 +232,6 @@ namespace Welririx.WorkManagement
             public string DESCRIPT;
             public double PROBOFUSE;
             public double ESTCOST;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WOTASKDEFN", "WorkManagement", "TaskDefinition",
@@ -272,7 +269,6 @@ namespace Welririx.WorkManagement
             public int ACTASSETTYPEKEY;
             public int ACTDEFNKEY;
             public int COMPTYPE;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WOACTASSETTYPE", "WorkManagement", "ActivityAssetType",
@@ -308,7 +304,6 @@ namespace Welririx.WorkManagement
             public int STDWOKEY;
             public string DESCRIPT;
             public string INSTRUCTIONS;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WOSTANDARD", "WorkManagement", "StandardWorkOrder",
@@ -336,7 +331,6 @@ namespace Welririx.WorkManagement
             public DateTime ADDDTTM;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WOGROUPPROJECT", "WorkManagement", "GroupProject",
@@ -410,7 +404,6 @@ namespace Welririx.WorkManagement
             public DateTime ADDDTTM;
             public string MODBY;
             public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         internal static readonly SchemaTable TheSchema = RecordSchema.Build("WORKORDER", "WorkManagement", "WorkOrder",
