@@ -45,6 +45,16 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ATypeAddedWithoutAnIdGetsTheNextIdWithItsNames()
+        {
+            Assert.Equal(0, Host(Type, "Description=Kerb", "Class=agencydefined", "Add").Code);
+            var id = "AssetType=" + Database.Scalar("SELECT COMPTYPE FROM COMPTYPE WHERE COMPDESC = 'Kerb'");
+            Assert.Contains("ShortDisplayName=\"Kerb\" FullDisplayName=\"Kerb\"", Config("AssetManagement"));
+            Assert.Contains("Result: success code=0 ", Host(Type, id, "Load").Output);
+            Assert.Contains("Returned: True", Host(Type, id, "UserCanCreateAsset").Output);
+        }
+
+        [Fact]
         public void ExpiringATypeExpiresItsAssetsYesterdayAndActivatingShowsItAgain()
         {
             ServerApplication.Today = new DateTime(2026, 6, 10);
@@ -122,6 +132,17 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AttributesGivenWithANewTypeAreWrittenWithIt()
+        {
+            AddAttribute("Install");
+            // No id: the rows take the id the insert gives the type.
+            Assert.Equal(0, Host(Type, "Description=Yard", "Class=agencydefined", "AddAttributes", "Welririx.AssetManagement.AttributeTypeCollection#", "+", "Add").Code);
+            var id = "AssetType=" + Database.Scalar("SELECT COMPTYPE FROM COMPTYPE WHERE COMPDESC = 'Yard'");
+            Assert.Contains("1 member(s)", Host("Welririx.AssetManagement.AssetTypeAttributeCollection", id, "Load").Output);
+            Assert.Contains("Returned: True", Host(Type, id, "IsInstallable").Output);
+        }
+
+        [Fact]
         public void AssetListsSelectTheActiveTypesTheyHold()
         {
             AddType(500, "Hydrant");
@@ -133,6 +154,16 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("Returned: 3 member(s)", Host(List, "ListId=Keys", "CreateAssetTypeList").Output);
             Host(List, "RemoveList", "Mine", "+", "Save");
             Assert.DoesNotContain("Id=\"Mine\"", Config("AssetManagement"));
+        }
+
+        [Fact]
+        public void ANewTypesInspectionsGroupGivesItsPermissionToTheMenu()
+        {
+            AddType(795, "Tank");
+            Assert.Contains("Returned: True", Host(Type, "AssetType=795", "UserHasInspectionGroupPermission").Output);
+            Assert.Equal(0, Host(Menu, "AddAssetTypeToMenuConfig", Type + "#795", "Configured Assets", "tester").Code);
+            foreach (var item in new[] { "Create Inspection", "Lookup Inspection", "Inspection Types" })
+                Assert.Matches("ITEM name=\"" + item + "\" accid=\"[1-9]", Config("menu"));
         }
 
         [Fact]

@@ -67,7 +67,6 @@ namespace Welririx.Core.AccessControl
             public string ACCESSGRPNAME;
             public int PARENTKEY;
             public bool DISPLAY;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = AccessSchema.Table("ACCESSGRP", "AccessGroup",
@@ -120,6 +119,16 @@ namespace Welririx.Core.AccessControl
 
         public Result UpdateAccessGroup() { return Update(); }
 
+        /// <summary>Adds the group and its group-permission item, named after the group.</summary>
+        public override Result Add()
+        {
+            var result = base.Add();
+            if (!result.IsSuccess) return result;
+            var item = new AccessItem { UserInfo = UserInfo, AccessName = AccessGroupName, GroupPermission = true };
+            item.AccessGroup.AccessGroupKey = AccessGroupKey;
+            return result.Add(item.Add());
+        }
+
         /// <summary>Removes the group with its items and its subgroups.</summary>
         public override Result Delete()
         {
@@ -144,7 +153,6 @@ namespace Welririx.Core.AccessControl
             public int ACCESSGRPKEY;
             public string ACCESSNAME;
             public string GROUPPERM;
-            public override int GetColumnIndex(string name) { return 0; }
         }
 
         private static readonly SchemaTable TheSchema = AccessSchema.Table("ACCESSITEM", "AccessItem",

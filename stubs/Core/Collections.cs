@@ -114,7 +114,7 @@ namespace Welririx.Core.Business
             var values = filters.Select(c => data.GetValue(c)).ToList();
             var sql = "SELECT * FROM " + TableName;
             var terms = filters.Select((c, i) => c + " = @p" + i).ToList();
-            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values) + ")");
+            if (where != null && where.Count > 0) terms.Add("(" + where.ToSql(ColumnOf, values, Schema) + ")");
             if (terms.Count > 0)
                 sql += " WHERE " + string.Join(" AND ", terms);
             var keys = KeyColumnNames;
@@ -167,6 +167,15 @@ namespace Welririx.Core.Business
                 if (ro == null || !ro.IsLoaded) result.Add(item.Add());
             }
             return result;
+        }
+
+        /// <summary>Adds the members not in the database yet, each given PARENT's key where its column of that name is empty.</summary>
+        internal Result AddFor(Component parent)
+        {
+            foreach (var item in _items.OfType<Component>().Where(c => !c.IsLoaded))
+                foreach (var key in parent.KeyColumnNames.Where(k => item.UnderlyingDataStore.HasColumn(k) && item.IsNull(k)))
+                    item.SetDataValue(key, parent.GetDataValue(key));
+            return Add();
         }
 
         /// <summary>Deletes every member.</summary>

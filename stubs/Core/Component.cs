@@ -37,7 +37,6 @@ namespace Welririx.Core.Business
     /// <summary>The data object of a component: values by column name, with null and dirty flags.</summary>
     public interface IComponentData
     {
-        int GetColumnIndex(string name);
         void SetDirty(string name);
         void SetNull(string name);
         void SetNotNull(string name);
@@ -75,7 +74,8 @@ namespace Welririx.Core.Business
         protected ComponentData() { }
         protected ComponentData(int columnCount) { }
 
-        public abstract int GetColumnIndex(string name);
+        /// <summary>The position of a column: the generated data classes of src/ override it; nothing calls it.</summary>
+        public virtual int GetColumnIndex(string name) { return -1; }
 
         /// <summary>Copies the column values of one data object to another.</summary>
         protected virtual void Copy(T from, T to)
@@ -91,7 +91,6 @@ namespace Welririx.Core.Business
 
         public void SetDirty(string name) { _dirty.Add(name); }
         public bool IsDirty(string name) { return _dirty.Contains(name); }
-        public bool IsAnyDirty { get { return _dirty.Count > 0; } }
         public void ClearDirty() { _dirty.Clear(); }
         public void SetNull(string name) { _notNull.Remove(name); }
         public void SetNotNull(string name) { _notNull.Add(name); }
@@ -317,9 +316,12 @@ namespace Welririx.Core.Business
             if (data == null || !data.HasColumn(name))
                 return new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
                     LoadLocalString("Component_ErrorUnknownColumn", name));
+            bool changed = !Equals(data.GetValue(name), value);
             data.SetValue(name, value);
             data.SetDirty(name);
             if (IsEmptyValue(value)) data.SetNull(name); else data.SetNotNull(name);
+            // Announced as a property setter announces it (the master and detail asset keep in step through it).
+            if (changed && ComponentStatus != ComponentProcessStatus.Loading) InternalOnPropertyChanged(name, value);
             return Result.Success;
         }
 
@@ -481,6 +483,8 @@ namespace Welririx.Core.Business
                 Database.Execute(sql, names.Select(c => data.GetValue(c)).ToArray());
                 // A key given here is announced like a set one (the master asset passes it to its detail).
                 foreach (var key in generated) InternalOnPropertyChanged(key, data.GetValue(key));
+                // The rows added to its child collections are written with it.
+                foreach (var children in _children.Values.OfType<ComponentCollection>().ToList()) result.Add(children.AddFor(this));
                 data.ClearDirty();
                 _isLoaded = true;
                 IsValid = true;
@@ -554,10 +558,11 @@ namespace Welririx.Core.Business
             return LoadBy(KeyColumnNames);
         }
 
-        /// <summary>Reads the row by its ID columns, or by its key where it has none.</summary>
+        /// <summary>Reads the row by the ID columns that are set, or by its key where it has no ID columns.</summary>
         public virtual Result LoadByID()
         {
-            return LoadBy(_idColumns.Count > 0 ? _idColumns.Select(c => c.Column).ToList() : KeyColumnNames);
+            var data = UnderlyingDataStore;
+            return LoadBy(_idColumns.Count > 0 ? _idColumns.Select(c => c.Column).Where(c => data.IsSet(c) && !data.IsNull(c)).ToList() : KeyColumnNames);
         }
 
         protected Result LoadBy(List<string> columns)
