@@ -94,6 +94,8 @@ namespace Welririx.AssetManagement.Tests
             // The empty link points at the null asset, key 1 (a row of COMP): the required check refuses it.
             Assert.Contains("Result: failure code=1665001", Host(Fuel, "FilledDateTime=2026-12-06", "Units=10", "UnitPrice=4", "Add").Output);
             Assert.Equal(0, Count("ASSETFUEL"));
+            // An unknown fill is not found before its values are checked.
+            Assert.Contains("Result: failure code=28040", Host(Fuel, "FuelKey=99", "Units=5", "Update").Output);
         }
 
         [Fact]

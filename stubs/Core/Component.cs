@@ -499,11 +499,15 @@ namespace Welririx.Core.Business
         /// <summary>Writes the dirty columns of the row with this key.</summary>
         protected virtual Result UpdateInternal()
         {
+            var data = UnderlyingDataStore;
+            var keys = KeyColumnNames;
+            // A key with no row is not found, whatever values come with it.
+            if (Database.Scalar("SELECT COUNT(*) FROM " + TableName + " WHERE " + string.Join(" AND ", keys.Select((k, i) => k + " = @p" + i)),
+                    keys.Select(k => data.GetValue(k)).ToArray()) is long n && n == 0)
+                return NotFound();
             var result = CheckAllRequired();
             if (result.IsSuccess) result.Add(CheckChildrenInDatabase());
             if (!result.IsSuccess) return result;
-            var data = UnderlyingDataStore;
-            var keys = KeyColumnNames;
             ComponentStatus = ComponentProcessStatus.Updating;
             try
             {
@@ -515,10 +519,7 @@ namespace Welririx.Core.Business
                 var sql = "UPDATE " + TableName + " SET " + string.Join(", ", names.Select((c, i) => c + " = @p" + i))
                           + " WHERE " + string.Join(" AND ", keys.Select((k, i) => k + " = @p" + (names.Count + i)));
                 if (Database.Execute(sql, values) == 0)
-                {
-                    return new Result(ResultCode.Component_ErrorNotFound, ResultSeverity.Error,
-                        LoadLocalString("Component_ErrorNotFound", TableName, KeyText()));
-                }
+                    return NotFound();
                 data.ClearDirty();
                 return result;
             }
@@ -539,10 +540,7 @@ namespace Welririx.Core.Business
             {
                 var sql = "DELETE FROM " + TableName + " WHERE " + string.Join(" AND ", keys.Select((k, i) => k + " = @p" + i));
                 if (Database.Execute(sql, keys.Select(k => data.GetValue(k)).ToArray()) == 0)
-                {
-                    return new Result(ResultCode.Component_ErrorNotFound, ResultSeverity.Error,
-                        LoadLocalString("Component_ErrorNotFound", TableName, KeyText()));
-                }
+                    return NotFound();
                 _isLoaded = false;
                 return result;
             }
@@ -627,6 +625,11 @@ namespace Welririx.Core.Business
             data.SetValue(column, Convert.ChangeType(value, Nullable.GetUnderlyingType(type) ?? type));
             data.SetNotNull(column);
             data.SetDirty(column);
+        }
+
+        private Result NotFound()
+        {
+            return new Result(ResultCode.Component_ErrorNotFound, ResultSeverity.Error, LoadLocalString("Component_ErrorNotFound", TableName, KeyText()));
         }
 
         private string KeyText()
