@@ -67,7 +67,8 @@ namespace Welririx.AssetManagement.Host
             for (; i < args.Count && args[i].Contains("="); i++)
             {
                 int eq = args[i].IndexOf('=');
-                SetProperty(target, args[i].Substring(0, eq), args[i].Substring(eq + 1), user);
+                try { SetProperty(target, args[i].Substring(0, eq), args[i].Substring(eq + 1), user); }
+                catch (FormatException ex) { output.WriteLine(args[i].Substring(0, eq) + ": " + ex.Message); return 2; }
             }
             if (i >= args.Count)
             {
@@ -131,7 +132,8 @@ namespace Welririx.AssetManagement.Host
             for (int p = 0; p < parameters.Length; p++)
             {
                 var ptype = parameters[p].ParameterType.IsByRef ? parameters[p].ParameterType.GetElementType() : parameters[p].ParameterType;
-                callArgs[p] = parameters[p].IsOut ? null : Convert(values[v++], ptype, user);
+                try { callArgs[p] = parameters[p].IsOut ? null : Convert(values[v++], ptype, user); }
+                catch (FormatException ex) { output.WriteLine(parameters[p].Name + ": " + ex.Message); return 2; }
             }
             object returned;
             try
@@ -256,12 +258,14 @@ namespace Welririx.AssetManagement.Host
             if (t == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
             if (t == typeof(bool)) return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text == "Y";
             if (t == typeof(char)) return text[0];
-            if (t.IsEnum) return Enum.Parse(t, text, true);
+            if (t.IsEnum)
+                return Enum.TryParse(t, text, true, out object named) ? named : throw new FormatException(text + " is none of " + string.Join(", ", Enum.GetNames(t)) + ".");
             if (typeof(IComponent).IsAssignableFrom(t) || t.IsInterface)
             {
                 int hash = text.IndexOf('#');
                 var component = ServerApplication.NewComponent(hash < 0 ? text : text.Substring(0, hash), user) as Component;
-                if (component != null && hash >= 0)
+                if (component == null) throw new FormatException(text + " is no component; write it as MONIKER#KEY (" + t.Name + ").");
+                if (hash >= 0)
                 {
                     var key = component.KeyColumnNames.First();
                     var keyType = component.UnderlyingDataStore.ValueType(key);

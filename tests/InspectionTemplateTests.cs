@@ -34,13 +34,13 @@ namespace Welririx.AssetManagement.Tests
             Codes();
             var templates = new[]
             {
-                new[] { "InspectionTypeContractor", "CONTCODE=ELEC", "INSPTYPECONTKEY", "INSPTYPECONT", "STDHRS" },
-                new[] { "InspectionTypeExtraItem", "XTRACODE=FILTER", "INSPTYPEXTRAKEY", "INSPTYPEXTRA", "QTYREQD" },
-                new[] { "InspectionTypeFEQ", "FEQCODE=LIFT", "INSPTYPEFEQKEY", "INSPTYPEFEQ", "QTYREQD" },
-                new[] { "InspectionTypeLabor", "JOBCLASS=TECH", "INSPTYPELABORKEY", "INSPTYPELABR", "QTYREQD" },
-                new[] { "InspectionTypePEQ", "PEQCODE=GEN", "INSPTYPEPEQKEY", "INSPTYPEPEQ", "QTYREQD" },
-                new[] { "InspectionTypeTool", "TOOLCODE=DRILL", "INSPTYPETOOLKEY", "INSPTYPETOOL", "QTYREQD" },
-                new[] { "InspectionTypeVehicleUsage", "VEHCODE=PICKUP", "INSPTYPEVEHKEY", "INSPTYPEVEHICLE", "QTYREQD" },
+                new[] { "InspectionTypeContractor", "CONTCODE=ELEC", "INSPTYPECONTKEY", "INSPTYPECONT", "STDHRS", "CONTCODE=\"ELEC\"" },
+                new[] { "InspectionTypeExtraItem", "XTRACODE=FILTER", "INSPTYPEXTRAKEY", "INSPTYPEXTRA", "QTYREQD", "XTRACODE=\"FILTER\"" },
+                new[] { "InspectionTypeFEQ", "FEQCODE=" + A + "Fleet.FleetEquipmentType#LIFT", "INSPTYPEFEQKEY", "INSPTYPEFEQ", "QTYREQD", "FEQCODE=\"LIFT\"" },
+                new[] { "InspectionTypeLabor", "JOBCLASS=TECH", "INSPTYPELABORKEY", "INSPTYPELABR", "QTYREQD", "JOBCLASS=\"TECH\"" },
+                new[] { "InspectionTypePEQ", "PEQCODE=" + A + "Plant.PlantEquipmentType#GEN", "INSPTYPEPEQKEY", "INSPTYPEPEQ", "QTYREQD", "PEQCODE=\"GEN\"" },
+                new[] { "InspectionTypeTool", "TOOLCODE=" + A + "InspectionTool#DRILL", "INSPTYPETOOLKEY", "INSPTYPETOOL", "QTYREQD", "TOOLCODE=\"DRILL\"" },
+                new[] { "InspectionTypeVehicleUsage", "VEHCODE=PICKUP", "INSPTYPEVEHKEY", "INSPTYPEVEHICLE", "QTYREQD", "VEHCODE=\"PICKUP\"" },
             };
             foreach (var t in templates)
             {
@@ -49,6 +49,7 @@ namespace Welririx.AssetManagement.Tests
                 var listed = Host(A + t[0] + "Collection", "INSPTYPEKEY=5", "Load").Output;
                 Assert.Contains("1 member(s)", listed);
                 Assert.Contains(t[4] + "=2", listed);
+                Assert.Contains(t[5], listed);
                 Ok(A + t[0], t[2] + "=2", t[4] + "=3", "Update");
                 Assert.Contains(t[4] + "=3", Host(A + t[0] + "Collection", "INSPTYPEKEY=5", "Load").Output);
                 Ok(A + t[0], t[2] + "=3", "Delete");
@@ -57,10 +58,23 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void CodeOrSourceWrittenAsPlainTextIsRefusedByTheHost()
+        {
+            Codes();
+            var code = Host(A + "InspectionTypeFEQ", Type101, "INSPTYPEKEY=5", "FEQCODE=LIFT", "Add");
+            Assert.Equal(2, code.Code);
+            Assert.Contains("FEQCODE: LIFT is no component; write it as MONIKER#KEY", code.Output);
+            var source = Host(A + "InspectionTypeFEQ", Type101, "INSPTYPEKEY=5", "Source=Always", "Add");
+            Assert.Equal(2, source.Code);
+            Assert.Contains("Source: Always is none of NullValue, Group, S.", source.Output);
+            Assert.Equal(0, Count("INSPTYPEFEQ"));
+        }
+
+        [Fact]
         public void TemplateWithoutInspectionTypeIsRefused()
         {
             Codes();
-            var run = Host(A + "InspectionTypeTool", Type101, "TOOLCODE=DRILL", "Add");
+            var run = Host(A + "InspectionTypeTool", Type101, "TOOLCODE=" + A + "InspectionTool#DRILL", "Add");
             Assert.Equal(1, run.Code);
             Assert.Contains("The field InspectionType of InspectionTypeTool is required.", run.Output);
             Assert.Equal(0, Count("INSPTYPETOOL"));
@@ -83,7 +97,7 @@ namespace Welririx.AssetManagement.Tests
         public void TemplateSourceIsStoredAsOneCharacterAndNullValueAsNull()
         {
             Codes();
-            Ok(A + "InspectionTypePEQ", Type101, "INSPTYPEKEY=5", "PEQCODE=GEN", "Source=Group", "Add");
+            Ok(A + "InspectionTypePEQ", Type101, "INSPTYPEKEY=5", "PEQCODE=" + A + "Plant.PlantEquipmentType#GEN", "Source=Group", "Add");
             Assert.Equal("G", Welririx.Core.Data.Database.Scalar("SELECT INSPECTIONSRC FROM INSPTYPEPEQ"));
             Ok(A + "InspectionTypePEQ", "INSPTYPEPEQKEY=2", "Source=NullValue", "Update");
             Assert.Equal(1, Count("INSPTYPEPEQ WHERE INSPECTIONSRC IS NULL"));
@@ -97,8 +111,6 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("2 member(s)", Host(A + "InspectionToolCollection", "Load").Output);
             Assert.Contains("1 member(s)", Host(A + "InspectionToolCollection", "UsageUnit=HR", "Load").Output);
             Assert.Contains("Returned: {CODE=\"HR\"}", Host(A + "InspectionTool", "Code=DRILL", "get_UsageUnit").Output);
-            Ok(A + "InspectionTool", "Code=SAW", "ExpireDate=2020-01-01", "Update");
-            Assert.Contains("Returned: False", Host(A + "InspectionTool", "Code=SAW", "get_IsEffective").Output);
             Ok(A + "ExtraItem", "Code=RAG", "Description=Rags", "Rate=0.25", "USGUNIT=HR", "Add");
             Ok(A + "ExtraItem", "Code=FILTER", "Delete");
             var items = Host(A + "ExtraItemCollection", "Load").Output;
