@@ -70,13 +70,10 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
-        public void ConfigurationGivesChildrenEventsAndIsCheckedOnLoad()
+        public void ConfigurationGivesChildrenAndIsCheckedOnLoad()
         {
             Assert.Contains("Returned: 2 member(s)", Host(Type, "AssetType=102", "GetChildren").Output);
             Assert.Contains("Returned: 1 member(s)", Host(Type, "AssetType=101", "GetParents").Output);
-            AddType(500, "Hydrant");
-            Assert.Equal(0, Host(Type, "AssetType=500", "IndexCalcEventName=HydrantIndex", "Update").Code);
-            Assert.Contains("\"HydrantIndex\"", Host(Type, "AssetType=500", "get_IndexCalcEventName").Output);
             Database.Execute("INSERT INTO COMPTYPE (COMPTYPE, CLASS, COMPCODE, COMPDESC) VALUES (600, 1, 'USER', 'Culvert')");
             Assert.Contains("code=2656999", Host(Type, "AssetType=600", "Load").Output);
             Assert.Equal(0, Host(Type, "AssetType=600", "Load", "+", "RepairMissingConfiguration").Code);

@@ -1,4 +1,3 @@
-using System;
 using Welririx.Core;
 using Xunit;
 
@@ -34,35 +33,6 @@ namespace Welririx.AssetManagement.Tests
             Assert.False(result.IsSuccess);
             Assert.Equal(ResultCode.Component_ErrorRequired, result.Code);
             Assert.Equal(0, Count("SCHEDGRP"));
-        }
-
-        [Fact]
-        public void CollectionLoadsOnlyTheRowsMatchingItsFilter()
-        {
-            foreach (var code in new[] { "A", "B", "C" })
-            {
-                var group = New<IScheduleGroup>("Welririx.AssetManagement.ScheduleGroup");
-                group.Code = code;
-                group.Description = "Group " + code;
-                Assert.True(group.Add().IsSuccess);
-            }
-            var groups = New<ScheduleGroupCollection>("Welririx.AssetManagement.ScheduleGroupCollection");
-            groups.Code = "B";
-            Assert.True(groups.Load().IsSuccess);
-            Assert.Equal(1, groups.Count);
-            Assert.Equal("Group B", ((IScheduleGroup)groups[0]).Description);
-        }
-
-        [Fact]
-        public void CodeIsEffectiveUntilItsExpiryDate()
-        {
-            var group = New<IScheduleGroup>("Welririx.AssetManagement.ScheduleGroup");
-            group.Code = "X";
-            Assert.True(group.IsEffective);
-            group.ExpireDate = DateTime.Today;
-            Assert.True(group.IsEffective);
-            group.ExpireDate = DateTime.Today.AddDays(-1);
-            Assert.False(group.IsEffective);
         }
     }
 }

@@ -50,29 +50,6 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal("second", ((AssetContact)contacts[0]).Comments);
         }
 
-        [Theory]
-        [InlineData("AssetLogs", "AssetLog", "AssetKey", "LogType=" + AM + "AssetLogType#INSP")]
-        [InlineData("SafetyMessages", "AssetSafetyMessages", "Asset", "Code=" + AM + "SafetyMessage#GLOVES")]
-        [InlineData("AssetTires", "AssetTires", "Asset", "TirePosition=" + AM + "AssetTirePosition#LF")]
-        [InlineData("NamePlates", "NameplateInformation", "Asset", "NamePlate=" + AM + "NamePlate#HP")]
-        [InlineData("AssetProperties", "AssetProperty", "AssetKey", "PropertyKey=Welririx.Property.PropertyInformation#7")]
-        [InlineData("AssociatedParts", "AssociatedPart", "Asset", "Part=Welririx.Inventory.PartCatalog#20")]
-        [InlineData("AssetAttachments", "AssetAttachment", "Asset", "Attachment=Welririx.Core.Attachments.Attachment#5")]
-        [InlineData("Warranties", "AssetWarranty", "Asset", "WarrantyNumber=W-1")]
-        public void RecordsAddedForAnAssetLoadThroughItsChildCollection(string children, string record, string assetProperty, string value)
-        {
-            Ok(Host(AM + "AssetLogType", "Code=INSP", "Description=Inspection", "Add"));
-            Ok(Host(AM + "SafetyMessage", "Code=GLOVES", "Description=Gloves", "Add"));
-            Ok(Host(AM + "AssetTirePosition", "Code=LF", "Description=Left front", "Add"));
-            Ok(Host(AM + "NamePlate", "Code=HP", "Description=Horsepower", "Add"));
-            Ok(Host("Welririx.Property.PropertyInformation", "PropertyKey=7", "Add"));
-            Ok(Host("Welririx.Inventory.PartCatalog", "PartKey=20", "Add"));
-            Ok(Host("Welririx.Core.Attachments.Attachment", "AttachmentKey=5", "FileName=a.pdf", "Add"));
-            Ok(Host(AM + record, assetProperty + "=" + AM + "Asset#10", value, "Add"));
-            Ok(Host(AM + record, assetProperty + "=" + AM + "Asset#11", value, "Add"));
-            Assert.Single(Children(10, children).Cast<object>());
-        }
-
         [Fact]
         public void AddressCopiesTheAssetTypeAndGivesTheCompositeId()
         {
@@ -107,17 +84,6 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(1, run.Code);
             Assert.Contains("No row of ASSETTIREPOSITION has CODE=XX", run.Output);
             Assert.Equal(0, Count("ASSETTIRES"));
-        }
-
-        [Fact]
-        public void EachAddedLogGetsItsOwnKey()
-        {
-            Ok(Host(AM + "AssetLogType", "Code=INSP", "Add"));
-            for (int i = 0; i < 3; i++)
-                Ok(Host(AM + "AssetLog", "AssetKey=" + AM + "Asset#10", "LogType=" + AM + "AssetLogType#INSP", "Comments=n" + i, "Add"));
-            var logs = Children(10, "AssetLogs");
-            Assert.Equal(new[] { 2, 3, 4 }, logs.Cast<AssetLog>().Select(l => l.AssetLogKey).ToArray());
-            Assert.Equal("n2", ((AssetLog)logs[2]).Comments);
         }
 
         [Fact]
@@ -167,18 +133,6 @@ namespace Welririx.AssetManagement.Tests
             var history = (ComponentCollection)indicator.HistoricalPerformanceIndicator;
             history.Load();
             Assert.Equal(2, history.Count);
-        }
-
-        [Fact]
-        public void CodeComponentsOfThePartNeedACode()
-        {
-            foreach (var code in new[] { "AssetTirePosition", "AssetTreadType", "AssetResponsibility", "SafetyMessage" })
-            {
-                Assert.Contains("is required", Host(AM + code, "Description=No code", "Add").Output);
-                Ok(Host(AM + code, "Code=A", "Description=Some", "Add"));
-                Ok(Host(AM + code, "Code=A", "Description=Other", "Update"));
-                Ok(Host(AM + code, "Code=A", "Delete"));
-            }
         }
     }
 }

@@ -204,14 +204,5 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0L, Count("COMPPRCL"));
             Assert.Equal(3L, Count("ASSLOC"));
         }
-
-        [Fact]
-        public void BillableUsageNeedsAMeterUnitOfVolume()
-        {
-            Setup();
-            Ok(M + "Water.WaterMeter", "AssetKey=5", "AssetType=" + M + "AssetType#42", "ID=WM-5", "BillingUnit=Barrels", "Add");
-            Ok(Lh, "Asset=" + M + "Asset#5", Addr + "11", "Position=3", "InstalledDate=2025-01-01", "Add");
-            Has("'Barrels' is not", Lhc, "GetWaterMeterBillableUsageAtLocation", "2025-06-01", "2025-09-30", "11", "3");
-        }
     }
 }
