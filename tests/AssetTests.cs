@@ -77,6 +77,16 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void DeletingASiteResetsTheSiteOfAnAgencyDefinedAsset()
+        {
+            Assert.Equal(0, Host("Welririx.AssetManagement.AssetType", "AssetType=500", "Description=Kiosk", "Class=agencydefined", "Add").Code);
+            int site = AddValve("SITE");
+            Assert.Equal(0, Host(Asset, Type + "500", "ID=K-1", "Site=" + Asset + "#" + site, "Add").Code);
+            Assert.Equal(0, Host(Asset, "AssetKey=" + site, "Delete").Code);
+            Assert.Equal("1", Col("SELECT SITEKEY FROM COMP WHERE UNITID = 'K-1'"));
+        }
+
+        [Fact]
         public void MasterAndDetailKeepInStepBothWays()
         {
             int v = AddValve("V-1");

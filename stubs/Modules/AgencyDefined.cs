@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement.AgencyDefined
 
     /// <summary>
     /// An agency-defined (simple) asset: a row of the asset table COMP, with the columns an asset type's jobs use
-    /// (key, type, ID, expiry date and who expired it).
+    /// (key, type, ID, expiry date and who expired it) and the links to other assets that Asset.Delete resets.
     /// </summary>
     [Serializable]
     public class SimpleAgencyAsset : Component
@@ -46,6 +46,13 @@ namespace Welririx.AssetManagement.AgencyDefined
             public string UNITID;
             public DateTime EXPDATE;
             public string EXPBY;
+            public int SITEKEY;
+            public int COMPLEXKEY;
+            public int INTKEY;
+            public int SEGKEY;
+            public int SLKEY;
+            public int MAINKEY;
+            public int USGAREAKEY;
             public string MODBY;
             public DateTime MODDTTM;
             public override int GetColumnIndex(string name) { return 0; }
@@ -58,17 +65,10 @@ namespace Welririx.AssetManagement.AgencyDefined
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
             if (_schema == null)
-            {
-                var t = new SchemaTable { Name = "COMP", CommonID = "Asset", Owner = "AssetManagement" };
-                foreach (var c in new[] { "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "COMPKEY:AssetKey:I", "COMPTYPE:AssetType:I", "UNITID:ID:V",
-                             "EXPDATE:ExpireDate:T", "EXPBY:ExpiredBy:V", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T" })
-                {
-                    var p = c.Split(':');
-                    t.Columns.Add(p[0], new SchemaColumn { Name = p[0], CommonID = p[1], DataType = p[2], ParentObject = t });
-                }
-                t.PrimaryKeyColl.Add("COMPKEY");
-                _schema = t;
-            }
+                _schema = Welririx.Modules.ModuleSchema.Build("COMP", "AssetManagement", "Asset", null, "COMPKEY:AssetKey:I", "ADDBY:AddedBy:V",
+                    "ADDDTTM:AddedDateTime:T", "COMPTYPE:AssetType:I", "UNITID:ID:V", "EXPDATE:ExpireDate:T", "EXPBY:ExpiredBy:V", "SITEKEY:Site:I",
+                    "COMPLEXKEY:Complex:I", "INTKEY:Intersection:I", "SEGKEY:StreetSegment:I", "SLKEY:ServiceLine:I", "MAINKEY:MainLine:I",
+                    "USGAREAKEY:UsageArea:I", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
             oTable = _schema;
             return Result.Success;
         }
@@ -78,8 +78,28 @@ namespace Welririx.AssetManagement.AgencyDefined
         public string ID { get { Auto("UNITID"); return _data.UNITID; } set { SetDataValue("UNITID", value); } }
         public DateTime ExpireDate { get { Auto("EXPDATE"); return _data.EXPDATE; } set { SetDataValue("EXPDATE", value); } }
         public string ExpiredBy { get { Auto("EXPBY"); return _data.EXPBY; } set { SetDataValue("EXPBY", value); } }
+        public IAsset Site { get { return Link("SITEKEY", "Site"); } }
+        public IAsset Complex { get { return Link("COMPLEXKEY", "Complex"); } }
+        public IAsset Intersection { get { return Link("INTKEY", "Intersection"); } }
+        public IAsset StreetSegment { get { return Link("SEGKEY", "StreetSegment"); } }
+        public IAsset ServiceLine { get { return Link("SLKEY", "ServiceLine"); } }
+        public IAsset MainLine { get { return Link("MAINKEY", "MainLine"); } }
+        public IAsset UsageArea { get { return Link("USGAREAKEY", "UsageArea"); } }
 
         private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
+
+        /// <summary>The asset the link column COLUMN names, a child named after its property NAME: a key set on it goes back to the column.</summary>
+        private IAsset Link(string column, string name)
+        {
+            Auto(column);
+            IComponent child = null;
+            var created = GetChild("Welririx.AssetManagement.Asset", name, ref child, true).Code == ResultCode.NewInstance;
+            var asset = (IAsset)child;
+            int key = (int)GetDataValue(column);
+            if (created) asset.AssetKey = key;
+            else if (asset.AssetKey != key) SetDataValue(column, asset.AssetKey);
+            return asset;
+        }
     }
 
     /// <summary>The agency-defined assets, filtered by the values set on the collection (AssetType).</summary>
