@@ -159,6 +159,27 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "false", "All").Output);
         }
         [Fact]
+        public void EachCdrFamilyGivesTheApplicationsOfTheAssetAndOfTheAssetsLinkedToThem()
+        {
+            int a = AddValve("A"), b = AddValve("B");
+            foreach (var f in new[] { "Building.BuildingApplication BLDGAPPKEY Building Permits", "CodeEnforcement.Case CASEKEY Code Enforcement",
+                         "BusinessLicense.LicenseApplication LICKEY Licensing", "Planning.PlanningApplication PLANAPPKEY Planning", "Project.ProjectApplication PROJAPPKEY Project" })
+            {
+                var p = f.Split(new[] { ' ' }, 3);
+                Assert.Equal(0, Host("Welririx.CDR." + p[0], "COMPKEY=" + a, "APPNUM=" + p[1], "COMPLETED=N", "Add").Code);
+                Assert.Equal(0, Host("Welririx.CDR." + p[0].Split('.')[0] + ".AssociatedProperty", "COMPKEY=" + b, p[1] + "=1", "LINKED=Y", "Add").Code);
+                User.GrantLicenseForTest("CDR " + p[2]);
+            }
+            var primary = Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "true", "All").Output;
+            Assert.Contains("dtResults = 5 row(s)", primary);
+            var linked = Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "false", "true", "All").Output;
+            Assert.Contains("dtResults = 5 row(s)", linked);
+            foreach (var key in new[] { "BLDGAPPKEY", "CASEKEY", "LICKEY", "PLANAPPKEY", "PROJAPPKEY" })
+                Assert.Contains("\"" + key + "\"", linked);
+            Assert.Contains("dtResults = 1 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "CodeEnforcement").Output);
+        }
+
+        [Fact]
         public void EquipmentAddUpdateAndPositionChecks()
         {
             const string Meter = "Welririx.AssetManagement.Water.WaterMeter";

@@ -1,5 +1,6 @@
 // Stand-in for the community development modules (Welririx.CDR and its families Use, Building, CodeEnforcement,
-// BusinessLicense, Planning, Project): the applications and associated properties an asset reports; declared types.
+// BusinessLicense, Planning, Project): the applications of each family on an asset and the assets associated with them,
+// rows of the family's tables (stubs/Modules/Modules.sql).
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -94,10 +95,10 @@ namespace Welririx.CDR.Building
 {
     public interface IBuildingApplication : ICDRApplication
     {
-        int BuildingApplicationKey { get; set; }
-        IApplicationStatus BuildingApplicationStatus { get; set; }
-        string ApplicationNumber { get; set; }
-        IApplicationType ApplicationType { get; set; }
+        int BuildingApplicationKey { get; }
+        IApplicationStatus BuildingApplicationStatus { get; }
+        string ApplicationNumber { get; }
+        IApplicationType ApplicationType { get; }
     }
 
     public interface IBuildingApplicationCollection : ICDRCollection
@@ -119,10 +120,10 @@ namespace Welririx.CDR.CodeEnforcement
 {
     public interface ICase : ICDRApplication
     {
-        int CaseKey { get; set; }
-        string CaseNumber { get; set; }
-        ICaseType CaseType { get; set; }
-        IApplicationStatus CaseInfoStatus { get; set; }
+        int CaseKey { get; }
+        string CaseNumber { get; }
+        ICaseType CaseType { get; }
+        IApplicationStatus CaseInfoStatus { get; }
     }
 
     public interface ICaseCollection : ICDRCollection
@@ -144,10 +145,10 @@ namespace Welririx.CDR.BusinessLicense
 {
     public interface ILicenseApplication : ICDRApplication
     {
-        int LicenseKey { get; set; }
-        string LicenseNumber { get; set; }
-        ILicenseType LicenseType { get; set; }
-        IApplicationStatus BusinessLicenseStatus { get; set; }
+        int LicenseKey { get; }
+        string LicenseNumber { get; }
+        ILicenseType LicenseType { get; }
+        IApplicationStatus BusinessLicenseStatus { get; }
     }
 
     public interface ILicenseApplicationCollection : ICDRCollection
@@ -169,10 +170,10 @@ namespace Welririx.CDR.Planning
 {
     public interface IPlanningApplication : ICDRApplication
     {
-        int PlanningApplicationKey { get; set; }
-        IApplicationStatus PlanApplicationStatus { get; set; }
-        string ApplicationNumber { get; set; }
-        IApplicationType ApplicationType { get; set; }
+        int PlanningApplicationKey { get; }
+        IApplicationStatus PlanApplicationStatus { get; }
+        string ApplicationNumber { get; }
+        IApplicationType ApplicationType { get; }
     }
 
     public interface IPlanningApplicationCollection : ICDRCollection
@@ -194,10 +195,10 @@ namespace Welririx.CDR.Project
 {
     public interface IProjectApplication : ICDRApplication
     {
-        int ProjectApplicationKey { get; set; }
-        IApplicationStatus ProjectApplicationStatus { get; set; }
-        string ApplicationNumber { get; set; }
-        IApplicationType ApplicationType { get; set; }
+        int ProjectApplicationKey { get; }
+        IApplicationStatus ProjectApplicationStatus { get; }
+        string ApplicationNumber { get; }
+        IApplicationType ApplicationType { get; }
     }
 
     public interface IProjectApplicationCollection : ICDRCollection
@@ -217,9 +218,11 @@ namespace Welririx.CDR.Project
 
 namespace Welririx.CDR
 {
+    using Welririx.StandIns;
+
     /// <summary>A value a CDR record refers to (an application, its type, a status or process state): key, code, description.</summary>
     [Serializable]
-    public class CDRValue : ComponentCode, IApplication, IApplicationStatus, IApplicationType
+    public class CDRValue : ComponentCode, IApplication, IApplicationStatus, IApplicationType, ICaseType, ILicenseType
     {
         [Serializable]
         public class Data : ComponentCodeData<Data>
@@ -242,140 +245,305 @@ namespace Welririx.CDR
 
         public int ApplicationKey { get { return _data.APPKEY; } set { _data.APPKEY = value; } }
         public string ApplicationType { get { return Code; } set { Code = value; } }
-    }
-}
-
-namespace Welririx.CDR.Use
-{
-    using Welririx.Modules;
-
-    /// <summary>A use permit application on an asset: a row of USEAPP (its status, type and process state kept on the row).</summary>
-    [Serializable]
-    public class UseApplication : Component, IUseApplication
-    {
-        [Serializable]
-        public class Data : ComponentData<Data>
-        {
-            public int USEAPPKEY;
-            public int APPKEY;
-            public int COMPKEY;
-            public string APPNUM;
-            public string APPTYPE;
-            public string APPTYPEDESC;
-            public string STATUS;
-            public string PROCSTATE;
-            public string COMPLETED;
-            public string COMMENTS;
-            public DateTime STARTDATE;
-            public DateTime ENDDATE;
-            public DateTime LASTACTDTTM;
-            public string ADDBY;
-            public DateTime ADDDTTM;
-            public string MODBY;
-            public DateTime MODDTTM;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
-
-        internal static readonly string[] Columns =
-        {
-            "USEAPPKEY:UseApplicationKey:I", "APPKEY:Application:I", "COMPKEY:Asset:I", "APPNUM:ApplicationNumber:V",
-            "APPTYPE:ApplicationType:V", "APPTYPEDESC:ApplicationTypeDescription:V", "STATUS:UseApplicationStatus:V",
-            "PROCSTATE:ProcessState:V", "COMPLETED:ProcessState.IsCompletedProcessState:V", "COMMENTS:Comments:V",
-            "STARTDATE:StartDate:T", "ENDDATE:EndDate:T", "LASTACTDTTM:LastActivityDateTime:T",
-            "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T"
-        };
-
-        private static SchemaTable _schema;
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-        protected override Result GetTheSchemaTable(out SchemaTable oTable)
-        {
-            if (_schema == null) _schema = ModuleSchema.Build("USEAPP", "CDR.Use", "UseApplication", typeof(UseApplication).FullName, Columns);
-            oTable = _schema;
-            return Result.Success;
-        }
-
-        private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
-
-        public int UseApplicationKey { get { return _data.USEAPPKEY; } set { SetDataValue("USEAPPKEY", value); } }
-        public int AssetKey { get { Auto("COMPKEY"); return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
-        public IApplication Application { get { Auto("APPKEY"); return new CDRValue(_data.APPKEY, null, null); } }
-        public string ApplicationNumber { get { Auto("APPNUM"); return _data.APPNUM; } set { SetDataValue("APPNUM", value); } }
-        public IApplicationType ApplicationType
-        {
-            get { Auto("APPTYPE"); return new CDRValue(0, _data.APPTYPE, _data.APPTYPEDESC); }
-            set { SetDataValue("APPTYPE", value == null ? null : value.ApplicationType); SetDataValue("APPTYPEDESC", value == null ? null : value.Description); }
-        }
-        public IApplicationStatus UseApplicationStatus
-        {
-            get { Auto("STATUS"); return new CDRValue(0, _data.STATUS, null); }
-            set { SetDataValue("STATUS", value == null ? null : value.Code); }
-        }
-        public IApplicationStatus ProcessState { get { Auto("PROCSTATE"); return new CDRValue(0, _data.PROCSTATE, null); } }
-        public string Comments { get { Auto("COMMENTS"); return _data.COMMENTS; } set { SetDataValue("COMMENTS", value); } }
-        public DateTime StartDate { get { Auto("STARTDATE"); return _data.STARTDATE; } set { SetDataValue("STARTDATE", value); } }
-        public DateTime EndDate { get { Auto("ENDDATE"); return _data.ENDDATE; } set { SetDataValue("ENDDATE", value); } }
-        public DateTime LastActivityDateTime { get { Auto("LASTACTDTTM"); return _data.LASTACTDTTM; } set { SetDataValue("LASTACTDTTM", value); } }
+        public string CaseType { get { return Code; } set { Code = value; } }
+        public string LicenseType { get { return Code; } set { Code = value; } }
     }
 
+    /// <summary>The columns of an application row of a CDR family; the family's data class adds its key.</summary>
     [Serializable]
-    public class UseApplicationCollection : ComponentCollection, IUseApplicationCollection
+    public class ApplicationData<T> : ComponentData<T> where T : ApplicationData<T>
     {
-        private readonly UseApplication.Data _data = new UseApplication.Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override string ChildMoniker { get { return typeof(UseApplication).FullName; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { return new UseApplication().GetSchema(out oTable); }
+        public int APPKEY;
+        public int COMPKEY;
+        public string APPNUM;
+        public string APPTYPE;
+        public string APPTYPEDESC;
+        public string STATUS;
+        public string PROCSTATE;
+        public string COMPLETED;
+        public string COMMENTS;
+        public DateTime STARTDATE;
+        public DateTime ENDDATE;
+        public DateTime LASTACTDTTM;
+        public string ADDBY;
+        public DateTime ADDDTTM;
+        public string MODBY;
+        public DateTime MODDTTM;
+        public override int GetColumnIndex(string name) { return 0; }
     }
 
-    /// <summary>An asset associated with a use application (a linked location or another site): a row of USEASSOC.</summary>
+    /// <summary>An application of a CDR family on an asset: a row of the family's table (its status, type and process state kept on the row).</summary>
     [Serializable]
-    public class AssociatedProperty : Component, IAssociatedProperty
+    public abstract class CDRApplication<TData> : Record<TData> where TData : ApplicationData<TData>, new()
     {
-        [Serializable]
-        public class Data : ComponentData<Data>
-        {
-            public int ASSOCKEY;
-            public int COMPKEY;
-            public int USEAPPKEY;
-            public string LINKED;
-            public string COMPLETED;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
+        /// <summary>The family's key column and its common ID ("USEAPPKEY:UseApplicationKey").</summary>
+        protected abstract string Key { get; }
 
-        private static SchemaTable _schema;
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-
-        protected override Result GetTheSchemaTable(out SchemaTable oTable)
-        {
-            if (_schema == null)
-                _schema = ModuleSchema.Build("USEASSOC", "CDR.Use", "AssociatedProperty", typeof(AssociatedProperty).FullName,
-                    "ASSOCKEY:AssociatedPropertyKey:I", "COMPKEY:Asset:I", "USEAPPKEY:UseApplication:I", "LINKED:isLinkedLocation:V",
-                    "COMPLETED:UseApplication.ProcessState.IsCompletedProcessState:V");
-            oTable = _schema;
-            return Result.Success;
-        }
-
-        /// <summary>The use application, loaded by its key.</summary>
-        public IUseApplication UseApplication
+        protected override string ColumnList
         {
             get
             {
-                var app = ServerApplication.NewComponent<IUseApplication>(UserInfo);
-                app.UseApplicationKey = _data.USEAPPKEY;
+                return Key + " APPKEY:Application COMPKEY:Asset APPNUM:ApplicationNumber APPTYPE:ApplicationType APPTYPEDESC:ApplicationTypeDescription"
+                    + " STATUS:Status PROCSTATE:ProcessState COMPLETED:ProcessState.IsCompletedProcessState COMMENTS:Comments STARTDATE:StartDate"
+                    + " ENDDATE:EndDate LASTACTDTTM:LastActivityDateTime ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime";
+            }
+        }
+
+        public int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
+        public IApplication Application { get { return new CDRValue(Get<int>("APPKEY"), null, null); } }
+        public string ApplicationNumber { get { return Get<string>("APPNUM"); } set { Set("APPNUM", value); } }
+        public IApplicationType ApplicationType
+        {
+            get { return new CDRValue(0, Get<string>("APPTYPE"), D.APPTYPEDESC); }
+            set { Set("APPTYPE", value == null ? null : value.ApplicationType); Set("APPTYPEDESC", value == null ? null : value.Description); }
+        }
+        public IApplicationStatus ProcessState { get { return new CDRValue(0, Get<string>("PROCSTATE"), null); } }
+        public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
+        public DateTime LastActivityDateTime { get { return Get<DateTime>("LASTACTDTTM"); } set { Set("LASTACTDTTM", value); } }
+
+        /// <summary>The status of the application in its family (a code).</summary>
+        protected IApplicationStatus Status
+        {
+            get { return new CDRValue(0, Get<string>("STATUS"), null); }
+            set { Set("STATUS", value == null ? null : value.Code); }
+        }
+    }
+
+    /// <summary>The columns of an association row of a CDR family; the family's data class adds its application's key.</summary>
+    [Serializable]
+    public class AssociationData<T> : ComponentData<T> where T : AssociationData<T>
+    {
+        public int ASSOCKEY;
+        public int COMPKEY;
+        public string LINKED;
+        public string COMPLETED;
+        public override int GetColumnIndex(string name) { return 0; }
+    }
+
+    /// <summary>An asset associated with an application of a CDR family (a linked location or another site): a row of the family's association table.</summary>
+    [Serializable]
+    public abstract class CDRAssociation<TData, TApplication> : Record<TData> where TData : AssociationData<TData>, new() where TApplication : class, IComponent
+    {
+        /// <summary>The column of the application's key and the application's common ID ("USEAPPKEY:UseApplication").</summary>
+        protected abstract string ApplicationColumn { get; }
+
+        protected override string ColumnList
+        {
+            get
+            {
+                return "ASSOCKEY:AssociatedPropertyKey COMPKEY:Asset " + ApplicationColumn + " LINKED:isLinkedLocation COMPLETED:"
+                    + ApplicationColumn.Split(':')[1] + ".ProcessState.IsCompletedProcessState";
+            }
+        }
+
+        /// <summary>The application, loaded by its key.</summary>
+        protected TApplication Application
+        {
+            get
+            {
+                var app = ServerApplication.NewComponent<TApplication>(UserInfo);
+                app.PrimaryKey = D.GetValue(ApplicationColumn.Split(':')[0]);
                 app.LoadByKey();
                 return app;
             }
         }
     }
+}
+
+namespace Welririx.CDR.Use
+{
+    using Welririx.StandIns;
+
+    /// <summary>A use permit application on an asset: a row of USEAPP.</summary>
+    [Serializable]
+    public class UseApplication : CDRApplication<UseApplication.Data>, IUseApplication
+    {
+        [Serializable] public class Data : ApplicationData<Data> { public int USEAPPKEY; }
+        protected override string Table { get { return "USEAPP"; } }
+        protected override string Key { get { return "USEAPPKEY:UseApplicationKey"; } }
+        public int UseApplicationKey { get { return D.USEAPPKEY; } set { Set("USEAPPKEY", value); } }
+        public IApplicationStatus UseApplicationStatus { get { return Status; } set { Status = value; } }
+        public DateTime StartDate { get { return Get<DateTime>("STARTDATE"); } set { Set("STARTDATE", value); } }
+        public DateTime EndDate { get { return Get<DateTime>("ENDDATE"); } set { Set("ENDDATE", value); } }
+    }
 
     [Serializable]
-    public class AssociatedPropertyCollection : ComponentCollection, IAssociatedPropertyCollection
+    public class UseApplicationCollection : RecordCollection<UseApplication, UseApplication.Data>, IUseApplicationCollection { }
+
+    /// <summary>An asset associated with a use application: a row of USEASSOC.</summary>
+    [Serializable]
+    public class AssociatedProperty : CDRAssociation<AssociatedProperty.Data, IUseApplication>, IAssociatedProperty
     {
-        private readonly AssociatedProperty.Data _data = new AssociatedProperty.Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override string ChildMoniker { get { return typeof(AssociatedProperty).FullName; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { return new AssociatedProperty().GetSchema(out oTable); }
+        [Serializable] public class Data : AssociationData<Data> { public int USEAPPKEY; }
+        protected override string Table { get { return "USEASSOC"; } }
+        protected override string ApplicationColumn { get { return "USEAPPKEY:UseApplication"; } }
+        public IUseApplication UseApplication { get { return Application; } }
     }
+
+    [Serializable]
+    public class AssociatedPropertyCollection : RecordCollection<AssociatedProperty, AssociatedProperty.Data>, IAssociatedPropertyCollection { }
+}
+
+namespace Welririx.CDR.Building
+{
+    using Welririx.StandIns;
+
+    /// <summary>A building permit application on an asset: a row of BLDGAPP.</summary>
+    [Serializable]
+    public class BuildingApplication : CDRApplication<BuildingApplication.Data>, IBuildingApplication
+    {
+        [Serializable] public class Data : ApplicationData<Data> { public int BLDGAPPKEY; }
+        protected override string Table { get { return "BLDGAPP"; } }
+        protected override string Key { get { return "BLDGAPPKEY:BuildingApplicationKey"; } }
+        public int BuildingApplicationKey { get { return D.BLDGAPPKEY; } }
+        public IApplicationStatus BuildingApplicationStatus { get { return Status; } }
+    }
+
+    [Serializable]
+    public class BuildingApplicationCollection : RecordCollection<BuildingApplication, BuildingApplication.Data>, IBuildingApplicationCollection { }
+
+    /// <summary>An asset associated with a building permit application: a row of BLDGASSOC.</summary>
+    [Serializable]
+    public class AssociatedProperty : CDRAssociation<AssociatedProperty.Data, IBuildingApplication>, IAssociatedProperty
+    {
+        [Serializable] public class Data : AssociationData<Data> { public int BLDGAPPKEY; }
+        protected override string Table { get { return "BLDGASSOC"; } }
+        protected override string ApplicationColumn { get { return "BLDGAPPKEY:BuildingApplication"; } }
+        public IBuildingApplication BuildingApplication { get { return Application; } }
+    }
+
+    [Serializable]
+    public class AssociatedPropertyCollection : RecordCollection<AssociatedProperty, AssociatedProperty.Data>, IAssociatedPropertyCollection { }
+}
+
+namespace Welririx.CDR.CodeEnforcement
+{
+    using Welririx.StandIns;
+
+    /// <summary>A code enforcement case on an asset: a row of CEAPP.</summary>
+    [Serializable]
+    public class Case : CDRApplication<Case.Data>, ICase
+    {
+        [Serializable] public class Data : ApplicationData<Data> { public int CASEKEY; }
+        protected override string Table { get { return "CEAPP"; } }
+        protected override string Key { get { return "CASEKEY:CaseKey"; } }
+        public int CaseKey { get { return D.CASEKEY; } }
+        public string CaseNumber { get { return ApplicationNumber; } }
+        public ICaseType CaseType { get { return (CDRValue)ApplicationType; } }
+        public IApplicationStatus CaseInfoStatus { get { return Status; } }
+    }
+
+    [Serializable]
+    public class CaseCollection : RecordCollection<Case, Case.Data>, ICaseCollection { }
+
+    /// <summary>An asset associated with a case: a row of CEASSOC.</summary>
+    [Serializable]
+    public class AssociatedProperty : CDRAssociation<AssociatedProperty.Data, ICase>, IAssociatedProperty
+    {
+        [Serializable] public class Data : AssociationData<Data> { public int CASEKEY; }
+        protected override string Table { get { return "CEASSOC"; } }
+        protected override string ApplicationColumn { get { return "CASEKEY:Case"; } }
+        public ICase Case { get { return Application; } }
+    }
+
+    [Serializable]
+    public class AssociatedPropertyCollection : RecordCollection<AssociatedProperty, AssociatedProperty.Data>, IAssociatedPropertyCollection { }
+}
+
+namespace Welririx.CDR.BusinessLicense
+{
+    using Welririx.StandIns;
+
+    /// <summary>A business licence application on an asset: a row of LICAPP.</summary>
+    [Serializable]
+    public class LicenseApplication : CDRApplication<LicenseApplication.Data>, ILicenseApplication
+    {
+        [Serializable] public class Data : ApplicationData<Data> { public int LICKEY; }
+        protected override string Table { get { return "LICAPP"; } }
+        protected override string Key { get { return "LICKEY:LicenseKey"; } }
+        public int LicenseKey { get { return D.LICKEY; } }
+        public string LicenseNumber { get { return ApplicationNumber; } }
+        public ILicenseType LicenseType { get { return (CDRValue)ApplicationType; } }
+        public IApplicationStatus BusinessLicenseStatus { get { return Status; } }
+    }
+
+    [Serializable]
+    public class LicenseApplicationCollection : RecordCollection<LicenseApplication, LicenseApplication.Data>, ILicenseApplicationCollection { }
+
+    /// <summary>An asset associated with a licence application: a row of LICASSOC.</summary>
+    [Serializable]
+    public class AssociatedProperty : CDRAssociation<AssociatedProperty.Data, ILicenseApplication>, IAssociatedProperty
+    {
+        [Serializable] public class Data : AssociationData<Data> { public int LICKEY; }
+        protected override string Table { get { return "LICASSOC"; } }
+        protected override string ApplicationColumn { get { return "LICKEY:LicenseApplication"; } }
+        public ILicenseApplication LicenseApplication { get { return Application; } }
+    }
+
+    [Serializable]
+    public class AssociatedPropertyCollection : RecordCollection<AssociatedProperty, AssociatedProperty.Data>, IAssociatedPropertyCollection { }
+}
+
+namespace Welririx.CDR.Planning
+{
+    using Welririx.StandIns;
+
+    /// <summary>A planning application on an asset: a row of PLANAPP.</summary>
+    [Serializable]
+    public class PlanningApplication : CDRApplication<PlanningApplication.Data>, IPlanningApplication
+    {
+        [Serializable] public class Data : ApplicationData<Data> { public int PLANAPPKEY; }
+        protected override string Table { get { return "PLANAPP"; } }
+        protected override string Key { get { return "PLANAPPKEY:PlanningApplicationKey"; } }
+        public int PlanningApplicationKey { get { return D.PLANAPPKEY; } }
+        public IApplicationStatus PlanApplicationStatus { get { return Status; } }
+    }
+
+    [Serializable]
+    public class PlanningApplicationCollection : RecordCollection<PlanningApplication, PlanningApplication.Data>, IPlanningApplicationCollection { }
+
+    /// <summary>An asset associated with a planning application: a row of PLANASSOC.</summary>
+    [Serializable]
+    public class AssociatedProperty : CDRAssociation<AssociatedProperty.Data, IPlanningApplication>, IAssociatedProperty
+    {
+        [Serializable] public class Data : AssociationData<Data> { public int PLANAPPKEY; }
+        protected override string Table { get { return "PLANASSOC"; } }
+        protected override string ApplicationColumn { get { return "PLANAPPKEY:PlanningApplication"; } }
+        public IPlanningApplication PlanningApplication { get { return Application; } }
+    }
+
+    [Serializable]
+    public class AssociatedPropertyCollection : RecordCollection<AssociatedProperty, AssociatedProperty.Data>, IAssociatedPropertyCollection { }
+}
+
+namespace Welririx.CDR.Project
+{
+    using Welririx.StandIns;
+
+    /// <summary>A project application on an asset: a row of PROJAPP.</summary>
+    [Serializable]
+    public class ProjectApplication : CDRApplication<ProjectApplication.Data>, IProjectApplication
+    {
+        [Serializable] public class Data : ApplicationData<Data> { public int PROJAPPKEY; }
+        protected override string Table { get { return "PROJAPP"; } }
+        protected override string Key { get { return "PROJAPPKEY:ProjectApplicationKey"; } }
+        public int ProjectApplicationKey { get { return D.PROJAPPKEY; } }
+        public IApplicationStatus ProjectApplicationStatus { get { return Status; } }
+    }
+
+    [Serializable]
+    public class ProjectApplicationCollection : RecordCollection<ProjectApplication, ProjectApplication.Data>, IProjectApplicationCollection { }
+
+    /// <summary>An asset associated with a project application: a row of PROJASSOC.</summary>
+    [Serializable]
+    public class AssociatedProperty : CDRAssociation<AssociatedProperty.Data, IProjectApplication>, IAssociatedProperty
+    {
+        [Serializable] public class Data : AssociationData<Data> { public int PROJAPPKEY; }
+        protected override string Table { get { return "PROJASSOC"; } }
+        protected override string ApplicationColumn { get { return "PROJAPPKEY:ProjectApplication"; } }
+        public IProjectApplication ProjectApplication { get { return Application; } }
+    }
+
+    [Serializable]
+    public class AssociatedPropertyCollection : RecordCollection<AssociatedProperty, AssociatedProperty.Data>, IAssociatedPropertyCollection { }
 }
