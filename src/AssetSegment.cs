@@ -1141,7 +1141,7 @@ namespace Welririx.AssetManagement
                                 "Welririx.AssetManagement.Roadway.RoadwayAssetCollection", this.UserInfo);
 
                             DBOperativeCollection oOperatives = new DBOperativeCollection();
-                            oOperatives.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.RDWYKEY", ComparisonOperator.Equal,
+                            oOperatives.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.COMPKEY", ComparisonOperator.Equal,
                                 this.Asset.AssetKey));
 
                             oAssetChildren.Load(oOperatives);

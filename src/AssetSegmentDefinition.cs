@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement
                             DBOpColl = new DBOperativeCollection();
                             // Only the asset filter goes to the database here. The asset-type
                             // match is made in the loop below for each attached asset.
-                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.RDWYKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
+                            DBOpColl.Add(new IDOperative("AssetManagement.Roadway", "RWCOMP.COMPKEY", ComparisonOperator.Equal, oAssetGI.Asset.AssetKey));
 
 
                             oRWACol.Load(DBOpColl);

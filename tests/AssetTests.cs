@@ -134,8 +134,8 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("Returned: null", Host(Asset, "AssetKey=" + a, "get_AssociatedRoadway").Output);
             User.GrantLicenseForTest("Asset Roadway");
             var run = Host(Asset, "AssetKey=" + a, "get_AssociatedRoadway", "+", "set_AssetKey", b.ToString(), "+", "get_AssociatedRoadway").Output;
-            Assert.Contains("Returned: {RDWYASSETKEY=1 COMPKEY=" + a + " RDWYKEY=2", run);
-            Assert.Contains("Returned: {RDWYASSETKEY=2 COMPKEY=" + b + " RDWYKEY=3", run);
+            Assert.Contains("Returned: {RWCOMPKEY=1 ATTCOMPKEY=" + a + " COMPKEY=2", run);
+            Assert.Contains("Returned: {RWCOMPKEY=2 ATTCOMPKEY=" + b + " COMPKEY=3", run);
         }
 
         [Fact]

@@ -74,6 +74,18 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ADefinitionCutsARoadwayWhereAnAssetLiesOnIt()
+        {
+            Setup();
+            Ok(M + "AssetSegmentDefinition", "Name=DEF2", "MaximumLengthInFeet=5000", "Add");
+            Ok(M + "AssetSegmentDefinitionCriteria", "AssetSegmentDefinition=" + M + "AssetSegmentDefinition#3", "AssetType=" + M + "AssetType#100",
+                "AssetFeatureType=Asset", "AssetFeatureCode=Water Pump", "Add");
+            var run = Host(M + "AssetSegmentDefinition", "AssetSegmentDefinitionKey=3", "GetAssetSegments", M + "AssetSegmentCollection", M + "AssetGroupItem#2", "true");
+            Assert.Contains("oSegments = 3 member(s)", run.Output);
+            Assert.Contains("DISTFROMFT=900 DISTTOFT=950", run.Output);
+        }
+
+        [Fact]
         public void ACriterionNamesAFeatureTypeThatExists()
         {
             Setup();

@@ -154,16 +154,16 @@ namespace Welririx.AssetManagement.Roadway
 {
     using Welririx.Core.Data;
 
-    /// <summary>The link of an asset (AssociatedAsset) to a roadway asset, until it expires: a row of RDWYASSET.</summary>
+    /// <summary>The link of an asset (AssociatedAsset, ATTCOMPKEY) to a roadway asset (COMPKEY), until it expires: a row of RWCOMP.</summary>
     [Serializable]
     public class RoadwayAsset : Component, IRoadwayAsset
     {
         [Serializable]
         public class Data : ComponentData<Data>
         {
-            public int RDWYASSETKEY;
+            public int RWCOMPKEY;
+            public int ATTCOMPKEY;
             public int COMPKEY;
-            public int RDWYKEY;
             public DateTime EXPDTTM;
             public double FEETFROM;
             public double FEETTO;
@@ -181,8 +181,8 @@ namespace Welririx.AssetManagement.Roadway
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
             if (_schema == null)
-                _schema = Welririx.Modules.ModuleSchema.Build("RDWYASSET", "AssetManagement.Roadway", "RoadwayAsset", typeof(RoadwayAsset).FullName,
-                    "RDWYASSETKEY:RoadwayAssetKey:I", "COMPKEY:AssociatedAsset:I", "RDWYKEY:Roadway:I", "EXPDTTM:ExpireDateTime:T",
+                _schema = Welririx.Modules.ModuleSchema.Build("RWCOMP", "AssetManagement.Roadway", "RoadwayAsset", typeof(RoadwayAsset).FullName,
+                    "RWCOMPKEY:RoadwayAssetKey:I", "ATTCOMPKEY:AssociatedAsset:I", "COMPKEY:Roadway:I", "EXPDTTM:ExpireDateTime:T",
                     "FEETFROM:FeetFromEntity:F", "FEETTO:FeetToEntity:F", "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
             oTable = _schema;
             return Result.Success;
@@ -190,10 +190,10 @@ namespace Welririx.AssetManagement.Roadway
 
         private void Auto(string column) { if (CanAutoLoad(column)) LoadByKey(); }
 
-        public int RoadwayAssetKey { get { return _data.RDWYASSETKEY; } set { SetDataValue("RDWYASSETKEY", value); } }
+        public int RoadwayAssetKey { get { return _data.RWCOMPKEY; } set { SetDataValue("RWCOMPKEY", value); } }
         /// <summary>The key of the asset attached to the roadway (0 where the link is empty).</summary>
-        public int AttachedAssetKey { get { Auto("COMPKEY"); return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
-        public int RoadwayKey { get { Auto("RDWYKEY"); return _data.RDWYKEY; } set { SetDataValue("RDWYKEY", value); } }
+        public int AttachedAssetKey { get { Auto("ATTCOMPKEY"); return _data.ATTCOMPKEY; } set { SetDataValue("ATTCOMPKEY", value); } }
+        public int RoadwayKey { get { Auto("COMPKEY"); return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
         public DateTime ExpireDateTime { get { Auto("EXPDTTM"); return _data.EXPDTTM; } set { SetDataValue("EXPDTTM", value); } }
         /// <summary>Where on the roadway (feet) the attached asset lies.</summary>
         public double FeetFromEntity { get { Auto("FEETFROM"); return _data.FEETFROM; } set { SetDataValue("FEETFROM", value); } }
