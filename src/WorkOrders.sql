@@ -1,7 +1,0 @@
--- The null records (key 1) of the work-management stand-in tables the maintenance schedules (part K) refer to, so
--- that real records have keys above 1 (the code takes keys of 1 or less as "none"). The schedule tables have none:
--- a batch loads every schedule its filters match.
-INSERT INTO WORKORDER (WORKORDERID) VALUES (1);
-INSERT INTO WOACTDEFN (ACTDEFNKEY, ACTCODE) VALUES (1, '');
-INSERT INTO WOSTANDARD (STDWOKEY) VALUES (1);
-INSERT INTO WOGROUPPROJECT (GRPPROJKEY) VALUES (1);
