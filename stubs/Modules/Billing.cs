@@ -122,11 +122,86 @@ namespace Welririx.Billing
 
 namespace Welririx.Billing
 {
-    public interface IWaterTrackedReading : IComponent
+    /// <summary>A meter reading (of the module's type TREADING) billing tracked for a service position, and the bill it went on.</summary>
+    public interface ITrackedReading<TReading> : IComponent
+    {
+        TReading MeterReading { get; }
+        IBill Bill { get; }
+    }
+
+    /// <summary>A row of a tracked-reading table (WATERTRKRDG, SEWERTRKRDG, STORMTRKRDG): the service position, the reading, the bill.</summary>
+    [Serializable]
+    public abstract class TrackedReading<TReading> : Component, ITrackedReading<TReading> where TReading : class, IComponent
+    {
+        public class Data : ComponentData<Data>
+        {
+            public int TRKRDGKEY;
+            public int SRVPOSKEY;
+            public int READINGKEY;
+            public int BILLKEY;
+            public override int GetColumnIndex(string name) { return 0; }
+        }
+
+        /// <summary>The tracked-reading table NAME, its rows named COMMONID.</summary>
+        protected static SchemaTable TrackedSchema(string name, string commonId)
+        {
+            return RecordSchema.Build(name, "Billing", commonId, "TRKRDGKEY:" + commonId + "Key:I", "SRVPOSKEY:ServicePosition:I", "READINGKEY:MeterReading:I", "BILLKEY:Bill:I");
+        }
+
+        protected abstract SchemaTable Table { get; }
+        private readonly Data _data = new Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = Table; return Result.Success; }
+
+        protected int Key { get { return _data.TRKRDGKEY; } set { SetDataValue("TRKRDGKEY", value); } }
+
+        /// <summary>The reading, loaded by its key.</summary>
+        public TReading MeterReading
+        {
+            get
+            {
+                IComponent child = null;
+                if (GetChild(typeof(TReading).FullName, "MeterReading", ref child, true).Code == ResultCode.NewInstance)
+                {
+                    child.SetProperty("MeterReadingKey", _data.READINGKEY);
+                    child.LoadByKey();
+                }
+                return (TReading)child;
+            }
+        }
+
+        public IBill Bill
+        {
+            get
+            {
+                IComponent child = null;
+                if (GetChild("Welririx.Billing.Bill", "Bill", ref child, true).Code == ResultCode.NewInstance)
+                    ((IBill)child).BillKey = _data.BILLKEY;
+                return (IBill)child;
+            }
+        }
+    }
+
+    /// <summary>The tracked readings of one table.</summary>
+    [Serializable]
+    public abstract class TrackedReadings<TItem, TReading> : ComponentCollection where TItem : TrackedReading<TReading>, new() where TReading : class, IComponent
+    {
+        private readonly TrackedReading<TReading>.Data _data = new TrackedReading<TReading>.Data();
+        public override IComponentData UnderlyingDataStore { get { return _data; } }
+        protected override string ChildMoniker { get { return typeof(TItem).FullName; } }
+        protected override Result GetTheSchemaTable(out SchemaTable oTable) { return new TItem().GetSchema(out oTable); }
+
+        /// <summary>The readings tracked for the service position whose reading (in the table READINGS) is of the meter from FROM to TO.</summary>
+        protected Result Tracked(string readings, int servicePosition, int meter, DateTime from, DateTime to)
+        {
+            return Load(MeterReadings.Where(new SqlTerm("SRVPOSKEY = {0} AND READINGKEY IN (SELECT r.READINGKEY FROM " + readings + " r WHERE r.COMPKEY = {1}"
+                + " AND r.READDTTM >= {2} AND r.READDTTM <= {3})", servicePosition, meter, from, to)));
+        }
+    }
+
+    public interface IWaterTrackedReading : ITrackedReading<Welririx.AssetManagement.Water.IMeterReading>
     {
         int WaterTrackedReadingKey { get; set; }
-        Welririx.AssetManagement.Water.IMeterReading MeterReading { get; }
-        IBill Bill { get; }
     }
 
     public interface IWaterTrackedReadingCollection : IComponentCollection
@@ -134,79 +209,26 @@ namespace Welririx.Billing
         Result GetWaterTrackedReadings(int p_iServicePositionKey, int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo);
     }
 
-    /// <summary>A water meter reading billing tracked for a service position, and the bill it went on.</summary>
     [Serializable]
-    public class WaterTrackedReading : Component, IWaterTrackedReading
+    public class WaterTrackedReading : TrackedReading<Welririx.AssetManagement.Water.IMeterReading>, IWaterTrackedReading
     {
-        public class Data : ComponentData<Data>
-        {
-            public int TRKRDGKEY;
-            public int SRVPOSKEY;
-            public int READINGKEY;
-            public int BILLKEY;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
-
-        internal static readonly SchemaTable TheSchema = RecordSchema.Build("WATERTRKRDG", "Billing", "WaterTrackedReading",
-            "TRKRDGKEY:WaterTrackedReadingKey:I", "SRVPOSKEY:ServicePosition:I", "READINGKEY:MeterReading:I", "BILLKEY:Bill:I");
-
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
-
-        public int WaterTrackedReadingKey { get { return _data.TRKRDGKEY; } set { SetDataValue("TRKRDGKEY", value); } }
-
-        public Welririx.AssetManagement.Water.IMeterReading MeterReading
-        {
-            get
-            {
-                IComponent child = null;
-                if (GetChild("Welririx.AssetManagement.Water.MeterReading", "MeterReading", ref child, true).Code == ResultCode.NewInstance)
-                {
-                    var r = (Welririx.AssetManagement.Water.MeterReading)child;
-                    r.MeterReadingKey = _data.READINGKEY;
-                    r.LoadByKey();
-                }
-                return (Welririx.AssetManagement.Water.IMeterReading)child;
-            }
-        }
-
-        public IBill Bill
-        {
-            get
-            {
-                IComponent child = null;
-                if (GetChild("Welririx.Billing.Bill", "Bill", ref child, true).Code == ResultCode.NewInstance)
-                    ((IBill)child).BillKey = _data.BILLKEY;
-                return (IBill)child;
-            }
-        }
+        internal static readonly SchemaTable TheSchema = TrackedSchema("WATERTRKRDG", "WaterTrackedReading");
+        protected override SchemaTable Table { get { return TheSchema; } }
+        public int WaterTrackedReadingKey { get { return Key; } set { Key = value; } }
     }
 
     [Serializable]
-    public class WaterTrackedReadingCollection : ComponentCollection, IWaterTrackedReadingCollection
+    public class WaterTrackedReadingCollection : TrackedReadings<WaterTrackedReading, Welririx.AssetManagement.Water.IMeterReading>, IWaterTrackedReadingCollection
     {
-        private readonly WaterTrackedReading.Data _data = new WaterTrackedReading.Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override string ChildMoniker { get { return typeof(WaterTrackedReading).FullName; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = WaterTrackedReading.TheSchema; return Result.Success; }
-
-        /// <summary>The readings tracked for the service position whose reading is of the meter from FROM to TO.</summary>
         public Result GetWaterTrackedReadings(int p_iServicePositionKey, int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo)
         {
-            return Load(MeterReadings.Where(new SqlTerm("SRVPOSKEY = {0} AND READINGKEY IN (SELECT r.READINGKEY FROM WATERMTRRDG r WHERE r.COMPKEY = {1}"
-                + " AND r.READDTTM >= {2} AND r.READDTTM <= {3})", p_iServicePositionKey, p_iMeterKey, p_dtFrom, p_dtTo)));
+            return Tracked("WATERMTRRDG", p_iServicePositionKey, p_iMeterKey, p_dtFrom, p_dtTo);
         }
     }
-}
 
-namespace Welririx.Billing
-{
-    public interface ISewerTrackedReading : IComponent
+    public interface ISewerTrackedReading : ITrackedReading<Welririx.AssetManagement.Sewer.IMeterReading>
     {
         int SewerTrackedReadingKey { get; set; }
-        Welririx.AssetManagement.Sewer.IMeterReading MeterReading { get; }
-        IBill Bill { get; }
     }
 
     public interface ISewerTrackedReadingCollection : IComponentCollection
@@ -214,79 +236,26 @@ namespace Welririx.Billing
         Result GetSewerTrackedReadings(int p_iServicePositionKey, int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo);
     }
 
-    /// <summary>A sewer meter reading billing tracked for a service position, and the bill it went on.</summary>
     [Serializable]
-    public class SewerTrackedReading : Component, ISewerTrackedReading
+    public class SewerTrackedReading : TrackedReading<Welririx.AssetManagement.Sewer.IMeterReading>, ISewerTrackedReading
     {
-        public class Data : ComponentData<Data>
-        {
-            public int TRKRDGKEY;
-            public int SRVPOSKEY;
-            public int READINGKEY;
-            public int BILLKEY;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
-
-        internal static readonly SchemaTable TheSchema = RecordSchema.Build("SEWERTRKRDG", "Billing", "SewerTrackedReading",
-            "TRKRDGKEY:SewerTrackedReadingKey:I", "SRVPOSKEY:ServicePosition:I", "READINGKEY:MeterReading:I", "BILLKEY:Bill:I");
-
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
-
-        public int SewerTrackedReadingKey { get { return _data.TRKRDGKEY; } set { SetDataValue("TRKRDGKEY", value); } }
-
-        public Welririx.AssetManagement.Sewer.IMeterReading MeterReading
-        {
-            get
-            {
-                IComponent child = null;
-                if (GetChild("Welririx.AssetManagement.Sewer.MeterReading", "MeterReading", ref child, true).Code == ResultCode.NewInstance)
-                {
-                    var r = (Welririx.AssetManagement.Sewer.MeterReading)child;
-                    r.MeterReadingKey = _data.READINGKEY;
-                    r.LoadByKey();
-                }
-                return (Welririx.AssetManagement.Sewer.IMeterReading)child;
-            }
-        }
-
-        public IBill Bill
-        {
-            get
-            {
-                IComponent child = null;
-                if (GetChild("Welririx.Billing.Bill", "Bill", ref child, true).Code == ResultCode.NewInstance)
-                    ((IBill)child).BillKey = _data.BILLKEY;
-                return (IBill)child;
-            }
-        }
+        internal static readonly SchemaTable TheSchema = TrackedSchema("SEWERTRKRDG", "SewerTrackedReading");
+        protected override SchemaTable Table { get { return TheSchema; } }
+        public int SewerTrackedReadingKey { get { return Key; } set { Key = value; } }
     }
 
     [Serializable]
-    public class SewerTrackedReadingCollection : ComponentCollection, ISewerTrackedReadingCollection
+    public class SewerTrackedReadingCollection : TrackedReadings<SewerTrackedReading, Welririx.AssetManagement.Sewer.IMeterReading>, ISewerTrackedReadingCollection
     {
-        private readonly SewerTrackedReading.Data _data = new SewerTrackedReading.Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override string ChildMoniker { get { return typeof(SewerTrackedReading).FullName; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = SewerTrackedReading.TheSchema; return Result.Success; }
-
-        /// <summary>The readings tracked for the service position whose reading is of the meter from FROM to TO.</summary>
         public Result GetSewerTrackedReadings(int p_iServicePositionKey, int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo)
         {
-            return Load(MeterReadings.Where(new SqlTerm("SRVPOSKEY = {0} AND READINGKEY IN (SELECT r.READINGKEY FROM SEWERMTRRDG r WHERE r.COMPKEY = {1}"
-                + " AND r.READDTTM >= {2} AND r.READDTTM <= {3})", p_iServicePositionKey, p_iMeterKey, p_dtFrom, p_dtTo)));
+            return Tracked("SEWERMTRRDG", p_iServicePositionKey, p_iMeterKey, p_dtFrom, p_dtTo);
         }
     }
-}
 
-namespace Welririx.Billing
-{
-    public interface IStormTrackedReading : IComponent
+    public interface IStormTrackedReading : ITrackedReading<Welririx.AssetManagement.Storm.IMeterReading>
     {
         int StormTrackedReadingKey { get; set; }
-        Welririx.AssetManagement.Storm.IMeterReading MeterReading { get; }
-        IBill Bill { get; }
     }
 
     public interface IStormTrackedReadingCollection : IComponentCollection
@@ -294,68 +263,20 @@ namespace Welririx.Billing
         Result GetStormTrackedReadings(int p_iServicePositionKey, int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo);
     }
 
-    /// <summary>A storm meter reading billing tracked for a service position, and the bill it went on.</summary>
     [Serializable]
-    public class StormTrackedReading : Component, IStormTrackedReading
+    public class StormTrackedReading : TrackedReading<Welririx.AssetManagement.Storm.IMeterReading>, IStormTrackedReading
     {
-        public class Data : ComponentData<Data>
-        {
-            public int TRKRDGKEY;
-            public int SRVPOSKEY;
-            public int READINGKEY;
-            public int BILLKEY;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
-
-        internal static readonly SchemaTable TheSchema = RecordSchema.Build("STORMTRKRDG", "Billing", "StormTrackedReading",
-            "TRKRDGKEY:StormTrackedReadingKey:I", "SRVPOSKEY:ServicePosition:I", "READINGKEY:MeterReading:I", "BILLKEY:Bill:I");
-
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
-
-        public int StormTrackedReadingKey { get { return _data.TRKRDGKEY; } set { SetDataValue("TRKRDGKEY", value); } }
-
-        public Welririx.AssetManagement.Storm.IMeterReading MeterReading
-        {
-            get
-            {
-                IComponent child = null;
-                if (GetChild("Welririx.AssetManagement.Storm.MeterReading", "MeterReading", ref child, true).Code == ResultCode.NewInstance)
-                {
-                    var r = (Welririx.AssetManagement.Storm.MeterReading)child;
-                    r.MeterReadingKey = _data.READINGKEY;
-                    r.LoadByKey();
-                }
-                return (Welririx.AssetManagement.Storm.IMeterReading)child;
-            }
-        }
-
-        public IBill Bill
-        {
-            get
-            {
-                IComponent child = null;
-                if (GetChild("Welririx.Billing.Bill", "Bill", ref child, true).Code == ResultCode.NewInstance)
-                    ((IBill)child).BillKey = _data.BILLKEY;
-                return (IBill)child;
-            }
-        }
+        internal static readonly SchemaTable TheSchema = TrackedSchema("STORMTRKRDG", "StormTrackedReading");
+        protected override SchemaTable Table { get { return TheSchema; } }
+        public int StormTrackedReadingKey { get { return Key; } set { Key = value; } }
     }
 
     [Serializable]
-    public class StormTrackedReadingCollection : ComponentCollection, IStormTrackedReadingCollection
+    public class StormTrackedReadingCollection : TrackedReadings<StormTrackedReading, Welririx.AssetManagement.Storm.IMeterReading>, IStormTrackedReadingCollection
     {
-        private readonly StormTrackedReading.Data _data = new StormTrackedReading.Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override string ChildMoniker { get { return typeof(StormTrackedReading).FullName; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = StormTrackedReading.TheSchema; return Result.Success; }
-
-        /// <summary>The readings tracked for the service position whose reading is of the meter from FROM to TO.</summary>
         public Result GetStormTrackedReadings(int p_iServicePositionKey, int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo)
         {
-            return Load(MeterReadings.Where(new SqlTerm("SRVPOSKEY = {0} AND READINGKEY IN (SELECT r.READINGKEY FROM STORMMTRRDG r WHERE r.COMPKEY = {1}"
-                + " AND r.READDTTM >= {2} AND r.READDTTM <= {3})", p_iServicePositionKey, p_iMeterKey, p_dtFrom, p_dtTo)));
+            return Tracked("STORMMTRRDG", p_iServicePositionKey, p_iMeterKey, p_dtFrom, p_dtTo);
         }
     }
 }

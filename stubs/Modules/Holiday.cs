@@ -1,30 +1,9 @@
 // Stand-in for the resources module's holidays (Welririx.Resources Holiday, HolidayCollection): the agency's
-// holidays, table HOLIDAY (stubs/Modules/Modules.sql). Also the small schema helper the part-I record stand-ins use.
+// holidays, table HOLIDAY (stubs/Modules/Modules.sql).
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-
-namespace Welririx.Modules
-{
-    /// <summary>A SchemaTable from "COLUMN:CommonID:Type" entries; the first column is the key.</summary>
-    internal static class RecordSchema
-    {
-        public static SchemaTable Build(string name, string family, string commonId, params string[] columns)
-        {
-            var t = new SchemaTable { Name = name, Owner = family, ProductFamily = family, CommonID = commonId };
-            foreach (var c in columns)
-            {
-                var p = c.Split(':');
-                var column = new SchemaColumn { Name = p[0], CommonID = p[1], DataType = p[2], ParentObject = t };
-                if (p.Length > 3) { column.FKeyAsCommonID = p[3]; column.FKeyColName = p[4]; }
-                t.Columns.Add(p[0], column);
-            }
-            t.PrimaryKeyColl.Add(columns[0].Split(':')[0]);
-            return t;
-        }
-    }
-}
 
 namespace Welririx.Resources
 {

@@ -1,59 +1,46 @@
 // Stand-in for the meter readings of the asset module Welririx.AssetManagement.Storm (MeterReading,
-// MeterReadingCollection): readings of a storm meter, table STORMMTRRDG (stubs/Modules/Modules.sql).
+// MeterReadingCollection): readings of a storm meter, table STORMMTRRDG (stubs/Modules/Modules.sql), with the columns and
+// members of every module's reading (MeterReadingQuery.cs); the meter read is the StormMeter.
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Modules;
 
 namespace Welririx.AssetManagement.Storm
 {
-    public partial interface IMeterReadingBase : IComponent
-    {
-        DateTime ReadingDateTime { get; set; }
-        double Reading { get; set; }
-    }
-
-    public partial interface IMeterReading : IMeterReadingBase
+    public interface IMeterReadingBase : IReading
     {
     }
 
-    public partial interface IMeterReadingCollection : IComponentCollection
+    public interface IMeterReading : IMeterReadingBase
     {
+        IBaseAsset StormMeter { get; }
+        Result GetPreviousReading();
     }
 
-    /// <summary>A reading of a storm meter (its asset key, when, the value).</summary>
+    public interface IMeterReadingCollection : IComponentCollection
+    {
+        int MaxRecords { get; set; }
+        Result GetReadings(int p_iAddressKey, int p_iPosition, DateTime p_dtFrom, DateTime p_dtTo);
+        Result GetStormMeterReadings(int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo);
+    }
+
+    /// <summary>A reading of a storm meter.</summary>
     [Serializable]
-    public partial class MeterReading : Component, IMeterReading
+    public class MeterReading : MeterReadingRecord<MeterReading.Data>, IMeterReading
     {
-        public partial class Data : ComponentData<Data>
-        {
-            public int READINGKEY;
-            public int COMPKEY;
-            public DateTime READDTTM;
-            public double READING;
-            public override int GetColumnIndex(string name) { return 0; }
-        }
-
-        internal static readonly SchemaTable TheSchema = RecordSchema.Build("STORMMTRRDG", "AssetManagement.Storm", "MeterReading",
-            "READINGKEY:MeterReadingKey:I", "COMPKEY:StormMeter:I:AssetManagement.Asset:COMPKEY", "READDTTM:ReadingDateTime:T", "READING:Reading:F");
-
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
-
-        public int MeterReadingKey { get { return _data.READINGKEY; } set { SetDataValue("READINGKEY", value); } }
-        public int Asset { get { return _data.COMPKEY; } set { SetDataValue("COMPKEY", value); } }
-        public DateTime ReadingDateTime { get { return _data.READDTTM; } set { SetDataValue("READDTTM", value); } }
-        public double Reading { get { return _data.READING; } set { SetDataValue("READING", value); } }
+        [Serializable] public class Data : ReadingData<Data> { }
+        protected override string Table { get { return "STORMMTRRDG"; } }
+        protected override string MeterName { get { return "StormMeter"; } }
+        public IBaseAsset StormMeter { get { return Meter<IBaseAsset>(); } }
+        public Result GetPreviousReading() { return PreviousReading(""); }
     }
 
     [Serializable]
-    public partial class MeterReadingCollection : ComponentCollection, IMeterReadingCollection
+    public class MeterReadingCollection : MeterReadingRecords<MeterReading, MeterReading.Data>, IMeterReadingCollection
     {
-        private readonly MeterReading.Data _data = new MeterReading.Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override string ChildMoniker { get { return typeof(MeterReading).FullName; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = MeterReading.TheSchema; return Result.Success; }
+        /// <summary>The readings of the meters at the address and position from FROM to TO, newest first.</summary>
+        public Result GetReadings(int p_iAddressKey, int p_iPosition, DateTime p_dtFrom, DateTime p_dtTo) { return AtLocation(p_iAddressKey, p_iPosition, p_dtFrom, p_dtTo, true); }
+        public Result GetStormMeterReadings(int p_iMeterKey, DateTime p_dtFrom, DateTime p_dtTo) { return OfMeter(p_iMeterKey, p_dtFrom, p_dtTo); }
     }
 }
