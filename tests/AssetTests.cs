@@ -77,6 +77,16 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void DeletingASiteResetsTheSiteOfAnAgencyDefinedAsset()
+        {
+            Assert.Equal(0, Host("Welririx.AssetManagement.AssetType", "AssetType=500", "Description=Kiosk", "Class=agencydefined", "Add").Code);
+            int site = AddValve("SITE");
+            Assert.Equal(0, Host(Asset, Type + "500", "ID=K-1", "Site=" + Asset + "#" + site, "Add").Code);
+            Assert.Equal(0, Host(Asset, "AssetKey=" + site, "Delete").Code);
+            Assert.Equal("1", Col("SELECT SITEKEY FROM COMP WHERE UNITID = 'K-1'"));
+        }
+
+        [Fact]
         public void MasterAndDetailKeepInStepBothWays()
         {
             int v = AddValve("V-1", "AREA=NORTH");
@@ -124,8 +134,8 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("Returned: null", Host(Asset, "AssetKey=" + a, "get_AssociatedRoadway").Output);
             User.GrantLicenseForTest("Asset Roadway");
             var run = Host(Asset, "AssetKey=" + a, "get_AssociatedRoadway", "+", "set_AssetKey", b.ToString(), "+", "get_AssociatedRoadway").Output;
-            Assert.Contains("Returned: {RDWYASSETKEY=1 COMPKEY=" + a + " RDWYKEY=2", run);
-            Assert.Contains("Returned: {RDWYASSETKEY=2 COMPKEY=" + b + " RDWYKEY=3", run);
+            Assert.Contains("Returned: {RWCOMPKEY=1 ATTCOMPKEY=" + a + " COMPKEY=2", run);
+            Assert.Contains("Returned: {RWCOMPKEY=2 ATTCOMPKEY=" + b + " COMPKEY=3", run);
         }
 
         [Fact]
@@ -148,6 +158,27 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("\"\", False, ", linked);
             Assert.Contains("dtResults = 0 row(s)", Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "true", "false", "All").Output);
         }
+        [Fact]
+        public void EachCdrFamilyGivesTheApplicationsOfTheAssetAndOfTheAssetsLinkedToThem()
+        {
+            int a = AddValve("A"), b = AddValve("B");
+            foreach (var f in new[] { "Building.BuildingApplication BLDGAPPKEY Building Permits", "CodeEnforcement.Case CASEKEY Code Enforcement",
+                         "BusinessLicense.LicenseApplication LICKEY Licensing", "Planning.PlanningApplication PLANAPPKEY Planning", "Project.ProjectApplication PROJAPPKEY Project" })
+            {
+                var p = f.Split(new[] { ' ' }, 3);
+                Assert.Equal(0, Host("Welririx.CDR." + p[0], "COMPKEY=" + a, "APPNUM=" + p[1], "COMPLETED=N", "Add").Code);
+                Assert.Equal(0, Host("Welririx.CDR." + p[0].Split('.')[0] + ".AssociatedProperty", "COMPKEY=" + b, p[1] + "=1", "LINKED=Y", "Add").Code);
+                User.GrantLicenseForTest("CDR " + p[2]);
+            }
+            var primary = Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "true", "All").Output;
+            Assert.Contains("dtResults = 5 row(s)", primary);
+            var linked = Host(Asset, "AssetKey=" + b, "GetCDRInfoForAssociatedAsset", "false", "true", "All").Output;
+            Assert.Contains("dtResults = 5 row(s)", linked);
+            foreach (var key in new[] { "BLDGAPPKEY", "CASEKEY", "LICKEY", "PLANAPPKEY", "PROJAPPKEY" })
+                Assert.Contains("\"" + key + "\"", linked);
+            Assert.Contains("dtResults = 1 row(s)", Host(Asset, "AssetKey=" + a, "GetCDRInfoForPrimaryAsset", "false", "CodeEnforcement").Output);
+        }
+
         [Fact]
         public void EquipmentAddUpdateAndPositionChecks()
         {
