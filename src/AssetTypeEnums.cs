@@ -22,25 +22,30 @@ namespace Welririx.AssetManagement
         Lookup
     }
 
-    /// <summary>The system asset types with code of their own (COMPTYPE.COMPTYPE).</summary>
+    /// <summary>
+    /// The system asset types with code of their own (COMPTYPE.COMPTYPE), by the numbers the code gives them: the
+    /// tables of Asset.GetTableName (the meters' WMTR, SMTR and STMT histories are 42, 23 and 88, the types that
+    /// EquipmentAsset.AddUsageReading leaves out), LocationHistoryCollection; the types it never numbers take numbers
+    /// above the highest it uses (121).
+    /// </summary>
     public enum AssetTypeCode
     {
         ROADWAY = 100,
-        WATER_METER = 101,
-        WATER_PUMP = 102,
-        WATER_VALVE = 103,
-        SEWER_METER = 104,
-        SEWER_PUMP = 105,
-        SEWER_VALVE = 106,
-        STORM_METER = 107,
-        STORM_PUMP = 108,
-        STORM_VALVE = 109,
-        STREET_LIGHT = 110,
-        STREET_SIGNAL = 111,
-        VEHICLE = 112,
-        PLANT = 113,
-        FLEET_EQUIPMENT = 120,
-        RAIL_TRACK_SIGNAL = 121,
+        WATER_METER = 42,
+        WATER_PUMP = 44,
+        WATER_VALVE = 46,
+        SEWER_METER = 23,
+        SEWER_PUMP = 25,
+        SEWER_VALVE = 35,
+        STORM_METER = 88,
+        STORM_PUMP = 123,
+        STORM_VALVE = 124,
+        STREET_LIGHT = 73,
+        STREET_SIGNAL = 74,
+        VEHICLE = 37,
+        PLANT = 3,
+        FLEET_EQUIPMENT = 110,
+        RAIL_TRACK_SIGNAL = 92,
         RESERVOIR_INSTRUMENT = 122
     }
 }

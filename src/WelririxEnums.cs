@@ -5,8 +5,8 @@ namespace Welririx.AssetManagement
     {
         /// <summary>
         /// The system (hard-coded) asset types by their type code (COMPTYPE.COMPTYPE). The types that AssetTypeCode names
-        /// take its codes; the others take the codes the asset master's index-history lookup (Asset.GetTableName) gives
-        /// them where those are free, and codes from 200 up otherwise.
+        /// take its codes; the others take the codes the code gives them (Asset.GetTableName, Asset.Delete, the lengths of
+        /// AssetSegmentDefinition), and codes from 200 up where it gives none.
         /// </summary>
         public enum HAssetType
         {
@@ -47,14 +47,14 @@ namespace Welririx.AssetManagement
             PlantMiscellaneous = 203,
             IndWasteMiscellaneous = 204,
             Sidewalks = 205,
-            ReservoirMiscellaneous = 206,
-            ReservoirEmbankment = 207,
-            StormLevee = 208,
+            ReservoirMiscellaneous = 107,
+            ReservoirEmbankment = 105,
+            StormLevee = 111,
             StormChannel = 209,
-            Culvert = 210,
+            Culvert = 113,
             StreetAppurtenance = 211,
-            UsageArea = 212,
-            RailBridge = 213,
+            UsageArea = 109,
+            RailBridge = 120,
             Railway = 214,
             SewerMeterCompenent = 215,
             SewerMeterRegister = 216,

@@ -10,13 +10,13 @@ namespace Welririx.AssetManagement.Tests
     {
         private const string M = "Welririx.AssetManagement.";
 
-        /// <summary>Group G (key 2), assets P1..P3 (keys 2..4, type 102) in it at orders 4, 8, 12 (item keys 2..4; P3 on roadway feature 5).</summary>
+        /// <summary>Group G (key 2), assets P1..P3 (keys 2..4, type 44) in it at orders 4, 8, 12 (item keys 2..4; P3 on roadway feature 5).</summary>
         private void Setup()
         {
             Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=G", "Description=Mains", "Add").Code);
             for (int i = 1; i <= 3; i++)
             {
-                Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#102", "ID=P" + i, "AddAsset").Code);
+                Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#44", "ID=P" + i, "AddAsset").Code);
                 Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#" + (i + 1), "AssetGroup=" + M + "AssetGroup#2",
                     "ComponentOrder=" + (4 * i), "RoadwayFeature=" + (i == 3 ? 5 : 1), "RoadwayFeatureType=" + (i == 3 ? 2 : -1), "Add").Code);
             }
@@ -80,20 +80,20 @@ namespace Welririx.AssetManagement.Tests
             report.GroupKey = 2;
             double[,] data = null;
             string[] labels = null;
-            // The report reads the type's index PCI and its history: water meters (101) have both; meter M1 is asset 5.
-            Assert.Equal(0, Host(M + "AssetInspectionIndex", "InspectionIndex=PCI", "AssetType=" + M + "AssetType#101", "Add").Code);
-            Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#101", "ID=M1", "AddAsset").Code);
-            Assert.True(report.GetPresentConditionReportData(null, null, "", 101, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
+            // The report reads the type's index PCI and its history: water meters (42) have both; meter M1 is asset 5.
+            Assert.Equal(0, Host(M + "AssetInspectionIndex", "InspectionIndex=PCI", "AssetType=" + M + "AssetType#42", "Add").Code);
+            Assert.Equal(0, Host(M + "Asset", "AssetType=" + M + "AssetType#42", "ID=M1", "AddAsset").Code);
+            Assert.True(report.GetPresentConditionReportData(null, null, "", 42, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
             Assert.Equal(0, Host(M + "AssetGroupItem", "Asset=" + M + "Asset#5", "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=16", "Add").Code);
-            Assert.False(report.GetPresentConditionReportData(null, null, "", 101, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
+            Assert.False(report.GetPresentConditionReportData(null, null, "", 42, "Count", "PCI", false, ref data, ref labels).IsNoDataFound);
         }
 
         [Fact]
         public void UsageIsReadFromTheDetailAssetOfTheType()
         {
             Setup();
-            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, USGTOT) VALUES (2, 102, 1200.5)"); // the pump detail of asset P1
-            var usage = Host(M + "AssetGroup", "GetAssetUsage", "102", "2", "+", "GetAssetUsage", "102", "9", "+", "GetAssetUsage", "41", "2").Output;
+            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, USGTOT) VALUES (2, 44, 1200.5)"); // the pump detail of asset P1
+            var usage = Host(M + "AssetGroup", "GetAssetUsage", "44", "2", "+", "GetAssetUsage", "44", "9", "+", "GetAssetUsage", "41", "2").Output;
             Assert.StartsWith(string.Join(Environment.NewLine, "Returned: 1200.5", "Returned: 0", "Returned: 0"), usage);
         }
 
@@ -110,9 +110,9 @@ namespace Welririx.AssetManagement.Tests
             Host(W + "WorkOrder", "GRPSCHEDKEY=2", "Add");
             Host(W + "WorkOrder", "GRPSCHEDKEY=3", "Add");
             Host(M + "Sewer.SewerMeterInspectionType", "InspectionTypeKey=2", "InspectionType=ANNUAL", "Add");
-            Assert.Equal(0, Host(M + "GroupInspectionSchedule", "GroupInspectionScheduleKey=2", "AssetGroup=" + M + "AssetGroup#2", "AssetType=" + M + "AssetType#104",
+            Assert.Equal(0, Host(M + "GroupInspectionSchedule", "GroupInspectionScheduleKey=2", "AssetGroup=" + M + "AssetGroup#2", "AssetType=" + M + "AssetType#23",
                 "InspectionSource=S", "InspectionType=2", "TimeInterval=1", "IntervalUnitOfMeasure=Week", "Add").Code);
-            Host(M + "Asset", "AssetKey=2", "AssetType=" + M + "AssetType#104", "ID=SM-1", "Add");
+            Host(M + "Asset", "AssetKey=2", "AssetType=" + M + "AssetType#23", "ID=SM-1", "Add");
             Host(M + "Sewer.SewerMeterInspection", "GroupInspectionSchedule=" + M + "GroupInspectionSchedule#2",
                 "InspectionType=" + M + "Sewer.SewerMeterInspectionType#2", "Asset=" + M + "Asset#2", "Add");
             Assert.Contains("Result: success", Host(M + "AssetGroup", "GroupKey=2", "Delete").Output);

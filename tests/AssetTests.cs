@@ -15,10 +15,10 @@ namespace Welririx.AssetManagement.Tests
 
         private string Col(string sql, params object[] values) { return Convert.ToString(Database.Scalar(sql, values)); }
 
-        /// <summary>Adds a water valve (type 103) with extra properties; answers its key.</summary>
+        /// <summary>Adds a water valve (type 46) with extra properties; answers its key.</summary>
         private int AddValve(string id, params string[] more)
         {
-            var args = new System.Collections.Generic.List<string> { Valve, Type + "103", "ID=" + id };
+            var args = new System.Collections.Generic.List<string> { Valve, Type + "46", "ID=" + id };
             args.AddRange(more);
             args.Add("Add");
             var run = Host(args.ToArray());
@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void AnIdChangeOfANetworkNodeReachesItsNetworksOrRollsBack()
         {
-            Database.Execute("UPDATE COMPTYPE SET CLASS = @p0 WHERE COMPTYPE = 103", (int)AssetTypeClass.NetworkNode);
+            Database.Execute("UPDATE COMPTYPE SET CLASS = @p0 WHERE COMPTYPE = 46", (int)AssetTypeClass.NetworkNode);
             int node = AddValve("N-1");
             int net = AddValve("NET", "UnitIDAsset=" + Asset + "#" + node);
             Assert.Equal(0, Host(Valve, "AssetKey=" + node, "ID=N-1A", "Update").Code);
@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void SegmentWithoutEndIdsIsRefusedOncePerId()
         {
-            var run = Host("Welririx.AssetManagement.Water.WaterMain", Type + "103", "Add");
+            var run = Host("Welririx.AssetManagement.Water.WaterMain", Type + "46", "Add");
             Assert.EndsWith("message=ID is required for a valid Segment Asset; ID2 is required for a valid Segment Asset",
                 run.Output.Split('\n')[0].TrimEnd());
             Assert.Equal(0, Count("WMAIN"));
@@ -103,10 +103,10 @@ namespace Welririx.AssetManagement.Tests
             AddValve("V-1");
             int v2 = AddValve("V-2");
             Assert.Equal(0, Host("Welririx.AssetManagement.Roadway.Roadway", Type + "100", "ID=MAIN-ST", "RoadwayLengthInFeet=5280", "Add").Code);
-            Assert.Contains("COMPKEY=" + v2 + " ", Host(Asset, "ID=V-2", Type + "103", "LoadAssetByIDandType").Output);
+            Assert.Contains("COMPKEY=" + v2 + " ", Host(Asset, "ID=V-2", Type + "46", "LoadAssetByIDandType").Output);
             var road = Host(Asset, "ID=MAIN-ST", Type + "100", "LoadAssetByIDandType", "+", "GetFormattedAssetID", "1000", "2500").Output;
             Assert.Contains("Returned: \"MAIN-ST From 304.8 meters to 762 meters\"", road);
-            Assert.Contains("No data found", Host(Asset, "ID=NONE", Type + "103", "LoadAssetByIDandType").Output);
+            Assert.Contains("No data found", Host(Asset, "ID=NONE", Type + "46", "LoadAssetByIDandType").Output);
             Assert.Contains("Returned: \"Water Valve - V-2\"", Host(Asset, "AssetKey=" + v2, "get_FullFormattedAssetId").Output);
             User.Preferences.Set("Welririx8", "AssetPreferences", "RWDisplayUnit", "feet");
             Assert.Contains("From 1000 feet to 2500 feet", Host(Asset, "ID=MAIN-ST", Type + "100", "LoadAssetByIDandType", "+", "GetFormattedAssetID", "1000", "2500").Output);
@@ -151,13 +151,17 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void EquipmentAddUpdateAndPositionChecks()
         {
-            const string Meter = "Welririx.AssetManagement.Water.WaterMeter";
-            Assert.Equal(0, Host(Meter, Type + "101", "ID=M-1", "TotalUsage=120", "Add", "2026-01-10").Code);
-            int m = Convert.ToInt32(Database.Scalar("SELECT COMPKEY FROM COMP WHERE UNITID = 'M-1'"));
-            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "TotalUsage=150", "Update", "2026-02-01").Code);
-            Assert.Equal("120|2026-01-10 150|2026-02-01", string.Join(" ", Database.Query("SELECT READING, RDGDTTM FROM USGREADING WHERE COMPKEY = @p0 ORDER BY RDGDTTM", m)
+            const string Meter = "Welririx.AssetManagement.Water.WaterMeter", Pump = "Welririx.AssetManagement.Water.WaterPump";
+            Assert.Equal(0, Host(Pump, Type + "44", "ID=P-1", "TotalUsage=120", "Add", "2026-01-10").Code);
+            int p = Convert.ToInt32(Database.Scalar("SELECT COMPKEY FROM COMP WHERE UNITID = 'P-1'"));
+            Assert.Equal(0, Host(Pump, "AssetKey=" + p, "TotalUsage=150", "Update", "2026-02-01").Code);
+            Assert.Equal("120|2026-01-10 150|2026-02-01", string.Join(" ", Database.Query("SELECT READING, RDGDTTM FROM USGREADING WHERE COMPKEY = @p0 ORDER BY RDGDTTM", p)
                 .ConvertAll(r => Convert.ToDouble(r["READING"]) + "|" + Convert.ToString(r["RDGDTTM"]).Substring(0, 10))));
-            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "MFGKEY=7", "UpdateAssetOnly").Code);
+            // The meters (water 42, sewer 23) keep their readings apart: their usage makes no usage reading.
+            Assert.Equal(0, Host(Meter, Type + "42", "ID=M-1", "TotalUsage=120", "Add", "2026-01-10").Code);
+            Assert.Equal(0, Host("Welririx.AssetManagement.Sewer.SewerMeter", Type + "23", "ID=S-1", "TotalUsage=90", "Add", "2026-01-10").Code);
+            int m = Convert.ToInt32(Database.Scalar("SELECT COMPKEY FROM COMP WHERE UNITID = 'M-1'"));
+            Assert.Equal(0, Host(Meter, "AssetKey=" + m, "TotalUsage=150", "MFGKEY=7", "UpdateAssetOnly").Code);
             Assert.Equal("7|150.0", Col("SELECT MFGKEY || '|' || USGTOT FROM WMETER WHERE COMPKEY = @p0", m));
             Assert.Equal(2, Count("USGREADING"));
             Assert.Contains("positionRequired = False", Host(Meter, "AssetKey=" + m, "IsPositionRequired", "Welririx.Property.Address#1").Output);
@@ -165,7 +169,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("message=PositionNotValid", Host(Meter, "AssetKey=" + m, "Address=Welririx.Property.Address#2", "ValidateSelectedPosition", "0").Output);
             Assert.Equal(0, Host(Meter, "AssetKey=" + m, "ValidateSelectedPosition", "0").Code);
             int area = AddValve("AREA-1");
-            Assert.Equal(0, Host(Meter, Type + "101", "ID=M-2", "Address=Welririx.Property.Address#2", "UsageArea=" + Asset + "#" + area, "Add", "2026-03-01").Code);
+            Assert.Equal(0, Host(Meter, Type + "42", "ID=M-2", "Address=Welririx.Property.Address#2", "UsageArea=" + Asset + "#" + area, "Add", "2026-03-01").Code);
             Assert.Equal("2|2026-03-01", Col("SELECT ADDRKEY || '|' || substr(INSTDT, 1, 10) FROM ASSLOC"));
             Assert.Equal(area + "|2026-03-01", Col("SELECT USGAREAKEY || '|' || substr(INSTDT, 1, 10) FROM ASSUSGAREA"));
         }
@@ -174,7 +178,7 @@ namespace Welririx.AssetManagement.Tests
         public void AnExchangedMeterHandsItsGroupPlacesToTheNewOne()
         {
             const string Meter = "Welririx.AssetManagement.Water.WaterMeter", M = "Welririx.AssetManagement.";
-            foreach (var id in new[] { "M-1", "M-2" }) Assert.Equal(0, Host(Meter, Type + "101", "ID=" + id, "Add", "2026-01-10").Code);
+            foreach (var id in new[] { "M-1", "M-2" }) Assert.Equal(0, Host(Meter, Type + "42", "ID=" + id, "Add", "2026-01-10").Code);
             foreach (var g in new[] { "G1", "G2" }) Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=" + g, "Description=" + g, "Add").Code);
             foreach (var item in new[] { "2:2:1", "2:3:1", "3:3:2" })
             {
@@ -191,14 +195,14 @@ namespace Welririx.AssetManagement.Tests
             const string M = "Welririx.AssetManagement.";
             ServerApplication.Today = new DateTime(2026, 12, 13);
             Host(M + "Sewer.SewerMeterInspectionType", "InspectionTypeKey=2", "InspectionType=ANNUAL", "Add");
-            Assert.Equal(0, Host(Asset, Type + "104", "ID=SM-1", "Add").Code);
+            Assert.Equal(0, Host(Asset, Type + "23", "ID=SM-1", "Add").Code);
             Assert.Equal(0, Host(M + "AssetGroup", "AssetGroupID=G1", "Description=Meters", "Add").Code);
             foreach (var s in new[] { "2:", "3:2099-01-01", "4:2020-01-01" })
             {
                 var p = s.Split(':');
                 Assert.Equal(0, Host(M + "InspectionSchedule", "InspectionScheduleKey=" + p[0], "Asset=" + Asset + "#2", "InspectionSource=S",
                     "InspectionType=2", "RescheduleMethod=ScheduleDate", "ExpireDate=" + p[1], "Add").Code);
-                Assert.Equal(0, Host(M + "GroupInspectionSchedule", "GroupInspectionScheduleKey=" + p[0], Type + "104", "AssetGroup=" + M + "AssetGroup#2",
+                Assert.Equal(0, Host(M + "GroupInspectionSchedule", "GroupInspectionScheduleKey=" + p[0], Type + "23", "AssetGroup=" + M + "AssetGroup#2",
                     "InspectionSource=S", "InspectionType=2", "RescheduleMethod=CompleteDate", "ExpireDate=" + p[1], "Add").Code);
             }
             Assert.Contains("Returned: 0 member(s)", Host(Asset, "AssetKey=2", "get_ActiveGroupInspectionSchedules").Output);
@@ -229,7 +233,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("IndexValue = 60", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "PCI", "2026-07-01").Output);
             Assert.Contains("IndexValue = 90", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "PCI", "2026-12-31").Output);
             Assert.Contains("Invalid inspection index", Host("Welririx.AssetManagement.Roadway.Roadway", "AssetKey=2", "GetIndexValue", "IRI", "2026-12-31").Output);
-            Assert.Equal(0, Host("Welririx.AssetManagement.AssetInspectionIndex", "InspectionIndex=LEAK", Type + "101", "Add").Code);
+            Assert.Equal(0, Host("Welririx.AssetManagement.AssetInspectionIndex", "InspectionIndex=LEAK", Type + "42", "Add").Code);
             Assert.Contains("code=2031", Host("Welririx.AssetManagement.Roadway.ConditionIndexHistory", "Asset=" + Asset + "#2", "Index=Welririx.AssetManagement.AssetInspectionIndex#3",
                 "Inspection=2", "CreateIndexHistory").Output);
             Assert.Equal(7L, Count("ASSETMANAGEMENT_ROADWAY.CONDINDHIST"));

@@ -41,7 +41,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(0, Host(Type, "AssetType=500", "Delete").Code);
             Assert.Equal(0, Groups("Fire Hydrant") + Count("COMPTYPE WHERE COMPTYPE = 500"));
             Assert.DoesNotContain("TypeId=\"500\"", Config("AssetManagement"));
-            Assert.Contains("code=2030", Host(Type, "AssetType=101", "Delete").Output);
+            Assert.Contains("code=2030", Host(Type, "AssetType=42", "Delete").Output);
         }
 
         [Fact]
@@ -72,8 +72,8 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void ConfigurationGivesChildrenEventsAndIsCheckedOnLoad()
         {
-            Assert.Contains("Returned: 2 member(s)", Host(Type, "AssetType=102", "GetChildren").Output);
-            Assert.Contains("Returned: 1 member(s)", Host(Type, "AssetType=101", "GetParents").Output);
+            Assert.Contains("Returned: 2 member(s)", Host(Type, "AssetType=44", "GetChildren").Output);
+            Assert.Contains("Returned: 1 member(s)", Host(Type, "AssetType=42", "GetParents").Output);
             AddType(500, "Hydrant");
             Assert.Equal(0, Host(Type, "AssetType=500", "IndexCalcEventName=HydrantIndex", "Update").Code);
             Assert.Contains("\"HydrantIndex\"", Host(Type, "AssetType=500", "get_IndexCalcEventName").Output);
@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.Tests
             var output = Host(Type, "AssetType=500", "UserCanCreateAsset", "+", "HasWorkOrderAccess", "Create", "+", "GetInspectionAccessPath").Output;
             Assert.Equal(2, output.Split('\n').Count(l => l.StartsWith("Returned: True")));
             Assert.Contains("\"Asset Management/Configured Assets/Hydrant/Inspections/\"", output);
-            Assert.Contains("Returned: False", Host(Type, "AssetType=103", "UserCanCreateAsset").Output);
+            Assert.Contains("Returned: False", Host(Type, "AssetType=46", "UserCanCreateAsset").Output);
         }
 
         [Fact]
@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.Tests
             Host(Type, "AssetType=501", "ExpireDate=2020-01-01", "Update");
             Host(List, "ListId=Mine", "ListType=WithTypes", "AddTypeToList", Type + "#500", "+", "AddTypeToList", Type + "#501", "+", "Save");
             Assert.Contains("Returned: 1 member(s)", Host(List, "ListId=Mine", "CreateAssetTypeList").Output);
-            Host(List, "ListId=Keys", "ListType=WithProperty", "AddPropertyKeyToList", "Meter", "+", "AddPropertyKeyToList", "Valve", "+", "Save"); // water meter 101, sewer meter 104, water valve 103
+            Host(List, "ListId=Keys", "ListType=WithProperty", "AddPropertyKeyToList", "Meter", "+", "AddPropertyKeyToList", "Valve", "+", "Save"); // water meter 42, sewer meter 23, water valve 46
             Assert.Contains("Returned: 3 member(s)", Host(List, "ListId=Keys", "CreateAssetTypeList").Output);
             Host(List, "RemoveList", "Mine", "+", "Save");
             Assert.DoesNotContain("Id=\"Mine\"", Config("AssetManagement"));
@@ -172,11 +172,11 @@ namespace Welririx.AssetManagement.Tests
         public void DetailPagesBelongToAnExistingType()
         {
             const string Page = "Welririx.AssetManagement.AssetDetailPage";
-            Assert.Equal(0, Host(Page, "AssetType=" + Type + "#101", "Title=Meter", "ClassName=MeterPage", "Add").Code);
-            Assert.Equal(0, Host(Page, "AssetType=" + Type + "#101", "Title=History", "ClassName=HistoryPage", "Add").Code);
+            Assert.Equal(0, Host(Page, "AssetType=" + Type + "#42", "Title=Meter", "ClassName=MeterPage", "Add").Code);
+            Assert.Equal(0, Host(Page, "AssetType=" + Type + "#42", "Title=History", "ClassName=HistoryPage", "Add").Code);
             Assert.Contains("code=6615000", Host(Page, "AssetType=" + Type + "#999", "Title=Ghost", "Add").Output);
             Assert.Equal(0, Host(Page, "DetailPageKey=2", "Delete").Code);
-            Assert.Contains("1 member(s)", Host("Welririx.AssetManagement.AssetDetailPageCollection", "AssetType=101", "Load").Output);
+            Assert.Contains("1 member(s)", Host("Welririx.AssetManagement.AssetDetailPageCollection", "AssetType=42", "Load").Output);
         }
     }
 }

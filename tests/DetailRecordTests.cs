@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement.Tests
         {
             Host(AM + "AssetType", "Code=PUMP", "Description=Pump", "Add");
             foreach (var key in new[] { "10", "11" })
-                Assert.Equal(0, Host(AM + "Asset", "AssetKey=" + key, "ID=P-" + key, "AssetType=" + AM + "AssetType#104", "Add").Code);
+                Assert.Equal(0, Host(AM + "Asset", "AssetKey=" + key, "ID=P-" + key, "AssetType=" + AM + "AssetType#23", "Add").Code);
         }
 
         /// <summary>The asset's child collection NAME, loaded.</summary>
@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Tests
         {
             Ok(Host("Welririx.Property.Address", "AddressKey=3", "Add"));
             var added = Ok(Host(AM + "AssetAddress", "Asset=" + AM + "Asset#10", "Address=Welririx.Property.Address#3", "Add"));
-            Assert.Contains("COMPTYPE=104", added);
+            Assert.Contains("COMPTYPE=23", added);
             Assert.Contains("Returned: \"P-10\"", Host(AM + "AssetAddress", "ComponentAddressKey=2", "get_CompositeID").Output);
             Assert.Contains("No row of ADDRESS has ADDRKEY=8",
                 Host(AM + "AssetAddress", "Asset=" + AM + "Asset#10", "Address=Welririx.Property.Address#8", "Add").Output);
@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.Tests
             Ok(Host(AM + "Failure", "Failure=NOISE", "AddFailureDefn"));
             Assert.Contains("Failure of Failure is required", Host(AM + "Failure", "Description=No code", "Add").Output);
             Assert.Contains("ATTRTYPE=\"P\"", Ok(Host(AM + "AssetFailure", "FailureDefinition=" + AM + "Failure#2",
-                "AssetType=" + AM + "AssetType#104", "AssetFeatureType=Point", "Add")));
+                "AssetType=" + AM + "AssetType#23", "AssetFeatureType=Point", "Add")));
             var failure = New<Failure>(AM + "Failure");
             failure.FailureDefinitionKey = 2;
             var assetFailures = (ComponentCollection)failure.AssetFailures;
@@ -123,10 +123,10 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void PositionLoadsByAddressAndAssetType()
         {
-            Ok(Host(AM + "AssetPosition", "AddressKey=3", "AssetType=104", "Positions=4", "Add"));
-            Ok(Host(AM + "AssetPosition", "AddressKey=3", "AssetType=105", "Positions=1", "Add"));
-            Assert.Contains("POSITIONS=1", Ok(Host(AM + "AssetPosition", "AddressKey=3", "AssetType=105", "LoadAssetPosition")));
-            Assert.Contains("No data found", Host(AM + "AssetPosition", "AddressKey=9", "AssetType=104", "LoadAssetPosition").Output);
+            Ok(Host(AM + "AssetPosition", "AddressKey=3", "AssetType=23", "Positions=4", "Add"));
+            Ok(Host(AM + "AssetPosition", "AddressKey=3", "AssetType=25", "Positions=1", "Add"));
+            Assert.Contains("POSITIONS=1", Ok(Host(AM + "AssetPosition", "AddressKey=3", "AssetType=25", "LoadAssetPosition")));
+            Assert.Contains("No data found", Host(AM + "AssetPosition", "AddressKey=9", "AssetType=23", "LoadAssetPosition").Output);
         }
 
         [Fact]

@@ -31,10 +31,10 @@ namespace Welririx.AssetManagement.Tests
             Ok(R + "EmployeeRate", "EmployeeID=E1", "EffectiveDate=2026-01-01", "PayRate=20", "BenefitRate=5", "Add");
             Ok(R + "PayType", "Code=OT", "Description=Overtime", "HourlyAdjustment=2", "RateMultiplier=1.5", "RateAdditive=10", "BenefitMultiplier=1", "Add");
             Ok(M + "Water.WaterMeterInspectionType", "InspectionType=METER", "Add");
-            Ok(G, "AssetType=" + M + "AssetType#101", "Description=North meters", "InspectionType=1", "Add");
+            Ok(G, "AssetType=" + M + "AssetType#42", "Description=North meters", "InspectionType=1", "Add");
             foreach (var k in new[] { 11, 12, 13, 14 })
             {
-                Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#101", "ID=WM-" + k, "Add");
+                Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#42", "ID=WM-" + k, "Add");
                 Ok(M + "AssetInspection", "Asset=" + M + "Asset#" + k, "InspectionType=METER", "Add", "null", "false");
             }
             foreach (var n in new[] { 2, 3, 4 }) Ok(M + "Water.WaterMeterServiceInspection", "InspectionNumber=" + n, "GROUPINSPKEY=2", "Update");
@@ -185,10 +185,10 @@ namespace Welririx.AssetManagement.Tests
             Ok(M + "AssetGroup", "AssetGroupID=G", "Add");
             foreach (var k in new[] { 2, 3 })
             {
-                Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#104", "ID=SM-" + k, "Add");
+                Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#23", "ID=SM-" + k, "Add");
                 Ok(M + "AssetGroupItem", "Asset=" + M + "Asset#" + k, "AssetGroup=" + M + "AssetGroup#2", "ComponentOrder=" + k, "Add");
             }
-            Ok(G + "Schedule", "GroupInspectionScheduleKey=2", "AssetGroup=" + M + "AssetGroup#2", "AssetType=" + M + "AssetType#104", "InspectionSource=S",
+            Ok(G + "Schedule", "GroupInspectionScheduleKey=2", "AssetGroup=" + M + "AssetGroup#2", "AssetType=" + M + "AssetType#23", "InspectionSource=S",
                 "InspectionType=2", "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2026-12-14", "ValidOnWeekend=true",
                 "RescheduleMethod=ScheduleDate", "Add");
             Assert.Contains("dt = 2 row(s)", Ok(G + "Schedule", "GenerateGroupInspections", "2", "2026-12-31", "user", "dt"));

@@ -164,10 +164,10 @@ namespace Welririx.AssetManagement.Tests
             Budgets();
             Labour();
             const string M = "Welririx.AssetManagement.";
-            Assert.Equal(0, Host(M + "Asset", "AssetKey=2", "AssetType=" + M + "AssetType#101", "ID=WM-2", "Add").Code);
+            Assert.Equal(0, Host(M + "Asset", "AssetKey=2", "AssetType=" + M + "AssetType#42", "ID=WM-2", "Add").Code);
             Assert.Equal(0, Host(M + "Water.WaterMeterInspectionType", "InspectionType=METER", "Add").Code);
             Assert.Equal(0, Host(A, "Asset=" + M + "Asset#2", "InspectionType=METER", "Add", "null", "false").Code);
-            var add = Host(A + "LaborCost", "COMPTYPE=101", "InspectionKey=2", "EMPID=E1", "ChargeDateTime=2026-12-10T08:00", "HoursWorked=8",
+            var add = Host(A + "LaborCost", "COMPTYPE=42", "InspectionKey=2", "EMPID=E1", "ChargeDateTime=2026-12-10T08:00", "HoursWorked=8",
                 "PayType=" + R + "PayType#OT", "DSTBGTKEY=2", "SRCBGTKEY=3", "AddCost");
             Assert.Contains("INSPTYPE=1 ", add.Output);
             Assert.Contains("TOTCOST=314", add.Output);

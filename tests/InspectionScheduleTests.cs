@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part I: inspection schedules and group inspection schedules (sewer meters, type 104).</summary>
+    /// <summary>Part I: inspection schedules and group inspection schedules (sewer meters, type 23).</summary>
     public class InspectionScheduleTests : TestDatabase
     {
         private const string Sched = "Welririx.AssetManagement.InspectionSchedule";
@@ -18,8 +18,8 @@ namespace Welririx.AssetManagement.Tests
             ServerApplication.Today = new DateTime(2026, 12, 13);
             Host("Welririx.AssetManagement.Sewer.SewerMeterInspectionType", "InspectionTypeKey=2", "InspectionType=ANNUAL", "Add");
             Host("Welririx.AssetManagement.Sewer.SewerMeterInspectionType", "InspectionTypeKey=3", "InspectionType=FLOW", "Add");
-            Host("Welririx.AssetManagement.Asset", "AssetKey=2", "AssetType=Welririx.AssetManagement.AssetType#104", "ID=SM-1", "Add");
-            Host("Welririx.AssetManagement.Asset", "AssetKey=3", "AssetType=Welririx.AssetManagement.AssetType#104", "ID=SM-2", "Add");
+            Host("Welririx.AssetManagement.Asset", "AssetKey=2", "AssetType=Welririx.AssetManagement.AssetType#23", "ID=SM-1", "Add");
+            Host("Welririx.AssetManagement.Asset", "AssetKey=3", "AssetType=Welririx.AssetManagement.AssetType#23", "ID=SM-2", "Add");
         }
 
         private string AddSchedule(int key, int asset, params string[] more)
@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("2027-02-28", run);
             Assert.DoesNotContain("2027-03-07", run);
             Assert.Contains("2027-11-01", run);
-            Host(GroupSched, "GroupInspectionScheduleKey=2", "AssetType=Welririx.AssetManagement.AssetType#104", "InspectionSource=S", "InspectionType=2",
+            Host(GroupSched, "GroupInspectionScheduleKey=2", "AssetType=Welririx.AssetManagement.AssetType#23", "InspectionSource=S", "InspectionType=2",
                 "CycleFromMonthDay=2000-11-01", "CycleToMonthDay=2000-02-28", "Add");
             Assert.Contains("Returned: 2027-02-28", Host(GroupSched, "CheckCycleBoundDates", "2027-02-28", GroupSched + "#2").Output);
             Assert.Contains("Returned: 2027-11-01", Host(GroupSched, "CheckCycleBoundDates", "2027-03-01", GroupSched + "#2").Output);
@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Tests
             AddSchedule(2, 2, "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2026-12-13");
             AddSchedule(3, 3, "TimeInterval=2", "IntervalUnitOfMeasure=Day", "ValidOnWeekend=true", "ScheduledDateTime=2026-12-13");
             AddSchedule(4, 3, "InspectionType=3", "TimeInterval=1", "IntervalUnitOfMeasure=Day", "ScheduledDateTime=2026-12-13");
-            const string condition = "<InspectionScheduleConfig><AssetType>104</AssetType><DaysInAdvance>7</DaysInAdvance>"
+            const string condition = "<InspectionScheduleConfig><AssetType>23</AssetType><DaysInAdvance>7</DaysInAdvance>"
                 + "<InspectionSource>{0}</InspectionSource><InspectionType>ANNUAL</InspectionType></InspectionScheduleConfig>";
             Host("Welririx.Core.BatchProcessing.Task", "ClassName=" + Sched, "Condition=" + string.Format(condition, "Servce"), "Add");
             Host("Welririx.Core.BatchProcessing.Task", "ClassName=" + Sched, "Condition=" + string.Format(condition, "Service"), "Add");
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Tests
         public void AUsageInspectionIsDueFromTheMeterReadingNearestTheLastCompletion()
         {
             // The meters' detail rows (a sewer meter's add goes through the asset master's address, part C).
-            Database.Execute("INSERT INTO SMETER (COMPKEY, COMPTYPE, UNITID, USGTOT) VALUES (2, 104, 'SM-1', 1800), (3, 104, 'SM-2', 1600)");
+            Database.Execute("INSERT INTO SMETER (COMPKEY, COMPTYPE, UNITID, USGTOT) VALUES (2, 23, 'SM-1', 1800), (3, 23, 'SM-2', 1600)");
             AddSchedule(2, 2, "UsageInterval=500");
             AddSchedule(3, 3, "UsageInterval=500");
             Assert.Contains("Returned: True", Host(Sched, "IsUsageInspectionDue", Sched + "#2", "user").Output);
@@ -152,12 +152,12 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void GroupSchedulesAreMaintainedAndTheirReferencesDetached()
         {
-            var add = Host(GroupSched, "GroupInspectionScheduleKey=2", "AssetType=Welririx.AssetManagement.AssetType#104", "InspectionSource=S",
+            var add = Host(GroupSched, "GroupInspectionScheduleKey=2", "AssetType=Welririx.AssetManagement.AssetType#23", "InspectionSource=S",
                 "InspectionType=2", "TimeInterval=1", "IntervalUnitOfMeasure=Week", "RescheduleMethod=CompleteDate", "Add").Output;
             Assert.Contains("RESCHEDBY=\"C\"", add);
             Assert.Contains("TIMEUNIT=\"W\"", add);
             Assert.Contains("SPECINST=\"Check seals\"", Host(GroupSched, "GroupInspectionScheduleKey=2", "SpecialInstructions=Check seals", "Update").Output);
-            Assert.Contains("is required", Host(GroupSched, "AssetType=Welririx.AssetManagement.AssetType#104", "InspectionSource=S", "Add").Output);
+            Assert.Contains("is required", Host(GroupSched, "AssetType=Welririx.AssetManagement.AssetType#23", "InspectionSource=S", "Add").Output);
             Host(Insp, "GroupInspectionSchedule=" + GroupSched + "#2", InspType, "Asset=Welririx.AssetManagement.Asset#2", "Add");
             Host(Insp, "GroupInspectionSchedule=" + GroupSched + "#2", InspType, "Asset=Welririx.AssetManagement.Asset#3", "Add");
             Assert.Equal(0, Host(GroupSched, "GroupInspectionScheduleKey=2", "UpdateGroupInspKeyReferences").Code);
@@ -166,10 +166,10 @@ namespace Welririx.AssetManagement.Tests
 
         private const string M = "Welririx.AssetManagement.";
 
-        /// <summary>Group G (key 2) holds the two sewer meters and a water pump (type 102); group H (key 3) holds meter 2.</summary>
+        /// <summary>Group G (key 2) holds the two sewer meters and a water pump (type 44); group H (key 3) holds meter 2.</summary>
         private void AddGroups()
         {
-            Host(M + "Asset", "AssetKey=4", "AssetType=" + M + "AssetType#102", "ID=WP-4", "Add");
+            Host(M + "Asset", "AssetKey=4", "AssetType=" + M + "AssetType#44", "ID=WP-4", "Add");
             Host(M + "AssetGroup", "AssetGroupID=G", "Add");
             Host(M + "AssetGroup", "AssetGroupID=H", "Add");
             foreach (var k in new[] { 2, 3, 4 })
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement.Tests
         private void AddGroupSchedule(int key, int group, int type, string date, params string[] more)
         {
             var args = new System.Collections.Generic.List<string> { GroupSched, "GroupInspectionScheduleKey=" + key, "AssetGroup=" + M + "AssetGroup#" + group,
-                "AssetType=" + M + "AssetType#104", "InspectionSource=S", "InspectionType=" + type, "TimeInterval=1", "IntervalUnitOfMeasure=Week",
+                "AssetType=" + M + "AssetType#23", "InspectionSource=S", "InspectionType=" + type, "TimeInterval=1", "IntervalUnitOfMeasure=Week",
                 "ScheduledDateTime=" + date, "RescheduleMethod=ScheduleDate" };
             args.AddRange(more);
             args.Add("Add");
@@ -192,7 +192,7 @@ namespace Welririx.AssetManagement.Tests
         {
             AddGroups();
             AddGroupSchedule(2, 2, 2, "2026-12-14");
-            const string condition = "<GroupInspectionScheduleConfig><AssetGroupID>{0}</AssetGroupID><AssetType>104</AssetType><DaysInAdvance>14</DaysInAdvance>"
+            const string condition = "<GroupInspectionScheduleConfig><AssetGroupID>{0}</AssetGroupID><AssetType>23</AssetType><DaysInAdvance>14</DaysInAdvance>"
                 + "<InspectionSource>Service</InspectionSource><InspectionType>ANNUAL</InspectionType></GroupInspectionScheduleConfig>";
             foreach (var group in new[] { "X", "G" })
                 Host("Welririx.Core.BatchProcessing.Task", "ClassName=" + GroupSched, "Condition=" + string.Format(condition, group), "Add");

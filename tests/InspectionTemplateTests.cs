@@ -6,7 +6,7 @@ namespace Welririx.AssetManagement.Tests
     public class InspectionTemplateTests : TestDatabase
     {
         private const string A = "Welririx.AssetManagement.";
-        private const string Type101 = "AssetType=" + A + "AssetType#101";
+        private const string Type42 = "AssetType=" + A + "AssetType#42";
 
         private void Ok(params string[] args)
         {
@@ -44,8 +44,8 @@ namespace Welririx.AssetManagement.Tests
             };
             foreach (var t in templates)
             {
-                Ok(A + t[0], Type101, "INSPTYPEKEY=5", t[1], t[4] + "=2", "Add");
-                Ok(A + t[0], Type101, "INSPTYPEKEY=6", t[1], "Add");
+                Ok(A + t[0], Type42, "INSPTYPEKEY=5", t[1], t[4] + "=2", "Add");
+                Ok(A + t[0], Type42, "INSPTYPEKEY=6", t[1], "Add");
                 var listed = Host(A + t[0] + "Collection", "INSPTYPEKEY=5", "Load").Output;
                 Assert.Contains("1 member(s)", listed);
                 Assert.Contains(t[4] + "=2", listed);
@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement.Tests
         public void TemplateWithoutInspectionTypeIsRefused()
         {
             Codes();
-            var run = Host(A + "InspectionTypeTool", Type101, "TOOLCODE=DRILL", "Add");
+            var run = Host(A + "InspectionTypeTool", Type42, "TOOLCODE=DRILL", "Add");
             Assert.Equal(1, run.Code);
             Assert.Contains("The field InspectionType of InspectionTypeTool is required.", run.Output);
             Assert.Equal(0, Count("INSPTYPETOOL"));
@@ -70,11 +70,11 @@ namespace Welririx.AssetManagement.Tests
         public void TemplateNamingAnUnknownOrExpiredCodeIsRefused()
         {
             Codes();
-            var unknown = Host(A + "InspectionTypeContractor", Type101, "INSPTYPEKEY=5", "CONTCODE=PLUMB", "Add");
+            var unknown = Host(A + "InspectionTypeContractor", Type42, "INSPTYPEKEY=5", "CONTCODE=PLUMB", "Add");
             Assert.Contains("code=7202001", unknown.Output);
             Assert.Contains("No row of CONTRACTORTYPE has CODE=PLUMB.", unknown.Output);
             Ok(A + "InspectionTool", "Code=DRILL", "ExpireDate=2020-01-01", "Update");
-            var expired = Host(A + "InspectionTypeTool", Type101, "INSPTYPEKEY=5", "ToolCode=" + A + "InspectionTool#DRILL", "Add");
+            var expired = Host(A + "InspectionTypeTool", Type42, "INSPTYPEKEY=5", "ToolCode=" + A + "InspectionTool#DRILL", "Add");
             Assert.Contains("code=2029", expired.Output);
             Assert.Equal(0, Count("INSPTYPECONT") + Count("INSPTYPETOOL"));
         }
@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Tests
         public void TemplateSourceIsStoredAsOneCharacterAndNullValueAsNull()
         {
             Codes();
-            Ok(A + "InspectionTypePEQ", Type101, "INSPTYPEKEY=5", "PEQCODE=GEN", "Source=Group", "Add");
+            Ok(A + "InspectionTypePEQ", Type42, "INSPTYPEKEY=5", "PEQCODE=GEN", "Source=Group", "Add");
             Assert.Equal("G", Welririx.Core.Data.Database.Scalar("SELECT INSPECTIONSRC FROM INSPTYPEPEQ"));
             Ok(A + "InspectionTypePEQ", "INSPTYPEPEQKEY=2", "Source=NullValue", "Update");
             Assert.Equal(1, Count("INSPTYPEPEQ WHERE INSPECTIONSRC IS NULL"));
@@ -120,15 +120,15 @@ namespace Welririx.AssetManagement.Tests
             Ok(A + "SafetyMessage", "Code=PPE", "Description=Protective equipment", "Add");
             Ok(A + "SafetyMessage", "Code=CONF", "Description=Confined space", "Add");
             Assert.Contains("2 member(s)", Host(A + "SafetyMessageCollection", "Load").Output);
-            Ok(A + "InspectionSafetyMessage", Type101, "InspectionType=5", "SAFECODE=PPE", "SortOrder=1", "Add");
-            Ok(A + "InspectionSafetyMessage", Type101, "InspectionType=5", "SAFECODE=CONF", "SortOrder=2", "Add");
-            Ok(A + "InspectionSafetyMessage", "AssetType=" + A + "AssetType#102", "InspectionType=5", "SAFECODE=PPE", "Add");
-            var refused = Host(A + "InspectionSafetyMessage", Type101, "InspectionType=5", "SAFECODE=HOT", "Add");
+            Ok(A + "InspectionSafetyMessage", Type42, "InspectionType=5", "SAFECODE=PPE", "SortOrder=1", "Add");
+            Ok(A + "InspectionSafetyMessage", Type42, "InspectionType=5", "SAFECODE=CONF", "SortOrder=2", "Add");
+            Ok(A + "InspectionSafetyMessage", "AssetType=" + A + "AssetType#44", "InspectionType=5", "SAFECODE=PPE", "Add");
+            var refused = Host(A + "InspectionSafetyMessage", Type42, "InspectionType=5", "SAFECODE=HOT", "Add");
             Assert.Contains("No row of ASSETSAFETY has CODE=HOT.", refused.Output);
-            Assert.Contains("2 member(s)", Host(A + "InspectionSafetyMessageCollection", "AssetType=101", "INSPECTIONTYPE=5", "Load").Output);
+            Assert.Contains("2 member(s)", Host(A + "InspectionSafetyMessageCollection", "AssetType=42", "INSPECTIONTYPE=5", "Load").Output);
             Ok(A + "InspectionSafetyMessage", "SafetyMessageKey=3", "Comments=Retired", "Update");
             Ok(A + "InspectionSafetyMessage", "SafetyMessageKey=2", "Delete");
-            var left = Host(A + "InspectionSafetyMessageCollection", "AssetType=101", "Load").Output;
+            var left = Host(A + "InspectionSafetyMessageCollection", "AssetType=42", "Load").Output;
             Assert.Contains("1 member(s)", left);
             Assert.Contains("COMMENTS=\"Retired\"", left);
         }

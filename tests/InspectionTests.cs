@@ -15,12 +15,12 @@ namespace Welririx.AssetManagement.Tests
         /// <summary>Water meters 2 and 3, roadway 4; inspection types METER (indexes LEAK order 1, WEAR order 2), PAVE (every 100 ft), HDLPAVE.</summary>
         private void Setup()
         {
-            foreach (var k in new[] { "2", "3" }) Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#101", "ID=WM-" + k, "Add");
+            foreach (var k in new[] { "2", "3" }) Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#42", "ID=WM-" + k, "Add");
             Ok(M + "Asset", "AssetKey=4", "AssetType=" + M + "AssetType#100", "ID=RD-4", "Add");
             Ok(Water + "WaterMeterInspectionType", "InspectionType=METER", "Add");
-            Ok(Index, "InspectionIndex=WEAR", "AssetType=" + M + "AssetType#101", "CalculationOrder=2", "Add");
-            Ok(Index, "InspectionIndex=LEAK", "AssetType=" + M + "AssetType#101", "CalculationOrder=1", "Add");
-            Ok(Index, "InspectionIndex=OTHER", "AssetType=" + M + "AssetType#101", "CalculationOrder=3", "Add");
+            Ok(Index, "InspectionIndex=WEAR", "AssetType=" + M + "AssetType#42", "CalculationOrder=2", "Add");
+            Ok(Index, "InspectionIndex=LEAK", "AssetType=" + M + "AssetType#42", "CalculationOrder=1", "Add");
+            Ok(Index, "InspectionIndex=OTHER", "AssetType=" + M + "AssetType#42", "CalculationOrder=3", "Add");
             Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#2", "Add");
             Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#3", "Add");
             Ok(Road + "RoadwayInspectionType", "InspectionType=PAVE", "IndexSummaryType=FixedInterval", "FixedIntervalLengthFeet=100", "FixedIntervalLengthMeter=30.48", "Add");
@@ -71,8 +71,8 @@ namespace Welririx.AssetManagement.Tests
             asset.AssetKey = 2;
             Assert.Equal(2, asset.AssetInspections.Asset);
             var type = New<AssetType>(M + "AssetType");
-            type.AssetType = 101;
-            Assert.Equal(101, ((IAssetInspectionCollectionBase)type.AssetInspections).AssetType);
+            type.AssetType = 42;
+            Assert.Equal(42, ((IAssetInspectionCollectionBase)type.AssetInspections).AssetType);
         }
 
         [Fact]
@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Tests
                                "PlantEquipment QuantityUsed=2", "Tool QuantityUsed=2", "Vehicle QuantityUsed=2" };
             foreach (var n in new[] { a, b })
                 foreach (var kind in kinds)
-                    Ok(Insp + kind.Split(' ')[0] + "Cost", "COMPTYPE=101", "InspectionKey=" + n, "InspectionType=1", "Source=S", "ChargeDateTime=2026-12-10T08:00",
+                    Ok(Insp + kind.Split(' ')[0] + "Cost", "COMPTYPE=42", "InspectionKey=" + n, "InspectionType=1", "Source=S", "ChargeDateTime=2026-12-10T08:00",
                        "Rate=10", kind.Split(' ')[1], "DSTBGTKEY=2", "SRCBGTKEY=3", "Add");
             string load = "CommonInspectionKey=" + Common(a);
             var costs = Ok(new[] { Insp, load, "LoadByKey" }.Concat(kinds.SelectMany(k => new[] { "+", "get_" + k.Split(' ')[0] + "Costs" })).ToArray());
@@ -191,19 +191,19 @@ namespace Welririx.AssetManagement.Tests
         {
             Setup();
             int early = Inspect(2, "METER", "2026-12-05"), late = Inspect(3, "METER", "2026-12-20T23:59:59.5"), open = Inspect(2, "METER", null);
-            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "42", "2026-12-01", "2026-12-31"));
             Inspect(3, "METER", "2026-12-21");
-            Assert.Contains("UseBatchTask = True", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
-            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "102", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = True", Ok(Recalc, "EvaluateNumberToRecalculate", "42", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "44", "2026-12-01", "2026-12-31"));
 
             const string B = "Welririx.Core.BatchProcessing.";
-            Ok(B + "Task", "TaskKey=2", "ClassName=" + Recalc, "Condition=<RecalculateIndexesBatchConfig><AssetType>101</AssetType>"
+            Ok(B + "Task", "TaskKey=2", "ClassName=" + Recalc, "Condition=<RecalculateIndexesBatchConfig><AssetType>42</AssetType>"
                + "<StartDate>2026-12-10T00:00:00</StartDate><EndDate>2026-12-20T00:00:00</EndDate></RecalculateIndexesBatchConfig>", "Add");
             Ok(B + "Schedule", "ScheduleKey=2", "TaskKey=2", "Add");
             Ok(B + "BatchManager", "RunSchedule", "2");
             Assert.Equal(2, History("WMTRNDXHIST", late));
             Assert.Equal(2, Count("WMTRNDXHIST"));
-            Ok(Recalc, "RecalculateIndexes", "101", "2026-12-01", "2026-12-31");
+            Ok(Recalc, "RecalculateIndexes", "42", "2026-12-01", "2026-12-31");
             Assert.Equal(6, Count("WMTRNDXHIST"));
             Assert.Equal(0, History("WMTRNDXHIST", open));
         }

@@ -41,7 +41,6 @@ namespace Welririx.AssetManagement.Tests
         /// </summary>
         private void Setup()
         {
-            Ok(M + "AssetType", "AssetType=42", "Description=Water meter", "Class=Point", "Add");
             Ok(M + "Water.WaterMeter", "AssetKey=2", "AssetType=" + M + "AssetType#42", "ID=WM-2", "BillingUnit=Gallons", "Add");
             Ok(M + "Water.WaterMeter", "AssetKey=3", "AssetType=" + M + "AssetType#42", "ID=WM-3", "BillingUnit=Cubic Feet", "Add");
             Ok(M + "Water.WaterMeter", "AssetKey=4", "AssetType=" + M + "AssetType#42", "ID=WM-4", "BillingUnit=Cubic Feet", "RegisterConfiguration=D", "Add");
@@ -105,9 +104,9 @@ namespace Welririx.AssetManagement.Tests
         public void StormAndSewerDailyUsage()
         {
             Setup();
-            Ok(M + "AssetType", "AssetType=107", "Description=Storm meter", "Class=Point", "Add");
-            Ok(M + "Storm.StormMeter", "AssetKey=5", "AssetType=" + M + "AssetType#107", "ID=ST-5", "Add");
-            Ok(M + "Sewer.SewerMeter", "AssetKey=6", "AssetType=" + M + "AssetType#104", "ID=SM-6", "Add");
+            Ok(M + "AssetType", "AssetType=88", "Description=Storm meter", "Class=Point", "Add");
+            Ok(M + "Storm.StormMeter", "AssetKey=5", "AssetType=" + M + "AssetType#88", "ID=ST-5", "Add");
+            Ok(M + "Sewer.SewerMeter", "AssetKey=6", "AssetType=" + M + "AssetType#23", "ID=SM-6", "Add");
             Ok(Lh, "Asset=" + M + "Asset#5", Addr + "10", "Position=2", "InstalledDate=2025-01-01", "Add");
             Ok(Lh, "Asset=" + M + "Asset#6", Addr + "11", "Position=2", "InstalledDate=2025-01-01", "Add");
             foreach (var m in new[] { "Storm", "Sewer" })
@@ -115,8 +114,8 @@ namespace Welririx.AssetManagement.Tests
                 Ok(M + m + ".MeterReading", "Asset=" + (m == "Storm" ? 5 : 6), "ReadingDateTime=2025-09-01", "Usage=30", "Add");
                 Ok(M + m + ".MeterReading", "Asset=" + (m == "Storm" ? 5 : 6), "ReadingDateTime=2025-10-01", "Usage=60", "Add");
             }
-            Has("p_dAvgDailyUsage = 2", Lh, "GetAverageDailyUsage", "10", "2", "2025-10-15", "90", "107");
-            Has("p_dAvgDailyUsage = 2", Lh, "GetAverageDailyUsage", "11", "2", "2025-10-15", "90", "104");
+            Has("p_dAvgDailyUsage = 2", Lh, "GetAverageDailyUsage", "10", "2", "2025-10-15", "90", "88");
+            Has("p_dAvgDailyUsage = 2", Lh, "GetAverageDailyUsage", "11", "2", "2025-10-15", "90", "23");
         }
 
         private void Setups()
@@ -184,7 +183,7 @@ namespace Welririx.AssetManagement.Tests
             Ok(M + "AssetLocation", "AssetLocationKey=3", "Location=Back door", "Update");
             Has("1 member(s)", M + "AssetLocationCollection", "Address=10", "Load");
             Has("POS=3", M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#42", "GetMaxPosition");
-            Has("No data found", M + "AssetLocation", Addr + "11", "AssetType=" + M + "AssetType#107", "GetMaxPosition");
+            Has("No data found", M + "AssetLocation", Addr + "11", "AssetType=" + M + "AssetType#88", "GetMaxPosition");
             Has("COMPLOCKEY=2", M + "AssetLocation", "GetAssetLocations", "10", "Water");
             Has("No data found", M + "AssetLocation", "GetAssetLocations", "10", "Storm");
             Has("AssetType is invalid", M + "AssetLocation", Addr + "10", "AssetType=" + M + "AssetType#99", "Add");

@@ -15,8 +15,8 @@ namespace Welririx.AssetManagement.Tests
         public MaintenanceScheduleTests()
         {
             ServerApplication.Today = new DateTime(2026, 12, 13); // a Sunday
-            Host("Welririx.AssetManagement.Asset", "COMPKEY=10", "COMPTYPE=102", "UNITID=PUMP1", "Add");
-            Host("Welririx.AssetManagement.Asset", "COMPKEY=11", "COMPTYPE=102", "UNITID=PUMP2", "Add");
+            Host("Welririx.AssetManagement.Asset", "COMPKEY=10", "COMPTYPE=44", "UNITID=PUMP1", "Add");
+            Host("Welririx.AssetManagement.Asset", "COMPKEY=11", "COMPTYPE=44", "UNITID=PUMP2", "Add");
             Host("Welririx.WorkManagement.ActivityDefinition", "ActivityCode=PM", "AverageProductionPerWorkOrder=2", "Add");
             Host("Welririx.WorkManagement.TaskDefinition", "ACTDEFNKEY=2", "PROBOFUSE=0.9", "ESTCOST=120", "Add");
             Host("Welririx.WorkManagement.TaskDefinition", "ACTDEFNKEY=2", "PROBOFUSE=0.3", "ESTCOST=45", "Add");
@@ -139,14 +139,14 @@ namespace Welririx.AssetManagement.Tests
 
         private const string AM = "Welririx.AssetManagement.";
 
-        /// <summary>Group G (key 2): pumps 10 and 11 and sewer meter 12; activity PM (key 2) is for pumps (type 102) only.</summary>
+        /// <summary>Group G (key 2): pumps 10 and 11 and sewer meter 12; activity PM (key 2) is for pumps (type 44) only.</summary>
         private void AddGroup()
         {
-            Host(AM + "Asset", "COMPKEY=12", "COMPTYPE=104", "UNITID=SM1", "Add");
+            Host(AM + "Asset", "COMPKEY=12", "COMPTYPE=23", "UNITID=SM1", "Add");
             Host(AM + "AssetGroup", "AssetGroupID=G", "Add");
             foreach (int asset in new[] { 10, 11, 12 })
                 Host(AM + "AssetGroupItem", "Asset=" + AM + "Asset#" + asset, "AssetGroup=" + AM + "AssetGroup#2", "ComponentOrder=" + asset, "Add");
-            Host("Welririx.WorkManagement.ActivityAssetType", "ACTDEFNKEY=2", "COMPTYPE=102", "Add");
+            Host("Welririx.WorkManagement.ActivityAssetType", "ACTDEFNKEY=2", "COMPTYPE=44", "Add");
         }
 
         private string AddGroupSchedule(params string[] settings)
@@ -221,7 +221,7 @@ namespace Welririx.AssetManagement.Tests
         public void UsageMaintenanceIsDueAtTheNextScheduledUsageWithNoOpenWorkOrder()
         {
             foreach (var pump in new[] { "12", "13" })   // water pumps: equipment, their type supports usage
-                Host("Welririx.AssetManagement.Water.WaterPump", "AssetKey=" + pump, "AssetType=Welririx.AssetManagement.AssetType#102", "ID=P" + pump,
+                Host("Welririx.AssetManagement.Water.WaterPump", "AssetKey=" + pump, "AssetType=Welririx.AssetManagement.AssetType#44", "ID=P" + pump,
                     "TotalUsage=" + (pump == "12" ? 1200 : 800), "Add");
             int due = AddSchedule(12, "UsageInterval=500", "UsageNextScheduled=1000");
             int notDue = AddSchedule(13, "UsageInterval=500", "UsageNextScheduled=1000");

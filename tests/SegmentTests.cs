@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement.Tests
             Database.Execute("INSERT INTO COMPTYPE (COMPTYPE, COMPCODE, COMPDESC) VALUES (113, 'CULV', 'Culvert')");
             Ok(M + "Asset", "AssetType=" + M + "AssetType#100", "ID=MAIN-ST", "AddAsset");
             Database.Execute("INSERT INTO ROADWAY (COMPKEY, COMPTYPE, UNITID, RDWYLEN, STARTDIST) VALUES (2, 100, 'MAIN-ST', 2000, 0)");
-            Ok(M + "Asset", "AssetType=" + M + "AssetType#102", "ID=P1", "AddAsset");
+            Ok(M + "Asset", "AssetType=" + M + "AssetType#44", "ID=P1", "AddAsset");
             Ok(M + "Asset", "AssetType=" + M + "AssetType#113", "ID=C1", "AddAsset");
             Ok(M + "Street.Culvert", "AssetKey=4", "Length=30", "LengthUOM=meters", "Add");
             Ok(M + "Roadway.AttributeType", "Code=SURF", "Add");

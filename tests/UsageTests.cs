@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part L: fuel usage, usage readings and the average-monthly-usage batch (on water pumps, type 102).</summary>
+    /// <summary>Part L: fuel usage, usage readings and the average-monthly-usage batch (on water pumps, type 44).</summary>
     public class UsageTests : TestDatabase
     {
         private const string Fuel = "Welririx.AssetManagement.FuelUsage";
@@ -20,8 +20,8 @@ namespace Welririx.AssetManagement.Tests
 
         private void AddPump(int key, string id)
         {
-            Database.Execute("INSERT INTO COMP (COMPKEY, COMPTYPE, UNITID) VALUES (@p0, 102, @p1)", key, id);
-            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, UNITID, INSTDATE, USGTOT, AVGMONUSG) VALUES (@p0, 102, @p1, '2025-01-01 00:00:00.000', 0, 0)", key, id);
+            Database.Execute("INSERT INTO COMP (COMPKEY, COMPTYPE, UNITID) VALUES (@p0, 44, @p1)", key, id);
+            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, UNITID, INSTDATE, USGTOT, AVGMONUSG) VALUES (@p0, 44, @p1, '2025-01-01 00:00:00.000', 0, 0)", key, id);
         }
 
         private void AddReading(int pump, double value, string date)
@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.Tests
             AddReading(4, 70, DateTime.Today.AddDays(-5).ToString("yyyy-MM-dd"));
 
             // P3 has one reading: an exception, so the run reports that an asset failed.
-            Assert.Contains("At least one asset has encountered an error", RunBatch("<AssetType>102</AssetType><CommitNumber>2</CommitNumber>"));
+            Assert.Contains("At least one asset has encountered an error", RunBatch("<AssetType>44</AssetType><CommitNumber>2</CommitNumber>"));
             Assert.Equal(120.0 / 38 * 365 / 12, Convert.ToDouble(Value("SELECT AVGMONUSG FROM WPUMP WHERE COMPKEY = 2")), 6);
             Assert.Equal(600.0 / 183 * 365 / 12, Convert.ToDouble(Value("SELECT AVGMONUSG FROM WPUMP WHERE COMPKEY = 3")), 6);
             Assert.Equal(0.0, Convert.ToDouble(Value("SELECT AVGMONUSG FROM WPUMP WHERE COMPKEY = 4")));
@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.Tests
             AddPump(2, "P1");
             AddPump(3, "P2");
             Database.Execute("INSERT INTO EVENTHANDLER (HANDLERKEY, CLASSNAME, METHODNAME) VALUES (5, @p0, 'TestFormula')", typeof(UsageTests).FullName);
-            Assert.Contains("Result: success", RunBatch("<AssetType>102</AssetType><FormulaEventHandlerKey>5</FormulaEventHandlerKey><CommitNumber>1</CommitNumber>", 1));
+            Assert.Contains("Result: success", RunBatch("<AssetType>44</AssetType><FormulaEventHandlerKey>5</FormulaEventHandlerKey><CommitNumber>1</CommitNumber>", 1));
             Assert.Equal("2|0", Value("SELECT ifnull(ASSETCOUNT, 0) || '|' || ifnull(EXCEPTIONCOUNT, 0) FROM AverageMonthlyUsageRun WHERE AVERAGEMONTHLYUSAGERUNKEY = 2"));
             Assert.Equal(42.5, Convert.ToDouble(Value("SELECT AVGMONUSG FROM WPUMP WHERE COMPKEY = 2")));
             Assert.Equal(7.0, Convert.ToDouble(Value("SELECT AVGMONUSG FROM WPUMP WHERE COMPKEY = 3")));
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement.Tests
             AddPump(2, "P1");
             AddReading(2, 1, "2026-01-01");
             AddReading(2, 100, "2026-02-01");
-            var output = RunBatch("<AssetType>102</AssetType><FormulaEventHandlerKey>9</FormulaEventHandlerKey>");
+            var output = RunBatch("<AssetType>44</AssetType><FormulaEventHandlerKey>9</FormulaEventHandlerKey>");
             Assert.Contains("No row of EVENTHANDLER has HANDLERKEY=9", output);
             Assert.Equal(1, Count("AverageMonthlyUsageRun"));
             Assert.Equal(0.0, Convert.ToDouble(Value("SELECT AVGMONUSG FROM WPUMP WHERE COMPKEY = 2")));

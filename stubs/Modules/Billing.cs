@@ -15,23 +15,23 @@ namespace Welririx.Billing
     {
     }
 
-    /// <summary>The asset type (COMPTYPE) of a service: 42 the water meter as the asset master knows it (Asset.GetTableName), the sewer and storm meters as AssetTypeCode has them.</summary>
+    /// <summary>The asset type (COMPTYPE) of a service: its meter's, as AssetTypeCode numbers them.</summary>
     public enum ServiceAssetType
     {
         Meter = 42,
         Water = 42,
-        SewerMeter = 104,
-        Sewer = 104,
-        StormMeter = 107,
-        Storm = 107
+        SewerMeter = 23,
+        Sewer = 23,
+        StormMeter = 88,
+        Storm = 88
     }
 
     /// <summary>The asset type of a service definition (the same COMPTYPE values).</summary>
     public enum ServiceDefinitionAssetType
     {
         Water = 42,
-        Sewer = 104,
-        Storm = 107
+        Sewer = 23,
+        Storm = 88
     }
 
     public interface IAccountServicePosition : IComponent

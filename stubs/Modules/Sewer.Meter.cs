@@ -1,7 +1,7 @@
 // Stand-in for the asset module Welririx.AssetManagement.Sewer: the sewer meter (SewerMeter, an equipment asset,
 // table SMETER), its inspections (SewerMeterInspection, SewerMeterInspectionCollection, table SMTRINSP) and their
 // inspection types (SewerMeterInspectionType, table SMTRINSPTYPE), with the members the inspection schedules call.
-// Tables in stubs/Modules/Modules.sql; the asset type 104 names them (Config/AssetManagement.config).
+// Tables in stubs/Modules/Modules.sql; the asset type 23 names them (Config/AssetManagement.config).
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
