@@ -10,7 +10,7 @@ namespace Welririx.AssetManagement.Tests
     public class InspectionTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.", Insp = M + "AssetInspection", Water = M + "Water.", Road = M + "Roadway.";
-        private const string Index = M + "AssetInspectionIndex", Recalc = M + "AssetInspectionIndexCollection";
+        private const string Index = M + "AssetInspectionIndex", Recalc = M + "AssetInspectionIndexCollection", WaterMeterHistory = "ASSETMANAGEMENT_WATER.WMTRINDHIST";
 
         /// <summary>Water meters 2 and 3, roadway 4; inspection types METER (indexes LEAK order 1, WEAR order 2), PAVE (every 100 ft), HDLPAVE.</summary>
         private void Setup()
@@ -156,14 +156,59 @@ namespace Welririx.AssetManagement.Tests
             int n = Inspect(2, "METER", "2026-12-05");
             string calc = "CalculateInspectionIndexes", arg = Water + "WaterMeterServiceInspection#" + n;
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
-            var rows = Database.Query("SELECT INSPNDXKEY, INSPCAT FROM WMTRNDXHIST ORDER BY HISTKEY");
-            Assert.Equal(new object[] { 3L, 2L }, new[] { rows[0]["INSPNDXKEY"], rows[1]["INSPNDXKEY"] });
-            Assert.Equal("service", rows[0]["INSPCAT"]);
+            var rows = Database.Query("SELECT INDEXKEY, INSPCATEGORY FROM " + WaterMeterHistory + " ORDER BY WMTRINDHISTKEY");
+            Assert.Equal(new object[] { 3L, 2L }, new[] { rows[0]["INDEXKEY"], rows[1]["INDEXKEY"] });
+            Assert.Equal("service", rows[0]["INSPCATEGORY"]);
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
-            Assert.Equal(2, History("WMTRNDXHIST", n));
+            Assert.Equal(2, History(WaterMeterHistory, n));
             Ok(Water + "WaterMeterServiceInspection", "InspectionNumber=" + n, "CancelInspection=Y", "Update");
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
-            Assert.Equal(0, History("WMTRNDXHIST", n));
+            Assert.Equal(0, History(WaterMeterHistory, n));
+        }
+
+        /// <summary>A water meter index's handler: 25 an inspection number.</summary>
+        public static double Wear(string category, int inspection, object meter) { return 25.0 * inspection; }
+
+        [Fact]
+        public void WaterMeterIndexesTakeTheirHandlersValueAndAreTheMetersCurrentIndexes()
+        {
+            Setup();
+            Database.Execute("INSERT INTO EVENTHANDLER (HANDLERKEY, CLASSNAME, METHODNAME) VALUES (2, @p0, 'Wear')", typeof(InspectionTests).FullName);
+            Ok(Index, "InspectionIndexKey=2", "LoadByKey", "+", "set_EventHandler", "Welririx.Core.EventHandler#2", "+", "Update");
+            int n = Inspect(2, "METER", "2026-12-05");
+            Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", "CalculateInspectionIndexes", Water + "WaterMeterServiceInspection#" + n);
+            Assert.Equal(25.0 * n, Convert.ToDouble(Database.Scalar("SELECT INDEXVAL FROM " + WaterMeterHistory + " WHERE INDEXKEY = 2")));
+            Assert.Contains("IndexValue=" + 25 * n + " ", Ok(M + "Asset", "AssetKey=2", "GetCurrentIndexes", "false", "null").Replace(Environment.NewLine, " "));
+        }
+
+        [Fact]
+        public void TheWaterMeterInspectionKeepsItsResponsibilityAndItsSchedule()
+        {
+            Setup();
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            Ok(M + "AssetResponsibility", "Code=CREW1", "Description=Crew 1", "Add");
+            Ok(Insp, "Asset=" + M + "Asset#2", "InspectionType=METER", "Responsibility=CREW1", "Add", "null", "false");
+            Assert.Equal("CREW1", Database.Scalar("SELECT RESPONSIBILITY FROM WMTRINSP WHERE INSPKEY = 2"));
+            Ok(M + "InspectionSchedule", "InspectionScheduleKey=2", "Asset=" + M + "Asset#3", "InspectionSource=S", "InspectionType=1", "RescheduleMethod=CompleteDate",
+                "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ValidOnWeekend=true", "Add");
+            Assert.Contains("dt = 1 row(s)", Ok(M + "InspectionSchedule", "GenerateInspections", "2", "2027-01-20", "user", "dt"));
+            Assert.Equal(1, Count("WMTRINSP WHERE INSPSCHEDKEY = 2 AND COMPKEY = 3"));
+        }
+
+        [Fact]
+        public void ASewerMeterInspectionThroughTheFacadeKeepsWhatItIsGiven()
+        {
+            Ok(M + "Sewer.SewerMeter", "AssetType=" + M + "AssetType#23", "ID=SM-1", "Add");
+            Ok(M + "Sewer.SewerMeterInspectionType", "InspectionType=QTR", "Add");
+            Ok(M + "AssetResponsibility", "Code=CREW1", "Description=Crew 1", "Add");
+            Ok("Welririx.Resources.Employee", "EmployeeID=TECH9", "Add");
+            Ok(Insp, "Asset=" + M + "Asset#2", "InspectionType=QTR", "Responsibility=CREW1", "AssignedTo=Welririx.Resources.Employee#TECH9",
+                "StartDateTime=2026-12-01T08:00", "Add", "null", "false");
+            Assert.Equal("S", Database.Scalar("SELECT SRC FROM ASSETINSPECTION WHERE COMPTYPE = 23 AND INSPKEY = 2"));
+            Assert.Equal("CREW1|2026-12-01 08:00", Database.Scalar("SELECT RESPONSIBILITY || '|' || substr(STARTDTTM, 1, 16) FROM SMTRINSP WHERE INSPKEY = 2"));
+            var read = Ok(M + "Sewer.SewerMeterInspection", "InspectionNumber=2", "get_Responsibility", "+", "get_AssignedTo");
+            Assert.Contains("CODE=\"CREW1\"", read);
+            Assert.Contains("EMPLOYEEID=\"TECH9\"", read);
         }
 
         [Fact]
@@ -201,11 +246,11 @@ namespace Welririx.AssetManagement.Tests
                + "<StartDate>2026-12-10T00:00:00</StartDate><EndDate>2026-12-20T00:00:00</EndDate></RecalculateIndexesBatchConfig>", "Add");
             Ok(B + "Schedule", "ScheduleKey=2", "TaskKey=2", "Add");
             Ok(B + "BatchManager", "RunSchedule", "2");
-            Assert.Equal(2, History("WMTRNDXHIST", late));
-            Assert.Equal(2, Count("WMTRNDXHIST"));
+            Assert.Equal(2, History(WaterMeterHistory, late));
+            Assert.Equal(2, Count(WaterMeterHistory));
             Ok(Recalc, "RecalculateIndexes", "42", "2026-12-01", "2026-12-31");
-            Assert.Equal(6, Count("WMTRNDXHIST"));
-            Assert.Equal(0, History("WMTRNDXHIST", open));
+            Assert.Equal(6, Count(WaterMeterHistory));
+            Assert.Equal(0, History(WaterMeterHistory, open));
         }
 
         [Fact]

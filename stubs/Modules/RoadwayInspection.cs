@@ -109,38 +109,24 @@ namespace Welririx.AssetManagement.Roadway
     }
 
     [Serializable]
-    public class ConditionIndexHistoryData : ComponentData<ConditionIndexHistoryData>
+    public class ConditionIndexHistoryData : IndexHistoryData<ConditionIndexHistoryData>
     {
-        public int CONDINDHISTKEY; public int COMPKEY; public int INDEXKEY; public double INDEXVAL; public int INSPKEY; public DateTime INSPDATE;
-        public string INSPCATEGORY; public double DISTFROMFT; public double DISTFROMM; public double DISTTOFT; public double DISTTOM;
-        public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
-        public override int GetColumnIndex(string name) { return 0; }
+        public int CONDINDHISTKEY; public double DISTFROMFT; public double DISTFROMM; public double DISTTOFT; public double DISTTOM;
     }
 
     /// <summary>A condition index an inspection calculated over one stretch of a roadway, in the table the raw SQL of
     /// Asset.GetCurrentIndexes reads.</summary>
     [Serializable]
-    public class ConditionIndexHistory : Record<ConditionIndexHistoryData>, IConditionIndexHistory
+    public class ConditionIndexHistory : IndexHistory<ConditionIndexHistoryData>, IConditionIndexHistory
     {
         protected override string Table { get { return "ASSETMANAGEMENT_ROADWAY.CONDINDHIST"; } }
         protected override string ColumnList
         {
-            get { return "CONDINDHISTKEY:IndexHistoryKey COMPKEY:Asset:AssetManagement.Asset INDEXKEY:Index:AssetManagement.AssetInspectionIndex INDEXVAL:IndexValue "
-                         + "INSPKEY:Inspection INSPDATE:InspectionDate INSPCATEGORY:InspectionCategory DISTFROMFT:DistanceFromFeet DISTFROMM:DistanceFromMeters "
-                         + "DISTTOFT:DistanceToFeet DISTTOM:DistanceToMeters ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime"; }
+            get { return "CONDINDHISTKEY:IndexHistoryKey " + Columns + " DISTFROMFT:DistanceFromFeet DISTFROMM:DistanceFromMeters "
+                         + "DISTTOFT:DistanceToFeet DISTTOM:DistanceToMeters"; }
         }
 
         public int IndexHistoryKey { get { return D.CONDINDHISTKEY; } set { Set("CONDINDHISTKEY", value); } }
-        public IAsset Asset { get { return Ref<IAsset>("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey"); } set { SetRef("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey", value); } }
-        public int Inspection { get { return Get<int>("INSPKEY"); } set { Set("INSPKEY", value); } }
-        public DateTime InspectionDate { get { return Get<DateTime>("INSPDATE"); } set { Set("INSPDATE", value); } }
-        public string InspectionCategory { get { return Get<string>("INSPCATEGORY"); } set { Set("INSPCATEGORY", value); } }
-        public IAssetInspectionIndex Index
-        {
-            get { return Ref<IAssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex", "INDEXKEY", "InspectionIndexKey"); }
-            set { SetRef("Welririx.AssetManagement.AssetInspectionIndex", "INDEXKEY", "InspectionIndexKey", value); }
-        }
-        public double IndexValue { get { return Get<double>("INDEXVAL"); } set { Set("INDEXVAL", value); } }
         public double DistanceFromFeet { get { return Get<double>("DISTFROMFT"); } set { Set("DISTFROMFT", value); } }
         public double DistanceFromMeters { get { return Get<double>("DISTFROMM"); } set { Set("DISTFROMM", value); } }
         public double DistanceToFeet { get { return Get<double>("DISTTOFT"); } set { Set("DISTTOFT", value); } }

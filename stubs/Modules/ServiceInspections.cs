@@ -1,7 +1,7 @@
 // Helper of the asset-module stand-ins (Water, Roadway...): the parts every type-specific service inspection
-// shares, as the asset inspection facade (AssetInspection.ServInspForAssetType) and the index jobs call them: the
-// inspection (its add also writes the shadow record ASSETINSPECTION, source S, through the facade), its
-// inspection type, the indexes of an inspection type and the index history.
+// shares, as the asset inspection facade (AssetInspection.ServInspForAssetType), the inspection schedules and the index
+// jobs call them: the inspection (its add also writes the shadow record ASSETINSPECTION, source S, through the facade),
+// its inspection type, the indexes of an inspection type and the index history.
 using System;
 using Welririx.AssetManagement;
 using Welririx.Core;
@@ -15,7 +15,7 @@ namespace Welririx.StandIns
     {
         public int INSPKEY; public int COMPKEY; public int INSPTYPEKEY; public string ASSIGNTO; public string COMPBY;
         public DateTime COMPDTTM; public int GROUPINSPKEY; public string RESPONSIBILITY; public DateTime SCHEDDTTM;
-        public DateTime STARTDTTM; public string COMMENTS; public string CANCELINSP;
+        public DateTime STARTDTTM; public string COMMENTS; public string CANCELINSP; public int INSPSCHEDKEY; public int GROUPSCHEDKEY;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
         public override int GetColumnIndex(string name) { return 0; }
     }
@@ -27,12 +27,21 @@ namespace Welririx.StandIns
         protected const string Columns = "INSPKEY:InspectionNumber COMPKEY:Asset:AssetManagement.Asset INSPTYPEKEY:InspectionType "
             + "ASSIGNTO:AssignedTo COMPBY:CompletedBy COMPDTTM:CompletedDateTime GROUPINSPKEY:GroupInspection RESPONSIBILITY:Responsibility "
             + "SCHEDDTTM:ScheduledDateTime STARTDTTM:StartDateTime COMMENTS:Comments CANCELINSP:CancelInspection "
-            + "ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime";
+            + "ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime INSPSCHEDKEY:InspectionSchedule GROUPSCHEDKEY:GroupInspectionSchedule";
 
         /// <summary>The moniker of this asset type's inspection type.</summary>
         protected abstract string TypeMoniker { get; }
 
         public override void SetDefaultValues() { base.SetDefaultValues(); D.CANCELINSP = "N"; D.SetNotNull("CANCELINSP"); }
+
+        /// <summary>A deleted schedule or group schedule detaches its inspections (BulkUpdateService.ChangeAllReferences).</summary>
+        protected override Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
+        {
+            var r = base.GetTheSchemaTable(out oTable);
+            oTable.Columns["INSPSCHEDKEY"].FKey = "AssetManagement.INSPSCHED";
+            oTable.Columns["GROUPSCHEDKEY"].FKey = "AssetManagement.GROUPINSPSCHED";
+            return r;
+        }
 
         /// <summary>Inspection number 1 is the null record (the facade's default): nothing to load.</summary>
         protected override bool CanAutoLoad(string name)
@@ -47,17 +56,23 @@ namespace Welririx.StandIns
         public IEmployee CompletedBy { get { return Ref<IEmployee>("Welririx.Resources.Employee", "COMPBY", "EmployeeID"); } set { SetRef("Welririx.Resources.Employee", "COMPBY", "EmployeeID", value); } }
         public IComponent GroupInspection { get { return Ref<IComponent>("Welririx.AssetManagement.GroupInspection", "GROUPINSPKEY", "GroupInspectionKey"); } set { SetRef("Welririx.AssetManagement.GroupInspection", "GROUPINSPKEY", "GroupInspectionKey", value); } }
         public IComponent Responsibility { get { return Ref<IComponent>("Welririx.AssetManagement.AssetResponsibility", "RESPONSIBILITY", "Code"); } set { SetRef("Welririx.AssetManagement.AssetResponsibility", "RESPONSIBILITY", "Code", value); } }
+        public IComponent InspectionSchedule { get { return Ref<IComponent>("Welririx.AssetManagement.InspectionSchedule", "INSPSCHEDKEY", "InspectionScheduleKey"); } set { SetRef("Welririx.AssetManagement.InspectionSchedule", "INSPSCHEDKEY", "InspectionScheduleKey", value); } }
+        public IComponent GroupInspectionSchedule { get { return Ref<IComponent>("Welririx.AssetManagement.GroupInspectionSchedule", "GROUPSCHEDKEY", "GroupInspectionScheduleKey"); } set { SetRef("Welririx.AssetManagement.GroupInspectionSchedule", "GROUPSCHEDKEY", "GroupInspectionScheduleKey", value); } }
         public DateTime CompletedDateTime { get { return Get<DateTime>("COMPDTTM"); } set { Set("COMPDTTM", value); } }
         public DateTime ScheduledDateTime { get { return Get<DateTime>("SCHEDDTTM"); } set { Set("SCHEDDTTM", value); } }
         public DateTime StartDateTime { get { return Get<DateTime>("STARTDTTM"); } set { Set("STARTDTTM", value); } }
         public string Comments { get { return Get<string>("COMMENTS"); } set { Set("COMMENTS", value); } }
         public string CancelInspection { get { return Get<string>("CANCELINSP"); } set { Set("CANCELINSP", value); } }
 
-        /// <summary>Takes over the keys of the cached asset, inspection type, completing employee and group inspection, where a caller changed them.</summary>
+        /// <summary>Takes over the keys of the cached asset, inspection type, completing employee, group inspection, responsibility,
+        /// schedule and group schedule, where a caller changed them (the facade sets "Responsibility.Code").</summary>
         private void SyncReferences()
         {
             foreach (var r in new[] { new[] { "Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey" }, new[] { TypeMoniker, "INSPTYPEKEY", "InspectionTypeKey" },
-                         new[] { "Welririx.Resources.Employee", "COMPBY", "EmployeeID" }, new[] { "Welririx.AssetManagement.GroupInspection", "GROUPINSPKEY", "GroupInspectionKey" } })
+                         new[] { "Welririx.Resources.Employee", "COMPBY", "EmployeeID" }, new[] { "Welririx.AssetManagement.GroupInspection", "GROUPINSPKEY", "GroupInspectionKey" },
+                         new[] { "Welririx.AssetManagement.AssetResponsibility", "RESPONSIBILITY", "Code" },
+                         new[] { "Welririx.AssetManagement.InspectionSchedule", "INSPSCHEDKEY", "InspectionScheduleKey" },
+                         new[] { "Welririx.AssetManagement.GroupInspectionSchedule", "GROUPSCHEDKEY", "GroupInspectionScheduleKey" } })
             {
                 IComponent child = null;
                 GetChild(r[0], r[1], ref child, false);
@@ -179,27 +194,29 @@ namespace Welririx.StandIns
     [Serializable]
     public class IndexHistoryData<T> : ComponentData<T> where T : IndexHistoryData<T>
     {
-        public int HISTKEY; public int COMPKEY; public int INSPKEY; public DateTime INSPDATE; public string INSPCAT; public int INSPNDXKEY;
+        public int COMPKEY; public int INDEXKEY; public double INDEXVAL; public int INSPKEY; public DateTime INSPDATE; public string INSPCATEGORY;
         public string ADDBY; public DateTime ADDDTTM; public string MODBY; public DateTime MODDTTM;
         public override int GetColumnIndex(string name) { return 0; }
     }
 
-    /// <summary>A row of an asset type's index history: an index an inspection calculated, on its date, by category (service...).</summary>
+    /// <summary>A row of an asset type's index history, in the table Asset.GetTableName names for the type (its key is the
+    /// table's name and KEY): an index an inspection calculated, its value, on its date, by category (service...).</summary>
     [Serializable]
     public abstract class IndexHistory<TData> : Record<TData> where TData : IndexHistoryData<TData>, new()
     {
-        protected const string Columns = "HISTKEY:IndexHistoryKey COMPKEY:Asset:AssetManagement.Asset INSPKEY:Inspection INSPDATE:InspectionDate "
-            + "INSPCAT:InspectionCategory INSPNDXKEY:Index:AssetManagement.AssetInspectionIndex ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime";
+        /// <summary>The columns after the key.</summary>
+        protected const string Columns = "COMPKEY:Asset:AssetManagement.Asset INDEXKEY:Index:AssetManagement.AssetInspectionIndex INDEXVAL:IndexValue "
+            + "INSPKEY:Inspection INSPDATE:InspectionDate INSPCATEGORY:InspectionCategory ADDBY:AddedBy ADDDTTM:AddedDateTime MODBY:ModifiedBy MODDTTM:ModifiedDateTime";
 
-        public int IndexHistoryKey { get { return D.HISTKEY; } set { Set("HISTKEY", value); } }
         public IAsset Asset { get { return Ref<IAsset>("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey"); } set { SetRef("Welririx.AssetManagement.Asset", "COMPKEY", "AssetKey", value); } }
         public int Inspection { get { return Get<int>("INSPKEY"); } set { Set("INSPKEY", value); } }
         public DateTime InspectionDate { get { return Get<DateTime>("INSPDATE"); } set { Set("INSPDATE", value); } }
-        public string InspectionCategory { get { return Get<string>("INSPCAT"); } set { Set("INSPCAT", value); } }
+        public string InspectionCategory { get { return Get<string>("INSPCATEGORY"); } set { Set("INSPCATEGORY", value); } }
         public IAssetInspectionIndex Index
         {
-            get { return Ref<IAssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex", "INSPNDXKEY", "InspectionIndexKey"); }
-            set { SetRef("Welririx.AssetManagement.AssetInspectionIndex", "INSPNDXKEY", "InspectionIndexKey", value); }
+            get { return Ref<IAssetInspectionIndex>("Welririx.AssetManagement.AssetInspectionIndex", "INDEXKEY", "InspectionIndexKey"); }
+            set { SetRef("Welririx.AssetManagement.AssetInspectionIndex", "INDEXKEY", "InspectionIndexKey", value); }
         }
+        public double IndexValue { get { return Get<double>("INDEXVAL"); } set { Set("INDEXVAL", value); } }
     }
 }

@@ -70,6 +70,12 @@ namespace Welririx.AssetManagement.Water
             get { return new MeterUnitType(RegisterConfiguration == "D" ? MeterRegisterConfig.Dual : MeterRegisterConfig.Single); }
         }
 
+        /// <summary>The meter's service inspections (an index's event handler reads them).</summary>
+        public WaterMeterServiceInspectionCollection ServiceInspections
+        {
+            get { var c = ServerApplication.NewComponent<WaterMeterServiceInspectionCollection>(UserInfo); c.SetProperty("Asset", AssetKey); return c; }
+        }
+
         /// <summary>The meter exchange: the newly installed meter takes this meter's places in its asset groups (part C).</summary>
         public Result Exchange(int newlyInstalledAssetKey)
         {

@@ -1,7 +1,8 @@
 // Stand-in for the asset module Welririx.AssetManagement.Water: the water meter's service inspection, its
 // inspection types, the indexes of an inspection type and the index history (tables WMTRINSP, WMTRINSPTYPE,
-// WMTRINSPTYPENDX, WMTRNDXHIST), as the asset inspection jobs call them.
+// WMTRINSPTYPENDX, ASSETMANAGEMENT_WATER.WMTRINDHIST), as the asset inspection jobs call them.
 using System;
+using Welririx.Core;
 using Welririx.StandIns;
 
 namespace Welririx.AssetManagement.Water
@@ -41,19 +42,18 @@ namespace Welririx.AssetManagement.Water
         public int InspectionType { get { return D.INSPTYPEKEY; } set { Set("INSPTYPEKEY", value); } }
     }
 
-    [Serializable] public class WaterMeterIndexHistoryData : IndexHistoryData<WaterMeterIndexHistoryData> { }
+    [Serializable] public class WaterMeterIndexHistoryData : IndexHistoryData<WaterMeterIndexHistoryData> { public int WMTRINDHISTKEY; }
 
+    /// <summary>A water meter's index history row, in the table Asset.GetCurrentIndexes reads for type 42; added through
+    /// AssetIndex.Add, which takes the value from the index's event handler.</summary>
     [Serializable]
     public class WaterMeterIndexHistory : IndexHistory<WaterMeterIndexHistoryData>
     {
-        protected override string Table { get { return "WMTRNDXHIST"; } }
-        protected override string ColumnList { get { return Columns; } }
+        protected override string Table { get { return "ASSETMANAGEMENT_WATER.WMTRINDHIST"; } }
+        protected override string ColumnList { get { return "WMTRINDHISTKEY:IndexHistoryKey " + Columns; } }
+        public override Result Add() { return AssetIndex.Add(this, typeof(WaterMeterServiceInspection).FullName, typeof(WaterMeter).FullName); }
     }
 
     [Serializable]
-    public class WaterMeterIndexHistoryCollection : RecordCollection<WaterMeterIndexHistory, WaterMeterIndexHistoryData>
-    {
-        public int Inspection { get { return D.INSPKEY; } set { Set("INSPKEY", value); } }
-        public string InspectionCategory { get { return D.INSPCAT; } set { Set("INSPCAT", value); } }
-    }
+    public class WaterMeterIndexHistoryCollection : RecordCollection<WaterMeterIndexHistory, WaterMeterIndexHistoryData> { }
 }
