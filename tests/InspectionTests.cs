@@ -10,17 +10,17 @@ namespace Welririx.AssetManagement.Tests
     public class InspectionTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.", Insp = M + "AssetInspection", Water = M + "Water.", Road = M + "Roadway.";
-        private const string Index = M + "AssetInspectionIndex", Recalc = M + "AssetInspectionIndexCollection";
+        private const string Index = M + "AssetInspectionIndex", Recalc = M + "AssetInspectionIndexCollection", WaterMeterHistory = "ASSETMANAGEMENT_WATER.WMTRINDHIST";
 
         /// <summary>Water meters 2 and 3, roadway 4; inspection types METER (indexes LEAK order 1, WEAR order 2), PAVE (every 100 ft), HDLPAVE.</summary>
         private void Setup()
         {
-            foreach (var k in new[] { "2", "3" }) Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#101", "ID=WM-" + k, "Add");
+            foreach (var k in new[] { "2", "3" }) Ok(M + "Asset", "AssetKey=" + k, "AssetType=" + M + "AssetType#42", "ID=WM-" + k, "Add");
             Ok(M + "Asset", "AssetKey=4", "AssetType=" + M + "AssetType#100", "ID=RD-4", "Add");
             Ok(Water + "WaterMeterInspectionType", "InspectionType=METER", "Add");
-            Ok(Index, "InspectionIndex=WEAR", "AssetType=" + M + "AssetType#101", "CalculationOrder=2", "Add");
-            Ok(Index, "InspectionIndex=LEAK", "AssetType=" + M + "AssetType#101", "CalculationOrder=1", "Add");
-            Ok(Index, "InspectionIndex=OTHER", "AssetType=" + M + "AssetType#101", "CalculationOrder=3", "Add");
+            Ok(Index, "InspectionIndex=WEAR", "AssetType=" + M + "AssetType#42", "CalculationOrder=2", "Add");
+            Ok(Index, "InspectionIndex=LEAK", "AssetType=" + M + "AssetType#42", "CalculationOrder=1", "Add");
+            Ok(Index, "InspectionIndex=OTHER", "AssetType=" + M + "AssetType#42", "CalculationOrder=3", "Add");
             Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#2", "Add");
             Ok(Water + "WaterMeterInspectionTypeIndex", "InspectionType=1", "Index=" + Index + "#3", "Add");
             Ok(Road + "RoadwayInspectionType", "InspectionType=PAVE", "IndexSummaryType=FixedInterval", "FixedIntervalLengthFeet=100", "FixedIntervalLengthMeter=30.48", "Add");
@@ -71,8 +71,8 @@ namespace Welririx.AssetManagement.Tests
             asset.AssetKey = 2;
             Assert.Equal(2, asset.AssetInspections.Asset);
             var type = New<AssetType>(M + "AssetType");
-            type.AssetType = 101;
-            Assert.Equal(101, ((IAssetInspectionCollectionBase)type.AssetInspections).AssetType);
+            type.AssetType = 42;
+            Assert.Equal(42, ((IAssetInspectionCollectionBase)type.AssetInspections).AssetType);
         }
 
         [Fact]
@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Tests
                                "PlantEquipment QuantityUsed=2", "Tool QuantityUsed=2", "Vehicle QuantityUsed=2" };
             foreach (var n in new[] { a, b })
                 foreach (var kind in kinds)
-                    Ok(Insp + kind.Split(' ')[0] + "Cost", "COMPTYPE=101", "InspectionKey=" + n, "InspectionType=1", "Source=S", "ChargeDateTime=2026-12-10T08:00",
+                    Ok(Insp + kind.Split(' ')[0] + "Cost", "COMPTYPE=42", "InspectionKey=" + n, "InspectionType=1", "Source=S", "ChargeDateTime=2026-12-10T08:00",
                        "Rate=10", kind.Split(' ')[1], "DSTBGTKEY=2", "SRCBGTKEY=3", "Add");
             string load = "CommonInspectionKey=" + Common(a);
             var costs = Ok(new[] { Insp, load, "LoadByKey" }.Concat(kinds.SelectMany(k => new[] { "+", "get_" + k.Split(' ')[0] + "Costs" })).ToArray());
@@ -156,14 +156,59 @@ namespace Welririx.AssetManagement.Tests
             int n = Inspect(2, "METER", "2026-12-05");
             string calc = "CalculateInspectionIndexes", arg = Water + "WaterMeterServiceInspection#" + n;
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
-            var rows = Database.Query("SELECT INSPNDXKEY, INSPCAT FROM WMTRNDXHIST ORDER BY HISTKEY");
-            Assert.Equal(new object[] { 3L, 2L }, new[] { rows[0]["INSPNDXKEY"], rows[1]["INSPNDXKEY"] });
-            Assert.Equal("service", rows[0]["INSPCAT"]);
+            var rows = Database.Query("SELECT INDEXKEY, INSPCATEGORY FROM " + WaterMeterHistory + " ORDER BY WMTRINDHISTKEY");
+            Assert.Equal(new object[] { 3L, 2L }, new[] { rows[0]["INDEXKEY"], rows[1]["INDEXKEY"] });
+            Assert.Equal("service", rows[0]["INSPCATEGORY"]);
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
-            Assert.Equal(2, History("WMTRNDXHIST", n));
+            Assert.Equal(2, History(WaterMeterHistory, n));
             Ok(Water + "WaterMeterServiceInspection", "InspectionNumber=" + n, "CancelInspection=Y", "Update");
             Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", calc, arg);
-            Assert.Equal(0, History("WMTRNDXHIST", n));
+            Assert.Equal(0, History(WaterMeterHistory, n));
+        }
+
+        /// <summary>A water meter index's handler: 25 an inspection number.</summary>
+        public static double Wear(string category, int inspection, object meter) { return 25.0 * inspection; }
+
+        [Fact]
+        public void WaterMeterIndexesTakeTheirHandlersValueAndAreTheMetersCurrentIndexes()
+        {
+            Setup();
+            Database.Execute("INSERT INTO EVENTHANDLER (HANDLERKEY, CLASSNAME, METHODNAME) VALUES (2, @p0, 'Wear')", typeof(InspectionTests).FullName);
+            Ok(Index, "InspectionIndexKey=2", "LoadByKey", "+", "set_EventHandler", "Welririx.Core.EventHandler#2", "+", "Update");
+            int n = Inspect(2, "METER", "2026-12-05");
+            Ok(Insp, "CommonInspectionKey=" + Common(n), "LoadByKey", "+", "CalculateInspectionIndexes", Water + "WaterMeterServiceInspection#" + n);
+            Assert.Equal(25.0 * n, Convert.ToDouble(Database.Scalar("SELECT INDEXVAL FROM " + WaterMeterHistory + " WHERE INDEXKEY = 2")));
+            Assert.Contains("IndexValue=" + 25 * n + " ", Ok(M + "Asset", "AssetKey=2", "GetCurrentIndexes", "false", "null").Replace(Environment.NewLine, " "));
+        }
+
+        [Fact]
+        public void TheWaterMeterInspectionKeepsItsResponsibilityAndItsSchedule()
+        {
+            Setup();
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            Ok(M + "AssetResponsibility", "Code=CREW1", "Description=Crew 1", "Add");
+            Ok(Insp, "Asset=" + M + "Asset#2", "InspectionType=METER", "Responsibility=CREW1", "Add", "null", "false");
+            Assert.Equal("CREW1", Database.Scalar("SELECT RESPONSIBILITY FROM WMTRINSP WHERE INSPKEY = 2"));
+            Ok(M + "InspectionSchedule", "InspectionScheduleKey=2", "Asset=" + M + "Asset#3", "InspectionSource=S", "InspectionType=1", "RescheduleMethod=CompleteDate",
+                "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ValidOnWeekend=true", "Add");
+            Assert.Contains("dt = 1 row(s)", Ok(M + "InspectionSchedule", "GenerateInspections", "2", "2027-01-20", "user", "dt"));
+            Assert.Equal(1, Count("WMTRINSP WHERE INSPSCHEDKEY = 2 AND COMPKEY = 3"));
+        }
+
+        [Fact]
+        public void ASewerMeterInspectionThroughTheFacadeKeepsWhatItIsGiven()
+        {
+            Ok(M + "Sewer.SewerMeter", "AssetType=" + M + "AssetType#23", "ID=SM-1", "Add");
+            Ok(M + "Sewer.SewerMeterInspectionType", "InspectionType=QTR", "Add");
+            Ok(M + "AssetResponsibility", "Code=CREW1", "Description=Crew 1", "Add");
+            Ok("Welririx.Resources.Employee", "EmployeeID=TECH9", "Add");
+            Ok(Insp, "Asset=" + M + "Asset#2", "InspectionType=QTR", "Responsibility=CREW1", "AssignedTo=Welririx.Resources.Employee#TECH9",
+                "StartDateTime=2026-12-01T08:00", "Add", "null", "false");
+            Assert.Equal("S", Database.Scalar("SELECT SRC FROM ASSETINSPECTION WHERE COMPTYPE = 23 AND INSPKEY = 2"));
+            Assert.Equal("CREW1|2026-12-01 08:00", Database.Scalar("SELECT RESPONSIBILITY || '|' || substr(STARTDTTM, 1, 16) FROM SMTRINSP WHERE INSPKEY = 2"));
+            var read = Ok(M + "Sewer.SewerMeterInspection", "InspectionNumber=2", "get_Responsibility", "+", "get_AssignedTo");
+            Assert.Contains("CODE=\"CREW1\"", read);
+            Assert.Contains("EMPLOYEEID=\"TECH9\"", read);
         }
 
         [Fact]
@@ -191,21 +236,21 @@ namespace Welririx.AssetManagement.Tests
         {
             Setup();
             int early = Inspect(2, "METER", "2026-12-05"), late = Inspect(3, "METER", "2026-12-20T23:59:59.5"), open = Inspect(2, "METER", null);
-            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "42", "2026-12-01", "2026-12-31"));
             Inspect(3, "METER", "2026-12-21");
-            Assert.Contains("UseBatchTask = True", Ok(Recalc, "EvaluateNumberToRecalculate", "101", "2026-12-01", "2026-12-31"));
-            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "102", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = True", Ok(Recalc, "EvaluateNumberToRecalculate", "42", "2026-12-01", "2026-12-31"));
+            Assert.Contains("UseBatchTask = False", Ok(Recalc, "EvaluateNumberToRecalculate", "44", "2026-12-01", "2026-12-31"));
 
             const string B = "Welririx.Core.BatchProcessing.";
-            Ok(B + "Task", "TaskKey=2", "ClassName=" + Recalc, "Condition=<RecalculateIndexesBatchConfig><AssetType>101</AssetType>"
+            Ok(B + "Task", "TaskKey=2", "ClassName=" + Recalc, "Condition=<RecalculateIndexesBatchConfig><AssetType>42</AssetType>"
                + "<StartDate>2026-12-10T00:00:00</StartDate><EndDate>2026-12-20T00:00:00</EndDate></RecalculateIndexesBatchConfig>", "Add");
             Ok(B + "Schedule", "ScheduleKey=2", "TaskKey=2", "Add");
             Ok(B + "BatchManager", "RunSchedule", "2");
-            Assert.Equal(2, History("WMTRNDXHIST", late));
-            Assert.Equal(2, Count("WMTRNDXHIST"));
-            Ok(Recalc, "RecalculateIndexes", "101", "2026-12-01", "2026-12-31");
-            Assert.Equal(6, Count("WMTRNDXHIST"));
-            Assert.Equal(0, History("WMTRNDXHIST", open));
+            Assert.Equal(2, History(WaterMeterHistory, late));
+            Assert.Equal(2, Count(WaterMeterHistory));
+            Ok(Recalc, "RecalculateIndexes", "42", "2026-12-01", "2026-12-31");
+            Assert.Equal(6, Count(WaterMeterHistory));
+            Assert.Equal(0, History(WaterMeterHistory, open));
         }
 
         [Fact]
