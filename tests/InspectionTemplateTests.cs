@@ -61,10 +61,10 @@ namespace Welririx.AssetManagement.Tests
         public void CodeOrSourceWrittenAsPlainTextIsRefusedByTheHost()
         {
             Codes();
-            var code = Host(A + "InspectionTypeFEQ", Type101, "INSPTYPEKEY=5", "FEQCODE=LIFT", "Add");
+            var code = Host(A + "InspectionTypeFEQ", Type42, "INSPTYPEKEY=5", "FEQCODE=LIFT", "Add");
             Assert.Equal(2, code.Code);
             Assert.Contains("FEQCODE: LIFT is no component; write it as MONIKER#KEY", code.Output);
-            var source = Host(A + "InspectionTypeFEQ", Type101, "INSPTYPEKEY=5", "Source=Always", "Add");
+            var source = Host(A + "InspectionTypeFEQ", Type42, "INSPTYPEKEY=5", "Source=Always", "Add");
             Assert.Equal(2, source.Code);
             Assert.Contains("Source: Always is none of NullValue, Group, S.", source.Output);
             Assert.Equal(0, Count("INSPTYPEFEQ"));
