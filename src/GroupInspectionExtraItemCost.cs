@@ -39,13 +39,12 @@ namespace Welririx.AssetManagement
 				{
                     String strInvalidDateRange;
 					// An end date left at the null default means an open range and skips the
-					// check. The error carries Information severity, yet it still blocks the save
-					// and rolls back.
+					// check. The error blocks the save and rolls back.
 					if ((ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0) && (ChargeDateTimeEnd < ChargeDateTime))
 					{
 						strInvalidDateRange = "";
 						oResult = LoadLocalString(ref strInvalidDateRange, "ChargeToGTChargeFrom");
-						oResult = oResult.Add(new Result(512442440697602L, ResultSeverity.Information, strInvalidDateRange));
+						oResult = oResult.Add(new Result(512442440697602L, ResultSeverity.Error, strInvalidDateRange));
 					}
 					else
 					{
@@ -141,7 +140,7 @@ namespace Welririx.AssetManagement
 					{
 						strInvalidDateRange = "";
 						oResult = LoadLocalString(ref strInvalidDateRange, "ChargeToGTChargeFrom");
-						oResult = oResult.Add(new Result(512442440697602L, ResultSeverity.Information, strInvalidDateRange));
+						oResult = oResult.Add(new Result(512442440697602L, ResultSeverity.Error, strInvalidDateRange));
 					}
 					else
 					{

@@ -37,12 +37,12 @@ namespace Welririx.AssetManagement
         try
         {
           // The end date counts as unset when it equals NullDefault.DateTimeDefault. An end date
-          // before the start returns a warning without saving, and the savepoint is rolled back.
+          // before the start returns an error without saving, and the savepoint is rolled back.
           if (this.ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && this.ChargeDateTimeEnd < this.ChargeDateTime)
           {
             string Message = "";
             result = this.LoadLocalString(ref Message, "ChargeToGTChargeFrom", new string[0]);
-            result = result.Add(new Result(512441777858646L, ResultSeverity.Warning, Message));
+            result = result.Add(new Result(512441777858646L, ResultSeverity.Error, Message));
           }
           else
           {
@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement
           {
             string Message = "";
             result = this.LoadLocalString(ref Message, "ChargeToGTChargeFrom", new string[0]);
-            result = result.Add(new Result(512441777858646L, ResultSeverity.Warning, Message));
+            result = result.Add(new Result(512441777858646L, ResultSeverity.Error, Message));
           }
           else
           {

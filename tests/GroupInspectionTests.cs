@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.Tests
         {
             Setup();
             Assert.Contains("TOTCOST=50", Cost("Contractor", "Usage=4", "Rate=12.5").Output); // no end date: open-ended
-            foreach (var kind in new[] { "Contractor", "Labor", "Tool" })
+            foreach (var kind in new[] { "Contractor", "Labor", "Tool", "ExtraItem", "Vehicle" })
             {
                 var early = Cost(kind, "Rate=12.5", "ChargeDateTimeEnd=2026-12-09T08:00");
                 Assert.Equal(1, early.Code);
