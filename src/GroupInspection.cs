@@ -1378,7 +1378,7 @@ namespace Welririx.AssetManagement
                         if (comp.GetProperty<DateTime>("CompletedDateTime") == Welririx.Core.Business.NullDefault.DateTimeDefault)
                         {
                             comp.SetProperty("CompletedDateTime", Welririx.Core.ServerApplication.GetDateNow());
-                            comp.SetProperty("CompletedBy.EmployeeID", this.UserInfo.Employee.ToString());
+                            comp.SetProperty("CompletedBy.EmployeeID", this.UserInfo.Employee.EmployeeID);
                         }
                     }
 

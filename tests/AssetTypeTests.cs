@@ -64,6 +64,7 @@ namespace Welririx.AssetManagement.Tests
             Host(Asset, "AssetType=500", "ID=H-2", "ExpireDate=2020-01-01", "Add");
             Assert.Equal(0, Host(Type, "AssetType=500", "ExpireAssetType").Code);
             Assert.Equal(2, Count("COMP WHERE EXPDATE LIKE '2026-06-09%'") + Count("COMP WHERE EXPDATE LIKE '2020-01-01%'"));
+            Assert.Equal(1, Count("COMP WHERE EXPBY = '1'")); // the signed-in user's employee
             Assert.Equal(1, Count("COMPTYPE WHERE EXPDATE LIKE '2026-06-09%'"));
             Assert.Contains("Returned: False", Host(Type, "AssetType=500", "UserCanCreateAsset").Output);
             Assert.Equal(0, Host(Type, "AssetType=500", "LoadByKey", "+", "ActivateAssetType").Code);

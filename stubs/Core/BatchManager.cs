@@ -234,7 +234,7 @@ namespace Welririx.Core
         public static IAccessUser CreateAccessUser(CDBProvider provider, string userName)
         {
             var current = Welririx.Core.Security.UserSecurityService.CurrentUser;
-            return new UserInfo(userName, current == null ? 0 : current.Employee, current == null ? null : current.Database);
+            return new UserInfo(userName, current == null ? null : current.Employee.EmployeeID, current == null ? null : current.Database);
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the vendor application server (Welririx.Core): creates components by moniker for a signed-in
 // user, tells the date, and loads the local strings that components show. The user is a plain sign-in
-// stand-in: a user name, an employee and the database. Licence questions answer no unless a test grants one.
+// stand-in: a user name, an employee (the resources module's employee component of that ID) and the database.
+// Licence questions answer no unless a test grants one.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,7 +17,7 @@ namespace Welririx.Core.AccessControl
     public interface IAccessUser
     {
         string UserName { get; }
-        int Employee { get; }
+        IUserEmployee Employee { get; }
         string Database { get; }
         bool HasPurchasedServerLicense(string license);
         bool HasLicense(string license);
@@ -30,24 +31,43 @@ namespace Welririx.Core.AccessControl
         Welririx.Core.Data.CDBProvider UsersDefaultProvider { get; }
         Welririx.Core.Data.DataProvider GetProvider();
     }
+
+    /// <summary>The employee a user signs in as (the class Welririx.Resources.Employee).</summary>
+    public interface IUserEmployee : IComponent
+    {
+        string EmployeeID { get; set; }
+    }
 }
 
 namespace Welririx.Core
 {
-    /// <summary>The sign-in stand-in: a user, the employee key, the database. It holds no licence.</summary>
+    /// <summary>The sign-in stand-in: a user, the employee's ID, the database. It holds no licence.</summary>
     public partial class UserInfo : IAccessUser
     {
         private readonly HashSet<string> _licenses = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        private readonly string _employeeId;
 
-        public UserInfo(string userName, int employee, string database)
+        public UserInfo(string userName, int employee, string database) : this(userName, employee.ToString(CultureInfo.InvariantCulture), database) { }
+
+        public UserInfo(string userName, string employeeId, string database)
         {
             UserName = userName;
-            Employee = employee;
+            _employeeId = employeeId;
             Database = database;
         }
 
         public string UserName { get; private set; }
-        public int Employee { get; private set; }
+
+        /// <summary>The employee of the user's employee ID (an employee component, made by moniker).</summary>
+        public IUserEmployee Employee
+        {
+            get
+            {
+                var employee = (IUserEmployee)ServerApplication.NewComponent("Welririx.Resources.Employee", this);
+                employee.EmployeeID = _employeeId;
+                return employee;
+            }
+        }
         public string Database { get; private set; }
 
         /// <summary>Only a test's own call grants a licence; the host never does.</summary>

@@ -76,7 +76,11 @@ namespace Welririx.AssetManagement.AgencyDefined
         public int AssetType { get { Auto("COMPTYPE"); return _data.COMPTYPE; } set { SetDataValue("COMPTYPE", value); } }
         public string ID { get { Auto("UNITID"); return _data.UNITID; } set { SetDataValue("UNITID", value); } }
         public DateTime ExpireDate { get { Auto("EXPDATE"); return _data.EXPDATE; } set { SetDataValue("EXPDATE", value); } }
-        public string ExpiredBy { get { Auto("EXPBY"); return _data.EXPBY; } set { SetDataValue("EXPBY", value); } }
+        public Welririx.Resources.IEmployee ExpiredBy
+        {
+            get { Auto("EXPBY"); var e = ServerApplication.NewComponent<Welririx.Resources.IEmployee>(UserInfo); e.EmployeeID = _data.EXPBY; return e; }
+            set { SetDataValue("EXPBY", value == null ? null : value.EmployeeID); }
+        }
         public IAsset Site { get { return Link("SITEKEY", "Site"); } }
         public IAsset Complex { get { return Link("COMPLEXKEY", "Complex"); } }
         public IAsset Intersection { get { return Link("INTKEY", "Intersection"); } }

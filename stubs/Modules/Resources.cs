@@ -276,7 +276,7 @@ namespace Welririx.Resources
 
     /// <summary>An employee (EMPLOYEE), keyed by the employee ID.</summary>
     [Serializable]
-    public class Employee : ResourceRecord<Employee.Row>, IEmployee
+    public class Employee : ResourceRecord<Employee.Row>, IEmployee, Welririx.Core.AccessControl.IUserEmployee
     {
         public class Row : ComponentData<Row>
         {
