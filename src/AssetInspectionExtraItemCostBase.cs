@@ -1013,7 +1013,7 @@ namespace Welririx.AssetManagement
       //First call the parent class.
       result = base.CheckAllRequired();
 
-      if (IsNull("COSTKEY") && (ComponentStatus != ComponentProcessStatus.Adding))
+      if (IsNull("COSTKEY") && (((Welririx.Core.Business.IReadOnlyComponent)this).ComponentStatus != Welririx.Core.Business.ComponentProcessStatus.Adding))
         result = result.Add(new Result(7038002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "AssetInspectionExtraItemCost")));
 
       if (IsNull("INSPKEY"))

@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement
                     batchTask.Schedule.Task.SetCondition<AverageMonthlyUsageTaskCondition>(m_taskCondition);
                     result += batchTask.Schedule.Task.Update();
                     // The thread count is read after the task update and passed to the generator.
-                    _threads = (short)batchTask.Schedule.Task.GetThreadCount();
+                    _threads = batchTask.Schedule.Task.GetThreadCount();
                     result += InitiateRun();
                 }
             }

@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement
             //Select
             CDBSchema dbStream = null;
             DataSource dbSource = new DataSource();
-            SchemaLoader dbSchema = new SchemaLoader((UserInfo).GetProvider());
+            SchemaLoader dbSchema = new SchemaLoader(((IReadOnlyComponent)UserInfo).GetProvider());
             DataSetPager pager = null;
             
             result += dbSchema.GenerateSchemaByCommonID(sProductFamily, 
@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement
 
             if (result.IsSuccess)
                 result += dbSource.Init(dbStream, 
-                    (this.UserInfo).GetProvider());
+                    ((IReadOnlyComponent) this.UserInfo).GetProvider());
 
             if (result.IsSuccess)
                 result += dbSource.Select_AsSingleTable(d_oSelCollection, 
@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
             //Select
             CDBSchema dbStream = null;
             DataSource dbSource = new DataSource();
-            SchemaLoader dbSchema = new SchemaLoader((UserInfo).GetProvider());
+            SchemaLoader dbSchema = new SchemaLoader(((IReadOnlyComponent) UserInfo).GetProvider());
             DataSetPager pager = null;
 
             result += dbSchema.GenerateSchemaByCommonID(sProductFamily, 
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement
 
             if (result.IsSuccess)
                 result += dbSource.Init(dbStream, 
-                    (this.UserInfo).GetProvider());
+                    ((IReadOnlyComponent) this.UserInfo).GetProvider());
 
             if (result.IsSuccess)
                 result += dbSource.Select_AsSingleTable(d_oSelCollection, 

@@ -40,7 +40,7 @@ namespace Welririx.Core.BatchProcessing
     {
         T GetCondition<T>();
         void SetCondition<T>(T condition);
-        int GetThreadCount();
+        short GetThreadCount();
     }
 
     public interface IScheduleBase : IComponent
@@ -132,7 +132,7 @@ namespace Welririx.Core.BatchProcessing
         }
 
         /// <summary>The worker threads the task may use (at least one).</summary>
-        public int GetThreadCount() { return Math.Max(1, ThreadCount); }
+        public short GetThreadCount() { return (short)Math.Max(1, ThreadCount); }
     }
 
     /// <summary>A schedule of the batch manager: it starts its task.</summary>

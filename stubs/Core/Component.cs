@@ -210,6 +210,7 @@ namespace Welririx.Core.Business
     {
         bool IsLoaded { get; }
         bool IsValid { get; }
+        ComponentProcessStatus ComponentStatus { get; }
     }
 
     public interface INonValidateComponent { }

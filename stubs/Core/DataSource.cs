@@ -188,6 +188,7 @@ namespace Welririx.Core
     {
         bool Welririx.Core.Business.IReadOnlyComponent.IsLoaded { get { return true; } }
         bool Welririx.Core.Business.IReadOnlyComponent.IsValid { get { return true; } }
+        Welririx.Core.Business.ComponentProcessStatus Welririx.Core.Business.IReadOnlyComponent.ComponentStatus { get { return Welririx.Core.Business.ComponentProcessStatus.None; } }
     }
 }
 
