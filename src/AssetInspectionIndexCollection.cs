@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement
 				// An empty moniker means the asset type has no inspection table, and the result
 				// stays Success with Inspections null.
 				string InspectionTableMoniker = BaseClassUtil.GetAssetInspectionTableMoniker(iAssetType, "service");
-				if (InspectionTableMoniker.Length > 0)
+				if (InspectionTableMoniker != null && InspectionTableMoniker.Length > 0)
 				{
 					Inspections = (IComponentCollection)ServerApplication.NewComponent(InspectionTableMoniker+"Collection", this.UserInfo);
 					if (Inspections != null)

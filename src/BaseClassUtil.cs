@@ -16,18 +16,18 @@ namespace Welririx.AssetManagement
             return type == null ? null : type.ComponentMoniker;
         }
 
-        /// <summary>The moniker of the inspection component of the type, for an inspection source (service...).</summary>
+        /// <summary>The moniker of the inspection component of the type, for an inspection source (service...); null for none.</summary>
         public static string GetAssetInspectionTableMoniker(int assetType, string source)
         {
             IAssetType type = LoadAssetType(assetType);
-            return type == null ? "" : type.InspectionComponentMoniker ?? "";
+            return type == null ? null : type.InspectionComponentMoniker;
         }
 
-        /// <summary>The moniker of the inspection-type component of the type, for an inspection source.</summary>
+        /// <summary>The moniker of the inspection-type component of the type, for an inspection source; null for none.</summary>
         public static string GetAssetInspectionTypeTableMoniker(int assetType, string source)
         {
             IAssetType type = LoadAssetType(assetType);
-            return type == null ? "" : type.InspectionTypeComponentMoniker ?? "";
+            return type == null ? null : type.InspectionTypeComponentMoniker;
         }
 
         /// <summary>The moniker of the inspection-type index component of the type, for an inspection source.</summary>

@@ -615,7 +615,7 @@ namespace Welririx.AssetManagement
 		public DateTime DetermineNextInspectionDateOffsetByInterval(IGroupInspectionSchedule sched, IAccessUser user, DateTime startDate)
 		{
 			DateTime theDate = startDate;
-			// Any other unit returns startDate unchanged. AddMonths clamps to the month's end, so
+			// No unit (None) counts in days; any other unit returns startDate unchanged. AddMonths clamps to the month's end, so
 			// Jan 31 plus one month gives Feb 28 or Feb 29.
 			switch (sched.IntervalUnitOfMeasure)
 			{
@@ -625,6 +625,7 @@ namespace Welririx.AssetManagement
 				case TimeUnit2.Week:
 					theDate = startDate.AddDays(7 * sched.TimeInterval);
 					break;
+				case TimeUnit2.None:
 				case TimeUnit2.Day:
 					theDate = startDate.AddDays(sched.TimeInterval);
 					break;

@@ -31,6 +31,7 @@ namespace Welririx.AssetManagement
         bool IncludeHolidays { get; set; }
         bool ValidOnWeekday { get; set; }
         bool ValidOnWeekend { get; set; }
+        bool WorkdaysOnly { get; set; }
         IStandardWorkOrder StandardWorkOrder { get; set; }
         short TimeInterval { get; set; }
         int DueByDays { get; set; }

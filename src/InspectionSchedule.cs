@@ -701,7 +701,7 @@ namespace Welririx.AssetManagement
 				opC.Clear();
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.SewerMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Sewer", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
-				result += mrc.Load(opC);
+				result = mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
 					// Results are not assumed to be sorted, so the earliest reading after
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement
 				opC.Clear();
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.StormMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Storm", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
-				result += mrc.Load(opC);
+				result = mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
 					firstAfterDateTime = (DateTime)mrc[0].GetProperty("ReadingDateTime");
@@ -785,7 +785,7 @@ namespace Welririx.AssetManagement
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.WaterMeter.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
 				opC.Add(new IDOperativeByCommonID("AssetManagement.Water", "MeterReading.IsNoRead", ComparisonOperator.Equal, 'N'));
-				result += mrc.Load(opC);
+				result = mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
 					firstAfterDateTime = (DateTime)mrc[0].GetProperty("ReadingDateTime");
@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement
 				opC.Clear();
 				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, ((IAssetBase)((IInspectionScheduleBase)sched).Asset).AssetKey));
 				opC.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreaterThan, lastInspCompletedDateTime));
-				result += mrc.Load(opC);
+				result = mrc.Load(opC);
 				if (result.IsSuccess && !result.IsNoDataFound)
 				{
 					firstAfterDateTime = (DateTime)mrc[0].GetProperty("ReadingDateTime");
@@ -858,8 +858,9 @@ namespace Welririx.AssetManagement
 			// The reading nearer in time to the completion wins, and a tie goes to the earlier
 			// reading. For example, a reading 2 hours before and another 3 hours after gives the
 			// before reading. When no later reading exists, the before reading is used, which is 0
-			// if there is none.
-			if ((zzAuditAfter == 0) || (zzAuditBefore <= zzAuditAfter))
+			// if there is none; when no earlier reading exists, the later one is used (each later
+			// search is judged on its own result, not on the earlier search's "no data").
+			if ((zzAuditAfter == 0) || (lastBeforeDateTime != NullDefault.DateTimeDefault && zzAuditBefore <= zzAuditAfter))
 			{
 				usageReading = firstBeforeReading;
 			}
@@ -917,7 +918,8 @@ namespace Welririx.AssetManagement
 		{
 			DateTime nextDate = startDate;
 
-			// An IntervalUnitOfMeasure other than Month, Week or Day returns startDate unchanged.
+			// No unit (None, stored blank) counts in days, the default; any other unit returns
+			// startDate unchanged.
 			// AddMonths clamps to the last day of the target month, so January 31 plus 1 month
 			// gives February 28 or 29.
 			switch (((IInspectionScheduleBase)sched).IntervalUnitOfMeasure)
@@ -928,6 +930,7 @@ namespace Welririx.AssetManagement
 				case TimeUnit2.Week:
 					nextDate = startDate.AddDays(7 * ((IInspectionScheduleBase)sched).TimeInterval);
 					break;
+				case TimeUnit2.None:
 				case TimeUnit2.Day:
 					nextDate = startDate.AddDays(((IInspectionScheduleBase)sched).TimeInterval);
 					break;

@@ -861,7 +861,7 @@ namespace Welririx.AssetManagement
             dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.Asset.AssetKey", ComparisonOperator.Equal, sched.Asset.AssetKey));
             dbOpCollection.Add(new IDOperativeByCommonID("AssetManagement", "UsageReading.ReadingDateTime", ComparisonOperator.GreaterThanOrEqual, lastWOCompletedDateTime));
 
-            myres += usageReadingCollection.Load(dbOpCollection);
+            myres = usageReadingCollection.Load(dbOpCollection);
             if (myres.IsSuccess && !myres.IsNoDataFound)
             {
                 // The first row is the starting point for the earliest-reading search. Rows are
@@ -898,8 +898,9 @@ namespace Welririx.AssetManagement
             }
 
             // A zero gap after the completion, meaning no later reading or one at the same
-            // instant, chooses the earlier reading. Ties also go to the earlier reading.
-            if (firstAfterDiff == 0.0 || lastBeforeDiff <= firstAfterDiff)
+            // instant, chooses the earlier reading. Ties also go to the earlier reading; with no
+            // earlier reading, the later one is used (the later search is judged on its own result).
+            if (firstAfterDiff == 0.0 || (lastBeforeReadingDateTime != NullDefault.DateTimeDefault && lastBeforeDiff <= firstAfterDiff))
                 nearestReading = lastBeforeReading;
             else
             {
@@ -958,8 +959,8 @@ namespace Welririx.AssetManagement
         {
             DateTime resultDate = startDate;
 
-            // Any other unit returns startDate unchanged. A caller looping until the date changes
-            // then makes no progress.
+            // No unit (None) counts in days. Any other unit returns startDate unchanged; a caller
+            // looping until the date changes then makes no progress.
             switch (sched.IntervalUnitOfMeasure)
             {
                 case TimeUnit2.Month:
@@ -971,6 +972,7 @@ namespace Welririx.AssetManagement
                     // Weeks are converted to days. Example: an interval of 2 weeks adds 14 days.
                     resultDate = startDate.AddDays(7 * sched.TimeInterval);
                     break;
+                case TimeUnit2.None:
                 case TimeUnit2.Day:
                     resultDate = startDate.AddDays(sched.TimeInterval);
                     break;

@@ -718,7 +718,7 @@ namespace Welririx.AssetManagement
 					LoadByKey();
 				string value = _unitMaintenanceScheduleBaseData.TIMEUNIT;
 				if (value.Length == 0)
-					return TimeUnit2.Day;
+					return TimeUnit2.None;
 				return (TimeUnit2)value[0];
 			}
 			set
@@ -731,7 +731,7 @@ namespace Welririx.AssetManagement
 					_unitMaintenanceScheduleBaseData.SetDirty("TIMEUNIT");
 					bChanged = true;
 				}
-				if (value == TimeUnit2.Day) // TimeUnit.Days is null - as it is a default value.
+				if (value == TimeUnit2.None) // None (days, the default) is stored as null.
 				{
 					_unitMaintenanceScheduleBaseData.SetNull("TIMEUNIT");
 					_unitMaintenanceScheduleBaseData.TIMEUNIT = NullDefault.StringDefault;

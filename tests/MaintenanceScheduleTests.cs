@@ -76,6 +76,17 @@ namespace Welririx.AssetManagement.Tests
             int key = AddSchedule(11, "TimeInterval=3", "ScheduledDateTime=2026-12-15");
             var run = Host(Unit, "GenerateScheduledMaintenanceWorkOrders", key.ToString(), "2026-12-27", "user", "wo");
             Assert.Contains("dt = 4 row(s)", run.Output); // 15th, 18th, 21st, 24th
+            AddGroup();
+            AddGroupSchedule("IntervalUnitOfMeasure=None", "TimeInterval=3", "ScheduledDateTime=2026-12-15", "RescheduleMethod=ScheduleDate");
+            Assert.Contains("dt = 5 row(s)", Host(Group, "GenerateGroupScheduledMaintenanceWorkOrders", "2", "2026-12-27", "user", "dt").Output); // and the 27th
+        }
+
+        [Fact]
+        public void AReadingAfterTheCompletionIsTheNearestWhenNoneIsBefore()
+        {
+            int key = AddSchedule(10, "UsageInterval=500", "UsageNextScheduled=3000");
+            Host("Welririx.AssetManagement.UsageReading", "Asset.AssetKey=10", "Reading=3050", "ReadingDateTime=2026-12-01 08:00", "Add");
+            Assert.Contains("Returned: 3050", Host(Unit, "GetReadingClosestToWOCompDate", "2026-11-25 09:00", Unit + "#" + key, "user").Output);
         }
 
         [Fact]
@@ -178,6 +189,15 @@ namespace Welririx.AssetManagement.Tests
             Assert.Equal(120.0, Convert.ToDouble(WorkOrder("ESTCOST", 3)));
             Assert.Equal(2.0, Convert.ToDouble(WorkOrder("PLANNEDQTY", 3)));
             Assert.Equal(new DateTime(2026, 12, 28), Convert.ToDateTime(Database.Scalar("SELECT SCHEDDTTM FROM SMGROUP WHERE SCHEDKEY = 2")));
+        }
+
+        [Fact]
+        public void GroupDueDateCountsCalendarDaysWhenTheScheduleIsNotWorkdaysOnly()
+        {
+            AddGroup();
+            AddGroupSchedule("ScheduledDateTime=2026-12-18", "DueByDays=1", "WorkdaysOnly=false", "RescheduleMethod=ScheduleDate");
+            Host(Group, "GenerateGroupScheduledMaintenanceWorkOrders", "2", "2026-12-20", "user", "dt");
+            Assert.Equal(new DateTime(2026, 12, 19), Convert.ToDateTime(WorkOrder("DUEDTTM", 2))); // Friday + 1 = Saturday
         }
 
         [Fact]
