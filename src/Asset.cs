@@ -1911,10 +1911,11 @@ namespace Welririx.AssetManagement
 
 								IAssetIndexHistory TempIndexHist = new AssetIndexHistory();
 
-                                // The roadway branch always dates a history by ADDDTTM, unlike the
-                                // other branch, which prefers INSPDATE. Predicted curve years
-                                // therefore use the date the row was added.
+                                // As in the other branch, INSPDATE dates the history where there is one,
+                                // else ADDDTTM.
                                 TempIndexHist.InspectionDate = (DateTime)dr["ADDDTTM"];
+                                if (dr["INSPDATE"] != System.DBNull.Value)
+                                    TempIndexHist.InspectionDate = (DateTime)dr["INSPDATE"];
 
 								TempIndexHist.IndexValue = Converter.CastToDouble(dr["INDEXVAL"]);
 								TempIndexHist.Index = ndx;

@@ -252,6 +252,24 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ARoadwayIndexDeterioratesFromItsInspectionDate()
+        {
+            ServerApplication.Today = new DateTime(2026, 12, 13);
+            const string M = "Welririx.AssetManagement.";
+            // the curve handler names the curve after the asset's class
+            Database.Execute("INSERT INTO EVENTHANDLER (HANDLERKEY, CLASSNAME, METHODNAME) VALUES (2, 'Welririx.Core.Converter', 'CastToString')");
+            Host(M + "AssetAnalysis.PredictiveCurve", "Name=" + Asset, "Add", "+", "AddPoint", "0", "100", "+", "AddPoint", "20", "20");
+            Host(M + "Roadway.Roadway", Type + "100", "ID=RD-1", "RoadwayLengthInFeet=1000", "Add");
+            Host(M + "Roadway.RoadwayInspectionType", "InspectionType=PAVE", "Add");
+            Host(M + "AssetInspectionIndex", "InspectionIndex=PCI", Type + "100", "HighRange=100", "CurveFormular=Welririx.Core.EventHandler#2", "Add");
+            Host(M + "AssetInspection", "Asset=" + Asset + "#2", "InspectionType=PAVE", "Add", "null", "false");
+            Host(M + "Roadway.RoadwayServiceInspection", "InspectionNumber=2", "LinearToFeet=1000", "CompletedDateTime=2022-05-01", "Update");
+            Host(M + "Roadway.ConditionIndexHistory", "Asset=" + Asset + "#2", "Index=" + M + "AssetInspectionIndex#2", "Inspection=2", "InspectionDate=2022-05-01",
+                "IndexValue=80", "DistanceToFeet=1000", "Add");
+            Assert.Contains("IndexValue=80 Curve=\"" + Asset + "\" DeterioratedValue=64 ", Host(Asset, "AssetKey=2", "GetCurrentIndexes", "true", "null").Output);
+        }
+
+        [Fact]
         public void CurrentIndexesAverageTheNewestStretchesOfARoadway()
         {
             ServerApplication.Today = new DateTime(2026, 12, 13);
