@@ -158,14 +158,14 @@ namespace Welririx.AssetManagement
             // Ensure that that an asset type has been chosen.
             if (AssetType == null)
             {
-                oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, "InvalidAssetType"));
+                oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, "InvalidAssetType"));
                 return oResult;
             }
             // An asset type whose value equals AssetCategory.None counts as unchosen, as a null
             // one does.
             if( AssetType.AssetType == (int) AssetCategory.None)
             {
-                oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, "InvalidAssetType"));
+                oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, "InvalidAssetType"));
                 return oResult;
             }
             // Only asset type 100 is checked by feature code; every other type is checked by unit
@@ -184,7 +184,7 @@ namespace Welririx.AssetManagement
                         {
                             string sErrorMessage = "InvalidAssetType";
                             oResult += LoadLocalString(ref sErrorMessage, "InvalidAssetType");
-                            oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
+                            oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
                             return oResult;
                         }
                         break;
@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement
                         {
                             string sErrorMessage = "InvalidAttributeType";
                             oResult += LoadLocalString(ref sErrorMessage, "InvalidAttributeType");
-                            oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
+                            oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
                             return oResult;
                         }
                         break;
@@ -236,7 +236,7 @@ namespace Welririx.AssetManagement
                         {
                             string sErrorMessage = "InvalidElementType";
                             oResult += LoadLocalString(ref sErrorMessage, "InvalidElementType");
-                            oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
+                            oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
                         }
                         break;
                     case FeatureType.Lane:
@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement
                         {
                             string sErrorMessage = "InvalidLaneType";
                             oResult += LoadLocalString(ref sErrorMessage, "InvalidLaneType");
-                            oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
+                            oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
                         }
                         break;
                     case FeatureType.Marking:
@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement
                         {
                             string sErrorMessage = "InvalidMarkingType";
                             oResult += LoadLocalString(ref sErrorMessage, "InvalidMarkingType");
-                            oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
+                            oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_ASSET_TYPE, ResultSeverity.Error, sErrorMessage));
                         }
                         break;
                 }
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement
             else
                 if (UnitType == "")
                 {
-                    oResult.Add(new Result((int)ErrorCodes.INVALID_UNIT_TYPE, ResultSeverity.Error, "InvalidUnitType"));
+                    oResult = oResult.Add(new Result((int)ErrorCodes.INVALID_UNIT_TYPE, ResultSeverity.Error, "InvalidUnitType"));
                 }
             return oResult;
         }

@@ -56,7 +56,6 @@ namespace Welririx.AssetManagement
         try
         {
           // The range check runs only when an end date is set; a blank end date is open-ended.
-          {
             if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
             {
 
@@ -86,7 +85,6 @@ namespace Welririx.AssetManagement
                 }
               }
             }
-          }
 
           if (result.IsSuccess)
           {
@@ -163,7 +161,6 @@ namespace Welririx.AssetManagement
       {
         try
         {
-          {
             if (ChargeDateTimeEnd.CompareTo(NullDefault.DateTimeDefault) != 0 && ChargeDateTimeEnd < ChargeDateTime)
             {
               String strTemp = "";
@@ -233,7 +230,6 @@ namespace Welririx.AssetManagement
                 }
               }
             }
-          }
 
           if (result.IsSuccess)
           {

@@ -124,9 +124,9 @@ namespace Welririx.AssetManagement {
             // Both UnitID and UnitID2 are checked, so a segment with only one end ID set still
             // fails.
             if (IsNull("UnitID"))
-                result.Add(new Result(2714010L, ResultSeverity.Fatal, "ID is required for a valid Segment Asset"));
+                result = result.Add(new Result(2714010L, ResultSeverity.Fatal, "ID is required for a valid Segment Asset"));
             if (IsNull("UnitID2"))
-                result.Add(new Result(2714011L, ResultSeverity.Fatal, "ID2 is required for a valid Segment Asset"));
+                result = result.Add(new Result(2714011L, ResultSeverity.Fatal, "ID2 is required for a valid Segment Asset"));
             return result;
         }
         #endregion
