@@ -12,17 +12,11 @@ namespace Welririx.AssetManagement
         string AddressQualifier { get; set; }
         string Area { get; set; }
         int AssetKey { get; set; }
-        IAssetTiresCollection AssetTires { get; }
         IAssetType AssetType { get; set; }
-        Welririx.AssetManagement.Building.IBuildingFloor BuildingFloor { get; set; }
-        Welririx.AssetManagement.Building.IBuildingRoom BuildingRoom { get; set; }
         IAsset Complex { get; set; }
-        IAssetInspectionContractorCostCollection ContractorCosts { get; }
         string District { get; set; }
         DateTime ExpireDate { get; set; }
         Welririx.Resources.IEmployee ExpiredBy { get; set; }
-        Welririx.AssetManagement.Building.IBuildingFacilityCollection Facilities { get; }
-        IAssetGroupItemCollection GroupAssets { get; }
         string ID { get; set; }
         string ID2 { get; set; }
         IAsset Intersection { get; set; }
@@ -44,8 +38,6 @@ namespace Welririx.AssetManagement
         IAssetType UnitIDType { get; set; }
         string UnitType { get; set; }
         IAsset UsageArea { get; set; }
-        Welririx.AssetManagement.Water.IMainStorageUnitCollection WaterMain { get; }
-        Welririx.WorkManagement.IWorkOrderCollection WorkOrders { get; }
     }
 
     /// <summary>The interface of Asset, the asset master.</summary>
@@ -53,53 +45,30 @@ namespace Welririx.AssetManagement
     {
         Welririx.AssetManagement.Roadway.IRoadwayAsset AssociatedRoadway { get; }
         IBaseAsset Detail { get; }
-        double GPSXCoordinate { get; }
-        double GPSYCoordinate { get; }
-        double GPSZCoordinate { get; }
-        bool IsEquipmentAsset { get; }
-        double LinearFromFeet { get; set; }
-        double LinearFromMeters { get; set; }
-        double LinearToFeet { get; set; }
-        double LinearToMeters { get; set; }
         Result AddAsset();
-        Result Clear();
         Result GetCurrentIndexes(bool bCurve, ref IAssetIndexHistory[] IndexHistories);
         Result GetCurrentIndexes(bool bCurve, ref IAssetIndexHistory[] IndexHistories, double dFeetFromEntity, double dFeetToEntity);
         string GetFormattedAssetID();
         string GetFormattedAssetID(double FromFeet, double ToFeet);
-        string GetFormattedAssetID(string Floor, string Room);
-        void OnPropertyChanged(object source, string propertyName, object newValue);
         Result UpdateAsset();
     }
 
     /// <summary>The interface of the generated collection of assets: the filter columns set on it.</summary>
     public interface IAssetCollectionBase : IComponentCollection
     {
-        int Address { get; set; }
-        int AssetKey { get; set; }
-        int AssetType { get; set; }
-        int BuildingFloor { get; set; }
-        int BuildingRoom { get; set; }
         int Complex { get; set; }
-        string ExpiredBy { get; set; }
         int Intersection { get; set; }
         int MainLine { get; set; }
-        int Parcel { get; set; }
-        int RailCrossing { get; set; }
-        int RailSegment { get; set; }
         int ServiceLine { get; set; }
         int Site { get; set; }
         int StreetSegment { get; set; }
         int UnitID2Asset { get; set; }
-        int UnitID2Type { get; set; }
         int UnitIDAsset { get; set; }
-        int UnitIDType { get; set; }
         int UsageArea { get; set; }
     }
 
     /// <summary>The interface of the collection of assets.</summary>
     public interface IAssetCollection : IAssetCollectionBase
     {
-        string UnitType { get; set; }
     }
 }

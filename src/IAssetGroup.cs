@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
     public interface IAssetGroupBase : IComponent
     {
         string AssetGroupID { get; set; }
-        string Description { get; set; }
         IAssetGroupItemCollection GroupAssets { get; }
         int GroupKey { get; set; }
     }
@@ -17,14 +16,11 @@ namespace Welririx.AssetManagement
     {
         Result Clear();
         Result FixAssetItemComponentOrder();
-        Result RemoveExpiredAssets();
     }
 
     /// <summary>The filter of the collection of asset groups.</summary>
     public interface IAssetGroupCollectionBase : IComponentCollection
     {
-        string AccountGroup { get; set; }
-        int GroupKey { get; set; }
     }
 
     /// <summary>The interface of the collection of asset groups.</summary>

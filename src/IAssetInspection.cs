@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of the generated asset inspection (table ASSETINSPECTION, the shadow record of a type-specific inspection).</summary>
     public interface IAssetInspectionBase : IComponent
     {
-        IAsset Asset { get; set; }
         IAssetType AssetType { get; set; }
         int CommonInspectionKey { get; set; }
         int InspectionNumber { get; set; }
@@ -21,7 +20,6 @@ namespace Welririx.AssetManagement
     public interface IAssetInspection : IAssetInspectionBase
     {
         IComponent ServInspForAssetType { get; set; }
-        Result CalculateInspectionIndexes(IComponent inspection);
     }
 
     /// <summary>The interface of the generated collection of asset inspections.</summary>

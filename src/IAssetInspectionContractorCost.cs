@@ -16,7 +16,6 @@ namespace Welririx.AssetManagement
         Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
         Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
         IAssetUnitOfMeasure UnitOfMeasure { get; set; }
-        int CostKey { get; set; }
         int InspectionKey { get; set; }
         int InspectionType { get; set; }
         double Usage { get; set; }
@@ -37,13 +36,6 @@ namespace Welririx.AssetManagement
     public interface IAssetInspectionContractorCostCollectionBase : IComponentCollection
     {
         int Asset { get; set; }
-        int ContractLineItem { get; set; }
-        int ContractorContact { get; set; }
-        int ContractRate { get; set; }
-        int CostKey { get; set; }
-        int DestinationBudgetKey { get; set; }
-        int SourceBudgetKey { get; set; }
-        string UnitOfMeasure { get; set; }
     }
 
     public interface IAssetInspectionContractorCostCollection : IAssetInspectionContractorCostCollectionBase

@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement
         DateTime ChargeDateTime { get; set; }
         DateTime ChargeDateTimeEnd { get; set; }
         string Comments { get; set; }
-        int CostKey { get; set; }
         Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
         IExtraItem ExtraItem { get; set; }
         int InspectionKey { get; set; }
@@ -33,11 +32,6 @@ namespace Welririx.AssetManagement
     public interface IAssetInspectionExtraItemCostCollectionBase : IComponentCollection
     {
         int Asset { get; set; }
-        int AssetType { get; set; }
-        int CostKey { get; set; }
-        int DestinationBudgetKey { get; set; }
-        string ExtraItem { get; set; }
-        int SourceBudgetKey { get; set; }
     }
 
     public interface IAssetInspectionExtraItemCostCollection : IAssetInspectionExtraItemCostCollectionBase

@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement
         DateTime ChargeDateTime { get; set; }
         DateTime ChargeDateTimeEnd { get; set; }
         string Comments { get; set; }
-        int CostKey { get; set; }
         Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
         Welririx.AssetManagement.Fleet.IFleetEquipmentType EquipmentType { get; set; }
         IAsset EquipmentUnit { get; set; }
@@ -35,12 +34,6 @@ namespace Welririx.AssetManagement
     public interface IAssetInspectionFleetEquipmentCostCollectionBase : IComponentCollection
     {
         int Asset { get; set; }
-        int CostKey { get; set; }
-        int DestinationBudgetKey { get; set; }
-        string EquipmentType { get; set; }
-        int EquipmentUnit { get; set; }
-        string Operator { get; set; }
-        int SourceBudgetKey { get; set; }
     }
 
     public interface IAssetInspectionFleetEquipmentCostCollection : IAssetInspectionFleetEquipmentCostCollectionBase

@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement
         DateTime ChargeDateTime { get; set; }
         DateTime ChargeDateTimeEnd { get; set; }
         string Comments { get; set; }
-        int CostKey { get; set; }
         Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
         int InspectionKey { get; set; }
         int InspectionType { get; set; }
@@ -33,11 +32,6 @@ namespace Welririx.AssetManagement
     public interface IAssetInspectionToolCostCollectionBase : IComponentCollection
     {
         int AssetKey { get; set; }
-        int AssetType { get; set; }
-        int CostKey { get; set; }
-        int DestinationBudgetKey { get; set; }
-        int SourceBudgetKey { get; set; }
-        string Tool { get; set; }
     }
 
     public interface IAssetInspectionToolCostCollection : IAssetInspectionToolCostCollectionBase

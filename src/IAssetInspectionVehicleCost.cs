@@ -17,7 +17,6 @@ namespace Welririx.AssetManagement
         DateTime ChargeDateTime { get; set; }
         DateTime ChargeDateTimeEnd { get; set; }
         string Comments { get; set; }
-        int CostKey { get; set; }
         int InspectionKey { get; set; }
         int InspectionType { get; set; }
         double QuantityUsed { get; set; }
@@ -35,13 +34,6 @@ namespace Welririx.AssetManagement
     public interface IAssetInspectionVehicleCostCollectionBase : IComponentCollection
     {
         int Asset { get; set; }
-        int AssetType { get; set; }
-        int CostKey { get; set; }
-        int DestinationBudgetKey { get; set; }
-        string Operator { get; set; }
-        int SourceBudgetKey { get; set; }
-        int Vehicle { get; set; }
-        string VehicleType { get; set; }
     }
 
     public interface IAssetInspectionVehicleCostCollection : IAssetInspectionVehicleCostCollectionBase

@@ -7,16 +7,7 @@ namespace Welririx.AssetManagement
     public interface IAssetList
     {
         string ListId { get; set; }
-        bool IsLoaded { get; }
         AssetListType ListType { get; set; }
         AssetTypeListConfigElement ListConfiguration { get; }
-        List<int> AdditionalTypeIds { get; }
-        IAssetTypeCollection CreateAssetTypeList();
-        void AddTypeToList(IAssetType type);
-        void RemoveTypeFromList(IAssetType type);
-        void AddPropertyKeyToList(string key);
-        void RemovePropertyKeyFromList(string key);
-        void RemoveList(string listId);
-        void Save();
     }
 }

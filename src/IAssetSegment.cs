@@ -7,13 +7,11 @@ namespace Welririx.AssetManagement
     public interface IAssetSegmentBase : IComponent
     {
         IAsset Asset { get; set; }
-        IAssetSegmentDefinition AssetSegmentDefinition { get; set; }
         int AssetSegmentKey { get; set; }
         double DistFromFt { get; set; }
         double DistFromM { get; set; }
         double DistToFt { get; set; }
         double DistToM { get; set; }
-        double LengthPercent { get; set; }
         Welririx.AssetManagement.Risk.Mgmt.IRiskEventCollection RiskEvents { get; }
     }
 
@@ -32,9 +30,6 @@ namespace Welririx.AssetManagement
 
     public interface IAssetSegmentCollection : IAssetSegmentCollectionBase
     {
-        Result Load(string sModuleName);
-        Result Load(string sModuleName, int iAssetKey);
-        Result Load(string sModuleName, int iGroupByKey, int iAssetKey);
         Result Load(string sModuleName, int iGroupByKey, int iAssetKey, double dDistFromFt, double dDistToFt);
     }
 }

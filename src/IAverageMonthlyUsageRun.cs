@@ -13,7 +13,6 @@ namespace Welririx.AssetManagement
         IEventHandler ConditionFormula { get; set; }
         int ExceptionCount { get; set; }
         Welririx.Core.BatchProcessing.ISchedule Schedule { get; set; }
-        DateTime StartDateTime { get; set; }
         DateTime StopDateTime { get; set; }
         string UnitType { get; set; }
     }
@@ -27,9 +26,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of the collection of AverageMonthlyUsageRun records.</summary>
     public interface IAverageMonthlyUsageRunCollectionBase : IComponentCollection
     {
-        int AssetType { get; set; }
-        int AverageMonthlyUsageRunKey { get; set; }
-        int Schedule { get; set; }
     }
 
     /// <summary>The interface of the collection of AverageMonthlyUsageRun records.</summary>

@@ -8,14 +8,11 @@ namespace Welririx.AssetManagement
     {
         DateTime InstalledDateAtCurrentLocation { get; }
         AssetAvgMonthlyUsageAttributes AvgMonthlyUsageAttributes { get; set; }
-        IComponentCollection GetReadings(DateTime startDate, DateTime endDate);
         IComponentCollection GetReadings(int days);
         double GetUsage(IComponent currentReading);
         int GetUsageDays(IComponent currentReading);
         double GetReadingValue(IComponent currentReading);
         DateTime GetReadingDate(IComponent currentReading);
-        IComponent GetNextRead(IComponent currentReading);
-        IComponent GetPreviousRead(IComponent currentReading);
         AvgMonthlyUsageExceptions CheckForAvgMonthlyUsageException();
     }
 }

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of CompoundAsset, a kind of detail asset.</summary>
     public interface ICompoundAsset : IBaseAsset
     {
-        DateTime InstalledDate { get; set; }
     }
 
     /// <summary>The interface of a collection of CompoundAsset details.</summary>

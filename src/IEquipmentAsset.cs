@@ -9,11 +9,7 @@ namespace Welririx.AssetManagement
     public interface IEquipmentAsset : IBaseAsset
     {
         double AverageMonthlyUsage { get; set; }
-        IManufacturer Manufacturer { get; set; }
-        int Position { get; set; }
         double TotalUsage { get; set; }
-        Result Add(DateTime EffectiveDate);
-        Result Update(DateTime EffectiveDate);
         Result UpdateAssetOnly();
     }
 

@@ -15,18 +15,9 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of the generated component FuelUsage (ASSETFUEL).</summary>
     public interface IFuelUsageBase : IComponent
     {
-        IAsset Asset { get; set; }
-        string BudgetNumber { get; set; }
-        string Comments { get; set; }
         Welririx.Resources.IBudgetNumber DestinationBudgetKey { get; set; }
-        Welririx.Resources.IEmployee FilledBy { get; set; }
-        System.DateTime FilledDateTime { get; set; }
-        IAssetFuelFillLocation FilledLocation { get; set; }
         int FuelKey { get; set; }
-        IAssetFuelType FuelType { get; set; }
         Welririx.Resources.IBudgetNumber SourceBudgetKey { get; set; }
-        double TotalUsage { get; set; }
-        string UnitOfMeasure { get; set; }
         decimal UnitPrice { get; set; }
         double Units { get; set; }
     }

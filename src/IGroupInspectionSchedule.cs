@@ -42,7 +42,6 @@ namespace Welririx.AssetManagement
     public interface IGroupInspectionScheduleCollectionBase : IComponentCollection
     {
         int AssetGroup { get; set; }
-        int AssetType { get; set; }
     }
 
     public interface IGroupInspectionScheduleCollection : IGroupInspectionScheduleCollectionBase

@@ -20,7 +20,6 @@ namespace Welririx.AssetManagement
         int InspectionScheduleKey { get; set; }
         AssetInspectionSource InspectionSource { get; set; }
         int InspectionType { get; set; }
-        string InspectionTypeCode { get; set; }
         TimeUnit2 IntervalUnitOfMeasure { get; set; }
         double LinearFromFeet { get; set; }
         double LinearFromMeters { get; set; }

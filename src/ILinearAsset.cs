@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of LinearAsset, a kind of detail asset.</summary>
     public interface ILinearAsset : IBaseAsset
     {
-        double Length { get; set; }
     }
 
     /// <summary>The interface of a collection of LinearAsset details.</summary>

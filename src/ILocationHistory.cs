@@ -5,9 +5,7 @@ namespace Welririx.AssetManagement
     /// <summary>The filter of the collection the asset master reaches as a child.</summary>
     public interface ILocationHistoryCollectionBase : IComponentCollection
     {
-        int Address { get; set; }
         int Asset { get; set; }
-        int LocationKey { get; set; }
     }
 
     /// <summary>The interface of LocationHistoryCollection: install locations by address, position and date.</summary>
@@ -25,12 +23,8 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of LocationHistory: where an equipment asset was installed, and when (part C declares the members its files use).</summary>
     public interface ILocationHistoryBase : IComponent
     {
-        Welririx.Property.IAddress Address { get; set; }
         IAsset Asset { get; set; }
-        string Comments { get; set; }
         System.DateTime InstalledDate { get; set; }
-        int LocationKey { get; set; }
-        int Position { get; set; }
         System.DateTime RemovedDate { get; set; }
     }
 

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of MainlineAsset, a kind of detail asset.</summary>
     public interface IMainlineAsset : IBaseAsset
     {
-        DateTime InstalledDate { get; set; }
     }
 
     /// <summary>The interface of a collection of MainlineAsset details.</summary>

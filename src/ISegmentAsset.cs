@@ -7,8 +7,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of SegmentAsset, a kind of detail asset.</summary>
     public interface ISegmentAsset : IBaseAsset
     {
-        DateTime InstalledDate { get; set; }
-        double Length { get; set; }
     }
 
     /// <summary>The interface of a collection of SegmentAsset details.</summary>

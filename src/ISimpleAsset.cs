@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement
     /// <summary>The interface of SimpleAsset, a kind of detail asset.</summary>
     public interface ISimpleAsset : IBaseAsset
     {
-        DateTime InstalledDate { get; set; }
     }
 
     /// <summary>The interface of a collection of SimpleAsset details.</summary>

@@ -25,7 +25,6 @@ namespace Welririx.AssetManagement
         System.DateTime ReadingDateTime { get; set; }
         Welririx.CRM.IServiceRequest ServiceRequest { get; set; }
         Welririx.WorkManagement.IWorkOrder WorkOrder { get; set; }
-        int UsageReadingKey { get; set; }
     }
 
     /// <summary>The interface of UsageReading.</summary>
