@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void AReadingAfterTheCompletionIsTheNearestWhenNoneIsBefore()
         {
-            Database.Execute("INSERT INTO SMETER (COMPKEY, COMPTYPE, UNITID, USGTOT) VALUES (2, 104, 'SM-1', 2300)");
+            Database.Execute("INSERT INTO SMETER (COMPKEY, COMPTYPE, UNITID, USGTOT) VALUES (2, 23, 'SM-1', 2300)");
             AddSchedule(2, 2, "UsageInterval=1000");
             Host(Insp, "InspectionSchedule=" + Sched + "#2", InspType, "Asset=Welririx.AssetManagement.Asset#2", "CompletedDateTime=2026-11-15 09:00", "Add");
             Host("Welririx.AssetManagement.Sewer.MeterReading", "Asset=2", "ReadingDateTime=2026-11-16 09:00", "Reading=1250", "Add");
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Tests
             Assert.Contains("dt = 3 row(s)", Generate(2, "2027-02-05"));   // 1st, 3rd, 5th
             Host("Welririx.AssetManagement.AssetGroup", "AssetGroupID=G", "Add");
             Host("Welririx.AssetManagement.AssetGroupItem", "Asset=Welririx.AssetManagement.Asset#3", "AssetGroup=Welririx.AssetManagement.AssetGroup#2", "ComponentOrder=1", "Add");
-            Host(GroupSched, "GroupInspectionScheduleKey=2", "AssetGroup=Welririx.AssetManagement.AssetGroup#2", "AssetType=Welririx.AssetManagement.AssetType#104",
+            Host(GroupSched, "GroupInspectionScheduleKey=2", "AssetGroup=Welririx.AssetManagement.AssetGroup#2", "AssetType=Welririx.AssetManagement.AssetType#23",
                 "InspectionSource=S", "InspectionType=2", "TimeInterval=2", "ScheduledDateTime=2027-02-01", "RescheduleMethod=ScheduleDate", "Add");
             Assert.Contains("dt = 3 row(s)", Host(GroupSched, "GenerateGroupInspections", "2", "2027-02-05", "user", "dt").Output);
         }
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void ATypeWithNoInspectionComponentGetsNoInspection()
         {
-            Host("Welririx.AssetManagement.Asset", "AssetKey=4", "AssetType=Welririx.AssetManagement.AssetType#102", "ID=P-1", "Add");
+            Host("Welririx.AssetManagement.Asset", "AssetKey=4", "AssetType=Welririx.AssetManagement.AssetType#44", "ID=P-1", "Add");
             AddSchedule(2, 4, "TimeInterval=1", "IntervalUnitOfMeasure=Week", "ScheduledDateTime=2027-01-04");
             AddSchedule(3, 4, "UsageInterval=50");
             var run = Generate(2, "2027-01-20");
