@@ -14,28 +14,10 @@ namespace Welririx.AssetManagement.Sewer
 {
     /// <summary>A sewer meter: the detail of an equipment asset (its key, type, ID and total usage).</summary>
     [Serializable]
-    public class SewerMeter : Welririx.AssetManagement.EquipmentAsset
+    public class SewerMeter : UsageMeter
     {
-        public class Data : ComponentData<Data>
-        {
-            public int COMPKEY;
-            public int COMPTYPE;
-            public string UNITID = "";
-            public double USGTOT;
-            public int MFGKEY;
-            public string ADDBY = "";
-            public DateTime ADDDTTM;
-            public string MODBY = "";
-            public DateTime MODDTTM;
-        }
-
-        internal static readonly SchemaTable TheSchema = RecordSchema.Build("SMETER", "AssetManagement.Sewer", "SewerMeter",
-            "COMPKEY:Asset:I", "COMPTYPE:AssetType:I", "UNITID:ID:V", "USGTOT:TotalUsage:F", "MFGKEY:Manufacturer:I",
-            "ADDBY:AddedBy:V", "ADDDTTM:AddedDateTime:T", "MODBY:ModifiedBy:V", "MODDTTM:ModifiedDateTime:T");
-
-        private readonly Data _data = new Data();
-        public override IComponentData UnderlyingDataStore { get { return _data; } }
-        protected override Result GetTheSchemaTable(out SchemaTable oTable) { oTable = TheSchema; return Result.Success; }
+        internal static readonly SchemaTable TheSchema = MeterSchema("SMETER", "AssetManagement.Sewer", "SewerMeter");
+        protected override SchemaTable Table { get { return TheSchema; } }
     }
 
     public interface ISewerMeterInspectionType : IComponent
