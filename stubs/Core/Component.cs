@@ -519,8 +519,7 @@ namespace Welririx.Core.Business
                 var values = names.Select(c => data.IsNull(c) ? null : data.GetValue(c)).Concat(keys.Select(k => data.GetValue(k))).ToArray();
                 var sql = "UPDATE " + TableName + " SET " + string.Join(", ", names.Select((c, i) => c + " = @p" + i))
                           + " WHERE " + string.Join(" AND ", keys.Select((k, i) => k + " = @p" + (names.Count + i)));
-                if (Database.Execute(sql, values) == 0)
-                    return NotFound();
+                Database.Execute(sql, values);
                 data.ClearDirty();
                 return result;
             }
