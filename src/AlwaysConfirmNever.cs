@@ -3,6 +3,8 @@ namespace Welririx.AssetManagement
     /// <summary>Whether a performance indicator out of range creates a work order (column CREATEWO).</summary>
     public enum AlwaysConfirmNever
     {
-        Always = 1
+        Never = 0,
+        Always = 1,
+        Confirm = 2
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.AssetManagement.Tests
@@ -121,7 +122,8 @@ namespace Welririx.AssetManagement.Tests
             Ok(Host(AM + "PerformanceIndicator", "Code=PRES", "Description=Pressure", "Add"));
             Ok(Host("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrderKey=30", "Add"));
             Ok(Host(AM + "AssetPerformanceIndicator", "Asset=" + AM + "Asset#10", "Code=" + AM + "PerformanceIndicator#PRES",
-                "HighestValue=90", "StandardWorkOrder=Welririx.WorkManagement.StandardWorkOrder#30", "Add"));
+                "HighestValue=90", "StandardWorkOrder=Welririx.WorkManagement.StandardWorkOrder#30", "CreateWorkOrder=Confirm", "Add"));
+            Assert.Equal(2L, Convert.ToInt64(Database.Scalar("SELECT CREATEWO FROM COMPPERF WHERE PERFKEY = 2")));
             Assert.Contains("No row of WOSTANDARD has STDWOKEY=31", Host(AM + "AssetPerformanceIndicator", "Asset=" + AM + "Asset#10",
                 "Code=" + AM + "PerformanceIndicator#PRES", "StandardWorkOrder=Welririx.WorkManagement.StandardWorkOrder#31", "Add").Output);
             foreach (var value in new[] { "55", "95" })
