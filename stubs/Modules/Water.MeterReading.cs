@@ -81,7 +81,8 @@ namespace Welririx.AssetManagement.Water
         /// <summary>Loads into this reading the meter's last reading before this one's date (no-reads skipped where asked).</summary>
         public Result GetPreviousReading(bool p_bSkipNoReads)
         {
-            var meter = WaterMeter;
+            // The meter first: a key set on it (LocationHistory.GetEstimatedWaterMeterReading sets WaterMeter.AssetKey) becomes COMPKEY.
+            _ = WaterMeter;
             return PreviousReading(p_bSkipNoReads ? " AND COALESCE(NOREAD, '') <> 'Y'" : "");
         }
 
