@@ -222,7 +222,7 @@ namespace Welririx.AssetManagement
 						if (oldCost.DestinationBudgetKey.Code.Trim() != "" && 
 							oldCost.SourceBudgetKey.Code.Trim() != "")
 						{
-							this.AddJournal(oldCost, true);
+							result = this.AddJournal(oldCost, true);
 						}
 					}
 					if (result.IsSuccess)
