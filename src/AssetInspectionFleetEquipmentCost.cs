@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement
 					if (result.IsSuccess && objOldTrans.DestinationBudgetKey.Code.Trim() != "" && objOldTrans.SourceBudgetKey.Code.Trim() != "")
 					{
 						// reverse the original journal
-						AddJournal(objOldTrans, true);
+						result = AddJournal(objOldTrans, true);
 					}
 
 					if (result.IsSuccess)
