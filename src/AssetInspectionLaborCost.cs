@@ -282,9 +282,9 @@ namespace Welririx.AssetManagement
                     {
                         if (objOldTrans.DestinationBudgetKey.Code.Trim() != "" && objOldTrans.SourceBudgetKey.Code.Trim() != "")
                         {
-                            // The result of the reversal is not checked here, so the delete
-                            // commits even if no journal entry is written.
-                            this.AddJournal(objOldTrans, true);
+                            // The result of the reversal is checked below, so the delete
+                            // rolls back if no journal entry is written.
+                            result = this.AddJournal(objOldTrans, true);
                         }
                     }
 
