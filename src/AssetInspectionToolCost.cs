@@ -199,9 +199,9 @@ namespace Welririx.AssetManagement
                     result = base.DeleteInternal();
                     if (result.IsSuccess && ((IBudgetNumberBase)oldobj.DestinationBudgetKey).Code.Trim() != "" && ((IBudgetNumberBase)oldobj.SourceBudgetKey).Code.Trim() != "")
                     {
-                        // The result of the reversal is not assigned, so a failed journal post
-                        // still lets the delete commit.
-                        AddJournal(oldobj, true);
+                        // The result of the reversal is assigned, so a failed journal post
+                        // rolls back the delete.
+                        result = AddJournal(oldobj, true);
                     }
                     if (result.IsSuccess)
                     {                                                
