@@ -144,9 +144,10 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                             // updated, not the number of assets calculated, so rows that failed
                             // are not counted here.
                             currRun.AssetCount += AssetsProcessedForUsage;
-                            result = currRun.Update();
-                            if (!result.IsSuccess)
-                                throw new ResultException(result);
+                            Result runUpdateResult = currRun.Update();
+                            if (!runUpdateResult.IsSuccess)
+                                throw new ResultException(runUpdateResult);
+                            result += runUpdateResult;
                         }
                     }
 
@@ -336,9 +337,9 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration.Task
                 {
                     result += ProcessLog.Save(usageAsset.AssetKey, "Asset ID " + usageAsset.ID + " - Error: " + Converter.ResultToString(result), "AverageMonthlyUsageRun:CalculateUsageByFormula", Context.AverageMonthlyUsageRun.AverageMonthlyUsageRunKey, Context.User, UserExceptionProcessType.Generation, Context.AverageMonthlyUsageRun.Schedule.ScheduleKey);
                     ExceptionAssetsOnUsageCalculation.Add(usageAsset);
-                    // Any other failure from the formula sets the asset aside and also gets the
-                    // run-stopping code, which stops the run in Invoke.
-                    result = new Result(RunStoppingErrorCode, ResultSeverity.Error, result.Description);
+                    // Any other failure from the formula sets the asset aside and is reported with
+                    // the unexpected-error code, so the run goes on with the other assets.
+                    result = new Result(UnexpectedErrorCode, ResultSeverity.Error, result.Description);
                 }
             }
 
