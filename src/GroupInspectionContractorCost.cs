@@ -129,9 +129,9 @@ namespace Welririx.AssetManagement
           // tested.
           if (result.IsSuccess && Cost.DestinationBudgetKey.Code.Trim() != "" && Cost.SourceBudgetKey.Code.Trim() != "")
           {
-            // The result of the reversal is not assigned, so a failed journal posting does not
-            // stop the commit of the delete.
-            AddJournal(Cost, true);
+            // The result of the reversal is assigned, so a failed journal posting rolls back the
+            // delete.
+            result = AddJournal(Cost, true);
           }
 
           if (result.IsSuccess)
