@@ -136,7 +136,7 @@ namespace Welririx.AssetManagement
 					ret=base.DeleteInternal();
 					if (ret.IsSuccess && oldTrans.DestinationBudgetKey.Code.Trim() != "" && oldTrans.SourceBudgetKey.Code.Trim() != "")
 					{                                                                  
-						AddJournal(oldTrans, true);                              
+						ret=AddJournal(oldTrans, true);                              
 					}
 
 					// Once all components and sub components have been commited, commit the transaction
