@@ -123,9 +123,9 @@ namespace Welririx.AssetManagement
 					{
 						if (oldTrans.DestinationBudgetKey.Code.Trim() != "" && oldTrans.SourceBudgetKey.Code.Trim() != "") 
 						{
-							// The outcome of the reversal is not assigned to result, so the delete
-							// commits even if the journal could not be posted.
-							this.AddJournal(oldTrans, true);
+							// The outcome of the reversal is assigned to result, so the delete
+							// is rolled back if the journal could not be posted.
+							result = this.AddJournal(oldTrans, true);
 						}
 					}
 
