@@ -321,13 +321,13 @@ namespace Welririx.AssetManagement
 											result += gis.Update();
 											if (result.IsSuccess)
 											{
-												// The commit or rollback result replaces the
-												// accumulated result here rather than adding to it.
-												result = gis.CommitTransaction("GenerateInspections");
+												// The commit or rollback result is added to the
+												// accumulated result.
+												result += gis.CommitTransaction("GenerateInspections");
 											}
 											else
 											{
-												result = gis.RollBackTransaction("GenerateInspections");
+												result += gis.RollBackTransaction("GenerateInspections");
 											}
 										}
 									}
