@@ -86,11 +86,11 @@ namespace Welririx.AssetManagement
           inspectionVehicleCost.PrimaryKey = (object) this.CostKey;
           inspectionVehicleCost.LoadByKey();
           result = this.DeleteInternal();
-          // The reversing journal's result is discarded, so a failed reversal does not stop the
-          // commit. The old row is loaded before DeleteInternal so its budgets and total are still
+          // A failed reversing journal leaves result unsuccessful, which rolls back the
+          // savepoint. The old row is loaded before DeleteInternal so its budgets and total are still
           // readable.
           if (result.IsSuccess && inspectionVehicleCost.DestinationBudgetKey.Code.Trim() != "" && inspectionVehicleCost.SourceBudgetKey.Code.Trim() != "")
-            this.AddJournal((object) inspectionVehicleCost, true);
+            result = this.AddJournal((object) inspectionVehicleCost, true);
           if (result.IsSuccess)
             result = this.CommitTransaction(DeleteSavePoint);
           else
