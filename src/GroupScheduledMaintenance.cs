@@ -265,7 +265,7 @@ namespace Welririx.AssetManagement
                                     {
                                         IGroupProject groupProject = null;
                                         //create the work orders until the end of date range is reached; is there more than 1 wo to create?						
-                                        while (dteNextAdjWODate <= endOfDateRange && bAllWOsCompleted != false)
+                                        while (dteNextAdjWODate <= endOfDateRange && bAllWOsCompleted != false && eResult.IsSuccess)
                                         {
                                             bool bCreatedAtLeastOneMaintenance = false;
                                             bool bGrpProjCreated = false;
