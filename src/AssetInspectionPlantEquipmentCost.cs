@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement
                     if (result.IsSuccess && (objOldTrans.DestinationBudgetKey.Code.Trim() != "") && (objOldTrans.SourceBudgetKey.Code.Trim() != ""))
 						{
 							//Add Journal With Label
-							AddJournal (objOldTrans, true);
+							result = AddJournal (objOldTrans, true);
 						}
 				                
                     //Commit or Rollback

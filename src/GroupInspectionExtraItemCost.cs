@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement
                     oResult = DeleteInternal();
 					if(oResult.IsSuccess && oOldTrans.DestinationBudgetKey.Code.Trim() != "" && oOldTrans.SourceBudgetKey.Code.Trim() != "")
 					{
-						AddJournal(oOldTrans, true);
+						oResult = AddJournal(oOldTrans, true);
 					}
 					if(oResult.IsSuccess)
 					{

@@ -141,8 +141,8 @@ namespace Welririx.AssetManagement
                         && oldCost.SourceBudgetKey.Code.Trim() != "")
                     {
                         // The reversal swaps debit and credit so that it cancels the journal
-                        // posted when the cost was added. Its result is ignored here.
-                        AddJournal(oldCost, true);
+                        // posted when the cost was added. A failed reversal rolls back the delete.
+                        result = AddJournal(oldCost, true);
                     }
 
                     if(result.IsSuccess)

@@ -107,9 +107,9 @@ namespace Welririx.AssetManagement
 					myResult = this.DeleteInternal();
 					if (myResult.IsSuccess && cost.DestinationBudgetKey.Code.Trim() != "" && cost.SourceBudgetKey.Code.Trim() != "")
 					{
-						// The result of the reversing journal is not kept, so a failed reversal
-						// does not stop the commit.
-						this.AddJournal((object)cost, true);
+						// The result of the reversing journal is kept, so a failed reversal
+						// rolls back the delete.
+						myResult = this.AddJournal((object)cost, true);
 					}
 
 					if (myResult.IsSuccess)
