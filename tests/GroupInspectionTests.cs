@@ -107,6 +107,17 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AGroupCostDeleteWhoseReversalFailsIsRolledBack()
+        {
+            Setup();
+            var kinds = new[] { "Contractor", "ExtraItem", "FleetEquipment", "Labor", "PlantEquipment", "Tool", "Vehicle" };
+            foreach (var kind in kinds) Ok(new[] { G + kind + "Cost" }.Concat(Charge).Concat(new[] { "Rate=12.5", "PayType=" + R + "PayType#OT", "Add" }).ToArray());
+            Ok(R + "AccountingPeriod", "FiscalYear=2026", "Period=12", "Delete");
+            foreach (var kind in kinds) Assert.Equal(1, Host(G + kind + "Cost", "CostKey=2", "Delete").Code);
+            Assert.Equal(7, new[] { "CONT", "XTRA", "FEQ", "LABR", "PEQ", "TOOL", "VEH" }.Sum(table => Count("GRPINSPCOST" + table)));
+        }
+
+        [Fact]
         public void ChargeDatesOpenEndedOrInOrderAndMissingRowsAreRefused()
         {
             Setup();

@@ -90,6 +90,18 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void ADeleteWhoseReversalFailsIsRolledBack()
+        {
+            Budgets();
+            foreach (var kind in Kinds) Assert.Equal(0, AddCost(kind).Code);
+            Assert.Equal(0, Host(R + "AccountingPeriod", "FiscalYear=2026", "Period=12", "Delete").Code);
+            foreach (var kind in Kinds)
+                Assert.Equal(1, Host(A + kind + "Cost", "CostKey=2", "Delete").Code);
+            Assert.Equal(6, Count("INSPCOSTCONT") + Count("INSPCOSTXTRA") + Count("INSPCOSTFEQ") + Count("INSPCOSTPEQ") + Count("INSPCOSTTOOL") + Count("INSPCOSTVEH"));
+            Assert.Contains("6 member(s)", Journals());
+        }
+
+        [Fact]
         public void AFleetUpdateWhoseJournalFailsIsRolledBack()
         {
             Budgets(period: false);
