@@ -1,4 +1,4 @@
-// Written for part D from its callers: the code component AssetResponsibility, who is responsible for an inspection schedule (its collection is AssetResponsibilityCollection), in the style of the
+// Written from its callers: the code component AssetResponsibility, who is responsible for an inspection schedule (its collection is AssetResponsibilityCollection), in the style of the
 // other code components (AssetTireTypeBase). Its table is ASSETRESPONSIBILITY.
 using System;
 using System.Runtime.Serialization;

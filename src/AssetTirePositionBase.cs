@@ -1,4 +1,4 @@
-// Written for part D from its callers: the code component AssetTirePosition, the tire position of an asset's tire (AssetTires.TirePosition), in the style of the
+// Written from its callers: the code component AssetTirePosition, the tire position of an asset's tire (AssetTires.TirePosition), in the style of the
 // other code components (AssetTireTypeBase). Its table is ASSETTIREPOSITION.
 using System;
 using System.Runtime.Serialization;

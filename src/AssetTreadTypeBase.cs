@@ -1,4 +1,4 @@
-// Written for part D from its callers: the code component AssetTreadType, the tread type of an asset's tire (AssetTires.TreadType), in the style of the
+// Written from its callers: the code component AssetTreadType, the tread type of an asset's tire (AssetTires.TreadType), in the style of the
 // other code components (AssetTireTypeBase). Its table is ASSETTREADTYPE.
 using System;
 using System.Runtime.Serialization;

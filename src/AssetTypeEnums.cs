@@ -6,7 +6,7 @@ namespace Welririx.AssetManagement
         agencydefined = 1,
         network = 2,
         segment = 3,
-        /// <summary>The classes the asset master formats its IDs and finds its networks by (part C).</summary>
+        /// <summary>The classes the asset master formats its IDs and finds its networks by.</summary>
         Point = 4,
         Linear = 5,
         Intersection = 6,

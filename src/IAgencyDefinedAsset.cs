@@ -1,6 +1,6 @@
 namespace Welririx.AssetManagement
 {
-    /// <summary>The interface of the agency-defined (configured) detail asset (part C declares the members its files use).</summary>
+    /// <summary>The interface of the agency-defined (configured) detail asset (it declares the members its callers use).</summary>
     public interface IAgencyDefinedAsset : IBaseAsset
     {
         object GetDefaultAsset();

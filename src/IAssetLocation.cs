@@ -3,7 +3,7 @@ using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The interface of AssetLocation: an equipment asset at an address and position (part C declares the members its files use).</summary>
+    /// <summary>The interface of AssetLocation: an equipment asset at an address and position (it declares the members its callers use).</summary>
     public interface IAssetLocationBase : IComponent
     {
     }

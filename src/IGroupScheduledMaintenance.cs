@@ -39,7 +39,7 @@ namespace Welririx.AssetManagement
         string SpecialInstructions { get; set; }
     }
 
-    /// <summary>The interface of GroupScheduledMaintenance (part C declares the members its files use).</summary>
+    /// <summary>The interface of GroupScheduledMaintenance (it declares the members its callers use).</summary>
     public interface IGroupScheduledMaintenance : IGroupScheduledMaintenanceBase
     {
         Result GenerateGroupScheduledMaintenanceWorkOrders(int scheduleKey, DateTime endOfDateRange, IAccessUser user, ref DataTable dt);

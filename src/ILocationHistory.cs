@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The interface of LocationHistory: where an equipment asset was installed, and when (part C declares the members its files use).</summary>
+    /// <summary>The interface of LocationHistory: where an equipment asset was installed, and when (it declares the members its callers use).</summary>
     public interface ILocationHistoryBase : IComponent
     {
         IAsset Asset { get; set; }

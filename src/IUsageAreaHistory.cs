@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The interface of UsageAreaHistory: the usage area an equipment asset served, and when (part C declares the members its files use).</summary>
+    /// <summary>The interface of UsageAreaHistory: the usage area an equipment asset served, and when (it declares the members its callers use).</summary>
     public interface IUsageAreaHistoryBase : IComponent
     {
     }

@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The interface of UsageReading: a usage (meter) reading of an equipment asset (part C declares the members its files use).</summary>
+    /// <summary>The interface of UsageReading: a usage (meter) reading of an equipment asset (it declares the members its callers use).</summary>
     public interface IUsageReadingBase : IComponent
     {
         IAsset Asset { get; set; }

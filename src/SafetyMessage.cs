@@ -1,4 +1,4 @@
-// Written for part D from its callers: the code component SafetyMessage (ASSETSAFETY), its changes each in a
+// Written from its callers: the code component SafetyMessage (ASSETSAFETY), its changes each in a
 // transaction, in the style of the other code components (AssetTireType).
 using System;
 using System.Runtime.Serialization;

@@ -1,4 +1,4 @@
-// Written for part D from its callers: the code component SafetyMessage, a safety message given to an asset (AssetSafetyMessages.Code; its collection is SafetyMessageCollection), in the style of the
+// Written from its callers: the code component SafetyMessage, a safety message given to an asset (AssetSafetyMessages.Code; its collection is SafetyMessageCollection), in the style of the
 // other code components (AssetTireTypeBase). Its table is ASSETSAFETY.
 using System;
 using System.Runtime.Serialization;
