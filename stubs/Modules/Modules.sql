@@ -389,7 +389,7 @@ CREATE TABLE IF NOT EXISTS ADDRESS (
   PRIMARY KEY (ADDRKEY)
 );
 
--- WORKORDER, WOACTDEFN, WOTASKDEFN, WOACTASSETTYPE, WOSTANDARD, WOGROUPPROJECT and the work-management codes (WorkManagement.cs, part K).
+-- WORKORDER, WOACTDEFN, WOTASKDEFN, WOACTASSETTYPE, WOSTANDARD, WOGROUPPROJECT and the work-management codes (WorkManagement.cs).
 CREATE TABLE IF NOT EXISTS WOACTDEFN (
   ACTDEFNKEY INTEGER,
   ACTCODE VARCHAR(255),
@@ -546,7 +546,7 @@ CREATE TABLE IF NOT EXISTS WOAUTHORIZATION (
 
 INSERT OR IGNORE INTO ADDRESS (ADDRKEY) VALUES (1);
 
--- Part M. WMETER, STMETER: water and storm meters (Water.Meter.cs); the readings' usage, flags and codes are the
+-- WMETER, STMETER: water and storm meters (Water.Meter.cs); the readings' usage, flags and codes are the
 -- columns after READING/NOREAD above (<Module>.MeterReading.Location.cs); ACCTSRVPOS, BILL, WATERTRKRDG, SEWERTRKRDG,
 -- STORMTRKRDG: billing's service positions, bills and tracked readings (Billing.cs); USGESTSETUP, RTADDR: usage-estimate
 -- setups and route addresses (MeterManagement.cs); ADDRESS, PARCEL: addresses and parcels (Property.cs).
@@ -641,7 +641,7 @@ CREATE TABLE IF NOT EXISTS PARCEL (
   PRIMARY KEY (PRCLKEY)
 );
 
--- Part F: the type-specific inspections (Water, Roadway) and the service requests (CRM).
+-- The type-specific inspections (Water, Roadway) and the service requests (CRM).
 -- WaterMeterServiceInspection (Welririx.AssetManagement.Water stand-in)
 CREATE TABLE IF NOT EXISTS WMTRINSP (
   INSPKEY INTEGER,
@@ -809,7 +809,7 @@ CREATE TABLE IF NOT EXISTS REQUEST (
   PRIMARY KEY (REQUESTID)
 );
 
--- The roadway detail and the assets on a roadway (Roadway.cs, as part C wrote them; STARTDIST and the stretch in feet added for segments).
+-- The roadway detail and the assets on a roadway (Roadway.cs; the segments use STARTDIST and the stretch in feet).
 CREATE TABLE IF NOT EXISTS ROADWAY (
   COMPKEY INTEGER, COMPTYPE INTEGER, UNITID VARCHAR(40), UNITTYPE VARCHAR(15), UNITDESC VARCHAR(60), AREA VARCHAR(10),
   DISTRICT VARCHAR(10), LOC VARCHAR(40), SUBAREA VARCHAR(10), PIPELEN FLOAT, RDWYLEN FLOAT, STARTDIST FLOAT, ISCURRENT VARCHAR(1),

@@ -75,7 +75,7 @@ namespace Welririx.AssetManagement.Water
             get { var c = ServerApplication.NewComponent<WaterMeterServiceInspectionCollection>(UserInfo); c.SetProperty("Asset", AssetKey); return c; }
         }
 
-        /// <summary>The meter exchange: the newly installed meter takes this meter's places in its asset groups (part C).</summary>
+        /// <summary>The meter exchange: the newly installed meter takes this meter's places in its asset groups.</summary>
         public Result Exchange(int newlyInstalledAssetKey)
         {
             return MaintainExchangeAssetGroup(newlyInstalledAssetKey);

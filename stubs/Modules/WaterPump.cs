@@ -61,7 +61,7 @@ namespace Welririx.AssetManagement.Water
         }
 
         /// <summary>
-        /// The install date at the asset's current location, from its location history (part M's LocationHistory);
+        /// The install date at the asset's current location, from its location history (LocationHistory);
         /// where that component is not in the build, the pump's own install date.
         /// </summary>
         public DateTime InstalledDateAtCurrentLocation

@@ -1,4 +1,4 @@
-// Stand-in for the work management module (Welririx.WorkManagement): the child collections the asset master (AssetBase) declares; the work orders, activities, tasks, group projects, standard work orders and codes the maintenance schedules use (part K), backed by the database.
+// Stand-in for the work management module (Welririx.WorkManagement): the child collections the asset master (AssetBase) declares; the work orders, activities, tasks, group projects, standard work orders and codes the maintenance schedules use, backed by the database.
 using Welririx.Core.Business;
 using Welririx.Resources;
 
