@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part E: asset groups, their items and the present-condition report.</summary>
+    /// <summary>Asset groups, their items and the present-condition report.</summary>
     public class AssetGroupTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.";

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part C: the asset master, its type-specific detail assets and their links.</summary>
+    /// <summary>The asset master, its type-specific detail assets and their links.</summary>
     public class AssetTests : TestDatabase
     {
         private const string Valve = "Welririx.AssetManagement.Water.WaterValve";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part B: asset types, their configuration, attributes, asset lists, the asset menu, detail pages.</summary>
+    /// <summary>Asset types, their configuration, attributes, asset lists, the asset menu, detail pages.</summary>
     public class AssetTypeTests : TestDatabase
     {
         private const string Type = "Welririx.AssetManagement.AssetType";

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part A: maintaining code lookups.</summary>
+    /// <summary>Maintaining code lookups.</summary>
     public class CodeLookupTests : TestDatabase
     {
         private const string Priority = "Welririx.AssetManagement.AssetPriority";

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part D: the detail records of an asset, maintained through the host and loaded through the asset.</summary>
+    /// <summary>The detail records of an asset, maintained through the host and loaded through the asset.</summary>
     public class DetailRecordTests : TestDatabase
     {
         private const string AM = "Welririx.AssetManagement.";

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part J: group inspections, their seven kinds of costs and journals, the summary and the distribution.</summary>
+    /// <summary>Group inspections, their seven kinds of costs and journals, the summary and the distribution.</summary>
     public class GroupInspectionTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.", G = M + "GroupInspection", R = "Welririx.Resources.";

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part G: inspection costs, their budget journals and labour costing.</summary>
+    /// <summary>Inspection costs, their budget journals and labour costing.</summary>
     public class InspectionCostTests : TestDatabase
     {
         private const string A = "Welririx.AssetManagement.AssetInspection";

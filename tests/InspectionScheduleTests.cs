@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part I: inspection schedules and group inspection schedules (sewer meters, type 23).</summary>
+    /// <summary>Inspection schedules and group inspection schedules (sewer meters, type 23).</summary>
     public class InspectionScheduleTests : TestDatabase
     {
         private const string Sched = "Welririx.AssetManagement.InspectionSchedule";
@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.Tests
         [Fact]
         public void AUsageInspectionIsDueFromTheMeterReadingNearestTheLastCompletion()
         {
-            // The meters' detail rows (a sewer meter's add goes through the asset master's address, part C).
+            // The meters' detail rows (a sewer meter's add goes through the asset master's address).
             Database.Execute("INSERT INTO SMETER (COMPKEY, COMPTYPE, UNITID, USGTOT) VALUES (2, 23, 'SM-1', 1800), (3, 23, 'SM-2', 1600)");
             AddSchedule(2, 2, "UsageInterval=500");
             AddSchedule(3, 3, "UsageInterval=500");

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part H: inspection types' resource templates, inspection tools, extra items and safety messages.</summary>
+    /// <summary>Inspection types' resource templates, inspection tools, extra items and safety messages.</summary>
     public class InspectionTemplateTests : TestDatabase
     {
         private const string A = "Welririx.AssetManagement.";
@@ -24,7 +24,7 @@ namespace Welririx.AssetManagement.Tests
             Ok(A + "Fleet.FleetEquipmentType", "Code=LIFT", "Description=Lift", "Add");
             Ok(A + "Plant.PlantEquipmentType", "Code=GEN", "Description=Generator", "Add");
             Ok(A + "Fleet.VehicleType", "Code=PICKUP", "Description=Pickup", "Add");
-            // The labour template's job class: part G's stand-in (until it is merged, no component has that name).
+            // The labour template's job class (a code of the resources stand-in, Resources.cs).
             Host("Welririx.Resources.JobClass", "Code=TECH", "Description=Technician", "Add");
         }
 

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part F: asset inspections through the type facade, their condition indexes and the recalculation batch.</summary>
+    /// <summary>Asset inspections through the type facade, their condition indexes and the recalculation batch.</summary>
     public class InspectionTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.", Insp = M + "AssetInspection", Water = M + "Water.", Road = M + "Roadway.";

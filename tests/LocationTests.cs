@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part M: install locations, meter usage statistics at a location, estimated readings, billing reading tables, asset locations.</summary>
+    /// <summary>Install locations, meter usage statistics at a location, estimated readings, billing reading tables, asset locations.</summary>
     public class LocationTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.";

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part K: unit and group maintenance schedules, the work orders and batches they generate.</summary>
+    /// <summary>Unit and group maintenance schedules, the work orders and batches they generate.</summary>
     public class MaintenanceScheduleTests : TestDatabase
     {
         private const string Unit = "Welririx.AssetManagement.UnitMaintenanceSchedule";

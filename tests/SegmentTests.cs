@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part N: asset segments, segment definitions and their criteria, segment analysis.</summary>
+    /// <summary>Asset segments, segment definitions and their criteria, segment analysis.</summary>
     public class SegmentTests : TestDatabase
     {
         private const string M = "Welririx.AssetManagement.";

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.Tests
 {
-    /// <summary>Part L: fuel usage, usage readings and the average-monthly-usage batch (on water pumps, type 44).</summary>
+    /// <summary>Fuel usage, usage readings and the average-monthly-usage batch (on water pumps, type 44).</summary>
     public class UsageTests : TestDatabase
     {
         private const string Fuel = "Welririx.AssetManagement.FuelUsage";
