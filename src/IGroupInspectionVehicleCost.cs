@@ -26,5 +26,5 @@ namespace Welririx.AssetManagement
     {
     }
 
-    // IGroupInspectionVehicleCostCollection(Base): declared in GroupInspectionVehicleCost.2.cs and .base.cs.
+    // IGroupInspectionVehicleCostCollection(Base): declared in GroupInspectionVehicleCostCollection.cs and GroupInspectionVehicleCostCollectionBase.cs.
 }
