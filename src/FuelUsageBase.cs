@@ -524,15 +524,15 @@ namespace Welririx.AssetManagement
 			}
 			set
 			{
-				bool flag1 = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool raiseChanged = false;
 				if (this._fuelUsageBaseData.ASSFUELKEY != value)
 				{
 					this._fuelUsageBaseData.SetDirty("ASSFUELKEY");
-					flag2 = true;
+					raiseChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag1 = true;
+					notifyParent = true;
 				}
 				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
@@ -544,11 +544,11 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("ASSFUELKEY");
 					this._fuelUsageBaseData.ASSFUELKEY = value;
 				}
-				if (flag1)
+				if (notifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (raiseChanged)
 				{
 					base.InternalOnPropertyChanged("ASSFUELKEY", this._fuelUsageBaseData.ASSFUELKEY);
 				}
@@ -1598,11 +1598,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text2 = (string)value;
-							if (text2 != this._fuelUsageBaseData.ADDBY)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.ADDBY)
 							{
 								this._fuelUsageBaseData.SetDirty("ADDBY");
-								this._fuelUsageBaseData.ADDBY = text2;
+								this._fuelUsageBaseData.ADDBY = newValue;
 								base.InternalOnPropertyChanged("ADDBY", this._fuelUsageBaseData.ADDBY);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1633,11 +1633,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is DateTime)
 						{
-							DateTime dateTime = (DateTime)value;
-							if (dateTime != this._fuelUsageBaseData.ADDDTTM)
+							DateTime newValue = (DateTime)value;
+							if (newValue != this._fuelUsageBaseData.ADDDTTM)
 							{
 								this._fuelUsageBaseData.SetDirty("ADDDTTM");
-								this._fuelUsageBaseData.ADDDTTM = dateTime;
+								this._fuelUsageBaseData.ADDDTTM = newValue;
 								base.InternalOnPropertyChanged("ADDDTTM", this._fuelUsageBaseData.ADDDTTM);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1664,13 +1664,13 @@ namespace Welririx.AssetManagement
 					{
 						if (value is int)
 						{
-							int num = (int)value;
-							if (num != this._fuelUsageBaseData.ASSFUELKEY)
+							int newValue = (int)value;
+							if (newValue != this._fuelUsageBaseData.ASSFUELKEY)
 							{
 								this._fuelUsageBaseData.SetDirty("ASSFUELKEY");
 								base.IsValid = false;
 								base.IsLoaded = false;
-								this._fuelUsageBaseData.ASSFUELKEY = num;
+								this._fuelUsageBaseData.ASSFUELKEY = newValue;
 								base.NotifyParent();
 								base.InternalOnPropertyChanged("ASSFUELKEY", this._fuelUsageBaseData.ASSFUELKEY);
 							}
@@ -1702,11 +1702,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text3 = (string)value;
-							if (text3 != this._fuelUsageBaseData.BGTNO)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.BGTNO)
 							{
 								this._fuelUsageBaseData.SetDirty("BGTNO");
-								this._fuelUsageBaseData.BGTNO = text3;
+								this._fuelUsageBaseData.BGTNO = newValue;
 								base.InternalOnPropertyChanged("BGTNO", this._fuelUsageBaseData.BGTNO);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1737,11 +1737,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text4 = (string)value;
-							if (text4 != this._fuelUsageBaseData.COMMENTS)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.COMMENTS)
 							{
 								this._fuelUsageBaseData.SetDirty("COMMENTS");
-								this._fuelUsageBaseData.COMMENTS = text4;
+								this._fuelUsageBaseData.COMMENTS = newValue;
 								base.InternalOnPropertyChanged("COMMENTS", this._fuelUsageBaseData.COMMENTS);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1768,11 +1768,11 @@ namespace Welririx.AssetManagement
 					{
 						if (value is string)
 						{
-							string text5 = (string)value;
-							if (text5 != this._fuelUsageBaseData.COMMENTS_SEARCH)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.COMMENTS_SEARCH)
 							{
 								this._fuelUsageBaseData.SetDirty("COMMENTS_SEARCH");
-								this._fuelUsageBaseData.COMMENTS_SEARCH = text5;
+								this._fuelUsageBaseData.COMMENTS_SEARCH = newValue;
 								base.InternalOnPropertyChanged("COMMENTS", this._fuelUsageBaseData.COMMENTS);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1803,11 +1803,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is int)
 						{
-							int num2 = (int)value;
-							if (num2 != this._fuelUsageBaseData.COMPKEY)
+							int newValue = (int)value;
+							if (newValue != this._fuelUsageBaseData.COMPKEY)
 							{
 								this._fuelUsageBaseData.SetDirty("COMPKEY");
-								this._fuelUsageBaseData.COMPKEY = num2;
+								this._fuelUsageBaseData.COMPKEY = newValue;
 								base.InternalOnPropertyChanged("COMPKEY", this._fuelUsageBaseData.COMPKEY);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1838,11 +1838,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is int)
 						{
-							int num3 = (int)value;
-							if (num3 != this._fuelUsageBaseData.DSTBGTKEY)
+							int newValue = (int)value;
+							if (newValue != this._fuelUsageBaseData.DSTBGTKEY)
 							{
 								this._fuelUsageBaseData.SetDirty("DSTBGTKEY");
-								this._fuelUsageBaseData.DSTBGTKEY = num3;
+								this._fuelUsageBaseData.DSTBGTKEY = newValue;
 								base.InternalOnPropertyChanged("DSTBGTKEY", this._fuelUsageBaseData.DSTBGTKEY);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1873,11 +1873,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is DateTime)
 						{
-							DateTime dateTime2 = (DateTime)value;
-							if (dateTime2 != this._fuelUsageBaseData.FILLDTTM)
+							DateTime newValue = (DateTime)value;
+							if (newValue != this._fuelUsageBaseData.FILLDTTM)
 							{
 								this._fuelUsageBaseData.SetDirty("FILLDTTM");
-								this._fuelUsageBaseData.FILLDTTM = dateTime2;
+								this._fuelUsageBaseData.FILLDTTM = newValue;
 								base.InternalOnPropertyChanged("FILLDTTM", this._fuelUsageBaseData.FILLDTTM);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1908,11 +1908,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text6 = (string)value;
-							if (text6 != this._fuelUsageBaseData.FILLEMP)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.FILLEMP)
 							{
 								this._fuelUsageBaseData.SetDirty("FILLEMP");
-								this._fuelUsageBaseData.FILLEMP = text6;
+								this._fuelUsageBaseData.FILLEMP = newValue;
 								base.InternalOnPropertyChanged("FILLEMP", this._fuelUsageBaseData.FILLEMP);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1943,11 +1943,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text7 = (string)value;
-							if (text7 != this._fuelUsageBaseData.FILLLOC)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.FILLLOC)
 							{
 								this._fuelUsageBaseData.SetDirty("FILLLOC");
-								this._fuelUsageBaseData.FILLLOC = text7;
+								this._fuelUsageBaseData.FILLLOC = newValue;
 								base.InternalOnPropertyChanged("FILLLOC", this._fuelUsageBaseData.FILLLOC);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -1978,11 +1978,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text8 = (string)value;
-							if (text8 != this._fuelUsageBaseData.FUELTYPE)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.FUELTYPE)
 							{
 								this._fuelUsageBaseData.SetDirty("FUELTYPE");
-								this._fuelUsageBaseData.FUELTYPE = text8;
+								this._fuelUsageBaseData.FUELTYPE = newValue;
 								base.InternalOnPropertyChanged("FUELTYPE", this._fuelUsageBaseData.FUELTYPE);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2013,11 +2013,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text9 = (string)value;
-							if (text9 != this._fuelUsageBaseData.MODBY)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.MODBY)
 							{
 								this._fuelUsageBaseData.SetDirty("MODBY");
-								this._fuelUsageBaseData.MODBY = text9;
+								this._fuelUsageBaseData.MODBY = newValue;
 								base.InternalOnPropertyChanged("MODBY", this._fuelUsageBaseData.MODBY);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2048,11 +2048,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is DateTime)
 						{
-							DateTime dateTime3 = (DateTime)value;
-							if (dateTime3 != this._fuelUsageBaseData.MODDTTM)
+							DateTime newValue = (DateTime)value;
+							if (newValue != this._fuelUsageBaseData.MODDTTM)
 							{
 								this._fuelUsageBaseData.SetDirty("MODDTTM");
-								this._fuelUsageBaseData.MODDTTM = dateTime3;
+								this._fuelUsageBaseData.MODDTTM = newValue;
 								base.InternalOnPropertyChanged("MODDTTM", this._fuelUsageBaseData.MODDTTM);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2083,11 +2083,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is int)
 						{
-							int num4 = (int)value;
-							if (num4 != this._fuelUsageBaseData.SRCBGTKEY)
+							int newValue = (int)value;
+							if (newValue != this._fuelUsageBaseData.SRCBGTKEY)
 							{
 								this._fuelUsageBaseData.SetDirty("SRCBGTKEY");
-								this._fuelUsageBaseData.SRCBGTKEY = num4;
+								this._fuelUsageBaseData.SRCBGTKEY = newValue;
 								base.InternalOnPropertyChanged("SRCBGTKEY", this._fuelUsageBaseData.SRCBGTKEY);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2118,11 +2118,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is double)
 						{
-							double num5 = (double)value;
-							if (num5 != this._fuelUsageBaseData.TOTUSAGE)
+							double newValue = (double)value;
+							if (newValue != this._fuelUsageBaseData.TOTUSAGE)
 							{
 								this._fuelUsageBaseData.SetDirty("TOTUSAGE");
-								this._fuelUsageBaseData.TOTUSAGE = num5;
+								this._fuelUsageBaseData.TOTUSAGE = newValue;
 								base.InternalOnPropertyChanged("TOTUSAGE", this._fuelUsageBaseData.TOTUSAGE);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2153,11 +2153,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is decimal)
 						{
-							decimal num6 = (decimal)value;
-							if (num6 != this._fuelUsageBaseData.UNITPRICE)
+							decimal newValue = (decimal)value;
+							if (newValue != this._fuelUsageBaseData.UNITPRICE)
 							{
 								this._fuelUsageBaseData.SetDirty("UNITPRICE");
-								this._fuelUsageBaseData.UNITPRICE = Math.Round(num6, 4);
+								this._fuelUsageBaseData.UNITPRICE = Math.Round(newValue, 4);
 								base.InternalOnPropertyChanged("UNITPRICE", this._fuelUsageBaseData.UNITPRICE);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2188,11 +2188,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is double)
 						{
-							double num7 = (double)value;
-							if (num7 != this._fuelUsageBaseData.UNITS)
+							double newValue = (double)value;
+							if (newValue != this._fuelUsageBaseData.UNITS)
 							{
 								this._fuelUsageBaseData.SetDirty("UNITS");
-								this._fuelUsageBaseData.UNITS = num7;
+								this._fuelUsageBaseData.UNITS = newValue;
 								base.InternalOnPropertyChanged("UNITS", this._fuelUsageBaseData.UNITS);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
@@ -2223,11 +2223,11 @@ namespace Welririx.AssetManagement
 						}
 						if (value is string)
 						{
-							string text10 = (string)value;
-							if (text10 != this._fuelUsageBaseData.UOM)
+							string newValue = (string)value;
+							if (newValue != this._fuelUsageBaseData.UOM)
 							{
 								this._fuelUsageBaseData.SetDirty("UOM");
-								this._fuelUsageBaseData.UOM = text10;
+								this._fuelUsageBaseData.UOM = newValue;
 								base.InternalOnPropertyChanged("UOM", this._fuelUsageBaseData.UOM);
 							}
 							if (Welririx.Core.Business.Component.IsEmptyValue(value))
