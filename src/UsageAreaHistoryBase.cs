@@ -37,15 +37,15 @@ namespace Welririx.AssetManagement
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool raiseChanged = false;
                 if (this._usageAreaHistoryBaseData.AREAHISTKEY != value)
                 {
                     this._usageAreaHistoryBaseData.SetDirty("AREAHISTKEY");
-                    flag2 = true;
+                    raiseChanged = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -57,11 +57,11 @@ namespace Welririx.AssetManagement
                     this._usageAreaHistoryBaseData.SetNotNull("AREAHISTKEY");
                     this._usageAreaHistoryBaseData.AREAHISTKEY = value;
                 }
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (raiseChanged)
                 {
                     base.InternalOnPropertyChanged("AREAHISTKEY", this._usageAreaHistoryBaseData.AREAHISTKEY);
                 }
@@ -76,15 +76,15 @@ namespace Welririx.AssetManagement
                 {
                     base.LoadByKey();
                 }
-                Result result1 = null;
+                Result childResult = null;
                 IComponent component = null;
                 if (this._usageAreaHistoryBaseData.COMPKEY == NullDefault.IntDefault)
                 {
                     this._usageAreaHistoryBaseData.COMPKEY = 1;
                     this._usageAreaHistoryBaseData.SetNotNull("COMPKEY");
                 }
-                result1 = base.GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
-                if (result1[0].Code == 30L)
+                childResult = base.GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
+                if (childResult[0].Code == 30L)
                 {
                     ((IAssetBase) ((IAsset) component)).AssetKey = this._usageAreaHistoryBaseData.COMPKEY;
                 }
@@ -250,15 +250,15 @@ namespace Welririx.AssetManagement
                 {
                     base.LoadByKey();
                 }
-                Result result1 = null;
+                Result childResult = null;
                 IComponent component = null;
                 if (this._usageAreaHistoryBaseData.USGAREAKEY == NullDefault.IntDefault)
                 {
                     this._usageAreaHistoryBaseData.USGAREAKEY = 1;
                     this._usageAreaHistoryBaseData.SetNotNull("USGAREAKEY");
                 }
-                result1 = base.GetChild("Welririx.AssetManagement.Asset", "UsageArea", ref component, true);
-                if (result1[0].Code == 30L)
+                childResult = base.GetChild("Welririx.AssetManagement.Asset", "UsageArea", ref component, true);
+                if (childResult[0].Code == 30L)
                 {
                     ((IAssetBase) ((IAsset) component)).AssetKey = this._usageAreaHistoryBaseData.USGAREAKEY;
                 }
@@ -301,33 +301,33 @@ namespace Welririx.AssetManagement
 
         protected override Result CheckAllRequired()
         {
-            Result result1 = Result.Success;
-            result1 = base.CheckAllRequired();
+            Result result = Result.Success;
+            result = base.CheckAllRequired();
             if (this.IsNull("AREAHISTKEY") && (base.ComponentStatus != ComponentProcessStatus.Adding))
             {
-                result1 = result1.Add(new Result(3965000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] { "AreaHistoryKey", "UsageAreaHistory" }), null, string.Empty));
+                result = result.Add(new Result(3965000L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[] { "AreaHistoryKey", "UsageAreaHistory" }), null, string.Empty));
             }
-            return result1;
+            return result;
         }
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result result1 = Result.Success;
-            Result result2 = Result.Success;
-            result1 = base.CheckChildrenInDatabase();
+            Result result = Result.Success;
+            Result childCheck = Result.Success;
+            result = base.CheckChildrenInDatabase();
             if (this.Asset != null)
             {
-                result2 = ((IComponent) this.Asset).CheckInDatabase();
-                if (!result2.IsSuccess)
+                childCheck = ((IComponent) this.Asset).CheckInDatabase();
+                if (!childCheck.IsSuccess)
                 {
-                    result1 = result1.Add(new Result(3965001L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Asset" }), null, string.Empty));
-                    result1 = result1.Add(result2);
+                    result = result.Add(new Result(3965001L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "Asset" }), null, string.Empty));
+                    result = result.Add(childCheck);
                 }
                 else
                 {
                     if (((this.IsDirty("COMPKEY") && !((IComponent) this.Asset).IsEffective) && ((IReadOnlyComponent) this.Asset).IsLoaded))
                     {
-                        result1 = result1.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" }), null, string.Empty));
+                        result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "Asset" }), null, string.Empty));
                     }
                     else
                     {
@@ -337,17 +337,17 @@ namespace Welririx.AssetManagement
             }
             if (this.UsageArea != null)
             {
-                result2 = ((IComponent) this.UsageArea).CheckInDatabase();
-                if (!result2.IsSuccess)
+                childCheck = ((IComponent) this.UsageArea).CheckInDatabase();
+                if (!childCheck.IsSuccess)
                 {
-                    result1 = result1.Add(new Result(3965002L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UsageArea" }), null, string.Empty));
-                    result1 = result1.Add(result2);
+                    result = result.Add(new Result(3965002L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "UsageArea" }), null, string.Empty));
+                    result = result.Add(childCheck);
                 }
                 else
                 {
                     if (((this.IsDirty("USGAREAKEY") && !((IComponent) this.UsageArea).IsEffective) && ((IReadOnlyComponent) this.UsageArea).IsLoaded))
                     {
-                        result1 = result1.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "UsageArea" }), null, string.Empty));
+                        result = result.Add(new Result(2029L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorNotEffective", new string[] { "UsageArea" }), null, string.Empty));
                     }
                     else
                     {
@@ -355,7 +355,7 @@ namespace Welririx.AssetManagement
                     }
                 }
             }
-            return result1;
+            return result;
         }
 
         [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
@@ -377,7 +377,7 @@ namespace Welririx.AssetManagement
 
         public override object GetDataValue(string name)
         {
-            object obj1 = null;
+            object value = null;
             string key = name.ToUpper();
             switch (key)
             {
@@ -387,7 +387,7 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.ADDBY;
+                    value = this._usageAreaHistoryBaseData.ADDBY;
                     break;
                 }
                 case "ADDDTTM":
@@ -396,12 +396,12 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.ADDDTTM;
+                    value = this._usageAreaHistoryBaseData.ADDDTTM;
                     break;
                 }
                 case "AREAHISTKEY":
                 {
-                    obj1 = this._usageAreaHistoryBaseData.AREAHISTKEY;
+                    value = this._usageAreaHistoryBaseData.AREAHISTKEY;
                     break;
                 }
                 case "COMMENTS":
@@ -410,12 +410,12 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.COMMENTS;
+                    value = this._usageAreaHistoryBaseData.COMMENTS;
                     break;
                 }
                 case "COMMENTS_SEARCH":
                 {
-                    obj1 = this._usageAreaHistoryBaseData.COMMENTS_SEARCH;
+                    value = this._usageAreaHistoryBaseData.COMMENTS_SEARCH;
                     break;
                 }
                 case "COMPKEY":
@@ -424,7 +424,7 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.COMPKEY;
+                    value = this._usageAreaHistoryBaseData.COMPKEY;
                     break;
                 }
                 case "INSTDT":
@@ -433,7 +433,7 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.INSTDT;
+                    value = this._usageAreaHistoryBaseData.INSTDT;
                     break;
                 }
                 case "MODBY":
@@ -442,7 +442,7 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.MODBY;
+                    value = this._usageAreaHistoryBaseData.MODBY;
                     break;
                 }
                 case "MODDTTM":
@@ -451,7 +451,7 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.MODDTTM;
+                    value = this._usageAreaHistoryBaseData.MODDTTM;
                     break;
                 }
                 case "REMDT":
@@ -460,7 +460,7 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.REMDT;
+                    value = this._usageAreaHistoryBaseData.REMDT;
                     break;
                 }
                 case "USGAREAKEY":
@@ -469,21 +469,21 @@ namespace Welririx.AssetManagement
                     {
                         base.LoadByKey();
                     }
-                    obj1 = this._usageAreaHistoryBaseData.USGAREAKEY;
+                    value = this._usageAreaHistoryBaseData.USGAREAKEY;
                     break;
                 }
                 default:
                 {
-                    obj1 = base.GetDataValue(name);
+                    value = base.GetDataValue(name);
                     break;
                 }
             }
-            return obj1;
+            return value;
         }
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result result1 = Result.Success;
+            Result result = Result.Success;
             if (!oFKRelationships.ContainsKey("FK_ASSUSGAREA_COMPKEY1"))
             {
                 CRelation relation1 = new CRelation();
@@ -506,12 +506,12 @@ namespace Welririx.AssetManagement
                 relation2.CommonID = "UsageAreaHistories";
                 oFKRelationships.Add("FK_ASSUSGAREA_USGAREAKEY1", relation2);
             }
-            return result1;
+            return result;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
-            Result result1 = Result.Success;
+            Result result = Result.Success;
             if (m_SchemaTable == null)
             {
                 lock (m_SchemaTableSync)
@@ -661,7 +661,7 @@ namespace Welririx.AssetManagement
                 }
             }
             oTable = m_SchemaTable;
-            return result1;
+            return result;
         }
 
         public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -671,19 +671,19 @@ namespace Welririx.AssetManagement
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
-            Result result1 = Result.Success;
+            Result result = Result.Success;
             oTable = null;
-            result1 = GetSchemaTable(out oTable);
-            if (result1.IsSuccess)
+            result = GetSchemaTable(out oTable);
+            if (result.IsSuccess)
             {
-                result1 = AppendParentClassColumnsToSchema(ref oTable);
+                result = AppendParentClassColumnsToSchema(ref oTable);
             }
-            return result1;
+            return result;
         }
 
         public override Result SetDataValue(string name, object value)
         {
-            Result result1 = Result.Success;
+            Result result = Result.Success;
             string key = name.ToUpper();
             switch (key)
             {
@@ -712,7 +712,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -741,7 +741,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -823,7 +823,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -852,7 +852,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -881,7 +881,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -910,7 +910,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -939,7 +939,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -968,7 +968,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -997,17 +997,17 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result1 = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
                 default:
                 {
-                    result1 = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
                 }
             }
-            return result1;
+            return result;
         }
 
         public override void SetDefaultValues()
