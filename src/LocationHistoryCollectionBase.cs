@@ -246,11 +246,11 @@ namespace Welririx.AssetManagement
 					if (CanAutoLoad(name)) LoadByKey();
 					if (value is int)
 					{
-						int value2 = (int)value;
-						if (value2 != _locationHistoryBaseData.ADDRKEY)
+						int newValue = (int)value;
+						if (newValue != _locationHistoryBaseData.ADDRKEY)
 						{
 							_locationHistoryBaseData.SetDirty("ADDRKEY");
-							_locationHistoryBaseData.ADDRKEY = value2;
+							_locationHistoryBaseData.ADDRKEY = newValue;
 
 							this.InternalOnPropertyChanged("ADDRKEY", _locationHistoryBaseData.ADDRKEY);
 						}
@@ -272,13 +272,13 @@ namespace Welririx.AssetManagement
 				case ("ASSLOCKEY"):
 					if (value is int)
 					{
-						int value2 = (int)value;
-						if (value2 != _locationHistoryBaseData.ASSLOCKEY)
+						int newValue = (int)value;
+						if (newValue != _locationHistoryBaseData.ASSLOCKEY)
 						{
 							_locationHistoryBaseData.SetDirty("ASSLOCKEY");
 							IsValid = false;
 							IsLoaded = false;
-							_locationHistoryBaseData.ASSLOCKEY = value2;
+							_locationHistoryBaseData.ASSLOCKEY = newValue;
 							this.NotifyParent();
 
 							this.InternalOnPropertyChanged("ASSLOCKEY", _locationHistoryBaseData.ASSLOCKEY);
@@ -302,11 +302,11 @@ namespace Welririx.AssetManagement
 					if (CanAutoLoad(name)) LoadByKey();
 					if (value is int)
 					{
-						int value2 = (int)value;
-						if (value2 != _locationHistoryBaseData.COMPKEY)
+						int newValue = (int)value;
+						if (newValue != _locationHistoryBaseData.COMPKEY)
 						{
 							_locationHistoryBaseData.SetDirty("COMPKEY");
-							_locationHistoryBaseData.COMPKEY = value2;
+							_locationHistoryBaseData.COMPKEY = newValue;
 
 							this.InternalOnPropertyChanged("COMPKEY", _locationHistoryBaseData.COMPKEY);
 						}
