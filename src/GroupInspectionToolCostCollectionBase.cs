@@ -50,15 +50,15 @@ namespace Welririx.AssetManagement
 		{
 			set
 			{
-				bool flag1 = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool raiseChanged = false;
 				if (this._groupInspectionToolCostBaseData.COSTKEY != value)
 				{
 					this._groupInspectionToolCostBaseData.SetDirty("COSTKEY");
-					flag2 = true;
+					raiseChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					flag1 = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue((object)value))
 				{
@@ -70,9 +70,9 @@ namespace Welririx.AssetManagement
 					this._groupInspectionToolCostBaseData.SetNotNull("COSTKEY");
 					this._groupInspectionToolCostBaseData.COSTKEY = value;
 				}
-				if (flag1)
+				if (notifyParent)
 					this.NotifyParent();
-				if (flag2)
+				if (raiseChanged)
 					this.InternalOnPropertyChanged("COSTKEY", (object)this._groupInspectionToolCostBaseData.COSTKEY);
 			}
 			get
