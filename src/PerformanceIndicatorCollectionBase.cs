@@ -45,15 +45,15 @@ namespace Welririx.AssetManagement
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool raiseChanged = false;
                 if (this._performanceIndicatorBaseData.CODE != value)
                 {
                     this._performanceIndicatorBaseData.SetDirty("CODE");
-                    flag2 = true;
+                    raiseChanged = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -65,11 +65,11 @@ namespace Welririx.AssetManagement
                     this._performanceIndicatorBaseData.SetNotNull("CODE");
                     this._performanceIndicatorBaseData.CODE = value;
                 }
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (raiseChanged)
                 {
                     base.InternalOnPropertyChanged("CODE", this._performanceIndicatorBaseData.CODE);
                 }
