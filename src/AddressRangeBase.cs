@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement
                     _addressRangeBaseData.SetNotNull("ADDRKEY");
                 }
                 resultChild = this.GetChild("Welririx.Property.Address", "Address", ref child, true);
-                if(resultChild[0].Code == 30L)
+                if(resultChild[0].Code == ResultCode.NewInstance)
                 {
                     ((IAddress)child).AddressKey = _addressRangeBaseData.ADDRKEY;
                 }
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement
                     _addressRangeBaseData.SetNotNull("COMPKEY");
                 }
                 resultChild = this.GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true);
-                if(resultChild[0].Code == 30L)
+                if(resultChild[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)(IAsset)child).AssetKey = _addressRangeBaseData.COMPKEY;
                 }

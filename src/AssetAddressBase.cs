@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement
 				// Load the parent object so we have the object in our child collection
 				oDBResult = this.GetChild( "Welririx.Property.Address", "Address", ref oForeignObj, true );
 
-				if ( oDBResult[0].Code == 30 ) 
+				if ( oDBResult[0].Code == ResultCode.NewInstance ) 
 				{
 					// No Results were returned.
 					// If none are found then there is no parent leave the underlying id alone.
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement
 				// Load the parent object so we have the object in our child collection
 				oDBResult = this.GetChild( "Welririx.AssetManagement.Asset", "Asset", ref oForeignObj, true );
 
-				if ( oDBResult[0].Code == 30 ) 
+				if ( oDBResult[0].Code == ResultCode.NewInstance ) 
 				{
 					// No Results were returned.
 					// If none are found then there is no parent leave the underlying id alone.

@@ -708,7 +708,7 @@ namespace Welririx.AssetManagement
 					_assetAttachmentBaseData.SetNotNull("COMPKEY");
 				}
 				tmpRes = GetChild("Welririx.AssetManagement.Asset", "Asset", ref tmpComponent, true);
-				if (tmpRes[0].Code == 30)
+				if (tmpRes[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)tmpComponent).AssetKey = _assetAttachmentBaseData.COMPKEY;
 				}
@@ -772,7 +772,7 @@ namespace Welririx.AssetManagement
 					_assetAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				tmpRes = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref tmpComponent, true);
-				if (tmpRes[0].Code == 30)
+				if (tmpRes[0].Code == ResultCode.NewInstance)
 				{
 					((IAttachmentBase)tmpComponent).AttachmentKey = _assetAttachmentBaseData.ATTCHMTKEY;
 				}

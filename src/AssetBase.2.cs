@@ -25,7 +25,7 @@ namespace Welririx.AssetManagement
                 Result result = GetChild("Welririx.AssetManagement.AssetInspectionContractorCostCollection", "ContractorCosts", out component);
                 // Only the first entry of the result is checked. The key is pushed only when this
                 // code is 30.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((IAssetInspectionContractorCostCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (IAssetInspectionContractorCostCollection)component;
@@ -38,7 +38,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.UsageArea.CPLXLinkComponentCollection", "CPLXLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.UsageArea.ICPLXLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.UsageArea.ICPLXLinkComponentCollection)component;
@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement
                 // This collection keys on RailCrossing rather than Asset, but it is still given
                 // this asset's COMPKEY.
                 Result result = GetChild("Welririx.AssetManagement.Railway.SegmentCrossingCollection", "Crossing", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Railway.ISegmentCrossingCollectionBase)(IComponent)component).RailCrossing = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Railway.ISegmentCrossingCollection)component;
@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.CULLinkComponentCollection", "CULLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ICULLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ICULLinkComponentCollection)component;
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement
                 Result result = GetChild("Welririx.AssetManagement.Storm.StormChannelDrainageConnectionCollection", "DrainageConnections", out component);
                 // This collection's key property is StormChannelDrainageConnectionKey. It still
                 // receives COMPKEY.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Storm.IStormChannelDrainageConnectionCollectionBase)(IComponent)component).StormChannelDrainageConnectionKey = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Storm.IStormChannelDrainageConnectionCollection)component;
@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement
                 result = GetChild("Welririx.Resources.Employee", "ExpiredBy", ref child, true);
                 // On code 30 the child is new and takes its EmployeeID from EXPBY. Otherwise an
                 // existing child is the source of truth and overwrites EXPBY.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)child).EmployeeID = _assetBaseData.EXPBY;
                 }
@@ -282,7 +282,7 @@ namespace Welririx.AssetManagement
                 Result result = GetChild("Welririx.AssetManagement.Building.BuildingFacilityCollection", "Facilities", out component);
                 // The Building facility collection keys on Facility. The value is still this
                 // asset's COMPKEY.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Building.IBuildingFacilityCollectionBase)(IComponent)component).Facility = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Building.IBuildingFacilityCollection)component;
@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Plant.FACLinkComponentCollection", "FACLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Plant.IFACLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Plant.IFACLinkComponentCollection)component;
@@ -308,7 +308,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.FleetMgmt.FEQLinkComponentCollection", "FEQLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.FleetMgmt.IFEQLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.FleetMgmt.IFEQLinkComponentCollection)component;
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Plant.FSULinkComponentCollection", "FSULinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Plant.IFSULinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Plant.IFSULinkComponentCollection)component;
@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.FuelUsageCollection", "FuelUsages", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((IFuelUsageCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (IFuelUsageCollection)component;
@@ -347,7 +347,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.AssetGroupItemCollection", "GroupAssets", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((IAssetGroupItemCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (IAssetGroupItemCollection)component;
@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.Incident.IncidentAssetCollection", "IncidentAssets", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.Incident.IIncidentAssetCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.Incident.IIncidentAssetCollection)component;
@@ -459,7 +459,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.INLinkComponentCollection", "INLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.IINLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.IINLinkComponentCollection)component;
@@ -472,7 +472,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.InspectionScheduleCollection", "InspectionSchedules", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((IInspectionScheduleCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (IInspectionScheduleCollection)component;
@@ -505,7 +505,7 @@ namespace Welririx.AssetManagement
                 result = GetChild("Welririx.AssetManagement.Asset", "Intersection", ref child, true);
                 // On code 30 the new child's AssetKey comes from INTKEY. Otherwise an existing
                 // child's AssetKey is copied back into INTKEY.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)(IAsset)child).AssetKey = _assetBaseData.INTKEY;
                 }
@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement
                 Result result = GetChild("Welririx.AssetManagement.Street.IntersectionCrossStreetCollection", "IntersectionCrossStreets", out component);
                 // The intersection collections below set Intersection rather than Asset, using
                 // COMPKEY as the intersection key.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.IIntersectionCrossStreetCollectionBase)(IComponent)component).Intersection = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.IIntersectionCrossStreetCollection)component;
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.IntersectionCrosswalkCollection", "IntersectionCrosswalks", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.IIntersectionCrosswalkCollectionBase)(IComponent)component).Intersection = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.IIntersectionCrosswalkCollection)component;
@@ -595,7 +595,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.IntersectionLegendCollection", "IntersectionLegends", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.IIntersectionLegendCollectionBase)(IComponent)component).Intersection = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.IIntersectionLegendCollection)component;
@@ -608,7 +608,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.IntersectionMarkingCollection", "IntersectionMarkings", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.IIntersectionMarkingCollectionBase)(IComponent)component).Intersection = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.IIntersectionMarkingCollection)component;
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.IntersectionReflectiveMaterialCollection", "IntersectionReflectiveMaterials", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.IIntersectionReflectiveMaterialCollectionBase)(IComponent)component).Intersection = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.IIntersectionReflectiveMaterialCollection)component;
@@ -634,7 +634,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWBFLinkComponentCollection", "IWFBLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWBFLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWBFLinkComponentCollection)component;
@@ -647,7 +647,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWLSLinkComponentCollection", "IWLSLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWLSLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWLSLinkComponentCollection)component;
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMHLinkComponentCollection", "IWMHLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWMHLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWMHLinkComponentCollection)component;
@@ -673,7 +673,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMNLinkComponentCollection", "IWMNLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWMNLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWMNLinkComponentCollection)component;
@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSLinkComponentCollection", "IWMSLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWMSLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWMSLinkComponentCollection)component;
@@ -699,7 +699,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWNDLinkComponentCollection", "IWNDLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWNDLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWNDLinkComponentCollection)component;
@@ -712,7 +712,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.IndWaste.IWSLLinkComponentCollection", "IWSLLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.IndWaste.IIWSLLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.IndWaste.IIWSLLinkComponentCollection)component;
@@ -725,7 +725,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LANDLinkComponentCollection", "LANDLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILANDLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILANDLinkComponentCollection)component;
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LandscapeChemicalApplicationCollection", "LandscapeChemicalApplications", out component);
                 // The landscape collections key on Landscape with COMPKEY.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILandscapeChemicalApplicationCollectionBase)(IComponent)component).Landscape = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILandscapeChemicalApplicationCollection)component;
@@ -752,7 +752,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LandscapeIrrigationComponentCollection", "LandscapeIrrigationComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILandscapeIrrigationComponentCollectionBase)(IComponent)component).Landscape = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILandscapeIrrigationComponentCollection)component;
@@ -765,7 +765,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LandscapeVegitationCollection", "LandscapeVegitations", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILandscapeVegitationCollectionBase)(IComponent)component).Landscape = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILandscapeVegitationCollection)component;
@@ -778,7 +778,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LGHTLinkComponentCollection", "LGHTLinkComponents", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILGHTLinkComponentCollectionBase)(IComponent)component).Asset = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILGHTLinkComponentCollection)component;
@@ -792,7 +792,7 @@ namespace Welririx.AssetManagement
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LightBracketCollection", "LightBrackets", out component);
                 // The street light collections key on StreetLight with COMPKEY.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILightBracketCollectionBase)(IComponent)component).StreetLight = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILightBracketCollection)component;
@@ -805,7 +805,7 @@ namespace Welririx.AssetManagement
                 IComponent component;
 
                 Result result = GetChild("Welririx.AssetManagement.Street.LightLuminairCollection", "LightLuminairs", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((Welririx.AssetManagement.Street.ILightLuminairCollectionBase)(IComponent)component).StreetLight = _assetBaseData.COMPKEY;
 
                 return (Welririx.AssetManagement.Street.ILightLuminairCollection)component;

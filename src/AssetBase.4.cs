@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement {
                 // The owner key is assigned only on code 30. On other codes the collection keeps
                 // whatever key it already holds, so a later change to COMPKEY is not carried into
                 // it by this getter.
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Railway.IRSTNLinkComponentCollectionBase)(rSTNLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 // The cast to the collection interface is unchecked. A child of another type
@@ -55,7 +55,7 @@ namespace Welririx.AssetManagement {
                 // The RYRD link collection is keyed to this asset through Asset, set from COMPKEY
                 // only on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Railway.RYRDLinkComponentCollection", "RYRDLinkComponents", out rYRDLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Railway.IRYRDLinkComponentCollectionBase)(rYRDLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Railway.IRYRDLinkComponentCollection)(rYRDLinkComponentCollection));
@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement {
                 // The safety message collection is keyed through Asset from COMPKEY, only on code
                 // 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.AssetSafetyMessagesCollection", "SafetyMessages", out assetSafetyMessagesCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((IAssetSafetyMessagesCollectionBase)(assetSafetyMessagesCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((IAssetSafetyMessagesCollection)(assetSafetyMessagesCollection));
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement {
                 // The SBF link collection, under Sewer, is keyed through Asset from COMPKEY on
                 // code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SBFLinkComponentCollection", "SBFLinkComponents", out sBFLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISBFLinkComponentCollectionBase)(sBFLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISBFLinkComponentCollection)(sBFLinkComponentCollection));
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement {
                 // The SEG link collection, under Street, is keyed through Asset from COMPKEY on
                 // code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SEGLinkComponentCollection", "SEGLinkComponents", out sEGLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISEGLinkComponentCollectionBase)(sEGLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISEGLinkComponentCollection)(sEGLinkComponentCollection));
@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement {
                 // This collection is keyed through RailSegment, not Asset. COMPKEY is still the
                 // value used, and it is assigned only on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Railway.SegmentChemicalCollection", "SegmentChemicals", out segmentChemicalCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Railway.ISegmentChemicalCollectionBase)(segmentChemicalCollection)).RailSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Railway.ISegmentChemicalCollection)(segmentChemicalCollection));
@@ -150,7 +150,7 @@ namespace Welririx.AssetManagement {
                 // The Street segment collections from here on are keyed through StreetSegment from
                 // COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentCrosswalkCollection", "SegmentCrosswalks", out segmentCrosswalkCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentCrosswalkCollectionBase)(segmentCrosswalkCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentCrosswalkCollection)(segmentCrosswalkCollection));
@@ -168,7 +168,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentCurbMarkingCollection;
                 // This collection is keyed through StreetSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentCurbMarkingCollection", "SegmentCurbMarkings", out segmentCurbMarkingCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentCurbMarkingCollectionBase)(segmentCurbMarkingCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentCurbMarkingCollection)(segmentCurbMarkingCollection));
@@ -186,7 +186,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentIntersectionCollection;
                 // This collection is keyed through StreetSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentIntersectionCollection", "SegmentIntersections", out segmentIntersectionCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentIntersectionCollectionBase)(segmentIntersectionCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentIntersectionCollection)(segmentIntersectionCollection));
@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentLaneMarkingCollection;
                 // This collection is keyed through StreetSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentLaneMarkingCollection", "SegmentLaneMarkings", out segmentLaneMarkingCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentLaneMarkingCollectionBase)(segmentLaneMarkingCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentLaneMarkingCollection)(segmentLaneMarkingCollection));
@@ -222,7 +222,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentLaneCollection;
                 // This collection is keyed through StreetSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentLaneCollection", "SegmentLanes", out segmentLaneCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentLaneCollectionBase)(segmentLaneCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentLaneCollection)(segmentLaneCollection));
@@ -240,7 +240,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentLegendCollection;
                 // This collection is keyed through StreetSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentLegendCollection", "SegmentLegends", out segmentLegendCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentLegendCollectionBase)(segmentLegendCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentLegendCollection)(segmentLegendCollection));
@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentReflectiveMaterialCollection;
                 // This collection is keyed through StreetSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SegmentReflectiveMaterialCollection", "SegmentReflectiveMaterials", out segmentReflectiveMaterialCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISegmentReflectiveMaterialCollectionBase)(segmentReflectiveMaterialCollection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISegmentReflectiveMaterialCollection)(segmentReflectiveMaterialCollection));
@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent assetSegmentCollection;
                 // The segment collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.AssetSegmentCollection", "Segments", out assetSegmentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((IAssetSegmentCollectionBase)(assetSegmentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((IAssetSegmentCollection)(assetSegmentCollection));
@@ -294,7 +294,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent segmentVegetationCollection;
                 // This collection is keyed through RailSegment from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Railway.SegmentVegetationCollection", "SegmentVegetations", out segmentVegetationCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Railway.ISegmentVegetationCollectionBase)(segmentVegetationCollection)).RailSegment = this._assetBaseData.COMPKEY;
                 }
                 return ((Railway.ISegmentVegetationCollection)(segmentVegetationCollection));
@@ -313,7 +313,7 @@ namespace Welririx.AssetManagement {
                 // The child type lives in Welririx.Incident, not in this namespace. It is keyed
                 // through SentAsset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.Incident.IncidentAssetCollection", "SentAssets", out incidentAssetCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Welririx.Incident.IIncidentAssetCollectionBase)(incidentAssetCollection)).SentAsset = this._assetBaseData.COMPKEY;
                 }
                 return ((IIncidentAssetCollection)(incidentAssetCollection));
@@ -353,7 +353,7 @@ namespace Welririx.AssetManagement {
                 result = base.GetChild("Welririx.AssetManagement.Asset", "ServiceLine", ref serviceLine, true);
                 // On code 30 the key flows from this record into the child: the child's AssetKey
                 // is set to SLKEY, which the step above guarantees is not the null default.
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((IAssetBase)(serviceLine)).AssetKey = this._assetBaseData.SLKEY;
                 }
                 else {
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement {
                 // This collection is keyed through ServiceLine using this record's COMPKEY, not
                 // SLKEY, on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SewerServiceLineCASCollection", "SewerCASCertifications", out sewerServiceLineCASCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISewerServiceLineCASCollectionBase)(sewerServiceLineCASCollection)).ServiceLine = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISewerServiceLineCASCollection)(sewerServiceLineCASCollection));
@@ -449,7 +449,7 @@ namespace Welririx.AssetManagement {
                 // This collection is keyed through ServiceLine from COMPKEY, not SLKEY, on code
                 // 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SewerServiceLineGenericClassCollection", "SewerGenericClasses", out sewerServiceLineGenericClassCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISewerServiceLineGenericClassCollectionBase)(sewerServiceLineGenericClassCollection)).ServiceLine = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISewerServiceLineGenericClassCollection)(sewerServiceLineGenericClassCollection));
@@ -467,7 +467,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sGNLLinkComponentCollection;
                 // The SGNL link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SGNLLinkComponentCollection", "SGNLLinkComponents", out sGNLLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISGNLLinkComponentCollectionBase)(sGNLLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISGNLLinkComponentCollection)(sGNLLinkComponentCollection));
@@ -485,7 +485,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sidewalkElementCollection;
                 // This collection is keyed through Sidewalk from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SidewalkElementCollection", "SidewalkElements", out sidewalkElementCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISidewalkElementCollectionBase)(sidewalkElementCollection)).Sidewalk = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISidewalkElementCollection)(sidewalkElementCollection));
@@ -505,7 +505,7 @@ namespace Welririx.AssetManagement {
                 // "SignalSensorComponent" is singular and must stay identical to the property
                 // name.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.StreetSignalSensorCollection", "SignalSensorComponent", out streetSignalSensorCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.IStreetSignalSensorCollectionBase)(streetSignalSensorCollection)).Signal = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.IStreetSignalSensorCollection)(streetSignalSensorCollection));
@@ -523,7 +523,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sIGNLinkComponentCollection;
                 // The SIGN link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Street.SIGNLinkComponentCollection", "SIGNLinkComponents", out sIGNLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Street.ISIGNLinkComponentCollectionBase)(sIGNLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Street.ISIGNLinkComponentCollection)(sIGNLinkComponentCollection));
@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement {
                 // filled or left unchanged by GetChild.
                 result = base.GetChild("Welririx.AssetManagement.Asset", "Site", ref site_, true);
                 // On code 30 the child takes its AssetKey from SITEKEY.
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((IAssetBase)(site_)).AssetKey = this._assetBaseData.SITEKEY;
                 }
                 else {
@@ -628,7 +628,7 @@ namespace Welririx.AssetManagement {
                 // The sewer link collections from here on are keyed through Asset from COMPKEY on
                 // code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SLSLinkComponentCollection", "SLSLinkComponents", out sLSLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISLSLinkComponentCollectionBase)(sLSLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISLSLinkComponentCollection)(sLSLinkComponentCollection));
@@ -646,7 +646,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sMCLinkComponentCollection;
                 // The SMC link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SMCLinkComponentCollection", "SMCLinkComponents", out sMCLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISMCLinkComponentCollectionBase)(sMCLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISMCLinkComponentCollection)(sMCLinkComponentCollection));
@@ -664,7 +664,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sMHLinkComponentCollection;
                 // The SMH link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SMHLinkComponentCollection", "SMHLinkComponents", out sMHLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISMHLinkComponentCollectionBase)(sMHLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISMHLinkComponentCollection)(sMHLinkComponentCollection));
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sMNLinkComponentCollection;
                 // The SMN link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SMNLinkComponentCollection", "SMNLinkComponents", out sMNLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISMNLinkComponentCollectionBase)(sMNLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISMNLinkComponentCollection)(sMNLinkComponentCollection));
@@ -700,7 +700,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sMRLinkComponentCollection;
                 // The SMR link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SMRLinkComponentCollection", "SMRLinkComponents", out sMRLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISMRLinkComponentCollectionBase)(sMRLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISMRLinkComponentCollection)(sMRLinkComponentCollection));
@@ -718,7 +718,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sMSLinkComponentCollection;
                 // The SMS link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SMSLinkComponentCollection", "SMSLinkComponents", out sMSLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISMSLinkComponentCollectionBase)(sMSLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISMSLinkComponentCollection)(sMSLinkComponentCollection));
@@ -736,7 +736,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sMTRLinkComponentCollection;
                 // The SMTR link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SMTRLinkComponentCollection", "SMTRLinkComponents", out sMTRLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISMTRLinkComponentCollectionBase)(sMTRLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISMTRLinkComponentCollection)(sMTRLinkComponentCollection));
@@ -754,7 +754,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sNDLinkComponentCollection;
                 // The SND link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SNDLinkComponentCollection", "SNDLinkComponents", out sNDLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISNDLinkComponentCollectionBase)(sNDLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISNDLinkComponentCollection)(sNDLinkComponentCollection));
@@ -772,7 +772,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sPLinkComponentCollection;
                 // The SP link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SPLinkComponentCollection", "SPLinkComponents", out sPLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISPLinkComponentCollectionBase)(sPLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISPLinkComponentCollection)(sPLinkComponentCollection));
@@ -790,7 +790,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sPLLinkComponentCollection;
                 // The SPL link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SPLLinkComponentCollection", "SPLLinkComponents", out sPLLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISPLLinkComponentCollectionBase)(sPLLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISPLLinkComponentCollection)(sPLLinkComponentCollection));
@@ -808,7 +808,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sSLLinkComponentCollection;
                 // The SSL link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Sewer.SSLLinkComponentCollection", "SSLLinkComponents", out sSLLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Sewer.ISSLLinkComponentCollectionBase)(sSLLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Sewer.ISSLLinkComponentCollection)(sSLLinkComponentCollection));
@@ -827,7 +827,7 @@ namespace Welririx.AssetManagement {
                 // The storm link collections from here on are keyed through Asset from COMPKEY on
                 // code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Storm.STBFLinkComponentCollection", "STBFLinkComponents", out sTBFLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Storm.ISTBFLinkComponentCollectionBase)(sTBFLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Storm.ISTBFLinkComponentCollection)(sTBFLinkComponentCollection));
@@ -845,7 +845,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sTCHLinkComponentCollection;
                 // The STCH link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Storm.STCHLinkComponentCollection", "STCHLinkComponents", out sTCHLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Storm.ISTCHLinkComponentCollectionBase)(sTCHLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Storm.ISTCHLinkComponentCollection)(sTCHLinkComponentCollection));
@@ -863,7 +863,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sTINLinkComponentCollection;
                 // The STIN link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Storm.STINLinkComponentCollection", "STINLinkComponents", out sTINLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Storm.ISTINLinkComponentCollectionBase)(sTINLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Storm.ISTINLinkComponentCollection)(sTINLinkComponentCollection));
@@ -881,7 +881,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sTLSLinkComponentCollection;
                 // The STLS link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Storm.STLSLinkComponentCollection", "STLSLinkComponents", out sTLSLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Storm.ISTLSLinkComponentCollectionBase)(sTLSLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Storm.ISTLSLinkComponentCollection)(sTLSLinkComponentCollection));
@@ -899,7 +899,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sTLVLinkComponentCollection;
                 // The STLV link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Storm.STLVLinkComponentCollection", "STLVLinkComponents", out sTLVLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Storm.ISTLVLinkComponentCollectionBase)(sTLVLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Storm.ISTLVLinkComponentCollection)(sTLVLinkComponentCollection));
@@ -917,7 +917,7 @@ namespace Welririx.AssetManagement {
                 Welririx.Core.Business.IComponent sTMCLinkComponentCollection;
                 // The STMC link collection is keyed through Asset from COMPKEY on code 30.
                 Welririx.Core.Result result = base.GetChild("Welririx.AssetManagement.Storm.STMCLinkComponentCollection", "STMCLinkComponents", out sTMCLinkComponentCollection);
-                if ((result[0].Code == 30L)) {
+                if ((result[0].Code == ResultCode.NewInstance)) {
                     ((Storm.ISTMCLinkComponentCollectionBase)(sTMCLinkComponentCollection)).Asset = this._assetBaseData.COMPKEY;
                 }
                 return ((Storm.ISTMCLinkComponentCollection)(sTMCLinkComponentCollection));

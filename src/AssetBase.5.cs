@@ -21,7 +21,7 @@ namespace Welririx.AssetManagement
                 // the collection's Asset set to this row's COMPKEY. For any other code the
                 // collection is returned as GetChild gave it, with its key untouched.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STMHLinkComponentCollection", "STMHLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTMHLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -36,7 +36,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STMNLinkComponentCollection", "STMNLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTMNLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STMRLinkComponentCollection", "STMRLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTMRLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STMSLinkComponentCollection", "STMSLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTMSLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STMTLinkComponentCollection", "STMTLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTMTLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STNDLinkComponentCollection", "STNDLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTNDLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.Inventory.StockAreaCollection", "StockAreas", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.Inventory.IStockAreaCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement
                 // This collection is keyed through StorageUnit rather than Asset, but it still
                 // takes COMPKEY.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Water.MainStorageUnitCollection", "StorageUnit", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Water.IMainStorageUnitCollectionBase)(collection)).StorageUnit = this._assetBaseData.COMPKEY;
                 }
@@ -145,7 +145,7 @@ namespace Welririx.AssetManagement
                 // This collection links through ServiceLine and is set from COMPKEY only on code
                 // 30.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.StormServiceLineCASCollection", "StormCASCertifications", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.IStormServiceLineCASCollectionBase)(collection)).ServiceLine = this._assetBaseData.COMPKEY;
                 }
@@ -161,7 +161,7 @@ namespace Welririx.AssetManagement
                 Welririx.Core.Business.IComponent collection;
                 // This collection is keyed by ServiceLine from COMPKEY, and only on code 30.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.StormServiceLineGenericClassCollection", "StormGenericClasses", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.IStormServiceLineGenericClassCollectionBase)(collection)).ServiceLine = this._assetBaseData.COMPKEY;
                 }
@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.StormStorageBasinCapacityCollection", "StormStorageBasinCapacities", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.IStormStorageBasinCapacityCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -191,7 +191,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.StormStorageBasinDrainageCollection", "StormStorageBasinDrainages", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.IStormStorageBasinDrainageCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -206,7 +206,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.StormStorageBasinFloodLevelCollection", "StormStorageBasinFloodLevels", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.IStormStorageBasinFloodLevelCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -221,7 +221,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STPLinkComponentCollection", "STPLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTPLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement
                 // Secondary signs are keyed by PrimarySign, which takes this row's COMPKEY on code
                 // 30.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.SecondaryStreetSignCollection", "StreetSecondarySigns", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.ISecondaryStreetSignCollectionBase)(collection)).PrimarySign = this._assetBaseData.COMPKEY;
                 }
@@ -272,7 +272,7 @@ namespace Welririx.AssetManagement
                 // supplies the key instead.
                 validationResult = this.GetChild("Welririx.AssetManagement.Asset", "StreetSegment", ref child, true);
                 // On code 30 the child takes its key from this row, SEGKEY to AssetKey.
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((IAssetBase)(child)).AssetKey = this._assetBaseData.SEGKEY;
                 }
@@ -341,7 +341,7 @@ namespace Welririx.AssetManagement
                 Welririx.Core.Business.IComponent collection;
                 // Segment elements are keyed by StreetSegment from COMPKEY, not from SEGKEY.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.StreetSegmentElementCollection", "StreetSegmentElements", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.IStreetSegmentElementCollectionBase)(collection)).StreetSegment = this._assetBaseData.COMPKEY;
                 }
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement
                 Welririx.Core.Business.IComponent collection;
                 // Signal heads are keyed by Signal from COMPKEY on code 30.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.StreetSignalHeadCollection", "StreetSignalHeads", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.IStreetSignalHeadCollectionBase)(collection)).Signal = this._assetBaseData.COMPKEY;
                 }
@@ -373,7 +373,7 @@ namespace Welririx.AssetManagement
                 Welririx.Core.Business.IComponent collection;
                 // Signal poles are keyed by Signal from COMPKEY on code 30.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.StreetSignalPoleCollection", "StreetSignalPoles", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.IStreetSignalPoleCollectionBase)(collection)).Signal = this._assetBaseData.COMPKEY;
                 }
@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STSBLinkComponentCollection", "STSBLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTSBLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -403,7 +403,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STSLLinkComponentCollection", "STSLLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTSLLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -418,7 +418,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Storm.STVLinkComponentCollection", "STVLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Storm.ISTVLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -481,7 +481,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.SUPLinkComponentCollection", "SUPLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.ISUPLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -496,7 +496,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Sewer.SVLinkComponentCollection", "SVLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Sewer.ISVLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -511,7 +511,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.SWLinkComponentCollection", "SWLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.ISWLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement
             {
                 Welririx.Core.Business.IComponent collection;
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.Street.TRLinkComponentCollection", "TRLinkComponents", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((Welririx.AssetManagement.Street.ITRLinkComponentCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }
@@ -600,7 +600,7 @@ namespace Welririx.AssetManagement
                 validationResult = this.GetChild("Welririx.AssetManagement.Asset", "UnitID2Asset", ref child, true);
                 // On code 30 the new child receives MAINKEY2. Otherwise an existing child pushes
                 // its AssetKey back into MAINKEY2 and raises a change.
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((IAssetBase)(child)).AssetKey = this._assetBaseData.MAINKEY2;
                 }
@@ -674,7 +674,7 @@ namespace Welririx.AssetManagement
                 validationResult = this.GetChild("Welririx.AssetManagement.AssetType", "UnitID2Type", ref child, true);
                 // On code 30 the child's AssetType is set from MAINCOMP2. Otherwise a held child
                 // overwrites MAINCOMP2.
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((IAssetTypeBase)(child)).AssetType = this._assetBaseData.MAINCOMP2;
                 }
@@ -746,7 +746,7 @@ namespace Welririx.AssetManagement
                 validationResult = this.GetChild("Welririx.AssetManagement.Asset", "UnitIDAsset", ref child, true);
                 // On code 30 MAINKEY1 is copied into the child. Otherwise an existing child's
                 // AssetKey replaces MAINKEY1 and a change is raised.
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((IAssetBase)(child)).AssetKey = this._assetBaseData.MAINKEY1;
                 }
@@ -816,7 +816,7 @@ namespace Welririx.AssetManagement
                 validationResult = this.GetChild("Welririx.AssetManagement.AssetType", "UnitIDType", ref child, true);
                 // On code 30 MAINCOMP1 flows into the child's AssetType. Otherwise a held child's
                 // AssetType flows back into MAINCOMP1.
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((IAssetTypeBase)(child)).AssetType = this._assetBaseData.MAINCOMP1;
                 }
@@ -876,7 +876,7 @@ namespace Welririx.AssetManagement
                 // Schedules are keyed by Asset from COMPKEY on code 30. For other codes the
                 // collection's key is left as returned.
                 Welririx.Core.Result validationResult = this.GetChild("Welririx.AssetManagement.UnitMaintenanceScheduleCollection", "UnitMaintenanceSchedules", out collection);
-                if ((validationResult[0].Code == 30))
+                if ((validationResult[0].Code == ResultCode.NewInstance))
                 {
                     ((IUnitMaintenanceScheduleCollectionBase)(collection)).Asset = this._assetBaseData.COMPKEY;
                 }

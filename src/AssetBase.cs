@@ -98,7 +98,7 @@ public abstract partial class AssetBase : Component, IAssetBase
                 _assetBaseData.SetNotNull( "ADDRKEY" );
             }
             result = GetChild("Welririx.Property.Address", "Address", ref component, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAddress)component).AddressKey = _assetBaseData.ADDRKEY;
             }
@@ -167,7 +167,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Water.WaterMainAffectedCollection", "AffectedMains", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IWaterMainAffectedCollectionBase)(IWaterMainAffectedCollection)component).AffectedWaterMain = _assetBaseData.COMPKEY;
             }
@@ -181,7 +181,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Water.WaterMainAffectedCollection", "AffectingMains", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IWaterMainAffectedCollectionBase)(IWaterMainAffectedCollection)component).AffectingWaterMain = _assetBaseData.COMPKEY;
             }
@@ -195,7 +195,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AgencyDefined.AgencyLinkComponentCollection", "AgencyLinkComponents", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAgencyLinkComponentCollectionBase)(IAgencyLinkComponentCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -238,7 +238,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Street.APPLinkComponentCollection", "APPLinkComponents", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAPPLinkComponentCollectionBase)(IAPPLinkComponentCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -281,7 +281,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.UsageArea.AREALinkComponentCollection", "AREALinkComponents", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAREALinkComponentCollectionBase)(IAREALinkComponentCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -295,7 +295,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetAddressCollection", "AssetAddresses", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetAddressCollectionBase)(IAssetAddressCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -309,7 +309,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetAttachmentCollection", "AssetAttachments", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetAttachmentCollectionBase)(IAssetAttachmentCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -323,7 +323,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetContactCollection", "AssetContacts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetContactCollectionBase)(IAssetContactCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -337,7 +337,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionExtraItemCostCollection", "AssetInspectionExtraItemCosts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionExtraItemCostCollectionBase)(IAssetInspectionExtraItemCostCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -351,7 +351,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionFleetEquipmentCostCollection", "AssetInspectionFleetEquipmentCosts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionFleetEquipmentCostCollectionBase)(IAssetInspectionFleetEquipmentCostCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -365,7 +365,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionLaborCostCollection", "AssetInspectionLaborCosts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionLaborCostCollectionBase)(IAssetInspectionLaborCostCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -379,7 +379,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionPlantEquipmentCostCollection", "AssetInspectionPlantEquipmentCosts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionPlantEquipmentCostCollectionBase)(IAssetInspectionPlantEquipmentCostCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -393,7 +393,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionCollection", "AssetInspections", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionCollectionBase)(IAssetInspectionCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -407,7 +407,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionToolCostCollection", "AssetInspectionToolCosts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionToolCostCollectionBase)(IAssetInspectionToolCostCollection)component).AssetKey = _assetBaseData.COMPKEY;
             }
@@ -421,7 +421,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionVehicleCostCollection", "AssetInspectionVehicleCosts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetInspectionVehicleCostCollectionBase)(IAssetInspectionVehicleCostCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -467,7 +467,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetLogCollection", "AssetLogs", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetLogCollectionBase)(IAssetLogCollection)component).AssetKey = _assetBaseData.COMPKEY;
             }
@@ -481,7 +481,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetPropertyCollection", "AssetProperties", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetPropertyCollectionBase)(IAssetPropertyCollection)component).AssetKey = _assetBaseData.COMPKEY;
             }
@@ -495,7 +495,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetTiresCollection", "AssetTires", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetTiresCollectionBase)(IAssetTiresCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -516,7 +516,7 @@ public abstract partial class AssetBase : Component, IAssetBase
                 _assetBaseData.SetNotNull( "COMPTYPE" );
             }
             result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref component, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetTypeBase)(IAssetType)component).AssetType = _assetBaseData.COMPTYPE;
             }
@@ -556,7 +556,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssociatedPartCollection", "AssociatedParts", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssociatedPartCollectionBase)(IAssociatedPartCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -570,7 +570,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Building.BLDGLinkComponentCollection", "BLDGLinkComponents", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IBLDGLinkComponentCollectionBase)(IBLDGLinkComponentCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -584,7 +584,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Street.BRLinkComponentCollection", "BRLinkComponents", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IBRLinkComponentCollectionBase)(IBRLinkComponentCollection)component).Asset = _assetBaseData.COMPKEY;
             }
@@ -605,7 +605,7 @@ public abstract partial class AssetBase : Component, IAssetBase
                 _assetBaseData.SetNotNull( "BLDGFLOOR" );
             }
             result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref component, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((Welririx.AssetManagement.Building.IBuildingFloorBase)(IBuildingFloor)component).FloorDetailKey = _assetBaseData.BLDGFLOOR;
             }
@@ -645,7 +645,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Building.BuildingFloorCollection", "BuildingFloors", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IBuildingFloorCollectionBase)(IBuildingFloorCollection)component).Building = _assetBaseData.COMPKEY;
             }
@@ -666,7 +666,7 @@ public abstract partial class AssetBase : Component, IAssetBase
                 _assetBaseData.SetNotNull( "BLDGROOM" );
             }
             result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref component, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((Welririx.AssetManagement.Building.IBuildingRoomBase)(IBuildingRoom)component).RoomDetailKey = _assetBaseData.BLDGROOM;
             }
@@ -706,7 +706,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Building.BuildingRoomCollection", "BuildingRooms", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IBuildingRoomCollectionBase)(IBuildingRoomCollection)component).Building = _assetBaseData.COMPKEY;
             }
@@ -720,7 +720,7 @@ public abstract partial class AssetBase : Component, IAssetBase
         {
             IComponent component;
             Welririx.Core.Result result = GetChild("Welririx.AssetManagement.Building.BuildingFacilityCollection", "Buildings", out component);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IBuildingFacilityCollectionBase)(IBuildingFacilityCollection)component).Building = _assetBaseData.COMPKEY;
             }
@@ -741,7 +741,7 @@ public abstract partial class AssetBase : Component, IAssetBase
                 _assetBaseData.SetNotNull( "COMPLEXKEY" );
             }
             result = GetChild("Welririx.AssetManagement.Asset", "Complex", ref component, true);
-            if (result[0].Code == 30)
+            if (result[0].Code == ResultCode.NewInstance)
             {
                 ((IAssetBase)(IAsset)component).AssetKey = _assetBaseData.COMPLEXKEY;
             }

@@ -48,7 +48,7 @@ namespace Welririx.AssetManagement
           _assetContactBaseData.SetNotNull("COMPKEY");
         }
         childLoadResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref castResource, true);
-        if (childLoadResult[0].Code == 30L)
+        if (childLoadResult[0].Code == ResultCode.NewInstance)
         {
           ((Welririx.AssetManagement.IAssetBase)(Welririx.AssetManagement.IAsset)castResource).AssetKey = _assetContactBaseData.COMPKEY;
         }
@@ -144,7 +144,7 @@ namespace Welririx.AssetManagement
           _assetContactBaseData.SetNotNull("CAPACITY");
         }
         childLoadResult = GetChild("Welririx.AssetManagement.AssetContactCapacityType", "Capacity", ref castResource, true);
-        if (childLoadResult[0].Code == 30L)
+        if (childLoadResult[0].Code == ResultCode.NewInstance)
         {
           ((Welririx.Core.Business.IComponentCode)(Welririx.AssetManagement.IAssetContactCapacityType)castResource).Code = _assetContactBaseData.CAPACITY;
         }
@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement
           _assetContactBaseData.SetNotNull("CNTCTKEY");
         }
         childLoadResult = GetChild("Welririx.Resources.Contact", "Contact", ref castResource, true);
-        if (childLoadResult[0].Code == 30L)
+        if (childLoadResult[0].Code == ResultCode.NewInstance)
         {
           ((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)castResource).ContactKey = _assetContactBaseData.CNTCTKEY;
         }

@@ -588,7 +588,7 @@ namespace Welririx.AssetManagement
 					_assetDetailPageBaseData.SetNotNull("ASSETTYPE");
 				}
 				oRes = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChild, true);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeBase)oChild).AssetType = _assetDetailPageBaseData.ASSETTYPE;
 				}
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement
 					_assetDetailPageBaseData.SetNotNull("EVENTHANDLERKEY");
 				}
 				oRes = GetChild("Welririx.Core.EventHandler", "EventHandler", ref oChild, true);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Core.IEventHandlerBase)oChild).HandlerKey = _assetDetailPageBaseData.EVENTHANDLERKEY;
 				}

@@ -210,7 +210,7 @@ namespace Welririx.AssetManagement
                 _assetFailureBaseData.SetNotNull("COMPTYPE");
                 }
                 result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChild, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetType)oChild).AssetType = _assetFailureBaseData.COMPTYPE;
                 }
@@ -328,7 +328,7 @@ namespace Welririx.AssetManagement
                 _assetFailureBaseData.SetNotNull("FAILKEY");
                 }
                 result = GetChild("Welririx.AssetManagement.Failure", "FailureDefinition", ref oChild, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.NewInstance)
                 {
                     ((IFailure)oChild).FailureDefinitionKey = _assetFailureBaseData.FAILKEY;
                 }

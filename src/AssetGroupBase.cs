@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement
 					m_data.SetNotNull("ACCTGRP");
 				}
 				result = GetChild("Welririx.Billing.AccountGroup", "AccountGroup", ref o, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 						((Welririx.Billing.IAccountGroup)o).Code = m_data.ACCTGRP;
 				}
@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.Risk.Mgmt.CoFMultiplierAssetGroupCollection", "CoFMultipliers", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.Risk.Mgmt.ICoFMultiplierAssetGroupCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.AssetGroupItemCollection", "GroupAssets", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.IAssetGroupItemCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.Risk.Mgmt.MitigationAssetGroupCollection", "Mitigations", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.Risk.Mgmt.IMitigationAssetGroupCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.Risk.Mgmt.PoFMultiplierAssetGroupCollection", "PoFMultipliers", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.Risk.Mgmt.IPoFMultiplierAssetGroupCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}

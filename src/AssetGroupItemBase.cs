@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement
 					m_data.SetNotNull("COMPKEY");
 				}
 				Result result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref o, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)o).AssetKey = m_data.COMPKEY;
 				}
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement
 					m_data.SetNotNull("GROUPKEY");
 				}
 				Result result = GetChild("Welririx.AssetManagement.AssetGroup", "AssetGroup", ref o, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetGroupBase)o).GroupKey = m_data.GROUPKEY;
 				}

@@ -1875,7 +1875,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("COMPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)oComponent).AssetKey = _assetInspectionBaseData.COMPKEY;
                 }
@@ -1922,7 +1922,7 @@ namespace Welririx.AssetManagement
             {
                 IComponent oComponent = null;
                 Result oResult = GetChild("Welririx.AssetManagement.AssetInspectionLogCollection", "AssetInspectionLog", out oComponent);
-                if ( oResult[0].Code==30 )
+                if ( oResult[0].Code==ResultCode.NewInstance )
                 {
                     ((IAssetInspectionLogCollectionBase)oComponent).AssetInspNum = CommonInspectionKey;
                 }
@@ -1939,7 +1939,7 @@ namespace Welririx.AssetManagement
             {
                 IComponent oComponent = null;
                 Result oResult = GetChild("Welririx.AssetManagement.AssetInspectionServiceRequestCollection", "AssetInspectionsToServiceRequests", out oComponent);
-                if ( oResult[0].Code==30 )
+                if ( oResult[0].Code==ResultCode.NewInstance )
                 {
                     ((IAssetInspectionServiceRequestCollectionBase)oComponent).AssetInspection = CommonInspectionKey;
                 }
@@ -1964,7 +1964,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("COMPTYPE");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)oComponent).AssetType = _assetInspectionBaseData.COMPTYPE;
                 }
@@ -2024,7 +2024,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("ASSIGNTO");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IEmployeeBase)oComponent).EmployeeID = _assetInspectionBaseData.ASSIGNTO;
                 }
@@ -2079,7 +2079,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("BUDGETNUMBER");
                 }
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)oComponent).BudgetNumberKey = _assetInspectionBaseData.BUDGETNUMBER;
                 }
@@ -2352,7 +2352,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("INCIDENT");
                 }
                 oResult = GetChild("Welririx.Incident.Incident", "Incident", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IIncidentBase)oComponent).IncidentKey = _assetInspectionBaseData.INCIDENT;
                 }
@@ -2407,7 +2407,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("INITBY");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IEmployeeBase)oComponent).EmployeeID = _assetInspectionBaseData.INITBY;
                 }
@@ -2539,7 +2539,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("INSPSOURCE");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)oComponent).Code = _assetInspectionBaseData.INSPSOURCE;
                 }
@@ -2810,7 +2810,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("PRIORITY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetPriority", "Priority", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)oComponent).Code = _assetInspectionBaseData.PRIORITY;
                 }
@@ -2865,7 +2865,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("PROBLEM");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetProblem", "Problem", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)oComponent).Code = _assetInspectionBaseData.PROBLEM;
                 }
@@ -2920,7 +2920,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionBaseData.SetNotNull("PROJECT");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetProject", "Project", ref oComponent, true);
-                if ( oResult[0].Code == 30)
+                if ( oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)oComponent).Code = _assetInspectionBaseData.PROJECT;
                 }

@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)oComb).AssetKey = _assetInspectionContractorCostBaseData.COMPKEY;
                 }
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)oComb).AssetType = _assetInspectionContractorCostBaseData.COMPTYPE;
                 }
@@ -224,7 +224,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Contract.ServiceContract", "Contract", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractBase)oComb).ContractKey = _assetInspectionContractorCostBaseData.CTRACTKEY;
                 }
@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Contract.ServiceContractLineItem", "ContractLineItem", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractLineItemBase)oComb).ContractLineItemKey = _assetInspectionContractorCostBaseData.CTRACLIKEY;
                 }
@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Resources.ContactIdentity", "ContractorContact", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IContactIdentityBase)oComb).IdentityKey = _assetInspectionContractorCostBaseData.CONTACT;
                 }
@@ -437,7 +437,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Contract.ServiceContractRate", "ContractRate", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractRateBase)oComb).RateKey = _assetInspectionContractorCostBaseData.RATEKEY;
                 }
@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)oComb).BudgetNumberKey = _assetInspectionContractorCostBaseData.DSTBGTKEY;
                 }
@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)oComb).BudgetNumberKey = _assetInspectionContractorCostBaseData.SRCBGTKEY;
                 }
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfMeasure", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetUnitOfMeasure)oComb).Code = _assetInspectionContractorCostBaseData.UOM;
                 }

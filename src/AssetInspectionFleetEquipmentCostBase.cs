@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("COMPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)((IAsset)oComponent)).AssetKey = _assetInspectionFleetEquipmentCostBaseData.COMPKEY;
                 }
@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("COMPTYPE");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)((IAssetType)oComponent)).AssetType = _assetInspectionFleetEquipmentCostBaseData.COMPTYPE;
                 }
@@ -341,7 +341,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("DSTBGTKEY");
                 }
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)((IBudgetNumber)oComponent)).BudgetNumberKey = _assetInspectionFleetEquipmentCostBaseData.DSTBGTKEY;
                 }
@@ -400,7 +400,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("EQTYPE");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "EquipmentType", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)((IFleetEquipmentType)oComponent)).Code = _assetInspectionFleetEquipmentCostBaseData.EQTYPE;
                 }
@@ -459,7 +459,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("EQKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)((IAsset)oComponent)).AssetKey = _assetInspectionFleetEquipmentCostBaseData.EQKEY;
                 }
@@ -596,7 +596,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("OPERATOR");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "Operator", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IEmployeeBase)((IEmployee)oComponent)).EmployeeID = _assetInspectionFleetEquipmentCostBaseData.OPERATOR;
                 }
@@ -780,7 +780,7 @@ namespace Welririx.AssetManagement
                     _assetInspectionFleetEquipmentCostBaseData.SetNotNull("SRCBGTKEY");
                 }
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
-                if (oResult.Code == 30)
+                if (oResult.Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)((IBudgetNumber)oComponent)).BudgetNumberKey = _assetInspectionFleetEquipmentCostBaseData.SRCBGTKEY;
                 }

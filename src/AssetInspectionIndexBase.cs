@@ -727,7 +727,7 @@ namespace Welririx.AssetManagement
 				// =====================================================================
 				// Set the Related Key IDs if needed
 				//
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisResultIndexCollectionBase)oChildT).Index = _assetInspectionIndexBaseData.INSPNDXKEY;
 				}

@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("COMPKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IAssetBase)((IAsset)oComponent)).AssetKey = _assetInspectionLaborCostBaseData.COMPKEY;
 				}
@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("COMPTYPE");
 				}
 				oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IAssetTypeBase)((IAssetType)oComponent)).AssetType = _assetInspectionLaborCostBaseData.COMPTYPE;
 				}
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("DSTBGTKEY");
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IBudgetNumberBase)((IBudgetNumber)oComponent)).BudgetNumberKey = _assetInspectionLaborCostBaseData.DSTBGTKEY;
 				}
@@ -445,7 +445,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("EMPID");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "Employee", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IEmployeeBase)((IEmployee)oComponent)).EmployeeID = _assetInspectionLaborCostBaseData.EMPID;
 				}
@@ -505,7 +505,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("JOBCLASS");
 				}
 				oResult = GetChild("Welririx.Resources.JobClass", "JobClassification", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IComponentCode)((IJobClass)oComponent)).Code = _assetInspectionLaborCostBaseData.JOBCLASS;
 				}
@@ -565,7 +565,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("LABOR");
 				}
 				oResult = GetChild("Welririx.Resources.LaborType", "LaborType", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IComponentCode)((ILaborType)oComponent)).Code = _assetInspectionLaborCostBaseData.LABOR;
 				}
@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("LEAVE");
 				}
 				oResult = GetChild("Welririx.Resources.LeaveType", "LeaveType", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IComponentCode)((ILeaveType)oComponent)).Code = _assetInspectionLaborCostBaseData.LEAVE;
 				}
@@ -685,7 +685,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("PAYTYPE");
 				}
 				oResult = GetChild("Welririx.Resources.PayType", "PayType", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IComponentCode)((IPayType)oComponent)).Code = _assetInspectionLaborCostBaseData.PAYTYPE;
 				}
@@ -745,7 +745,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionLaborCostBaseData.SetNotNull("SRCBGTKEY");
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
-				if(oResult[0].Code == 30) //30 = "Component_WarningNoRecords"
+				if(oResult[0].Code == ResultCode.NewInstance) //30 = "Component_WarningNoRecords"
 				{
 					((IBudgetNumberBase)((IBudgetNumber)oComponent)).BudgetNumberKey = _assetInspectionLaborCostBaseData.SRCBGTKEY;
 				}

@@ -387,7 +387,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oResult = this.GetChild("Welririx.AssetManagement.AssetInspection", "AssetInspNum", ref oComponent, true);
-				if(oResult[0].Code == 30L) {
+				if(oResult[0].Code == ResultCode.NewInstance) {
 					 ((IAssetInspectionBase)(IAssetInspection) oComponent).CommonInspectionKey = _assetInspectionLogBaseData.ASSETINSPNUM;
 				}
 				else
@@ -502,7 +502,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oResult = this.GetChild("Welririx.Resources.Employee", "LogBy", ref oComponent, true);
-				if(oResult[0].Code == 30L) {
+				if(oResult[0].Code == ResultCode.NewInstance) {
 					 ((IEmployeeBase)(IEmployee) oComponent).EmployeeID = _assetInspectionLogBaseData.LOGBY;
 				}
 				else
@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oResult = this.GetChild("Welririx.AssetManagement.AssetInspectionLogType", "LogType", ref oComponent, true);
-				if(oResult[0].Code == 30L) {
+				if(oResult[0].Code == ResultCode.NewInstance) {
 					 ((IComponentCode)(IAssetInspectionLogType) oComponent).Code = _assetInspectionLogBaseData.LOGTYPE;
 				}
 				else

@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resAsset = GetChild("Welririx.AssetManagement.Asset", "Asset", ref compAsset, true);
-                if (resAsset[0].Code == 30)
+                if (resAsset[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)(IAsset)compAsset).AssetKey = this._assetInspectionPlantEquipmentCostBaseData.COMPKEY;
                 }
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resAssetType = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref compAssetType, true);
-                if (resAssetType[0].Code == 30)
+                if (resAssetType[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)(IAssetType)compAssetType).AssetType = this._assetInspectionPlantEquipmentCostBaseData.COMPTYPE;
                 }
@@ -332,7 +332,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resBudgetNumber = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref compBudgetNumber, true);
-                if (resBudgetNumber[0].Code == 30)
+                if (resBudgetNumber[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)(IBudgetNumber)compBudgetNumber).BudgetNumberKey = this._assetInspectionPlantEquipmentCostBaseData.DSTBGTKEY;
                 }
@@ -389,7 +389,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resPlantEquipmentType = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref compPlantEquipmentType, true);
-                if (resPlantEquipmentType[0].Code == 30)
+                if (resPlantEquipmentType[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)(IPlantEquipmentType)compPlantEquipmentType).Code = this._assetInspectionPlantEquipmentCostBaseData.EQTYPE;
                 }
@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resEquipmentUnit = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref compEquipmentUnit, true);
-                if (resEquipmentUnit[0].Code == 30)
+                if (resEquipmentUnit[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)(IAsset)compEquipmentUnit).AssetKey = this._assetInspectionPlantEquipmentCostBaseData.EQKEY;
                 }
@@ -573,7 +573,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resEmployee = GetChild("Welririx.Resources.Employee", "Operator", ref compEmployee, true);
-                if (resEmployee[0].Code == 30)
+                if (resEmployee[0].Code == ResultCode.NewInstance)
                 {
                     ((IEmployeeBase)(IEmployee)compEmployee).EmployeeID = this._assetInspectionPlantEquipmentCostBaseData.OPERATOR;
                 }
@@ -736,7 +736,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resBudgetNumber = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref compBudgetNumber, true);
-                if (resBudgetNumber[0].Code == 30)
+                if (resBudgetNumber[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)(IBudgetNumber)compBudgetNumber).BudgetNumberKey = this._assetInspectionPlantEquipmentCostBaseData.SRCBGTKEY;
                 }

@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionServiceRequestBaseData.SetNotNull("ASSETINSPECTIONKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetInspection", "AssetInspection", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetInspectionBase) (IAssetInspection) component).CommonInspectionKey = _assetInspectionServiceRequestBaseData.ASSETINSPECTIONKEY;
 				}
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionServiceRequestBaseData.SetNotNull("SERVNO");
 				}
 				result = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IServiceRequestBase) (IServiceRequest) component).ServiceRequestNumber = _assetInspectionServiceRequestBaseData.SERVNO;
 				}

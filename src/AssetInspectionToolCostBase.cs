@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetNotNull("COMPKEY");
         }
         localResult = base.GetChild("Welririx.AssetManagement.Asset","AssetKey",ref oTheComponent, true);
-        if (localResult[0].Code == 30L) {
+        if (localResult[0].Code == ResultCode.NewInstance) {
           ((IAsset)oTheComponent).AssetKey = _assetInspectionToolCostBaseData.COMPKEY;
         }
         else if (oTheComponent != null) {
@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetNotNull("COMPTYPE");
         }
         localResult = base.GetChild("Welririx.AssetManagement.AssetType","AssetType",ref oTheComponent, true);
-        if (localResult[0].Code == 30L) {
+        if (localResult[0].Code == ResultCode.NewInstance) {
           ((IAssetType)oTheComponent).AssetType = _assetInspectionToolCostBaseData.COMPTYPE;
         }
         else if (oTheComponent != null) {
@@ -333,7 +333,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetNotNull("DSTBGTKEY");
         }
         localResult = base.GetChild("Welririx.Resources.BudgetNumber","DestinationBudgetKey",ref oTheComponent, true);
-        if (localResult[0].Code == 30L) {
+        if (localResult[0].Code == ResultCode.NewInstance) {
           ((IBudgetNumber)oTheComponent).BudgetNumberKey = _assetInspectionToolCostBaseData.DSTBGTKEY;
         }
         else if (oTheComponent != null) {
@@ -526,7 +526,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetNotNull("SRCBGTKEY");
         }
         localResult = base.GetChild("Welririx.Resources.BudgetNumber","SourceBudgetKey",ref oTheComponent, true);
-        if (localResult[0].Code == 30L) {
+        if (localResult[0].Code == ResultCode.NewInstance) {
           ((IBudgetNumber)oTheComponent).BudgetNumberKey = _assetInspectionToolCostBaseData.SRCBGTKEY;
         }
         else if (oTheComponent != null) {
@@ -570,7 +570,7 @@ namespace Welririx.AssetManagement
           _assetInspectionToolCostBaseData.SetNotNull("TOOLCODE");
         }
         localResult = base.GetChild("Welririx.AssetManagement.InspectionTool","Tool",ref oTheComponent, true);
-        if (localResult[0].Code == 30L) {
+        if (localResult[0].Code == ResultCode.NewInstance) {
           ((IInspectionTool)oTheComponent).Code = _assetInspectionToolCostBaseData.TOOLCODE;
         }
         else if (oTheComponent != null) {

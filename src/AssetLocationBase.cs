@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oResult = GetChild("Welririx.Property.Address", "Address", ref oReturnValue, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAddress)(oReturnValue)).AddressKey = _assetLocationBaseData.ADDRKEY;
 				}
@@ -312,7 +312,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oReturnValue, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeBase)((IAssetType)(oReturnValue))).AssetType = _assetLocationBaseData.COMPTYPE;
 				}
@@ -521,7 +521,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oResult = GetChild("Welririx.Property.Parcel", "Parcel", ref oReturnValue, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IParcelBase)((IParcel)(oReturnValue))).ParcelKey = _assetLocationBaseData.PRCLKEY;
 				}

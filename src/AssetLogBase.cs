@@ -231,7 +231,7 @@ namespace Welririx.AssetManagement {
 				}
 				res = this.GetChild("Welririx.AssetManagement.Asset",
 						"AssetKey", ref child, true);
-				if (res[0].Code == 30) {
+				if (res[0].Code == ResultCode.NewInstance) {
 					((IAssetBase)(IAsset)child).AssetKey = this._assetLogBaseData.ASSETKEY;
 				} else if (child != null) {
 					this._assetLogBaseData.ASSETKEY = ((IAssetBase)(IAsset)child).AssetKey;
@@ -345,7 +345,7 @@ namespace Welririx.AssetManagement {
 				}
 				res = this.GetChild("Welririx.Resources.Employee",
 						"LogBy", ref child, true);
-				if (res[0].Code == 30) {
+				if (res[0].Code == ResultCode.NewInstance) {
 					((IEmployeeBase)(IEmployee)child).EmployeeID = this._assetLogBaseData.LOGBY;
 				} else if (child != null) {
 					this._assetLogBaseData.LOGBY = ((IEmployeeBase)(IEmployee)child).EmployeeID;
@@ -459,7 +459,7 @@ namespace Welririx.AssetManagement {
 				}
 				res = this.GetChild("Welririx.AssetManagement.AssetLogType",
 						"LogType", ref child, true);
-				if (res[0].Code == 30) {
+				if (res[0].Code == ResultCode.NewInstance) {
 					((IComponentCode)(IAssetLogType)child).Code = this._assetLogBaseData.LOGTYPE;
 				} else if (child != null) {
 					this._assetLogBaseData.LOGTYPE = ((IComponentCode)(IAssetLogType)child).Code;

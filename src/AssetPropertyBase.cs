@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement
 					this._assetPropertyBaseData.SetNotNull("COMPKEY");
 				}
 				oResult = this.GetChild("Welririx.AssetManagement.Asset", "AssetKey", ref oComponent, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)(IAsset)oComponent).AssetKey = this._assetPropertyBaseData.COMPKEY;
 				}
@@ -443,7 +443,7 @@ namespace Welririx.AssetManagement
 					this._assetPropertyBaseData.SetNotNull("PROPKEY");
 				}
 				oResult = this.GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref oComponent, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((Property.IPropertyInformationBase)(Property.IPropertyInformation)oComponent).PropertyKey = this._assetPropertyBaseData.PROPKEY;
 				}

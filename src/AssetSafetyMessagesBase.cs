@@ -152,7 +152,7 @@ namespace Welririx.AssetManagement
 
 				oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oMarkerObject, true);
 
-				if ((oResult[0].Code == 30))
+				if ((oResult[0].Code == ResultCode.NewInstance))
 				{
 					((IAssetBase) (IAsset)oMarkerObject).AssetKey = _assetSafetyMessagesBaseData.COMPKEY;
 				}
@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement
 
 				oResult = GetChild("Welririx.AssetManagement.SafetyMessage", "Code", ref oMarkerObject, true);
 
-				if ((oResult[0].Code == 30))
+				if ((oResult[0].Code == ResultCode.NewInstance))
 				{
 					((IComponentCode) (ISafetyMessage)oMarkerObject).Code = _assetSafetyMessagesBaseData.SAFECODE;
 				}

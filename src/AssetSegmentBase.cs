@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement
 				}
 
 				res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref c, true);
-			    if (res[0].Code == 30) {// record not found
+			    if (res[0].Code == ResultCode.NewInstance) {// record not found
 			        ((IAssetBase)c).AssetKey = _assetSegmentBaseData.COMPKEY;
 			    } else if (c != null) {
 			        _assetSegmentBaseData.COMPKEY = ((IAssetBase)c).AssetKey;
@@ -149,7 +149,7 @@ namespace Welririx.AssetManagement
 				}
 
 				res = GetChild("Welririx.AssetManagement.AssetSegmentDefinition", "AssetSegmentDefinition", ref c, true);
-			    if (res[0].Code == 30) {// record not found
+			    if (res[0].Code == ResultCode.NewInstance) {// record not found
 			        ((IAssetSegmentDefinitionBase)c).AssetSegmentDefinitionKey = _assetSegmentBaseData.ASSETSEGMENTDEFNKEY;
 			    } else if (c != null) {
 			        _assetSegmentBaseData.ASSETSEGMENTDEFNKEY = ((IAssetSegmentDefinitionBase)c).AssetSegmentDefinitionKey;
@@ -494,7 +494,7 @@ namespace Welririx.AssetManagement
 				IComponent c;
 				Result res = GetChild("Welririx.AssetManagement.Risk.Mgmt.RiskEventCollection", "RiskEvents", out c);
 
-			    if (res[0].Code == 30) {// record not found
+			    if (res[0].Code == ResultCode.NewInstance) {// record not found
 			        ((Welririx.AssetManagement.Risk.Mgmt.IRiskEventCollectionBase)c).AssetSegment = _assetSegmentBaseData.ASSETSEGMENTKEY;
 			    }
 				return (IRiskEventCollection)c;

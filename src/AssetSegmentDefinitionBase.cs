@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent component;
 				Result result = GetChild("Welririx.AssetManagement.AssetSegmentDefinitionCriteriaCollection", "Criterias", out component);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetSegmentDefinitionCriteriaCollectionBase)((IAssetSegmentDefinitionCriteriaCollection)component)).AssetSegmentDefinition = _assetSegmentDefinitionBaseData.ASSETSEGMENTDEFNKEY;
 				}
@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent component;
 				Result result = GetChild("Welririx.AssetManagement.AssetSegmentCollection", "Segments", out component);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetSegmentCollectionBase)((IAssetSegmentCollection)component)).AssetSegmentDefinition = _assetSegmentDefinitionBaseData.ASSETSEGMENTDEFNKEY;
 				}

@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement
 					// is pushed onto the child, otherwise the child's own key is copied back into
 					// this record and a change is raised.
 					oGetChildRes=GetChild("Welririx.AssetManagement.AssetSegmentDefinition",@"AssetSegmentDefinition", ref oAJIBase, true);
-					if(oGetChildRes[0].Code==30L)
+					if(oGetChildRes[0].Code==ResultCode.NewInstance)
 						((IAssetSegmentDefinitionBase)(IAssetSegmentDefinition)oAJIBase).AssetSegmentDefinitionKey=_assetSegmentDefinitionCriteriaBaseData.ASSETSEGMENTDEFNKEY;
 					else if(oAJIBase!=null)
 					{
@@ -447,7 +447,7 @@ namespace Welririx.AssetManagement
 					// result with a child present copies the child's asset type back here and
 					// raises a change.
 					oGetChildRes=GetChild("Welririx.AssetManagement.AssetType",@"AssetType", ref oAJIBase, true);
-					if(oGetChildRes[0].Code==30L)
+					if(oGetChildRes[0].Code==ResultCode.NewInstance)
 						((IAssetTypeBase)(IAssetType)oAJIBase).AssetType=_assetSegmentDefinitionCriteriaBaseData.COMPTYPE;
 					else if(oAJIBase!=null)
 					{

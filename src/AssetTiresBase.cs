@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IAssetBase)component).AssetKey = _assetTiresBaseData.COMPKEY;
 				else if(component != null)
 				{ 
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.Resources.Manufacturer", "TireManufacturer", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((Welririx.Resources.IManufacturerBase)component).ManufacturerKey = _assetTiresBaseData.TIREMFGKEY;
 				else if(component != null)
 				{ 
@@ -422,7 +422,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetTirePosition", "TirePosition", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.TIREPOS;
 				else if(component != null)
 				{ 
@@ -562,7 +562,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetTireType", "TireType", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.TIRETYPE;
 				else if(component != null)
 				{ 
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetTreadType", "TreadType", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.TREADTYPE;
 				else if(component != null)
 				{ 
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.Resources.Manufacturer", "WheelManufacturer", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((Welririx.Resources.IManufacturerBase)component).ManufacturerKey = _assetTiresBaseData.WHLMFGKEY;
 				else if(component != null)
 				{ 
@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetWheelType", "WheelType", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.WHLTYPE;
 				else if(component != null)
 				{ 

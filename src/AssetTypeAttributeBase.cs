@@ -43,7 +43,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
                                
                   
                    result = GetChild( "Welririx.AssetManagement.AssetType", "AssetType", ref component, true);
-                   if (result[0].Code == 30)
+                   if (result[0].Code == ResultCode.NewInstance)
                    {
                        ((IAssetTypeBase) (IAssetType) component).AssetType = _assetTypeAttributeBaseData.COMPTYPE;
                    }   
@@ -108,7 +108,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
                                
                   
                    result = GetChild( "Welririx.AssetManagement.Attribute", "Attribute", ref component, true);
-                   if (result[0].Code == 30)
+                   if (result[0].Code == ResultCode.NewInstance)
                    {
                        ((IAttributeBase) (IAttribute) component).AttributeKey = _assetTypeAttributeBaseData.ATTRIBUTEKEY;
                    }   

@@ -90,7 +90,7 @@ public abstract class AssetTypeBase : Component, IAssetTypeBase{
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspectionCollection", "AssetInspections", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((IAssetInspectionCollectionBase)((IAssetInspectionCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -138,7 +138,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetInspection
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.Incident.IncidentAssetCollection", "AssetTypeIncAsset", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((Welririx.Incident.IIncidentAssetCollectionBase)((Welririx.Incident.IIncidentAssetCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -152,7 +152,7 @@ Welririx.Core.Result result = GetChild("Welririx.Incident.IncidentAssetCollectio
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetTypeAttributeCollection", "Attributes", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((IAssetTypeAttributeCollectionBase)((IAssetTypeAttributeCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -230,7 +230,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetTypeAttrib
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AgencyDefined.AssetTypeComponentTypeCollection", "ComponentTypes", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((Welririx.AssetManagement.AgencyDefined.IAssetTypeComponentTypeCollectionBase)((Welririx.AssetManagement.AgencyDefined.IAssetTypeComponentTypeCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -345,7 +345,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AgencyDefined.A
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.AssetManagement.InspectionSafetyMessageCollection", "SafetyMessages", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((IInspectionSafetyMessageCollectionBase)((IInspectionSafetyMessageCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -359,7 +359,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.InspectionSafet
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.Inventory.StockAreaCollection", "StockAreas", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((Welririx.Inventory.IStockAreaCollectionBase)((Welririx.Inventory.IStockAreaCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -373,7 +373,7 @@ Welririx.Core.Result result = GetChild("Welririx.Inventory.StockAreaCollection",
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AgencyDefined.AssetTypeUnitTypeCollection", "UnitTypes", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((Welririx.AssetManagement.AgencyDefined.IAssetTypeUnitTypeCollectionBase)((Welririx.AssetManagement.AgencyDefined.IAssetTypeUnitTypeCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 
@@ -387,7 +387,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AgencyDefined.A
    IComponent component;
 Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.AssetValuationCollection", "Valuations", out component)
 ; 
-   if (result[0].Code == 30)
+   if (result[0].Code == ResultCode.NewInstance)
    {
     ((Welririx.AssetManagement.AssetValuation.IAssetValuationCollectionBase)((Welririx.AssetManagement.AssetValuation.IAssetValuationCollection)component)).AssetType =  _assetTypeBaseData.COMPTYPE;
 

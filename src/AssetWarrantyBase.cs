@@ -142,7 +142,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 				oResult = GetChild("Welririx.AssetManagement.Asset","Asset", ref oComponent, true);
 				//if we attempt to create a new business object with a negative id, the code slides into where the underlying data store is assigned from the child.
 				//this is a problem because the child is a completely new object also with a negative id.  (the values of the child properties are invalid)
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 					((IAssetBase)((IAsset)oComponent)).AssetKey = _assetWarrantyBaseData.COMPKEY;
 				else if (oComponent != null)
 				{
@@ -206,7 +206,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 				oResult = GetChild("Welririx.Resources.Contact","Contact", ref oComponent, true);
 				//if we attempt to create a new business object with a negative id, the code slides into where the underlying data store is assigned from the child.
 				//this is a problem because the child is a completely new object also with a negative id.  (the values of the child properties are invalid)
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 					((IContactBase)((IContact)oComponent)).ContactKey = _assetWarrantyBaseData.CNTCTKEY;
 				else if (oComponent != null)
 				{
@@ -390,7 +390,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 				oResult = GetChild("Welririx.Resources.Manufacturer","Manufacturer", ref oComponent, true);
 				//if we attempt to create a new business object with a negative id, the code slides into where the underlying data store is assigned from the child.
 				//this is a problem because the child is a completely new object also with a negative id.  (the values of the child properties are invalid)
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 					((IManufacturerBase)((IManufacturer)oComponent)).ManufacturerKey = _assetWarrantyBaseData.MFGKEY;
 				else if (oComponent != null)
 				{
@@ -537,7 +537,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 				oResult = GetChild("Welririx.AssetManagement.AssetWarrantyType","WarrantyType", ref oComponent, true);
 				//if we attempt to create a new business object with a negative id, the code slides into where the underlying data store is assigned from the child.
 				//this is a problem because the child is a completely new object also with a negative id.  (the values of the child properties are invalid)
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 					((IComponentCode)((IAssetWarrantyType)oComponent)).Code = _assetWarrantyBaseData.WRNTYTYPE;
 				else if (oComponent != null)
 				{

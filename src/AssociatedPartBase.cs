@@ -819,7 +819,7 @@ namespace Welririx.AssetManagement
 				}
 
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref value, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)value).AssetKey = _associatedPartBaseData.COMPKEY;
 				}
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement
 				}
 
 				result = GetChild("Welririx.Inventory.PartCatalog", "Part", ref value, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Inventory.IPartCatalogBase)value).PartKey = _associatedPartBaseData.PRTKEY;
 				}

@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement
 				  Result res = GetChild("Welririx.AssetManagement.AssetTypeAttributeCollection",
 							 "AssetTypes", out tmp);
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeAttributeCollectionBase)tmp).Attribute = _attributeBaseData.ATTRIBUTEKEY;
 				}
@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement
 
 				res = GetChild("Welririx.AssetManagement.AttributeType", 
 					"AttributeType", ref tmp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)tmp).Code = _attributeBaseData.ATTRIBUTETYPE;
 				}

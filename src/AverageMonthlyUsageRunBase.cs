@@ -349,7 +349,7 @@ namespace Welririx.AssetManagement
           _averageMonthlyUsageRunBaseData.SetNotNull("ASSETTYPE");
         }
         res = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref child, true);
-        if (res[0].Code == 30)
+        if (res[0].Code == ResultCode.NewInstance)
         {
           ((IAssetTypeBase) child).AssetType = _averageMonthlyUsageRunBaseData.ASSETTYPE;
         }
@@ -458,7 +458,7 @@ namespace Welririx.AssetManagement
           _averageMonthlyUsageRunBaseData.SetNotNull("CONDITIONFORMULAKEY");
         }
         res = GetChild("Welririx.Core.EventHandler", "ConditionFormula", ref child, true);
-        if (res[0].Code == 30)
+        if (res[0].Code == ResultCode.NewInstance)
         {
           ((IEventHandlerBase) child).HandlerKey = _averageMonthlyUsageRunBaseData.CONDITIONFORMULAKEY;
         }
@@ -567,7 +567,7 @@ namespace Welririx.AssetManagement
           _averageMonthlyUsageRunBaseData.SetNotNull("SCHEDULEKEY");
         }
         res = GetChild("Welririx.Core.BatchProcessing.Schedule", "Schedule", ref child, true);
-        if (res[0].Code == 30)
+        if (res[0].Code == ResultCode.NewInstance)
         {
           ((Core.BatchProcessing.IScheduleBase) child).ScheduleKey = _averageMonthlyUsageRunBaseData.SCHEDULEKEY;
         }

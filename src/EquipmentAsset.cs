@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement
 				// Result code 30 from GetChild means the child was newly created rather than
 				// loaded; it is given the stored key. Otherwise the loaded child's key is copied
 				// back so the column and child stay in agreement.
-				if (retval[0].Code == 30)
+				if (retval[0].Code == ResultCode.NewInstance)
 				{
 					manufacturer.PrimaryKey = (int) GetDataValue("MFGKEY");
 				}

@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement
                 }
 
                 r = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UsageUnit", ref component, true);
-                if( r[0].Code == 30) // no child
+                if( r[0].Code == ResultCode.NewInstance) // no child
                 {
                     // this keeps the value in this structure in sync with the child structure to minmize db calls
                     // it only gets applied if the client tries to persist this component

@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.AssetFailureCollection", "AssetFailures", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetFailureCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -109,7 +109,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.Risk.Mgmt.AssetRiskCollection", "AssetRiskHighestFailureDefinition", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Risk.Mgmt.IAssetRiskCollectionBase)retComponent).HighestFailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -122,7 +122,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.Risk.Mgmt.CoFMultiplierCollection", "CoFMultipliers", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Risk.Mgmt.ICoFMultiplierCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.WorkManagement.WorkOrderFailureCollection", "Failures", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.WorkManagement.IWorkOrderFailureCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -343,7 +343,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.Risk.Mgmt.PoFMultiplierCollection", "PoFMultipliers", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Risk.Mgmt.IPoFMultiplierCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }

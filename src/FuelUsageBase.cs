@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("COMPKEY");
 				}
 				resultBase = base.GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
-				if (resultBase[0].Code == 30L)
+				if (resultBase[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset)component)).AssetKey = this._fuelUsageBaseData.COMPKEY;
 				}
@@ -322,7 +322,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("DSTBGTKEY");
 				}
 				resultBase = base.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref component, true);
-				if (resultBase[0].Code == 30L)
+				if (resultBase[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)component)).BudgetNumberKey = this._fuelUsageBaseData.DSTBGTKEY;
 				}
@@ -379,7 +379,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("FILLEMP");
 				}
 				resultBase = base.GetChild("Welririx.Resources.Employee", "FilledBy", ref component, true);
-				if (resultBase[0].Code == 30L)
+				if (resultBase[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)component)).EmployeeID = this._fuelUsageBaseData.FILLEMP;
 				}
@@ -475,7 +475,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("FILLLOC");
 				}
 				resultBase = base.GetChild("Welririx.AssetManagement.AssetFuelFillLocation", "FilledLocation", ref component, true);
-				if (resultBase[0].Code == 30L)
+				if (resultBase[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetFuelFillLocation)component)).Code = this._fuelUsageBaseData.FILLLOC;
 				}
@@ -571,7 +571,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("FUELTYPE");
 				}
 				resultBase = base.GetChild("Welririx.AssetManagement.AssetFuelType", "FuelType", ref component, true);
-				if (resultBase[0].Code == 30L)
+				if (resultBase[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetFuelType)component)).Code = this._fuelUsageBaseData.FUELTYPE;
 				}
@@ -628,7 +628,7 @@ namespace Welririx.AssetManagement
 					this._fuelUsageBaseData.SetNotNull("SRCBGTKEY");
 				}
 				resultBase = base.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref component, true);
-				if (resultBase[0].Code == 30L)
+				if (resultBase[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)component)).BudgetNumberKey = this._fuelUsageBaseData.SRCBGTKEY;
 				}

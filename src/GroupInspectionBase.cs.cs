@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement {
 			}
 			
 			oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref component, true);
-			if(oResult[0].Code == 30) 
+			if(oResult[0].Code == ResultCode.NewInstance) 
 			{
                 ((IAssetTypeBase)((IAssetType)component)).AssetType = _groupInspectionBaseData.COMPTYPE;
 			}
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionContractorCostCollection", "GroupInspContractorCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionContractorCostCollectionBase)((IGroupInspectionContractorCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}
@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionExtraItemCostCollection", "GroupInspExtraItemCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionExtraItemCostCollectionBase)((IGroupInspectionExtraItemCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}
@@ -341,7 +341,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionFleetEquipmentCostCollection", "GroupInspFleetEquipmentCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionFleetEquipmentCostCollectionBase)((IGroupInspectionFleetEquipmentCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}
@@ -363,7 +363,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionLaborCostCollection", "GroupInspLaborCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionLaborCostCollectionBase)((IGroupInspectionLaborCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionPlantEquipmentCostCollection", "GroupInspPlantEquipmentCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionPlantEquipmentCostCollectionBase)((IGroupInspectionPlantEquipmentCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}
@@ -407,7 +407,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionToolCostCollection", "GroupInspToolCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionToolCostCollectionBase)((IGroupInspectionToolCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}
@@ -429,7 +429,7 @@ namespace Welririx.AssetManagement {
 		{
 			IComponent component;
 			Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.GroupInspectionVehicleCostCollection", "GroupInspVehicleCosts", out component);
-			if(oResult[0].Code == 30)
+			if(oResult[0].Code == ResultCode.NewInstance)
 			{
 				((IGroupInspectionVehicleCostCollectionBase)((IGroupInspectionVehicleCostCollection)component)).GroupInspection = _groupInspectionBaseData.GROUPINSPKEY;
 			}

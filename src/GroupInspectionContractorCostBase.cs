@@ -222,7 +222,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"CTRACTKEY");
                 }
                 oRes = base.GetChild("Welririx.Contract.ServiceContract", "Contract", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractBase)((Welririx.Contract.IServiceContract)oComponent)).ContractKey = _groupInspectionContractorCostBaseData.CTRACTKEY;
                 }
@@ -290,7 +290,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"CTRACLIKEY");
                 }
                 oRes = base.GetChild("Welririx.Contract.ServiceContractLineItem", "ContractLineItem", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractLineItemBase)((Welririx.Contract.IServiceContractLineItem)oComponent)).ContractLineItemKey = _groupInspectionContractorCostBaseData.CTRACLIKEY;
                 }
@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"CONTACT");
                 }
                 oRes = base.GetChild("Welririx.Resources.ContactIdentity", "ContractorContact", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Resources.IContactIdentityBase)((Welririx.Resources.IContactIdentity)oComponent)).IdentityKey = _groupInspectionContractorCostBaseData.CONTACT;
                 }
@@ -426,7 +426,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"RATEKEY");
                 }
                 oRes = base.GetChild("Welririx.Contract.ServiceContractRate", "ContractRate", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractRateBase)((Welririx.Contract.IServiceContractRate)oComponent)).RateKey = _groupInspectionContractorCostBaseData.RATEKEY;
                 }
@@ -541,7 +541,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"DSTBGTKEY");
                 }
                 oRes = base.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey = _groupInspectionContractorCostBaseData.DSTBGTKEY;
                 }
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"GRPINSPKEY");
                 }
                 oRes = base.GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.AssetManagement.IGroupInspectionBase)((Welririx.AssetManagement.IGroupInspection)oComponent)).GroupInspectionKey = _groupInspectionContractorCostBaseData.GRPINSPKEY;
                 }
@@ -724,7 +724,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"SRCBGTKEY");
                 }
                 oRes = base.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber)oComponent)).BudgetNumberKey = _groupInspectionContractorCostBaseData.SRCBGTKEY;
                 }
@@ -839,7 +839,7 @@ namespace Welririx.AssetManagement
                     _groupInspectionContractorCostBaseData.SetNotNull(@"UOM");
                 }
                 oRes = base.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfMeasure", ref oComponent, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Core.Business.IComponentCode)((Welririx.AssetManagement.IAssetUnitOfMeasure)oComponent)).Code = _groupInspectionContractorCostBaseData.UOM;
                 }

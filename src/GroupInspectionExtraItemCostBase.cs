@@ -226,7 +226,7 @@ namespace Welririx.AssetManagement
 				}
 
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child , true);
-				if (result[0].Code == 30L) //record doesn't exist because of incorrect fk
+				if (result[0].Code == ResultCode.NewInstance) //record doesn't exist because of incorrect fk
 				{
 					((IBudgetNumberBase)child).BudgetNumberKey = _groupInspectionExtraItemCostBaseData.DSTBGTKEY;
 				}
@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement
 				}
 
 				result = GetChild("Welririx.AssetManagement.ExtraItem", "ExtraItem", ref child , true);
-				if (result[0].Code == 30L) //record doesn't exist because of incorrect fk
+				if (result[0].Code == ResultCode.NewInstance) //record doesn't exist because of incorrect fk
 				{
 					((IComponentCode)child).Code = _groupInspectionExtraItemCostBaseData.EXTRAITEM;
 				}
@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement
 				}
 
 				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child , true);
-				if (result[0].Code == 30L) //record doesn't exist because of incorrect fk
+				if (result[0].Code == ResultCode.NewInstance) //record doesn't exist because of incorrect fk
 				{
 					((IGroupInspectionBase)child).GroupInspectionKey = _groupInspectionExtraItemCostBaseData.GRPINSPKEY;
 				}
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement
 				}
 
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child , true);
-				if (result[0].Code == 30L) //record doesn't exist because of incorrect fk
+				if (result[0].Code == ResultCode.NewInstance) //record doesn't exist because of incorrect fk
 				{
 					((IBudgetNumberBase)child).BudgetNumberKey = _groupInspectionExtraItemCostBaseData.SRCBGTKEY;
 				}

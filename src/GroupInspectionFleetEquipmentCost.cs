@@ -244,7 +244,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Resources.IBudgetNumberBase)child).BudgetNumberKey = _groupInspectionFleetEquipmentCostBaseData.DSTBGTKEY;
 				}
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement
 
         result = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "EquipmentType", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Core.Business.IComponentCode)child).Code = _groupInspectionFleetEquipmentCostBaseData.EQTYPE;
 				}
@@ -390,7 +390,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.AssetManagement.IAssetBase)child).AssetKey = _groupInspectionFleetEquipmentCostBaseData.EQKEY;
 				}
@@ -463,7 +463,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.AssetManagement.IGroupInspectionBase)child).GroupInspectionKey = _groupInspectionFleetEquipmentCostBaseData.GRPINSPKEY;
 				}
@@ -536,7 +536,7 @@ namespace Welririx.AssetManagement
 
         result = GetChild("Welririx.Resources.Employee", "Operator", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Resources.IEmployeeBase)child).EmployeeID = _groupInspectionFleetEquipmentCostBaseData.OPERATOR;
 				}
@@ -703,7 +703,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Resources.IBudgetNumberBase)child).BudgetNumberKey = _groupInspectionFleetEquipmentCostBaseData.SRCBGTKEY;
 				}

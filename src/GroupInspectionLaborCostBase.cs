@@ -310,7 +310,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SetNotNull("DSTBGTKEY");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", out obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IBudgetNumber)obj).BudgetNumberKey = this._groupInspectionLaborCostBaseData.DSTBGTKEY;
 				}
@@ -373,7 +373,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SetNotNull("EMPID");
 				}
 				result = GetChild("Welririx.Resources.Employee", "Employee", out obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IEmployee)obj).EmployeeID = this._groupInspectionLaborCostBaseData.EMPID;
 				}
@@ -436,7 +436,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SetNotNull("GRPINSPKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", out obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.AssetManagement.IGroupInspection)obj).GroupInspectionKey = this._groupInspectionLaborCostBaseData.GRPINSPKEY;
 				}
@@ -583,7 +583,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SetNotNull("JOBCLASS");
 				}
 				result = GetChild("Welririx.Resources.JobClass", "JobClassification", out obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IJobClass)obj).Code = this._groupInspectionLaborCostBaseData.JOBCLASS;
 				}
@@ -646,7 +646,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SetNotNull("PAYTYPE");
 				}
 				result = GetChild("Welririx.Resources.PayType", "PayType", out obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IPayType)obj).Code = this._groupInspectionLaborCostBaseData.PAYTYPE;
 				}
@@ -835,7 +835,7 @@ namespace Welririx.AssetManagement
 					this._groupInspectionLaborCostBaseData.SetNotNull("SRCBGTKEY");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", out obj);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IBudgetNumber)obj).BudgetNumberKey = this._groupInspectionLaborCostBaseData.SRCBGTKEY;
 				}

@@ -351,7 +351,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase) child).BudgetNumberKey = _groupInspectionPlantEquipmentCostBaseData.DSTBGTKEY;
 				}
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode) child).Code = _groupInspectionPlantEquipmentCostBaseData.EQTYPE;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase) child).AssetKey = _groupInspectionPlantEquipmentCostBaseData.EQKEY;
 				}
@@ -531,7 +531,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IGroupInspectionBase) child).GroupInspectionKey = _groupInspectionPlantEquipmentCostBaseData.GRPINSPKEY;
 				}
@@ -591,7 +591,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.Resources.Employee", "Operator", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IEmployeeBase) child).EmployeeID = _groupInspectionPlantEquipmentCostBaseData.OPERATOR;
 				}
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase) child).BudgetNumberKey = _groupInspectionPlantEquipmentCostBaseData.SRCBGTKEY;
 				}

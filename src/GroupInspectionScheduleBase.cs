@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetNotNull("GROUPKEY");
                 }
                 rslt = GetChild("Welririx.AssetManagement.AssetGroup", "AssetGroup", ref oChildBase, true);
-                if ((rslt[0].Code == 30)) {
+                if ((rslt[0].Code == ResultCode.NewInstance)) {
                     ((Welririx.AssetManagement.IAssetGroupBase)(oChildBase)).GroupKey = _groupInspectionScheduleBaseData.GROUPKEY;
                 }
                 else {
@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetNotNull("COMPTYPE");
                 }
                 rslt = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChildBase, true);
-                if ((rslt[0].Code == 30)) {
+                if ((rslt[0].Code == ResultCode.NewInstance)) {
                     ((Welririx.AssetManagement.IAssetTypeBase)(oChildBase)).AssetType = _groupInspectionScheduleBaseData.COMPTYPE;
                 }
                 else {
@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetNotNull("ASSIGNED");
                 }
                 rslt = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oChildBase, true);
-                if ((rslt[0].Code == 30)) {
+                if ((rslt[0].Code == ResultCode.NewInstance)) {
                     ((Welririx.Resources.IEmployeeBase)(oChildBase)).EmployeeID = _groupInspectionScheduleBaseData.ASSIGNED;
                 }
                 else {
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement {
                     _groupInspectionScheduleBaseData.SetNotNull("RESPONSIBILITY");
                 }
                 rslt = GetChild("Welririx.WorkManagement.Responsibility", "Responsibility", ref oChildBase, true);
-                if ((rslt[0].Code == 30)) {
+                if ((rslt[0].Code == ResultCode.NewInstance)) {
                     ((Welririx.Core.Business.IComponentCode)(oChildBase)).Code = _groupInspectionScheduleBaseData.RESPONSIBILITY;
                 }
                 else {

@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement
 					_groupInspectionToolCostBaseData.SetNotNull("DSTBGTKEY");
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oReferenced, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)(oReferenced)).BudgetNumberKey = _groupInspectionToolCostBaseData.DSTBGTKEY;
 				}
@@ -373,7 +373,7 @@ namespace Welririx.AssetManagement
 					_groupInspectionToolCostBaseData.SetNotNull("GRPINSPKEY");
 				}
 				oResult = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oReferenced, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IGroupInspectionBase)(IGroupInspection)(oReferenced)).GroupInspectionKey = _groupInspectionToolCostBaseData.GRPINSPKEY;
 				}
@@ -497,7 +497,7 @@ namespace Welririx.AssetManagement
 					_groupInspectionToolCostBaseData.SetNotNull("SRCBGTKEY");
 				}
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oReferenced, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase)(IBudgetNumber)(oReferenced)).BudgetNumberKey = _groupInspectionToolCostBaseData.SRCBGTKEY;
 				}
@@ -551,7 +551,7 @@ namespace Welririx.AssetManagement
 					_groupInspectionToolCostBaseData.SetNotNull("TOOLCODE");
 				}
 				oResult = GetChild("Welririx.AssetManagement.InspectionTool", "Tool", ref oReferenced, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(IInspectionTool)(oReferenced)).Code = _groupInspectionToolCostBaseData.TOOLCODE;
 				}

@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _groupInspectionVehicleCostBaseData.DSTBGTKEY;
                 }
@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IGroupInspectionBase)(Welririx.AssetManagement.IGroupInspection)oComponent).GroupInspectionKey = _groupInspectionVehicleCostBaseData.GRPINSPKEY;
                 }
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.Resources.Employee", "Operator", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IEmployeeBase)(Welririx.Resources.IEmployee)oComponent).EmployeeID = _groupInspectionVehicleCostBaseData.OPERATOR;
                 }
@@ -575,7 +575,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _groupInspectionVehicleCostBaseData.SRCBGTKEY;
                 }
@@ -695,7 +695,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.AssetManagement.Asset", "Vehicle", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IAssetBase)(Welririx.AssetManagement.IAsset)oComponent).AssetKey = _groupInspectionVehicleCostBaseData.VEHKEY;
                 }
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "VehicleType", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IComponentCode)(Welririx.AssetManagement.Fleet.IVehicleType)oComponent).Code = _groupInspectionVehicleCostBaseData.VEHTYPE;
                 }

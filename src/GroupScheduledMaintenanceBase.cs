@@ -946,7 +946,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.WorkManagement.IActivityDefinitionBase)(Welririx.WorkManagement.IActivityDefinition)oChildComponent).ActivityDefinitionKey = this._groupScheduledMaintenanceBaseData.ACTKEY;
 				}	
@@ -1022,7 +1022,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.AssetManagement.AssetGroup", "AssetGroup", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetGroupBase)(Welririx.AssetManagement.IAssetGroup)oChildComponent).GroupKey = this._groupScheduledMaintenanceBaseData.GROUPKEY;
 				}	
@@ -1098,7 +1098,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.Resources.Employee", "AssignedTo", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oChildComponent).EmployeeID = this._groupScheduledMaintenanceBaseData.ASSIGNED;
 				}	
@@ -1174,7 +1174,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.Authorization", "Authorization", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.IAuthorization)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.AUTH;
 				}	
@@ -1250,7 +1250,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.Resources.BudgetNumber", "Budget", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oChildComponent).BudgetNumberKey = this._groupScheduledMaintenanceBaseData.BUDGETKEY;
 				}	
@@ -1531,7 +1531,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.DataGroupSecurity", "DataGroup", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.IDataGroupSecurity)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.DATAGRP;
 				}	
@@ -1929,7 +1929,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.MaintenanceType", "MaintenanceType", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.IMaintenanceType)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.MAINTTYPE;
 				}	
@@ -2112,7 +2112,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.Priority", "Priority", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.IPriority)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.PRI;
 				}	
@@ -2188,7 +2188,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.Project", "Project", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.IProject)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.PROJECT;
 				}	
@@ -2326,7 +2326,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.Responsibility", "Responsibility", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.IResponsibility)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.RESPONSIBILITY;
 				}	
@@ -2457,7 +2457,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.AssetManagement.ScheduleGroup", "ScheduleGroup", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.AssetManagement.IScheduleGroup)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.SCHEDGRP;
 				}	
@@ -2533,7 +2533,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.Source", "Source", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.WorkManagement.ISource)oChildComponent).Code = this._groupScheduledMaintenanceBaseData.SRC;
 				}	
@@ -2660,7 +2660,7 @@ namespace Welririx.AssetManagement
 				#region GetChild or Lazy Retrieval
 				oRelResult = this.GetChild("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrder", ref oChildComponent, true);
 				// Deal with a Child with Key Not in Database
-				if (oRelResult[0].Code == 30)
+				if (oRelResult[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.WorkManagement.IStandardWorkOrderBase)(Welririx.WorkManagement.IStandardWorkOrder)oChildComponent).StandardWorkOrderKey = this._groupScheduledMaintenanceBaseData.STANDARDWORKORDERKEY;
 				}	

@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement
 				}	// if
 
 				result = base.GetChild("Welririx.AssetManagement.AssetPerformanceIndicator", "PerformanceKey", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetPerformanceIndicatorBase)((IAssetPerformanceIndicator)component)).PerformanceKey = _historicalPerformanceIndicatorBaseData.PERFKEY;
 				}	// if
@@ -326,7 +326,7 @@ namespace Welririx.AssetManagement
 				}	// if
 
 				result = base.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IWorkOrderBase)((IWorkOrder)component)).WorkOrderNumber = _historicalPerformanceIndicatorBaseData.HISTKEY;
 				}	// if

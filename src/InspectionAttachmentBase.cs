@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement
 					_inspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				res = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref val, true);
-				if (res[0].Code == 30L)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					IComponent val2 = val;
 					((IAttachmentBase)(IAttachment)val2).AttachmentKey = _inspectionAttachmentBaseData.ATTCHMTKEY;

@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement
 				res = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oAssetType, true);
 				oRetVal = (IAssetType) oAssetType;
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					oRetVal.AssetType = _inspectionSafetyMessageBaseData.ASSETTYPE;
 				}
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement
 				res = GetChild("Welririx.AssetManagement.SafetyMessage", "Code", ref oSafetyMessage, true);
 				oRetVal = (ISafetyMessage) oSafetyMessage;
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					oRetVal.Code = _inspectionSafetyMessageBaseData.SAFECODE;
 				}

@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement
           }
           res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref childComp, true);
           
-          if(res[0].Code == 30)
+          if(res[0].Code == ResultCode.NewInstance)
           {
             ((IAssetBase)childComp).AssetKey=_inspectionScheduleBaseData.COMPKEY;
           }
@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement
           }
           res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref childComp, true);
           
-          if(res[0].Code == 30)
+          if(res[0].Code == ResultCode.NewInstance)
           {
             ((Welririx.Resources.IEmployeeBase)childComp).EmployeeID=_inspectionScheduleBaseData.ASSIGNED;
           }
@@ -183,7 +183,7 @@ namespace Welririx.AssetManagement
           }
           res = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref childComp, true);
           
-          if(res[0].Code == 30)
+          if(res[0].Code == ResultCode.NewInstance)
           {
             ((Welririx.AssetManagement.Building.IBuildingFloorBase)childComp).FloorDetailKey=_inspectionScheduleBaseData.BLDGFLOOR;
           }
@@ -249,7 +249,7 @@ namespace Welririx.AssetManagement
           }
           res = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref childComp, true);
           
-          if(res[0].Code == 30)
+          if(res[0].Code == ResultCode.NewInstance)
           {
             ((Welririx.AssetManagement.Building.IBuildingRoomBase)childComp).RoomDetailKey=_inspectionScheduleBaseData.BLDGROOM;
           }
@@ -1137,7 +1137,7 @@ namespace Welririx.AssetManagement
           }
           res = GetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref childComp, true);
           
-          if(res[0].Code == 30)
+          if(res[0].Code == ResultCode.NewInstance)
           {
             ((Welririx.Core.Business.IComponentCode)childComp).Code=_inspectionScheduleBaseData.RESPONSIBILITY;
           }

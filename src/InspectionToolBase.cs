@@ -312,7 +312,7 @@ namespace Welririx.AssetManagement
 					_inspectionToolBaseData.SetNotNull("USGUNIT");
 				}
 				res = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UsageUnit", ref tempComponent, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetUnitOfMeasure)tempComponent).Code = _inspectionToolBaseData.USGUNIT;
 				}

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement {
 				}
 
 				stResult = base.GetChild("Welririx.AssetManagement.AssetType", "AssetType",ref oChildComponent, true);
-				if (stResult[0].Code == 30L) {
+				if (stResult[0].Code == ResultCode.NewInstance) {
 					((IAssetTypeBase) (IAssetType) oChildComponent).AssetType = this._inspectionTypeContractorBaseData.ASSETTYPE;
 				} else if (oChildComponent != null) {
 					this._inspectionTypeContractorBaseData.ASSETTYPE = ((IAssetTypeBase) (IAssetType) oChildComponent).AssetType;
@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement {
 				}
 
 				stResult = base.GetChild("Welririx.WorkManagement.ContractorType", "ContractorCode",ref oChildComponent, true);
-				if (stResult[0].Code == 30L) {
+				if (stResult[0].Code == ResultCode.NewInstance) {
 					((IComponentCode) (IContractorType) oChildComponent).Code = this._inspectionTypeContractorBaseData.CONTCODE;
 				} else if (oChildComponent != null) {
 					this._inspectionTypeContractorBaseData.CONTCODE = ((IComponentCode) (IContractorType) oChildComponent).Code;

@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement
 
         result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref ret, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == ResultCode.NewInstance)
         {
           ((IAssetTypeBase)(IAssetType)ret).AssetType = _inspectionTypeExtraItemBaseData.ASSETTYPE;
         }
@@ -178,7 +178,7 @@ namespace Welririx.AssetManagement
 
         result = GetChild("Welririx.AssetManagement.ExtraItem", "ExtraItemCode", ref ret, true);
 
-        if (result[0].Code == 30L)
+        if (result[0].Code == ResultCode.NewInstance)
         {
           ((IComponentCode)(IExtraItem)ret).Code = _inspectionTypeExtraItemBaseData.XTRACODE;
         }

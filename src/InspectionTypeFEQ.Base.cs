@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement
 				}
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oComponent, true);
 
-	            if(oResult[0].Code == 30)
+	            if(oResult[0].Code == ResultCode.NewInstance)
 	            {
 				    ((IAssetTypeBase)(IAssetType)oComponent).AssetType = m_InspectionTypeFEQBaseData.ASSETTYPE;                                                    
 	            }
@@ -232,7 +232,7 @@ namespace Welririx.AssetManagement
 				}
                 oResult = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "FEQCODE", ref oComponent, true);
 
-	            if(oResult[0].Code == 30)
+	            if(oResult[0].Code == ResultCode.NewInstance)
 	            {
 				    ((IComponentCode)(Welririx.AssetManagement.Fleet.IFleetEquipmentType)oComponent).Code = m_InspectionTypeFEQBaseData.FEQCODE;                                                    
 	            }

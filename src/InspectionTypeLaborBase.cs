@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChildCOMP, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)oChildCOMP).AssetType = _inspectionTypeLaborBaseData.ASSETTYPE;
                 }
@@ -177,7 +177,7 @@ namespace Welririx.AssetManagement
                 }
                 oResult = GetChild("Welririx.Resources.JobClass", "JobClassification", ref oChildCOMP, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)oChildCOMP).Code = _inspectionTypeLaborBaseData.JOBCLASS;
                 }

@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement
 
                 IComponent reqChild = null;
                 Result result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref reqChild, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)(IAssetType)reqChild).AssetType = _inspectionTypePEQBaseData.ASSETTYPE;
                 }
@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement
 
                 IComponent reqChild = null;
                 Result result = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "PEQCODE", ref reqChild, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)(IPlantEquipmentType)reqChild).Code = _inspectionTypePEQBaseData.PEQCODE;
                 }

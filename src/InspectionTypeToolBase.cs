@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement
                 result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref component, true);
                 
                 // Ok, component wasn't linked
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((IAssetTypeBase)((IAssetType)component)).AssetType = _inspectionTypeToolBaseData.ASSETTYPE;
                 else if (component != null)
                 {
@@ -360,7 +360,7 @@ namespace Welririx.AssetManagement
                 result = GetChild("Welririx.AssetManagement.InspectionTool", "ToolCode", ref component, true);
                 
                 // Ok, component wasn't linked
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewInstance)
                     ((IComponentCode)((IInspectionTool)component)).Code = _inspectionTypeToolBaseData.TOOLCODE;
                 else if (component != null)
                 {

@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement
 
 			       oAssetTypeRes = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oAssetType, true);
 
-				if (oAssetTypeRes[0].Code == 30L)
+				if (oAssetTypeRes[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeBase)(IAssetType)oAssetType).AssetType = this._inspectionTypeVehicleUsageBaseData.ASSETTYPE;
 				}
@@ -306,7 +306,7 @@ namespace Welririx.AssetManagement
 
 				oVehicleCodeRes = GetChild("Welririx.AssetManagement.Fleet.VehicleType", "VehicleCode", ref oVehicleCode, true);
 
-				if (oVehicleCodeRes[0].Code == 30L)
+				if (oVehicleCodeRes[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)(Welririx.AssetManagement.Fleet.IVehicleType)oVehicleCode).Code = this._inspectionTypeVehicleUsageBaseData.VEHCODE;
 				}

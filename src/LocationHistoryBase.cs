@@ -201,7 +201,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oR = GetChild("Welririx.Property.Address", "Address", ref cmp, true);
-				if ( oR[0].Code == 30 )
+				if ( oR[0].Code == ResultCode.NewInstance )
 				{
 					((Welririx.Property.IAddress)cmp).AddressKey = _locationHistoryBaseData.ADDRKEY;
 				}
@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
 				}
 
 				oR = GetChild("Welririx.AssetManagement.Asset", "Asset", ref cmp, true);
-				if ( oR[0].Code == 30 )
+				if ( oR[0].Code == ResultCode.NewInstance )
 				{
 					((Welririx.AssetManagement.IAssetBase)cmp).AssetKey = _locationHistoryBaseData.COMPKEY;
 				}

@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement
                         _nameplateInformationBaseData.SetNotNull("COMPKEY");
                     }
                     oResult = GetChild("Welririx.AssetManagement.Asset","Asset",ref oComponent, true);
-                    if(oResult[0].Code == 30)
+                    if(oResult[0].Code == ResultCode.NewInstance)
                     {
                         ((IAssetBase)(IAsset) oComponent).AssetKey = _nameplateInformationBaseData.COMPKEY;
                     }
@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement
                         _nameplateInformationBaseData.SetNotNull("NPCODE");
                     }
                     oResult = GetChild("Welririx.AssetManagement.NamePlate","NamePlate",ref oComponent, true);
-                    if(oResult[0].Code == 30)
+                    if(oResult[0].Code == ResultCode.NewInstance)
                     {
                         ((IComponentCode)(INamePlate) oComponent).Code = _nameplateInformationBaseData.NPCODE;
                     }

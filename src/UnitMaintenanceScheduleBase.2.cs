@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement
 				// When GetChild returns code 30, the flow runs the other way from the else branch:
 				// the stored key is pushed onto the child, instead of the child's Code being
 				// copied back into the record.
-				if (childCreateKeyResult[0].Code == 30)
+				if (childCreateKeyResult[0].Code == ResultCode.NewInstance)
 				{
 					//If the component is New and the Commit is not valid only set the Key 
 					//Since Get hasn't been called you can be sure that the values didn't change literally
@@ -439,7 +439,7 @@ namespace Welririx.AssetManagement
 				childCreateKeyResult = GetChild("Welririx.WorkManagement.Priority", "Priority", ref childComponent, true);
 				// When GetChild returns code 30, the child takes the stored PRI, as in
 				// MaintenanceType.
-				if (childCreateKeyResult[0].Code == 30)
+				if (childCreateKeyResult[0].Code == ResultCode.NewInstance)
 				{
 					//If the component is New and the Commit is not valid only set the Key 
 					//Since Get hasn't been called you can be sure that the values didn't change literally
@@ -503,7 +503,7 @@ namespace Welririx.AssetManagement
 				}
 				//Get the Child Component from the Key object
 				childCreateKeyResult = GetChild("Welririx.WorkManagement.Project", "Project", ref childComponent, true);
-				if (childCreateKeyResult[0].Code == 30)
+				if (childCreateKeyResult[0].Code == ResultCode.NewInstance)
 				{
 					//If the component is New and the Commit is not valid only set the Key 
 					//Since Get hasn't been called you can be sure that the values didn't change literally
@@ -616,7 +616,7 @@ namespace Welririx.AssetManagement
 				}
 				//Get the Child Component from the Key object
 				childCreateKeyResult = GetChild("Welririx.WorkManagement.Responsibility", "Responsibility", ref childComponent, true);
-				if (childCreateKeyResult[0].Code == 30)
+				if (childCreateKeyResult[0].Code == ResultCode.NewInstance)
 				{
 					//If the component is New and the Commit is not valid only set the Key 
 					//Since Get hasn't been called you can be sure that the values didn't change literally
@@ -832,7 +832,7 @@ namespace Welririx.AssetManagement
 				}
 				//Get the Child Component from the Key object
 				childCreateKeyResult = GetChild("Welririx.AssetManagement.ScheduleGroup", "ScheduleGroup", ref childComponent, true);
-				if (childCreateKeyResult[0].Code == 30)
+				if (childCreateKeyResult[0].Code == ResultCode.NewInstance)
 				{
 					//If the component is New and the Commit is not valid only set the Key 
 					//Since Get hasn't been called you can be sure that the values didn't change literally
@@ -897,7 +897,7 @@ namespace Welririx.AssetManagement
 				}
 				//Get the Child Component from the Key object
 				childCreateKeyResult = GetChild("Welririx.WorkManagement.Source", "Source", ref childComponent, true);
-				if (childCreateKeyResult[0].Code == 30)
+				if (childCreateKeyResult[0].Code == ResultCode.NewInstance)
 				{
 					//If the component is New and the Commit is not valid only set the Key 
 					//Since Get hasn't been called you can be sure that the values didn't change literally

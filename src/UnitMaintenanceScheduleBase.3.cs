@@ -408,7 +408,7 @@ namespace Welririx.AssetManagement
 				// schedule's stored key is pushed into the child. Otherwise, if a child came back,
 				// the child's key is copied into the schedule and a property change is raised.
 				// This keeps both keys equal in either direction.
-				if (lastResult[0].Code == 30)
+				if (lastResult[0].Code == ResultCode.NewInstance)
 				{
 					((IStandardWorkOrderBase)((Welririx.WorkManagement.IStandardWorkOrder)tempComponent)).StandardWorkOrderKey = _unitMaintenanceScheduleBaseData.STANDARDWORKORDERKEY;
 				}

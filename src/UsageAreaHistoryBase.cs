@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement
                     this._usageAreaHistoryBaseData.SetNotNull("COMPKEY");
                 }
                 childResult = base.GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
-                if (childResult[0].Code == 30L)
+                if (childResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase) ((IAsset) component)).AssetKey = this._usageAreaHistoryBaseData.COMPKEY;
                 }
@@ -258,7 +258,7 @@ namespace Welririx.AssetManagement
                     this._usageAreaHistoryBaseData.SetNotNull("USGAREAKEY");
                 }
                 childResult = base.GetChild("Welririx.AssetManagement.Asset", "UsageArea", ref component, true);
-                if (childResult[0].Code == 30L)
+                if (childResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase) ((IAsset) component)).AssetKey = this._usageAreaHistoryBaseData.USGAREAKEY;
                 }

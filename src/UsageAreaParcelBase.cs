@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement
 				// Result code 30 from GetChild means a new child was created, so it is stamped
 				// with this row's key; otherwise the key is taken from the loaded child so both
 				// sides agree.
-				if(r[0].Code == 30)
+				if(r[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.AssetManagement.IAssetBase)oObject).AssetKey = t.COMPKEY ;
 				}
@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement
 				r = this.GetChild("Welririx.Property.Parcel", "Parcel", ref oObject, true);
 				// Code 30 means a new Parcel was created and takes this row's key; otherwise this
 				// row takes the loaded Parcel's key.
-				if(r[0].Code == 30)
+				if(r[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Property.IParcelBase)oObject).ParcelKey = t.PRCLKEY ;
 				}

@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement
 					_usageReadingBaseData.SetNotNull("COMPKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase)child).AssetKey = _usageReadingBaseData.COMPKEY;
 				}
@@ -221,7 +221,7 @@ namespace Welririx.AssetManagement
 					_usageReadingBaseData.SetNotNull("GROUPPROJECT");
 				}
 				result = GetChild("Welririx.WorkManagement.GroupProject", "GroupProject", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.WorkManagement.IGroupProjectBase)child).GroupProjectKey = _usageReadingBaseData.GROUPPROJECT;
 				}
@@ -396,7 +396,7 @@ namespace Welririx.AssetManagement
 					_usageReadingBaseData.SetNotNull("SERVICEREQUEST");
 				}
 				result = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.CRM.IServiceRequestBase)child).ServiceRequestNumber = _usageReadingBaseData.SERVICEREQUEST;
 				}
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement
 					_usageReadingBaseData.SetNotNull("HISTKEY");
 				}
 				result = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.WorkManagement.IWorkOrderBase)child).WorkOrderNumber = _usageReadingBaseData.HISTKEY;
 				}
