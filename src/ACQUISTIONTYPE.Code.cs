@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("ADDBY");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 			break;
 
 			case "ADDDTTM":
@@ -431,7 +431,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("ADDDTTM");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 			break;
 
 			case "CODE":
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("CODE");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 			break;
 
 			case "DESCRIPT":
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("DESCRIPT");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 			break;
 
 			case "EFFDATE":
@@ -492,7 +492,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("EFFDATE");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 			break;
 
 			case "EXPDATE":
@@ -511,7 +511,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("EXPDATE");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 			break;
 
 			case "MODBY":
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("MODBY");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 			break;
 
 			case "MODDTTM":
@@ -549,7 +549,7 @@ namespace Welririx.AssetManagement
 				_acquisitionTypeBaseData.SetNotNull("MODDTTM");
 												break;
 			}
-			result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+			result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 			break;
 
 			

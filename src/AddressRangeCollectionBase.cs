@@ -273,7 +273,7 @@ namespace Welririx.AssetManagement
             else
               _addressRangeBaseData.SetNotNull("ADDRKEY");
           }
-          else oResult = new Result(28011L, ResultSeverity.Error,
+          else oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           break;
         case "COMPKEY":
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement
             else
               _addressRangeBaseData.SetNotNull("COMPKEY");
           }
-          else oResult = new Result(28011L, ResultSeverity.Error,
+          else oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           break;
         case "RNGEKEY":
@@ -311,7 +311,7 @@ namespace Welririx.AssetManagement
             else
               _addressRangeBaseData.SetNotNull("RNGEKEY");
           }
-          else oResult = new Result(28011L, ResultSeverity.Error,
+          else oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           break;
         default:

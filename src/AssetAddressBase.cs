@@ -1164,7 +1164,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "COMPKEY":
@@ -1200,7 +1200,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "COMPTYPE":
@@ -1229,7 +1229,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "COMPADDKEY":
@@ -1256,7 +1256,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "ADDRKEY":
@@ -1292,7 +1292,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "ADDBY":
@@ -1321,7 +1321,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "ADDDTTM":
@@ -1350,7 +1350,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DELFLAG":
@@ -1379,7 +1379,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTFROMFT":
@@ -1408,7 +1408,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTFROMM":
@@ -1437,7 +1437,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTTOFT":
@@ -1466,7 +1466,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTTOM":
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "MODBY":
@@ -1524,7 +1524,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "MODDTTM":
@@ -1553,7 +1553,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
 					}
 					break;
 

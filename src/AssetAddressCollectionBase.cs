@@ -324,7 +324,7 @@ namespace Welririx.AssetManagement
             break;
           }
 
-          returnValue = new Result(28011, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+          returnValue = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
           break;
         }
         case "COMPADDKEY":
@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement
             break;
           }
 
-          returnValue = new Result(28011, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+          returnValue = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
           
           break;
         }
@@ -384,7 +384,7 @@ namespace Welririx.AssetManagement
             break;
           }
 
-          returnValue = new Result(28011, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+          returnValue = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
           break;
         }
         default:

@@ -377,7 +377,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "ADDDTTM":
@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "CODE":
@@ -431,7 +431,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "DESCRIPT":
@@ -458,7 +458,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "EFFDATE":
@@ -485,7 +485,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "EXPDATE":
@@ -512,7 +512,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "MODBY":
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 case "MODDTTM":
@@ -566,7 +566,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                          oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
+                          oResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", value == null ? "null" : Convert.ToString(value) }));
                     }
                     break;
                 default:

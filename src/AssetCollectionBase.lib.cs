@@ -1136,7 +1136,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1162,7 +1162,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1188,7 +1188,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1210,7 +1210,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1240,7 +1240,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1266,7 +1266,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1292,7 +1292,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to a string.
 					if (!(value is String))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1318,7 +1318,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1344,7 +1344,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1370,7 +1370,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1396,7 +1396,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1422,7 +1422,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1448,7 +1448,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1474,7 +1474,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1500,7 +1500,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1526,7 +1526,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1552,7 +1552,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1578,7 +1578,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1604,7 +1604,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 
@@ -1630,7 +1630,7 @@ namespace Welririx.AssetManagement
 					// The value is invalid if it cannot be converted to an int.
 					if (!(value is Int32))
 					{
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 						break;
 					}
 

@@ -381,7 +381,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 
 					break;
@@ -413,7 +413,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;
@@ -476,7 +476,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRetVal = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
 					break;

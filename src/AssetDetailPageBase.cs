@@ -958,7 +958,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -983,7 +983,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1008,7 +1008,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1033,7 +1033,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1058,7 +1058,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1083,7 +1083,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1108,7 +1108,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1133,7 +1133,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1158,7 +1158,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1183,7 +1183,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1209,7 +1209,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1234,7 +1234,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(int).FullName, Convert.ToString(value)));
 					}
 					break;
 
@@ -1259,7 +1259,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRes = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(string).FullName, Convert.ToString(value)));
 					}
 					break;
 

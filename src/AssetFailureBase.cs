@@ -921,7 +921,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "ATTRKEY":
@@ -977,7 +977,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ATTRTYPE":
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMPTYPE":
@@ -1038,7 +1038,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "FAILCMPKEY":
@@ -1065,7 +1065,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "FAILKEY":
@@ -1093,7 +1093,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1121,7 +1121,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1149,7 +1149,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "UNITTYPE":
@@ -1177,7 +1177,7 @@ namespace Welririx.AssetManagement
 	                }
 					else
 					{
-						oTmpResult = new Result(28011L,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oTmpResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32", Convert.ToString(value)));
             	    }
                     break;
                 case "FAILCMPKEY":
@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32", Convert.ToString(value)));
             	    }
                     break;
                 case "FAILKEY":
@@ -342,7 +342,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32", Convert.ToString(value)));
             	    }
                     break;
                 default:

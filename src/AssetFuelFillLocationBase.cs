@@ -360,7 +360,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 				case "ADDDTTM" /* AssetFuelFillLocation.AddedDateTime */:
 					if (this.CanAutoLoad(name)) { this.LoadByKey(); }
@@ -383,7 +383,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 				case "CODE" /* AssetFuelFillLocation.Code */:
 					if(value is System.String)
@@ -408,7 +408,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 				case "DESCRIPT" /* AssetFuelFillLocation.Description */:
 					if (this.CanAutoLoad(name)) { this.LoadByKey(); }
@@ -431,7 +431,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 				case "EFFDATE" /* AssetFuelFillLocation.EffectiveDate */:
 					if (this.CanAutoLoad(name)) { this.LoadByKey(); }
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 				case "EXPDATE" /* AssetFuelFillLocation.ExpireDate */:
 					if (this.CanAutoLoad(name)) { this.LoadByKey(); }
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 				case "MODBY" /* AssetFuelFillLocation.LastModifiedBy */:
 					if (this.CanAutoLoad(name)) { this.LoadByKey(); }
@@ -500,7 +500,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				break;
 				case "MODDTTM" /* AssetFuelFillLocation.LastModifiedDateTime */:
 					if (this.CanAutoLoad(name)) { this.LoadByKey(); }
@@ -523,7 +523,7 @@ namespace Welririx.AssetManagement
 						}
 					}
                     else
-					    result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -94,7 +94,7 @@ namespace Welririx.AssetManagement {
 							_assetGroupBaseData.SetNotNull("ACCTGRP");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "GROUPKEY":
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement {
 							_assetGroupBaseData.SetNotNull("GROUPKEY");
 						}
 					} else {
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -1029,7 +1029,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1058,7 +1058,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1087,7 +1087,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1116,7 +1116,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1150,7 +1150,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1178,7 +1178,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
@@ -1207,7 +1207,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1236,7 +1236,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1265,7 +1265,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1294,7 +1294,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;

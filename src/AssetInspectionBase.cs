@@ -556,7 +556,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -575,7 +575,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSIGNTO":
@@ -594,7 +594,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "BUDGETNUMBER":
@@ -613,7 +613,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "CANCELINSP":
@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMONKEY":
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPBY":
@@ -671,7 +671,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPDTTM":
@@ -690,7 +690,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPKEY":
@@ -709,7 +709,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPTYPE":
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "EXPDATE":
@@ -752,7 +752,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "GROUPINSPKEY":
@@ -771,7 +771,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INCIDENT":
@@ -790,7 +790,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INITBY":
@@ -809,7 +809,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "INITDTTM":
@@ -828,7 +828,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPKEY":
@@ -852,7 +852,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPSOURCE":
@@ -871,7 +871,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPTYPE":
@@ -890,7 +890,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "LINEARFROMFT":
@@ -909,7 +909,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "LINEARFROMM":
@@ -928,7 +928,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "LINEARTOFT":
@@ -947,7 +947,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "LINEARTOM":
@@ -966,7 +966,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -985,7 +985,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -1004,7 +1004,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "OBIMPFLAG":
@@ -1023,7 +1023,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "PRIORITY":
@@ -1042,7 +1042,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "PROBLEM":
@@ -1061,7 +1061,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "PROJECT":
@@ -1080,7 +1080,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "REFERENCENO":
@@ -1099,7 +1099,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "RESPONSIBILITY":
@@ -1118,7 +1118,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "SCHEDDTTM":
@@ -1137,7 +1137,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "SRC":
@@ -1165,7 +1165,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "STARTDTTM":
@@ -1184,7 +1184,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 default:

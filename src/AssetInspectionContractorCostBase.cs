@@ -1724,7 +1724,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1753,7 +1753,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1782,7 +1782,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1811,7 +1811,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1840,7 +1840,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1869,7 +1869,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1898,7 +1898,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1927,7 +1927,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1955,7 +1955,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1984,7 +1984,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2013,7 +2013,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2042,7 +2042,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2071,7 +2071,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2100,7 +2100,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2129,7 +2129,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2158,7 +2158,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2187,7 +2187,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2216,7 +2216,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2249,7 +2249,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2278,7 +2278,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2307,7 +2307,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2336,7 +2336,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2365,7 +2365,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                         }
                         break;
                     }

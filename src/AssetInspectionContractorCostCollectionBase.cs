@@ -476,7 +476,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -498,7 +498,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -520,7 +520,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -542,7 +542,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -564,7 +564,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -586,7 +586,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -608,7 +608,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -630,7 +630,7 @@ AssetInspectionContractorCostBase.AssetInspectionContractorCostBaseData _assetIn
                         }
 					}
 					else{
-						ret = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.String", Convert.ToString(value) }));
+						ret = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue" , new string[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}

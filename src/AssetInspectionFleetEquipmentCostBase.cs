@@ -1622,7 +1622,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1645,7 +1645,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     break;
                 case "CHRGDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1668,7 +1668,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     break;
                 case "CHRGDTTMTO":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1691,7 +1691,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     break;
                 case "COMMENTS":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1714,7 +1714,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     break;
                 case "COMPKEY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1737,7 +1737,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "COMPTYPE":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1760,7 +1760,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "COSTKEY":
 
@@ -1785,7 +1785,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "DSTBGTKEY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1808,7 +1808,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "EQKEY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1831,7 +1831,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "EQTYPE":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1854,7 +1854,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     break;
                 case "INSPKEY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1877,7 +1877,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "INSPTYPE":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1900,7 +1900,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1923,7 +1923,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1946,7 +1946,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     break;
                 case "OPERATOR":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1969,7 +1969,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     break;
                 case "RATE":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -1992,7 +1992,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     break;
                 case "SRC":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -2022,7 +2022,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     break;
                 case "SRCBGTKEY":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -2045,7 +2045,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     break;
                 case "TOTCOST":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -2068,7 +2068,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     break;
                 case "USAGE":
                     if (CanAutoLoad(name)) LoadByKey();
@@ -2091,7 +2091,7 @@ namespace Welririx.AssetManagement
                         }
                     }
                     else
-                        oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Double", Convert.ToString(value)}));
                     break;
 				#endregion
                 

@@ -382,7 +382,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{					
-							r = new Result(28011L, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					case "CURVEFORMULAR" : // CurveFormular
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{					
-							r = new Result(28011L, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					case "EVENTHANDLERKEY" : // EventHandler
@@ -436,7 +436,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{					
-							r = new Result(28011L, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					case "INSPNDXKEY" : // InspectionIndexKey
@@ -465,7 +465,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{					
-							r = new Result(28011L, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+							r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						}
 						break;
 					default:

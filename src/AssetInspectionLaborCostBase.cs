@@ -1917,7 +1917,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "ADDDTTM":
@@ -1944,7 +1944,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 				}
 				break;
 			case "BNFTMULT":
@@ -1971,7 +1971,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "BNFTRATE":
@@ -1998,7 +1998,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "CHRGDTTM":
@@ -2025,7 +2025,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 				}
 				break;
 			case "CHRGDTTMTO":
@@ -2052,7 +2052,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 				}
 				break;
 			case "COMMENTS":
@@ -2079,7 +2079,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "COMPKEY":
@@ -2106,7 +2106,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "COMPTYPE":
@@ -2133,7 +2133,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "COSTKEY":
@@ -2159,7 +2159,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "CREWTYPE":
@@ -2186,7 +2186,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "DSTBGTKEY":
@@ -2213,7 +2213,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "EMPID":
@@ -2240,7 +2240,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "HRLYADJ":
@@ -2267,7 +2267,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "INSPKEY":
@@ -2294,7 +2294,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "INSPTYPE":
@@ -2321,7 +2321,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "JOBCLASS":
@@ -2348,7 +2348,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "LABOR":
@@ -2375,7 +2375,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "LEAVE":
@@ -2402,7 +2402,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "MODBY":
@@ -2429,7 +2429,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "MODDTTM":
@@ -2456,7 +2456,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",Convert.ToString(value)));
 				}
 				break;
 			case "PAYTYPE":
@@ -2483,7 +2483,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "RATE":
@@ -2510,7 +2510,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "RATEADD":
@@ -2537,7 +2537,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "RATEMULT":
@@ -2564,7 +2564,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "RESPONSIBILITY":
@@ -2591,7 +2591,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "SRC":
@@ -2623,7 +2623,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value)));
 				}
 				break;
 			case "SRCBGTKEY":
@@ -2650,7 +2650,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 				}
 				break;
 			case "TOTCOST":
@@ -2677,7 +2677,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Decimal",Convert.ToString(value)));
 				}
 				break;
 			case "USAGE":
@@ -2704,7 +2704,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Double",Convert.ToString(value)));
 				}
 				break;
 			default:

@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "COMPTYPE":
@@ -562,7 +562,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "COSTKEY":
@@ -584,7 +584,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "DSTBGTKEY":
@@ -604,7 +604,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "EMPID":
@@ -624,7 +624,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "JOBCLASS":
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "LABOR":
@@ -664,7 +664,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "LEAVE":
@@ -684,7 +684,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "PAYTYPE":
@@ -704,7 +704,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SRCBGTKEY":
@@ -724,7 +724,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
+						oRet = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				default:

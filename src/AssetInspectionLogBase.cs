@@ -945,7 +945,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break; 
 				case "ADDDTTM": 
 					if(CanAutoLoad(name))
@@ -965,7 +965,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break; 
 				case "ASSETINSPLOGKEY": 
 					if(value is int)
@@ -986,7 +986,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("ASSETINSPLOGKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break; 
 				case "ASSETINSPNUM": 
 					if(CanAutoLoad(name))
@@ -1006,7 +1006,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("ASSETINSPNUM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break; 
 				case "COMMENTS": 
 					if(CanAutoLoad(name))
@@ -1026,7 +1026,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break; 
 				case "COMMENTS_SEARCH": 
 					if(value is string)
@@ -1044,7 +1044,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("COMMENTS_SEARCH");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break; 
 				case "LOGBY": 
 					if(CanAutoLoad(name))
@@ -1064,7 +1064,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("LOGBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break; 
 				case "LOGFROMDATETIME": 
 					if(CanAutoLoad(name))
@@ -1084,7 +1084,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("LOGFROMDATETIME");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break; 
 				case "LOGTODATETIME": 
 					if(CanAutoLoad(name))
@@ -1104,7 +1104,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("LOGTODATETIME");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break; 
 				case "LOGTYPE": 
 					if(CanAutoLoad(name))
@@ -1124,7 +1124,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("LOGTYPE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break; 
 				case "MODBY": 
 					if(CanAutoLoad(name))
@@ -1144,7 +1144,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break; 
 				case "MODDTTM": 
 					if(CanAutoLoad(name))
@@ -1164,7 +1164,7 @@ namespace Welririx.AssetManagement
 							_assetInspectionLogBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break; 
 				default:
 					oResult = base.SetDataValue(name, value);

@@ -289,7 +289,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Int32",
                             Convert.ToString(value)}));
@@ -319,7 +319,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Int32",
                             Convert.ToString(value)}));
@@ -349,7 +349,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.String",
                             Convert.ToString(value)}));
@@ -379,7 +379,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.String",
                             Convert.ToString(value)}));

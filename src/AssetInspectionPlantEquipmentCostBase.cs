@@ -1510,7 +1510,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
@@ -1535,7 +1535,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
@@ -1560,7 +1560,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;     
@@ -1585,7 +1585,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;     
@@ -1610,7 +1610,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1635,7 +1635,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1660,7 +1660,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1686,7 +1686,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1711,7 +1711,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1736,7 +1736,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1761,7 +1761,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1786,7 +1786,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1811,7 +1811,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1836,7 +1836,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1861,7 +1861,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;     
@@ -1886,7 +1886,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1911,7 +1911,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     }
                     break;     
@@ -1940,7 +1940,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1965,7 +1965,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1990,7 +1990,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     }
                     break;     
@@ -2015,7 +2015,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Double", Convert.ToString(value)}));
                     }
                     break;     

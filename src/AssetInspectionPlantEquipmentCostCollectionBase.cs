@@ -562,7 +562,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPTYPE":
@@ -589,7 +589,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "COSTKEY":
@@ -618,7 +618,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "DSTBGTKEY":
@@ -645,7 +645,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "EQKEY":
@@ -672,7 +672,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "EQTYPE":
@@ -701,7 +701,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "OPERATOR":
@@ -728,7 +728,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "SRCBGTKEY":
@@ -755,7 +755,7 @@ using Welririx.Core.Security;
                     }
                     else
                     {
-                        result = new Result(28011,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue,  ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 default:

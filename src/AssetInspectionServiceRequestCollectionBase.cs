@@ -299,7 +299,7 @@ namespace Welririx.AssetManagement
 				  	}
 						}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "ASSETINSPECTIONKEY":
 					if (CanAutoLoad(name))
@@ -328,7 +328,7 @@ namespace Welririx.AssetManagement
 				  	}
 						}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "SERVNO":
 					if (CanAutoLoad(name))
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement
 				  	}
 						}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

@@ -1182,7 +1182,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "ADDDTTM":
@@ -1203,7 +1203,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "CHRGDTTM":
@@ -1224,7 +1224,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "CHRGDTTMTO":
@@ -1245,7 +1245,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "COMMENTS":
@@ -1266,7 +1266,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "COMPKEY":
@@ -1287,7 +1287,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "COMPTYPE":
@@ -1308,7 +1308,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "COSTKEY":
@@ -1329,7 +1329,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "DSTBGTKEY":
@@ -1350,7 +1350,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "INSPKEY":
@@ -1371,7 +1371,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "INSPTYPE":
@@ -1392,7 +1392,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "MODBY":
@@ -1413,7 +1413,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "MODDTTM":
@@ -1434,7 +1434,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "RATE":
@@ -1455,7 +1455,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
         }
         break;
       case "SRC":
@@ -1479,7 +1479,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "SRCBGTKEY":
@@ -1500,7 +1500,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "TOOLCODE":
@@ -1521,7 +1521,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "TOTCOST":
@@ -1542,7 +1542,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
         }
         break;
       case "USAGE":
@@ -1563,7 +1563,7 @@ namespace Welririx.AssetManagement
           }
         }
         else {
-          localResult = new Result(28011L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+          localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
         }
         break;
       default:

@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement {
                     }
 				}
 				else {
-					rs = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+					rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 			case "COMPTYPE":
@@ -430,7 +430,7 @@ namespace Welririx.AssetManagement {
                     }
 				}
 				else {
-					rs = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+					rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 			case "COSTKEY":
@@ -451,7 +451,7 @@ namespace Welririx.AssetManagement {
                     }
 				}
 				else {
-					rs = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+					rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 			case "DSTBGTKEY":
@@ -472,7 +472,7 @@ namespace Welririx.AssetManagement {
                     }
 				}
 				else {
-					rs = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+					rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 			case "SRCBGTKEY":
@@ -493,7 +493,7 @@ namespace Welririx.AssetManagement {
                     }
 				}
 				else {
-					rs = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
+					rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(), Convert.ToString(value)));
 				}
 				break;
 			case "TOOLCODE":
@@ -514,7 +514,7 @@ namespace Welririx.AssetManagement {
                     }
 				}
 				else {
-					rs = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).ToString(), Convert.ToString(value)));
+					rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).ToString(), Convert.ToString(value)));
 				}
 				break;
 			default:

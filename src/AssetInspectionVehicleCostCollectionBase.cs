@@ -506,7 +506,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -537,7 +537,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -567,7 +567,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -598,7 +598,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -629,7 +629,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.String", Convert.ToString(value)}));
 					}
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -691,7 +691,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString(
 							"Component_ErrorInvalidValue",
 							new string[] {name, "System.String", Convert.ToString(value)}));
 					}

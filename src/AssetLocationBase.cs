@@ -1417,7 +1417,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -1444,7 +1444,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "ADDRKEY":
@@ -1477,7 +1477,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ADDRQUAL":
@@ -1504,7 +1504,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "AREA":
@@ -1531,7 +1531,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COMPLOCKEY":
@@ -1557,7 +1557,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "COMPTYPE":
@@ -1590,7 +1590,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "DISTRICT":
@@ -1617,7 +1617,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "LOCATION":
@@ -1644,7 +1644,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MAPNO":
@@ -1671,7 +1671,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -1698,7 +1698,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1725,7 +1725,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "POS":
@@ -1752,7 +1752,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PRCLKEY":
@@ -1779,7 +1779,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "SUBAREA":
@@ -1806,7 +1806,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "XCOORD":
@@ -1833,7 +1833,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "YCOORD":
@@ -1860,7 +1860,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "ZCOORD":
@@ -1887,7 +1887,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -874,7 +874,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("ADDBY");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.String", Convert.ToString(value)}));
 						break;
@@ -892,7 +892,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("ADDDTTM");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.DateTime", Convert.ToString(value)}));
 						break;
@@ -910,7 +910,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("ASSETKEY");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.Int32", Convert.ToString(value)}));
 						break;
@@ -930,7 +930,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("ASSETLOGKEY");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.Int32", Convert.ToString(value)}));
 						break;
@@ -948,7 +948,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("COMMENTS");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.String", Convert.ToString(value)}));
 						break;
@@ -965,7 +965,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("COMMENTS_SEARCH");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.String", Convert.ToString(value)}));
 						break;
@@ -983,7 +983,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("LOGBY");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.String", Convert.ToString(value)}));
 						break;
@@ -1001,7 +1001,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("LOGFRDTTM");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.DateTime", Convert.ToString(value)}));
 						break;
@@ -1019,7 +1019,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("LOGTODTTM");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.DateTime", Convert.ToString(value)}));
 						break;
@@ -1037,7 +1037,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("LOGTYPE");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.String", Convert.ToString(value)}));
 						break;
@@ -1055,7 +1055,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("MODBY");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.String", Convert.ToString(value)}));
 						break;
@@ -1073,7 +1073,7 @@ namespace Welririx.AssetManagement {
 								this._assetLogBaseData.SetNotNull("MODDTTM");
 							}
 						} else
-							retVal = new Result(28011, ResultSeverity.Warning,
+							retVal = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
 									LoadLocalString("Component_ErrorInvalidValue", new string[] {
 											name, "System.DateTime", Convert.ToString(value)}));
 						break;

@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement
                                                     }
                                                     else
                                                     {
-                                                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                                                 {
                                                     name,
                                                     "System.DateTime",
@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement
                                                 }
                                                 else
                                                 {
-                                                    result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                                    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                                             {
                                                 name,
                                                 "System.String",
@@ -268,7 +268,7 @@ namespace Welririx.AssetManagement
                                             }
                                             else
                                             {
-                                                result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                                         {
                                             name,
                                             "System.DateTime",
@@ -302,7 +302,7 @@ namespace Welririx.AssetManagement
                                         }
                                         else
                                         {
-                                            result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                             {
                                 name,
                                 "System.DateTime",
@@ -336,7 +336,7 @@ namespace Welririx.AssetManagement
                                     }
                                     else
                                     {
-                                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                         {
                             name,
                             "System.String",
@@ -370,7 +370,7 @@ namespace Welririx.AssetManagement
                                 }
                                 else
                                 {
-                                    result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                    result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                     {
                         name,
                         "System.String",
@@ -403,7 +403,7 @@ namespace Welririx.AssetManagement
                             }
                             else
                             {
-                                result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                 {
                     name,
                     "System.String",
@@ -437,7 +437,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                 {
                     name,
                     "System.DateTime",
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
                 {
                     name,
                     "System.String",

@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        theResult = new Result(28011L,
+                        theResult = new Result(ResultCode.Component_ErrorInvalidValue,
                             ResultSeverity.Error,       
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }

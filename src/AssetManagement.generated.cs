@@ -213,7 +213,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            oResult = new Result(28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultCode.Component_ErrorInvalidValue, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "COMPKEY":
@@ -240,7 +240,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            oResult = new Result(28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oResult = new Result(ResultCode.Component_ErrorInvalidValue, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         default:

@@ -503,7 +503,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "ADDDTTM":
@@ -524,7 +524,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				case "ADDRKEY":
@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("ADDRKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "ASSETPOSITIONKEY":
@@ -567,7 +567,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("ASSETPOSITIONKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "COMPTYPE":
@@ -588,7 +588,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("COMPTYPE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				case "MODBY":
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					break;
 				}
 				case "MODDTTM":
@@ -630,7 +630,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					break;
 				}
 				case "POSITIONS":
@@ -651,7 +651,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("POSITIONS");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					break;
 				}
 				default:

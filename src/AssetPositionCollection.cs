@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement
 							_assetPositionBaseData.SetNotNull("ASSETPOSITIONKEY");
 					}
 					else
-						result = new Welririx.Core.Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString( value )} ) );
+						result = new Welririx.Core.Result( Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString( value )} ) );
 					break;
 				default:
 					result = base.SetDataValue(name,value);

@@ -421,7 +421,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -449,7 +449,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -480,7 +480,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -536,7 +536,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -564,7 +564,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -592,7 +592,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString( value )} ) );
 					}
 					break;
 				}
@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
+						result = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString( value )} ) );
 					}
 					break;
 				}

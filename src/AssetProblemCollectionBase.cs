@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement
                     }
                     // Let the user know they are setting an invalid value
                     else
-                        ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
+                        ret = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).ToString(), Convert.ToString(value)));
                     
                     break;
                 

@@ -309,7 +309,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));
@@ -340,7 +340,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));
@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        r = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.Int32",
                                     Convert.ToString(value)}));

@@ -970,7 +970,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							System.Convert.ToString(value)));
 					}
@@ -1004,7 +1004,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							System.Convert.ToString(value)));
 					}
@@ -1038,7 +1038,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							System.Convert.ToString(value)));
 					}
@@ -1066,7 +1066,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							System.Convert.ToString(value)));
 					}
@@ -1100,7 +1100,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							System.Convert.ToString(value)));
 					}
@@ -1134,7 +1134,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							System.Convert.ToString(value)));
 					}
@@ -1168,7 +1168,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							System.Convert.ToString(value)));
 					}
@@ -1202,7 +1202,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							System.Convert.ToString(value)));
 					}
@@ -1236,7 +1236,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", 
 							System.Convert.ToString(value)));
 					}
@@ -1270,7 +1270,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", 
 							System.Convert.ToString(value)));
 					}
@@ -1303,7 +1303,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						res = new Result(28011, ResultSeverity.Error,
+						res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", 
 							System.Convert.ToString(value)));
 					}

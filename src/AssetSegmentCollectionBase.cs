@@ -311,7 +311,7 @@ namespace Welririx.AssetManagement {
               _assetSegmentBaseData.SetNotNull( "COMPKEY" );
           }
           else
-            vRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) }));
+            vRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) }));
           break;
 
         case "ASSETSEGMENTDEFNKEY":
@@ -336,7 +336,7 @@ namespace Welririx.AssetManagement {
               _assetSegmentBaseData.SetNotNull( "ASSETSEGMENTDEFNKEY" );
           }
           else
-            vRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) }));
+            vRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) }));
           break;
 
         case "ASSETSEGMENTKEY":
@@ -361,7 +361,7 @@ namespace Welririx.AssetManagement {
               _assetSegmentBaseData.SetNotNull( "ASSETSEGMENTKEY" );
           }
           else
-            vRes = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) }));
+            vRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString( value ) }));
           break;
 
         default:

@@ -1032,7 +1032,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
 				case "ADDDTTM":
@@ -1053,7 +1053,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				}
 				case "ASSETSEGMENTDEFNCRITKEY":
@@ -1078,7 +1078,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNCRITKEY");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "ASSETSEGMENTDEFNKEY":
@@ -1101,7 +1101,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ASSETSEGMENTDEFNKEY");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "ATTRCODE":
@@ -1122,7 +1122,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ATTRCODE");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
 				case "ATTRKEY":
@@ -1143,7 +1143,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ATTRKEY");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "ATTRTYPE":
@@ -1170,7 +1170,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("ATTRTYPE");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
 				case "COMPTYPE":
@@ -1193,7 +1193,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("COMPTYPE");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "MODBY":
@@ -1214,7 +1214,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("MODBY");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
 				case "MODDTTM":
@@ -1235,7 +1235,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				}
 				case "UNITTYPE":
@@ -1256,7 +1256,7 @@ namespace Welririx.AssetManagement
 							_assetSegmentDefinitionCriteriaBaseData.SetNotNull("UNITTYPE");
 					}
 					else
-						oRes = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oRes = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				}
                 default:

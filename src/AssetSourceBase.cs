@@ -344,7 +344,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -370,7 +370,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -398,7 +398,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -424,7 +424,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -450,7 +450,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -476,7 +476,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -502,7 +502,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,
@@ -528,7 +528,7 @@ public abstract class AssetSourceBase : ComponentCode, IAssetSourceBase
 				}
 				else
 				{
-					result = new Result(28011,
+					result = new Result(ResultCode.Component_ErrorInvalidValue,
 										ResultSeverity.Error,
 				                            LoadLocalString("Component_ErrorInvalidValue",
 				                                     name,

@@ -610,7 +610,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value) }));
 					}
 
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value) }));
 					}
 
@@ -683,7 +683,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value) }));
 					}
 
@@ -714,7 +714,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value) }));
 					}
 
@@ -745,7 +745,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value) }));
 					}
 
@@ -776,7 +776,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value) }));
 					}
 
@@ -807,7 +807,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value) }));
 					}
 
@@ -838,7 +838,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						lResult = new Result(28011L, ResultSeverity.Error,
+						lResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value) }));
 					}
 

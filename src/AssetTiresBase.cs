@@ -1681,7 +1681,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1707,7 +1707,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1734,7 +1734,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1760,7 +1760,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1783,7 +1783,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1814,7 +1814,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1840,7 +1840,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1865,7 +1865,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1890,7 +1890,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1916,7 +1916,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1942,7 +1942,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1968,7 +1968,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1993,7 +1993,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -2024,7 +2024,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2050,7 +2050,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2075,7 +2075,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2101,7 +2101,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2126,7 +2126,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2152,7 +2152,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2178,7 +2178,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2203,7 +2203,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -2228,7 +2228,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2254,7 +2254,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;

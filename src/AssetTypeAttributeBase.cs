@@ -390,7 +390,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
             }
             else
             {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
             }
             break;
         case "ADDDTTM":
@@ -415,7 +415,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
             }
             else
             {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
         case "ATTRIBUTEKEY":
@@ -441,7 +441,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
             }
             else
             {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
             }
             break;
         case "COMPTYPE":
@@ -467,7 +467,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
             }
             else
             {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
             }
             break;
         case "MODBY":
@@ -492,7 +492,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
             }
             else
             {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
             }
             break;
         case "MODDTTM":
@@ -517,7 +517,7 @@ public abstract class AssetTypeAttributeBase : LinkComponent, IAssetTypeAttribut
             }
             else
             {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
             }
             break;
         default:

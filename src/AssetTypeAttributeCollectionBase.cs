@@ -302,7 +302,7 @@ namespace Welririx.AssetManagement {
 				else
 				{
 					// Convert.ToString turns a null value into an empty string for the message.
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32", Convert.ToString(value)));
 				}
 
 				break;
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement {
 				}
 				else
 				{
-					oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32", Convert.ToString(value)));
+					oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32", Convert.ToString(value)));
 				}
 
 				break;

@@ -882,7 +882,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("ADDBY");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
     break;
    }
    
@@ -909,7 +909,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("ADDDTTM");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
     break;
    }
    
@@ -940,7 +940,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("CLASS");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
     break;
    }
    
@@ -967,7 +967,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("COMPCODE");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
     break;
    }
    
@@ -999,7 +999,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("COMPDESC");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
     break;
    }
    
@@ -1026,7 +1026,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("COMPTYPE");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
     break;
    }
    
@@ -1053,7 +1053,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("DETAILPAGECLASS");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
     break;
    }
    
@@ -1080,7 +1080,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("EXPDATE");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
     break;
    }
    
@@ -1107,7 +1107,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("MODBY");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
     break;
    }
    
@@ -1134,7 +1134,7 @@ Welririx.Core.Result result = GetChild("Welririx.AssetManagement.AssetValuation.
       _assetTypeBaseData.SetNotNull("MODDTTM");
      }}
     else
-     foundError = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+     foundError = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
     break;
    }
    

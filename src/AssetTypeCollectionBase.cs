@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result( 28011,
+						oResult = new Result( ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
 					}

@@ -434,7 +434,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("ADDBY");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break; 
 				}
                 case "ADDDTTM":
@@ -456,7 +456,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("ADDDTTM");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break; 
 				}
                 case "CODE":
@@ -481,7 +481,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("CODE");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break; 
 				}
                 case "DESCRIPT":
@@ -503,7 +503,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("DESCRIPT");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break; 
 				}
                 case "EFFDATE":
@@ -525,7 +525,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("EFFDATE");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break; 
 				}
                 case "EXPDATE":
@@ -547,7 +547,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("EXPDATE");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break; 
 				}
                 case "MODBY":
@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("MODBY");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break; 
 				}
                 case "MODDTTM":
@@ -591,7 +591,7 @@ namespace Welririx.AssetManagement
                             this._assetUnitOfMeasureBaseData.SetNotNull("MODDTTM");
                     } 
                     else
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break; 
 				}
                 default:

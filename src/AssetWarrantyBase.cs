@@ -1104,7 +1104,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM": 
 					if(CanAutoLoad(name))
@@ -1128,7 +1128,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "CNTCTKEY": 
 					if(CanAutoLoad(name))
@@ -1152,7 +1152,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "COMPKEY": 
 					if(CanAutoLoad(name))
@@ -1176,7 +1176,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "DETAILS": 
 					if(CanAutoLoad(name))
@@ -1200,7 +1200,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "EFFDT": 
 					if(CanAutoLoad(name))
@@ -1224,7 +1224,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "EXPDT": 
 					if(CanAutoLoad(name))
@@ -1248,7 +1248,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "MFGKEY": 
 					if(CanAutoLoad(name))
@@ -1272,7 +1272,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "MODBY": 
 					if(CanAutoLoad(name))
@@ -1296,7 +1296,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM": 
 					if(CanAutoLoad(name))
@@ -1320,7 +1320,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "WRNTYKEY": 
 					if (value is System.Int32)
@@ -1346,7 +1346,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "WRNTYNO": 
 					if(CanAutoLoad(name))
@@ -1370,7 +1370,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "WRNTYTYPE": 
 					if(CanAutoLoad(name))
@@ -1394,7 +1394,7 @@ using Welririx.Core.RuleManager2;using Welririx.Resources;
 						}
 					}
 					else
-						result = new Result(28011L,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultCode.Component_ErrorInvalidValue,Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string [] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 
 

@@ -299,7 +299,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
                     }
                     break;
                 case "PRTKEY":
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
                     }
                     break;
                 default:

@@ -593,7 +593,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
@@ -656,7 +656,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -684,7 +684,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -715,7 +715,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;

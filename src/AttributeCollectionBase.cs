@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						rs = new Result(28011, ResultSeverity.Information, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						rs = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Information, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -1305,7 +1305,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.String", Convert.ToString(value)}));
           }
           break;
@@ -1337,7 +1337,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
@@ -1369,7 +1369,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
@@ -1401,7 +1401,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
@@ -1432,7 +1432,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
@@ -1464,7 +1464,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
@@ -1496,7 +1496,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
@@ -1528,7 +1528,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.String", Convert.ToString(value)}));
           }
           break;
@@ -1560,7 +1560,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
@@ -1592,7 +1592,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.Int32", Convert.ToString(value)}));
           }
           break;
@@ -1624,7 +1624,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
@@ -1656,7 +1656,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.DateTime", Convert.ToString(value)}));
           }
           break;
@@ -1688,7 +1688,7 @@ namespace Welririx.AssetManagement
           
           else
           {
-              res = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
+              res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", 
                   new string[] {name, "System.String", Convert.ToString(value)}));
           }
           break;

@@ -577,7 +577,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.String",
@@ -619,7 +619,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.DateTime",
@@ -668,7 +668,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.String",
@@ -711,7 +711,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.String",
@@ -753,7 +753,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.DateTime",
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.DateTime",
@@ -837,7 +837,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.String",
@@ -879,7 +879,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.DateTime",
@@ -922,7 +922,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.Decimal",
@@ -964,7 +964,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        retVal =  new Result(28011, //Value is of wrong type
+                        retVal =  new Result(ResultCode.Component_ErrorInvalidValue, //Value is of wrong type
                                     ResultSeverity.Warning,
                                     LoadLocalString("Component_ErrorInvalidValue",
                                                     new string[]{name,"System.String",

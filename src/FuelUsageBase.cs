@@ -1616,7 +1616,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -1651,7 +1651,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.DateTime", 
@@ -1685,7 +1685,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Int32", 
@@ -1720,7 +1720,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -1755,7 +1755,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -1786,7 +1786,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -1821,7 +1821,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Int32", 
@@ -1856,7 +1856,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Int32", 
@@ -1891,7 +1891,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.DateTime", 
@@ -1926,7 +1926,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -1961,7 +1961,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -1996,7 +1996,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -2031,7 +2031,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 
@@ -2066,7 +2066,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.DateTime", 
@@ -2101,7 +2101,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Int32", 
@@ -2136,7 +2136,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Double", 
@@ -2171,7 +2171,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Decimal", 
@@ -2206,7 +2206,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.Double", 
@@ -2241,7 +2241,7 @@ namespace Welririx.AssetManagement
 						}
 						else
 						{
-							resultBase = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
+							resultBase = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] 
 							{
 								name, 
 								"System.String", 

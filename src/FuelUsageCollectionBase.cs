@@ -481,7 +481,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",
@@ -512,7 +512,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",
@@ -543,7 +543,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",
@@ -574,7 +574,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",
@@ -605,7 +605,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",
@@ -636,7 +636,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",
@@ -667,7 +667,7 @@ m_sTableName = "ASSETFUEL";
                     }
                     else
                     {
-                        result = new Result(28011, 
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, 
                              ResultSeverity.Error, 
                              LoadLocalString(
                              "Component_ErrorInvalidValue",

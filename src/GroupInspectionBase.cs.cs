@@ -987,7 +987,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1016,7 +1016,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1045,7 +1045,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1074,7 +1074,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1102,7 +1102,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1131,7 +1131,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1164,7 +1164,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1193,7 +1193,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1222,7 +1222,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 				}
 				break; 
 			}
@@ -1251,7 +1251,7 @@ namespace Welririx.AssetManagement {
 				}
 				else 
 				{
-					__result = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+					__result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 				}
 				break; 
 			}

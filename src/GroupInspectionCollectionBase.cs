@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32" ,  System.Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32" ,  System.Convert.ToString(value)));
 				}
 				break;
 			case "GROUPINSPKEY":
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32" ,  System.Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue" , name, "System.Int32" ,  System.Convert.ToString(value)));
 				}
 				break;
 			default:

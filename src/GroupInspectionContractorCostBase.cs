@@ -1807,7 +1807,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1837,7 +1837,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1867,7 +1867,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1897,7 +1897,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -1927,7 +1927,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1957,7 +1957,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -1985,7 +1985,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2015,7 +2015,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2045,7 +2045,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2075,7 +2075,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2105,7 +2105,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2135,7 +2135,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -2165,7 +2165,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -2195,7 +2195,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                     }
                     break;
 
@@ -2225,7 +2225,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2255,7 +2255,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
 
@@ -2285,7 +2285,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                     }
                     break;
 
@@ -2315,7 +2315,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -2345,7 +2345,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oRetVal = new Result(28011, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        oRetVal = new Result(ResultCode.Component_ErrorInvalidValue, Core.ResultSeverity.Warning, LoadLocalString(@"Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
 

@@ -624,7 +624,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -681,7 +681,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -739,7 +739,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -768,7 +768,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.Int32", System.Convert.ToString(value)}));
                     }
@@ -826,7 +826,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        returnVal = new Result (28011,
+                        returnVal = new Result (ResultCode.Component_ErrorInvalidValue,
                              ResultSeverity.Error,
                             LoadLocalString("Component_ErrorInvalidValue",new string[]{name, "System.String", System.Convert.ToString(value)}));
                     }

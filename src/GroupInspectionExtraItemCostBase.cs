@@ -1092,7 +1092,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM" :
@@ -1117,7 +1117,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "CHRGDTTM" :
@@ -1142,7 +1142,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "CHRGDTTMTO" :
@@ -1167,7 +1167,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "COMMENTS" :
@@ -1192,7 +1192,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "COSTKEY" :
@@ -1220,7 +1220,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "DSTBGTKEY" :
@@ -1245,7 +1245,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "EXTRAITEM" :
@@ -1270,7 +1270,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "GRPINSPKEY" :
@@ -1295,7 +1295,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY" :
@@ -1320,7 +1320,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM" :
@@ -1345,7 +1345,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "RATE" :
@@ -1370,7 +1370,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "SRCBGTKEY" :
@@ -1395,7 +1395,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "TOTCOST" :
@@ -1420,7 +1420,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				case "USAGE" :
@@ -1445,7 +1445,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Double", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name , "System.Double", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -388,7 +388,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-	                    oResult = new Result(28011L, ResultSeverity.Error, 
+	                    oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 	                	    LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
@@ -418,7 +418,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-	                    oResult = new Result(28011L, ResultSeverity.Error, 
+	                    oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 	                	    LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
@@ -448,7 +448,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-	                    oResult = new Result(28011L, ResultSeverity.Error, 
+	                    oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 	                	    LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 
@@ -478,7 +478,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-	                    oResult = new Result(28011L, ResultSeverity.Error, 
+	                    oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 	                	    LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 
@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-	                    oResult = new Result(28011L, ResultSeverity.Error, 
+	                    oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 	                	    LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 

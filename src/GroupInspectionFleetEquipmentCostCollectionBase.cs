@@ -484,7 +484,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "DSTBGTKEY": 
@@ -512,7 +512,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "EQTYPE": 
@@ -540,7 +540,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "EQKEY": 
@@ -568,7 +568,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "GRPINSPKEY": 
@@ -596,7 +596,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "OPERATOR": 
@@ -624,7 +624,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "SRCBGTKEY": 
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue",  name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				default: 

@@ -1787,7 +1787,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "ADDDTTM":
@@ -1805,7 +1805,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "BNFTMULT":
@@ -1823,7 +1823,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "BNFTRATE":
@@ -1841,7 +1841,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "CHRGDTTM":
@@ -1859,7 +1859,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "CHRGDTTMTO":
@@ -1877,7 +1877,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "COMMENTS":
@@ -1895,7 +1895,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "COSTKEY":
@@ -1915,7 +1915,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "DSTBGTKEY":
@@ -1933,7 +1933,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "EMPID":
@@ -1951,7 +1951,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "GRPINSPKEY":
@@ -1969,7 +1969,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "HRLYADJ":
@@ -1987,7 +1987,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "JOBCLASS":
@@ -2005,7 +2005,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODBY":
@@ -2023,7 +2023,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "MODDTTM":
@@ -2041,7 +2041,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
 			case "PAYTYPE":
@@ -2059,7 +2059,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
 			case "RATE":
@@ -2077,7 +2077,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "RATEADD":
@@ -2095,7 +2095,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "RATEMULT":
@@ -2113,7 +2113,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "SRCBGTKEY":
@@ -2131,7 +2131,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
 			case "TOTCOST":
@@ -2149,7 +2149,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 				}
 				break;
 			case "USAGE":
@@ -2167,7 +2167,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				}
 				break;
 			default:

@@ -466,7 +466,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "DSTBGTKEY":
@@ -492,7 +492,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "EMPID":
@@ -518,7 +518,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "GRPINSPKEY":
@@ -544,7 +544,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 			case "JOBCLASS":
@@ -570,7 +570,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "PAYTYPE":
@@ -596,7 +596,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 				}
 				break;
 			case "SRCBGTKEY":
@@ -622,7 +622,7 @@ public class GroupInspectionLaborCostCollectionBase : Welririx.Core.Business.Com
 				} 
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 				}
 				break;
 

@@ -1632,7 +1632,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -1656,7 +1656,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -1680,7 +1680,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -1704,7 +1704,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -1728,7 +1728,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -1752,7 +1752,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -1776,7 +1776,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -1800,7 +1800,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -1824,7 +1824,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -1848,7 +1848,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -1872,7 +1872,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -1896,7 +1896,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -1924,7 +1924,7 @@ namespace Welririx.AssetManagement {
                             }
                         }
                         else {
-                            rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                            rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             Convert.ToString(value)}));
@@ -1949,7 +1949,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -1973,7 +1973,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -1997,7 +1997,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -2025,7 +2025,7 @@ namespace Welririx.AssetManagement {
                             }
                         }
                         else {
-                            rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                            rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             Convert.ToString(value)}));
@@ -2050,7 +2050,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -2074,7 +2074,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         Convert.ToString(value)}));
@@ -2098,7 +2098,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -2119,7 +2119,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -2143,7 +2143,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int16",
                                         Convert.ToString(value)}));
@@ -2171,7 +2171,7 @@ namespace Welririx.AssetManagement {
                             }
                         }
                         else {
-                            rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                            rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             Convert.ToString(value)}));
@@ -2196,7 +2196,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -2220,7 +2220,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -2244,7 +2244,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        rslt = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        rslt = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));

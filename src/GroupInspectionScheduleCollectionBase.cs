@@ -384,7 +384,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
                                         name,
                                         "System.Int32",
                                         Convert.ToString(value)}));
@@ -503,7 +503,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new String[] {
                                         name,
                                         "System.String",
                                         Convert.ToString(value)}));

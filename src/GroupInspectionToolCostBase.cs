@@ -1143,7 +1143,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
     				    }
 					break;
 				case "ADDDTTM" :
@@ -1166,7 +1166,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
     				    }
 					break;
 				case "CHRGDTTM" :
@@ -1189,7 +1189,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
     				    }
 					break;
 				case "CHRGDTTMTO" :
@@ -1212,7 +1212,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
     				    }
 					break;
 				case "COMMENTS" :
@@ -1235,7 +1235,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
     				    }
 					break;
 				case "COSTKEY" :
@@ -1260,7 +1260,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
     				    }
 					break;
 				case "DSTBGTKEY" :
@@ -1283,7 +1283,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
     				    }
 					break;
 				case "GRPINSPKEY" :
@@ -1306,7 +1306,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
     				    }
 					break;
 				case "MODBY" :
@@ -1329,7 +1329,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
     				    }
 					break;
 				case "MODDTTM" :
@@ -1352,7 +1352,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
     				    }
 					break;
 				case "RATE" :
@@ -1375,7 +1375,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
     				    }
 					break;
 				case "SRCBGTKEY" :
@@ -1398,7 +1398,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
     				    }
 					break;
 				case "TOOLCODE" :
@@ -1421,7 +1421,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
     				    }
 					break;
 				case "TOTCOST" :
@@ -1444,7 +1444,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
     				    }
 					break;
 				case "USAGE" :
@@ -1467,7 +1467,7 @@ namespace Welririx.AssetManagement
     				    }
 				    else
 				    {
-				          oResult = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Double", Convert.ToString(value)}));
+				          oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Double", Convert.ToString(value)}));
     				    }
 					break;
 				default :

@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("COSTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -333,7 +333,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("DSTBGTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("GRPINSPKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("SRCBGTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("TOOLCODE");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.String",

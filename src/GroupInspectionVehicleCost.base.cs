@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -653,7 +653,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -752,7 +752,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -785,7 +785,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						result = new Result(
-							28011L,
+							ResultCode.Component_ErrorInvalidValue,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}

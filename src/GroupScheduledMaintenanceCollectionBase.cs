@@ -643,7 +643,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("ACTKEY");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "ASSIGNED":
 					if (CanAutoLoad(name))
@@ -661,7 +661,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("ASSIGNED");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "AUTH":
 					if (CanAutoLoad(name))
@@ -679,7 +679,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("AUTH");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "BUDGETKEY":
 					if (CanAutoLoad(name))
@@ -697,7 +697,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("BUDGETKEY");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "DATAGRP":
 					if (CanAutoLoad(name))
@@ -715,7 +715,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("DATAGRP");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "GROUPKEY":
 					if (CanAutoLoad(name))
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("GROUPKEY");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MAINTTYPE":
 					if (CanAutoLoad(name))
@@ -751,7 +751,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("MAINTTYPE");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "PRI":
 					if (CanAutoLoad(name))
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("PRI");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "PROJECT":
 					if (CanAutoLoad(name))
@@ -787,7 +787,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("PROJECT");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "RESPONSIBILITY":
 					if (CanAutoLoad(name))
@@ -805,7 +805,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("RESPONSIBILITY");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "SCHEDGRP":
 					if (CanAutoLoad(name))
@@ -823,7 +823,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("SCHEDGRP");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "SCHEDKEY":
 					if (value is System.Int32)
@@ -842,7 +842,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("SCHEDKEY");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "SRC":
 					if (CanAutoLoad(name))
@@ -860,7 +860,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("SRC");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "STANDARDWORKORDERKEY":
 					if (CanAutoLoad(name))
@@ -878,7 +878,7 @@ namespace Welririx.AssetManagement
 						else _groupScheduledMaintenanceBaseData.SetNotNull("STANDARDWORKORDERKEY");
 					}
 					else
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

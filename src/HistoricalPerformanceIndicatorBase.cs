@@ -687,7 +687,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
 					if (this.CanAutoLoad(name))
@@ -710,7 +710,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "HISTKEY":
 					if (this.CanAutoLoad(name))
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "HISTPERFKEY":
 					if (value is int)
@@ -758,7 +758,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MODBY":
 					if (this.CanAutoLoad(name))
@@ -781,7 +781,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
 					if (this.CanAutoLoad(name))
@@ -804,7 +804,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "PERFKEY":
 					if (this.CanAutoLoad(name))
@@ -827,7 +827,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "PERFVAL":
 					if (this.CanAutoLoad(name))
@@ -850,7 +850,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "READDTTM":
 					if (this.CanAutoLoad(name))
@@ -873,7 +873,7 @@ namespace Welririx.AssetManagement
 						}	// else
 					}	// if 
 					else
-						result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

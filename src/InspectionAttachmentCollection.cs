@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement {
                             _inspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                         }
                     } else {
-                        result = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement {
                             _inspectionAttachmentBaseData.SetNotNull("INSPKEY");
                         }
                     } else {
-                        result = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }

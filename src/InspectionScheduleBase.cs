@@ -2420,7 +2420,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "ADDDTTM":
@@ -2446,7 +2446,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "ASSIGNED":
@@ -2472,7 +2472,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "BLDGFLOOR":
@@ -2498,7 +2498,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "BLDGROOM":
@@ -2524,7 +2524,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "COMPKEY":
@@ -2550,7 +2550,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "CYCLEFR":
@@ -2576,7 +2576,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "CYCLETO":
@@ -2602,7 +2602,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "ENDOFMON":
@@ -2628,7 +2628,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "ESTIMATE":
@@ -2654,7 +2654,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "EXPDATE":
@@ -2680,7 +2680,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "HOLD":
@@ -2706,7 +2706,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "HOLIDAY":
@@ -2732,7 +2732,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "INSPSCHEDKEY":
@@ -2757,7 +2757,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "INSPSOURCE":
@@ -2787,7 +2787,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "INSPTYPE":
@@ -2813,7 +2813,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
         }
         break;
       case "INSPTYPECODE":
@@ -2839,7 +2839,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "LASTPMDTTM":
@@ -2865,7 +2865,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "LINEARFROMFT":
@@ -2891,7 +2891,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
         }
         break;
       case "LINEARFROMM":
@@ -2917,7 +2917,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
         }
         break;
       case "LINEARTOFT":
@@ -2943,7 +2943,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
         }
         break;
       case "LINEARTOM":
@@ -2969,7 +2969,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
         }
         break;
       case "MODBY":
@@ -2995,7 +2995,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "MODDTTM":
@@ -3021,7 +3021,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "RESCHEDBY":
@@ -3051,7 +3051,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "RESPONSIBILITY":
@@ -3077,7 +3077,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "SCHEDDTTM":
@@ -3103,7 +3103,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
         }
         break;
       case "SPECINST":
@@ -3129,7 +3129,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "SPECINST_SEARCH":
@@ -3151,7 +3151,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "TIMEINT":
@@ -3177,7 +3177,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", Convert.ToString(value)));
         }
         break;
       case "TIMEUNIT":
@@ -3207,7 +3207,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "USGINT":
@@ -3233,7 +3233,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
         }
         break;
       case "WEEKDAY":
@@ -3259,7 +3259,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "WEEKEND":
@@ -3285,7 +3285,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       case "WORKDAY":
@@ -3311,7 +3311,7 @@ namespace Welririx.AssetManagement
         }
         else
         {
-          result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+          result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
         }
         break;
       default:

@@ -426,7 +426,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						localResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
+						localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
 					}
 					break; 
 				case "BLDGFLOOR":
@@ -453,7 +453,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						localResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
+						localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
 					}
 					break; 
 				case "BLDGROOM":
@@ -480,7 +480,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						localResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
+						localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
 					}
 					break; 
 				case "COMPKEY":
@@ -507,7 +507,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						localResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
+						localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
 					}
 					break; 
 				case "INSPSCHEDKEY":
@@ -533,7 +533,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						localResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
+						localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
 					}
 					break; 
 				case "RESPONSIBILITY":
@@ -560,7 +560,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						localResult = new Result(28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
+						localResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
 					}
 					break; 
 				default:

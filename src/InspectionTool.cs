@@ -337,7 +337,7 @@ namespace Welririx.AssetManagement
               _inspectionToolBaseData.SetNotNull(InspectionToolBase.kColBoss_code);
           }
           else
-            res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+            res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
           break;
         case InspectionToolBase.kColBoss_usgunit:
           if (CanAutoLoad(name))
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement
               _inspectionToolBaseData.SetNotNull(InspectionToolBase.kColBoss_usgunit);
           }
           else
-            res = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+            res = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
           break;
         default:
           // Nothing was set, must have a bogus member name.

@@ -740,7 +740,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("ADDBY");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
 					}
 					break;
 				case "ADDDTTM":
@@ -763,7 +763,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("ADDDTTM");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)}));						
 					}
 					break;
 				case "ASSETTYPE":
@@ -786,7 +786,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("ASSETTYPE");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)}));						
 					}
 					break;
 				case "CONTCODE":
@@ -809,7 +809,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("CONTCODE");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
 					}
 					break;
 				case "INSPECTIONSRC":
@@ -834,7 +834,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("INSPECTIONSRC");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
 					}
 					break;
 				case "INSPTYPECONTKEY":
@@ -857,7 +857,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("INSPTYPECONTKEY");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)}));						
 					}
 					break;
 				case "INSPTYPEKEY":
@@ -880,7 +880,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("INSPTYPEKEY");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Int32", Convert.ToString(value)}));						
 					}
 					break;
 				case "MODBY":
@@ -903,7 +903,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("MODBY");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.String", Convert.ToString(value)}));						
 					}
 					break;
 				case "MODDTTM":
@@ -926,7 +926,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("MODDTTM");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.DateTime", Convert.ToString(value)}));						
 					}
 					break;
 				case "RATE":
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("RATE");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Decimal", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Decimal", Convert.ToString(value)}));						
 					}
 					break;
 				case "STDHRS":
@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement {
 							this._inspectionTypeContractorBaseData.SetNotNull("STDHRS");
 						}
 					} else {
-						stReturn = new Result(28011,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double", Convert.ToString(value)}));						
+						stReturn = new Result(ResultCode.Component_ErrorInvalidValue,global::Welririx.Core.ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name,"System.Double", Convert.ToString(value)}));						
 					}
 					break;
 				default:

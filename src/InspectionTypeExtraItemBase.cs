@@ -862,7 +862,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)) );
           }
           break;
@@ -888,7 +888,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)) );
           }
           break;
@@ -914,7 +914,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
           }
           break;
@@ -945,7 +945,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)) );
           }
           break;
@@ -971,7 +971,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
           }
           break;
@@ -999,7 +999,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)) );
           }
           break;
@@ -1025,7 +1025,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)) );
           }
           break;
@@ -1051,7 +1051,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)) );
           }
           break;
@@ -1077,7 +1077,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)) );
           }
           break;
@@ -1103,7 +1103,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)) );
           }
           break;
@@ -1129,7 +1129,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            result = new Result(28011L, ResultSeverity.Error,
+            result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
               LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)) );
           }
           break;

@@ -819,7 +819,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -850,7 +850,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.DateTime", System.Convert.ToString(value)));
@@ -881,7 +881,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Int32", System.Convert.ToString(value)));
@@ -916,7 +916,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -947,7 +947,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Int32", System.Convert.ToString(value)));
@@ -979,7 +979,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Int32", System.Convert.ToString(value)));
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -1041,7 +1041,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -1072,7 +1072,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.DateTime", System.Convert.ToString(value)));
@@ -1103,7 +1103,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Double", System.Convert.ToString(value)));
@@ -1134,7 +1134,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Double", System.Convert.ToString(value)));

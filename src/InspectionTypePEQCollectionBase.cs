@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); //"Error Setting Data: '{1}' is not a valid value for key '{0}' of type {2}."
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); //"Error Setting Data: '{1}' is not a valid value for key '{0}' of type {2}."
 					}
 					break;
                 case "ASSETTYPE":
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); //"Error Setting Data: '{1}' is not a valid value for key '{0}' of type {2}."
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)})); //"Error Setting Data: '{1}' is not a valid value for key '{0}' of type {2}."
 					}
 					break;
                 case "PEQCODE":
@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); //"Error Setting Data: '{1}' is not a valid value for key '{0}' of type {2}."
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)})); //"Error Setting Data: '{1}' is not a valid value for key '{0}' of type {2}."
 					}
 					break;
 				default:

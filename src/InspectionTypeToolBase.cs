@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.String",
                             Convert.ToString(value, null)
@@ -998,7 +998,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.DateTime",
                             Convert.ToString(value, null)
@@ -1024,7 +1024,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Int32",
                             Convert.ToString(value, null)
@@ -1054,7 +1054,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.String",
                             Convert.ToString(value, null)
@@ -1080,7 +1080,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Int32",
                             Convert.ToString(value, null)
@@ -1108,7 +1108,7 @@ namespace Welririx.AssetManagement
                             _inspectionTypeToolBaseData.SetNotNull("INSPTYPETOOLKEY");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Int32",
                             Convert.ToString(value, null)
@@ -1134,7 +1134,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.String",
                             Convert.ToString(value, null)
@@ -1160,7 +1160,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.DateTime",
                             Convert.ToString(value, null)
@@ -1186,7 +1186,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Double",
                             Convert.ToString(value, null)
@@ -1212,7 +1212,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.Double",
                             Convert.ToString(value, null)
@@ -1238,7 +1238,7 @@ namespace Welririx.AssetManagement
 
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name,
                             "System.String",
                             Convert.ToString(value, null)

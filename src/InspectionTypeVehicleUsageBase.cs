@@ -891,7 +891,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -920,7 +920,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(DateTime).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -983,7 +983,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1012,7 +1012,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1044,7 +1044,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Int32).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1073,7 +1073,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1102,7 +1102,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(DateTime).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1131,7 +1131,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Double).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Double).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1160,7 +1160,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Double).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(Double).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1189,7 +1189,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						oReturn = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
+						oReturn = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, typeof(String).FullName, Convert.ToString(value)));
 					}
 					break;
 				}

@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPKEY":
@@ -571,7 +571,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -596,7 +596,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "NPCODE":
@@ -647,7 +647,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "NPVALUE":
@@ -672,7 +672,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -260,7 +260,7 @@ namespace Welririx.AssetManagement {
 						}
 					}
 					else {
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, (typeof(System.Int32).ToString()), System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, (typeof(System.Int32).ToString()), System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -282,7 +282,7 @@ namespace Welririx.AssetManagement {
 						}
 					}
 					else {
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, (typeof(System.String).ToString()), System.Convert.ToString(value)));
+						oResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, (typeof(System.String).ToString()), System.Convert.ToString(value)));
 					}
 					break;
 				}

@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement
 					    }
 					    else
 					    {
-						    oRes = new Welririx.Core.Result(28011L, ResultSeverity.Error,
+						    oRes = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							    LoadLocalString("Component_ErrorInvalidValue", name, "System.String" , Convert.ToString(value)));
 					    }
 					    break;  			

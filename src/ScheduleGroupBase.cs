@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "CODE":
@@ -396,7 +396,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "DESCRIPT":
@@ -417,7 +417,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "EFFDATE":
@@ -438,7 +438,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "EXPDATE":
@@ -459,7 +459,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -480,7 +480,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement {
                         }
                     }
                     else {
-                        result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement
 						// stay as they were, and the caller gets result 28011 with Error severity.
 						// A null argument fails every "is" test, so it always lands here.
 						// Convert.ToString turns that null into an empty string for the message.
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDBY": // AddBy
@@ -122,7 +122,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM": // AddDttm
@@ -152,7 +152,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "ASSIGNED": // Assigned
@@ -180,7 +180,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "AUTH": // Auth
@@ -208,7 +208,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "BGTNO": // BgtNo
@@ -236,7 +236,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "BUDGETKEY": // BudgetKey
@@ -264,7 +264,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "COMPKEY": // CompKey
@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "COMPTYPE": // CompType
@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "CYCLEFR": // CycleFr
@@ -348,7 +348,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "CYCLETO": // CycleTo
@@ -376,7 +376,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "DATAGRP": // DataGrp
@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ENDOFMON": // EndOfMon
@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ESTIMATE": // Estimate
@@ -460,7 +460,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "EXPDATE": // ExpDate
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "HOLD": // Hold
@@ -516,7 +516,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "HOLIDAY": // Holiday
@@ -544,7 +544,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "LASTPMDTTM": // LastPmDttm
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "LINEARFROMFT": // LinearFromFt
@@ -604,7 +604,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				case "LINEARFROMM": // LinearFromM
@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				case "LINEARTOFT": // LinearToFt
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				case "LINEARTOM": // LinearToM
@@ -688,7 +688,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				case "MAINTTYPE": // MaintType
@@ -716,7 +716,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY": // ModBy
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM": // ModDttm
@@ -772,7 +772,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "PLANNEDQTY": // PlannedQty
@@ -800,7 +800,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				case "PRI": // Pri
@@ -828,7 +828,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "PROJECT": // Project
@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "RESCHEDBY": // RescheduleBy, RescheduleMethod
@@ -894,7 +894,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "RESPONSIBILITY": // Responsibility
@@ -922,7 +922,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "RWATTRKEY": // RwAttrKey
@@ -950,7 +950,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "RWATTRTYPE": // RwAttrType, RoadwayAttributeType
@@ -987,7 +987,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "RWXSP": // RwXsp
@@ -1015,7 +1015,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "SCHEDDTTM": // SchedDttm
@@ -1043,7 +1043,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "SCHEDGRP": // SchedGrp
@@ -1071,7 +1071,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				// The key column skips auto-load. Loading here would fetch the record for the key
@@ -1106,7 +1106,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "SPECINST": // SpecInst
@@ -1134,7 +1134,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				// This column also skips auto-load. Its change notice is raised under the SPECINST
@@ -1160,7 +1160,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "SRC": // Src
@@ -1188,7 +1188,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "STANDARDWORKORDERKEY": // StandardWorkOrderKey
@@ -1216,7 +1216,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "SUSPDAYS": // SuspDays
@@ -1244,7 +1244,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "SUSPHRS": // SuspHrs
@@ -1272,7 +1272,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "TIMEINT": // TimeInt
@@ -1304,7 +1304,7 @@ namespace Welririx.AssetManagement
 					else
 					{
 						// The message names System.Int16 as the expected type.
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int16", System.Convert.ToString(value)));
 					}
 					break;
 				case "TIMEUNIT": // TimeUnit, IntervalUnitOfMeasure
@@ -1338,7 +1338,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "USGINT": // UsgInt
@@ -1366,7 +1366,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					}
 					break;
 				case "USGLASTPM": // UsgLastPm
@@ -1394,7 +1394,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "USGNEXTPM": // UsgNextPm
@@ -1422,7 +1422,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "WEEKDAY": // WeekDay
@@ -1450,7 +1450,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "WEEKEND": // WeekEnd
@@ -1478,7 +1478,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "WORKDAY": // WorkDay
@@ -1506,7 +1506,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "WORKDAYSONLY": // WorkDaysOnly
@@ -1534,7 +1534,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "WOSTATUS": // WoStatus
@@ -1562,7 +1562,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						errResult = new global::Welririx.Core.Result(28011L, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						errResult = new global::Welririx.Core.Result(global::Welririx.Core.ResultCode.Component_ErrorInvalidValue, global::Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				// Names matched by no case fall through to the base component, which decides

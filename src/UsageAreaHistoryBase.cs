@@ -712,7 +712,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -741,7 +741,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -823,7 +823,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -852,7 +852,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -881,7 +881,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -910,7 +910,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -939,7 +939,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -968,7 +968,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }
@@ -997,7 +997,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }), null, string.Empty);
                     }
                     break;
                 }

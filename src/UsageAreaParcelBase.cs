@@ -746,7 +746,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("ADDBY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
                         break;
                     }
                 case "ADDDTTM":
@@ -764,7 +764,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("ADDDTTM");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "COMPKEY":
@@ -782,7 +782,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("COMPKEY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
                         break;
                     }
                 case "COMPPRCKEY":
@@ -807,7 +807,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("COMPPRCKEY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
                         break;
                     }
                 case "EFFDATE":
@@ -825,7 +825,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("EFFDATE");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "EXPDATE":
@@ -843,7 +843,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("EXPDATE");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "MODBY":
@@ -861,7 +861,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("MODBY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
                         break;
                     }
                 case "MODDTTM":
@@ -879,7 +879,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("MODDTTM");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "PRCLKEY":
@@ -897,7 +897,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("PRCLKEY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
                         break;
                     }        
 

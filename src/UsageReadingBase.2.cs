@@ -379,7 +379,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult += new Result(28011, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult += new Result(ResultCode.Component_ErrorInvalidValue, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 case "GROUPPROJECT":
@@ -403,7 +403,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult += new Result(28011, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult += new Result(ResultCode.Component_ErrorInvalidValue, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 case "HISTKEY":
@@ -427,7 +427,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult += new Result(28011, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult += new Result(ResultCode.Component_ErrorInvalidValue, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 case "SERVICEREQUEST":
@@ -451,7 +451,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult += new Result(28011, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult += new Result(ResultCode.Component_ErrorInvalidValue, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 case "USGREADINGKEY":
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult += new Result(28011, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        oResult += new Result(ResultCode.Component_ErrorInvalidValue, (ResultSeverity.Error), this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
                 default:

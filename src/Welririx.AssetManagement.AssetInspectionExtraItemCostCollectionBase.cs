@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement {
 							_assetInspectionExtraItemCostBaseData.SetNotNull("COMPKEY");
 						}
 					} else {
-						oResult = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement {
 							_assetInspectionExtraItemCostBaseData.SetNotNull("COMPTYPE");
 						}
 					} else {
-						oResult = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement {
 							_assetInspectionExtraItemCostBaseData.SetNotNull("COSTKEY");
 						}
 					} else {
-						oResult = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -394,7 +394,7 @@ namespace Welririx.AssetManagement {
 							_assetInspectionExtraItemCostBaseData.SetNotNull("DSTBGTKEY");
 						}
 					} else {
-						oResult = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement {
 							_assetInspectionExtraItemCostBaseData.SetNotNull("EXTRAITEM");
 						}
 					} else {
-						oResult = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 
@@ -434,7 +434,7 @@ namespace Welririx.AssetManagement {
 							_assetInspectionExtraItemCostBaseData.SetNotNull("SRCBGTKEY");
 						}
 					} else {
-						oResult = new Result((long)28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 

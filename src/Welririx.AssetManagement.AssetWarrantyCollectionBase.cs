@@ -413,7 +413,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        hr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        hr = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case @"COMPKEY":
@@ -440,7 +440,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        hr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        hr = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case @"MFGKEY":
@@ -467,7 +467,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        hr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        hr = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case @"WRNTYKEY":
@@ -495,7 +495,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        hr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        hr = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case @"WRNTYTYPE":
@@ -522,7 +522,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        hr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        hr = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
 
