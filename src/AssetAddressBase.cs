@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement
 				// Load the parent object so we have the object in our child collection
 				oDBResult = this.GetChild( "Welririx.Property.Address", "Address", ref oForeignObj, true );
 
-				if ( oDBResult[0].Code == 30 ) 
+				if ( oDBResult[0].Code == ResultCode.NewInstance ) 
 				{
 					// No Results were returned.
 					// If none are found then there is no parent leave the underlying id alone.
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement
 				// Load the parent object so we have the object in our child collection
 				oDBResult = this.GetChild( "Welririx.AssetManagement.Asset", "Asset", ref oForeignObj, true );
 
-				if ( oDBResult[0].Code == 30 ) 
+				if ( oDBResult[0].Code == ResultCode.NewInstance ) 
 				{
 					// No Results were returned.
 					// If none are found then there is no parent leave the underlying id alone.
@@ -1164,7 +1164,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "COMPKEY":
@@ -1200,7 +1200,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "COMPTYPE":
@@ -1229,7 +1229,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "COMPADDKEY":
@@ -1256,7 +1256,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "ADDRKEY":
@@ -1292,7 +1292,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) } ) );
 					}
 					break;
 				case "ADDBY":
@@ -1321,7 +1321,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "ADDDTTM":
@@ -1350,7 +1350,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DELFLAG":
@@ -1379,7 +1379,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTFROMFT":
@@ -1408,7 +1408,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTFROMM":
@@ -1437,7 +1437,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTTOFT":
@@ -1466,7 +1466,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "DISTTOM":
@@ -1495,7 +1495,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) } ) );
 					}
 					break;
 				case "MODBY":
@@ -1524,7 +1524,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) } ) );
 					}
 					break;
 				case "MODDTTM":
@@ -1553,7 +1553,7 @@ namespace Welririx.AssetManagement
 					}  
 					else 
 					{
-						res = new Result( 28011L, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
+						res = new Result( ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString( "Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) } ) );
 					}
 					break;
 

@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement
 					m_data.SetNotNull("ACCTGRP");
 				}
 				result = GetChild("Welririx.Billing.AccountGroup", "AccountGroup", ref o, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 						((Welririx.Billing.IAccountGroup)o).Code = m_data.ACCTGRP;
 				}
@@ -181,7 +181,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.Risk.Mgmt.CoFMultiplierAssetGroupCollection", "CoFMultipliers", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.Risk.Mgmt.ICoFMultiplierAssetGroupCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.AssetGroupItemCollection", "GroupAssets", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.IAssetGroupItemCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.Risk.Mgmt.MitigationAssetGroupCollection", "Mitigations", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.Risk.Mgmt.IMitigationAssetGroupCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement
 			{
 				IComponent o;
 				Result r = GetChild("Welririx.AssetManagement.Risk.Mgmt.PoFMultiplierAssetGroupCollection", "PoFMultipliers", out o);
-				if (r[0].Code == 30) 
+				if (r[0].Code == ResultCode.NewInstance) 
 				{
 					((Welririx.AssetManagement.Risk.Mgmt.IPoFMultiplierAssetGroupCollectionBase)o).AssetGroup = m_data.GROUPKEY;
 				}
@@ -1029,7 +1029,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1058,7 +1058,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1087,7 +1087,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1116,7 +1116,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1150,7 +1150,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1178,7 +1178,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
@@ -1207,7 +1207,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1236,7 +1236,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1265,7 +1265,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1294,7 +1294,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;

@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)oComb).AssetKey = _assetInspectionContractorCostBaseData.COMPKEY;
                 }
@@ -153,7 +153,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)oComb).AssetType = _assetInspectionContractorCostBaseData.COMPTYPE;
                 }
@@ -224,7 +224,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Contract.ServiceContract", "Contract", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractBase)oComb).ContractKey = _assetInspectionContractorCostBaseData.CTRACTKEY;
                 }
@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Contract.ServiceContractLineItem", "ContractLineItem", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractLineItemBase)oComb).ContractLineItemKey = _assetInspectionContractorCostBaseData.CTRACLIKEY;
                 }
@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Resources.ContactIdentity", "ContractorContact", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IContactIdentityBase)oComb).IdentityKey = _assetInspectionContractorCostBaseData.CONTACT;
                 }
@@ -437,7 +437,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Contract.ServiceContractRate", "ContractRate", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.Contract.IServiceContractRateBase)oComb).RateKey = _assetInspectionContractorCostBaseData.RATEKEY;
                 }
@@ -508,7 +508,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)oComb).BudgetNumberKey = _assetInspectionContractorCostBaseData.DSTBGTKEY;
                 }
@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)oComb).BudgetNumberKey = _assetInspectionContractorCostBaseData.SRCBGTKEY;
                 }
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement
 
                 oResult = GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfMeasure", ref oComb, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetUnitOfMeasure)oComb).Code = _assetInspectionContractorCostBaseData.UOM;
                 }
@@ -1724,7 +1724,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1753,7 +1753,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1782,7 +1782,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1811,7 +1811,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1840,7 +1840,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1869,7 +1869,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1898,7 +1898,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1927,7 +1927,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1955,7 +1955,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -1984,7 +1984,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2013,7 +2013,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2042,7 +2042,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2071,7 +2071,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2100,7 +2100,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2129,7 +2129,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2158,7 +2158,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2187,7 +2187,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2216,7 +2216,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2249,7 +2249,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2278,7 +2278,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2307,7 +2307,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2336,7 +2336,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     }
@@ -2365,7 +2365,7 @@ namespace Welririx.AssetManagement
                         }
                         else
                         {
-                            oResult = new Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                            oResult = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                         }
                         break;
                     }

@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resAsset = GetChild("Welririx.AssetManagement.Asset", "Asset", ref compAsset, true);
-                if (resAsset[0].Code == 30)
+                if (resAsset[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)(IAsset)compAsset).AssetKey = this._assetInspectionPlantEquipmentCostBaseData.COMPKEY;
                 }
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resAssetType = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref compAssetType, true);
-                if (resAssetType[0].Code == 30)
+                if (resAssetType[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)(IAssetType)compAssetType).AssetType = this._assetInspectionPlantEquipmentCostBaseData.COMPTYPE;
                 }
@@ -332,7 +332,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resBudgetNumber = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref compBudgetNumber, true);
-                if (resBudgetNumber[0].Code == 30)
+                if (resBudgetNumber[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)(IBudgetNumber)compBudgetNumber).BudgetNumberKey = this._assetInspectionPlantEquipmentCostBaseData.DSTBGTKEY;
                 }
@@ -389,7 +389,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resPlantEquipmentType = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref compPlantEquipmentType, true);
-                if (resPlantEquipmentType[0].Code == 30)
+                if (resPlantEquipmentType[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)(IPlantEquipmentType)compPlantEquipmentType).Code = this._assetInspectionPlantEquipmentCostBaseData.EQTYPE;
                 }
@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resEquipmentUnit = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref compEquipmentUnit, true);
-                if (resEquipmentUnit[0].Code == 30)
+                if (resEquipmentUnit[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetBase)(IAsset)compEquipmentUnit).AssetKey = this._assetInspectionPlantEquipmentCostBaseData.EQKEY;
                 }
@@ -573,7 +573,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resEmployee = GetChild("Welririx.Resources.Employee", "Operator", ref compEmployee, true);
-                if (resEmployee[0].Code == 30)
+                if (resEmployee[0].Code == ResultCode.NewInstance)
                 {
                     ((IEmployeeBase)(IEmployee)compEmployee).EmployeeID = this._assetInspectionPlantEquipmentCostBaseData.OPERATOR;
                 }
@@ -736,7 +736,7 @@ namespace Welririx.AssetManagement
                 }
 
                 resBudgetNumber = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref compBudgetNumber, true);
-                if (resBudgetNumber[0].Code == 30)
+                if (resBudgetNumber[0].Code == ResultCode.NewInstance)
                 {
                     ((IBudgetNumberBase)(IBudgetNumber)compBudgetNumber).BudgetNumberKey = this._assetInspectionPlantEquipmentCostBaseData.SRCBGTKEY;
                 }
@@ -1510,7 +1510,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
@@ -1535,7 +1535,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
@@ -1560,7 +1560,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;     
@@ -1585,7 +1585,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;     
@@ -1610,7 +1610,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1635,7 +1635,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1660,7 +1660,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1686,7 +1686,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1711,7 +1711,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1736,7 +1736,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1761,7 +1761,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1786,7 +1786,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1811,7 +1811,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1836,7 +1836,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1861,7 +1861,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;     
@@ -1886,7 +1886,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1911,7 +1911,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     }
                     break;     
@@ -1940,7 +1940,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;     
@@ -1965,7 +1965,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;     
@@ -1990,7 +1990,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Decimal", Convert.ToString(value)}));
                     }
                     break;     
@@ -2015,7 +2015,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        res = new Result((long)28011, ResultSeverity.Warning,
+                        res = new Result((long)ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning,
                             LoadLocalString("Component_ErrorInvalidValue",new string[] {name, "System.Double", Convert.ToString(value)}));
                     }
                     break;     

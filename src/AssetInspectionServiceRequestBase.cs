@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionServiceRequestBaseData.SetNotNull("ASSETINSPECTIONKEY");
 				}
 				result = GetChild("Welririx.AssetManagement.AssetInspection", "AssetInspection", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetInspectionBase) (IAssetInspection) component).CommonInspectionKey = _assetInspectionServiceRequestBaseData.ASSETINSPECTIONKEY;
 				}
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement
 					_assetInspectionServiceRequestBaseData.SetNotNull("SERVNO");
 				}
 				result = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 				{
 					((IServiceRequestBase) (IServiceRequest) component).ServiceRequestNumber = _assetInspectionServiceRequestBaseData.SERVNO;
 				}
@@ -643,7 +643,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -670,7 +670,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "AICUSTPROBKEY":
@@ -696,7 +696,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ASSETINSPECTIONKEY":
@@ -728,7 +728,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -755,7 +755,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -782,7 +782,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "SERVNO":
@@ -814,7 +814,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

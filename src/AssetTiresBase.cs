@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IAssetBase)component).AssetKey = _assetTiresBaseData.COMPKEY;
 				else if(component != null)
 				{ 
@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.Resources.Manufacturer", "TireManufacturer", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((Welririx.Resources.IManufacturerBase)component).ManufacturerKey = _assetTiresBaseData.TIREMFGKEY;
 				else if(component != null)
 				{ 
@@ -422,7 +422,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetTirePosition", "TirePosition", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.TIREPOS;
 				else if(component != null)
 				{ 
@@ -562,7 +562,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetTireType", "TireType", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.TIRETYPE;
 				else if(component != null)
 				{ 
@@ -660,7 +660,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetTreadType", "TreadType", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.TREADTYPE;
 				else if(component != null)
 				{ 
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.Resources.Manufacturer", "WheelManufacturer", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((Welririx.Resources.IManufacturerBase)component).ManufacturerKey = _assetTiresBaseData.WHLMFGKEY;
 				else if(component != null)
 				{ 
@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement
 
 				result = GetChild("Welririx.AssetManagement.AssetWheelType", "WheelType", ref component, true);
 
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewInstance)
 					((IComponentCode)component).Code = _assetTiresBaseData.WHLTYPE;
 				else if(component != null)
 				{ 
@@ -1681,7 +1681,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1707,7 +1707,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1734,7 +1734,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1760,7 +1760,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1783,7 +1783,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1814,7 +1814,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1840,7 +1840,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1865,7 +1865,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1890,7 +1890,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -1916,7 +1916,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1942,7 +1942,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				}
 				break;
@@ -1968,7 +1968,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -1993,7 +1993,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -2024,7 +2024,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2050,7 +2050,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2075,7 +2075,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2101,7 +2101,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2126,7 +2126,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2152,7 +2152,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2178,7 +2178,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2203,7 +2203,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				}
 				break;
@@ -2228,7 +2228,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;
@@ -2254,7 +2254,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error,
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error,
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				}
 				break;

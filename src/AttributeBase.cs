@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement
 				  Result res = GetChild("Welririx.AssetManagement.AssetTypeAttributeCollection",
 							 "AssetTypes", out tmp);
 
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetTypeAttributeCollectionBase)tmp).Attribute = _attributeBaseData.ATTRIBUTEKEY;
 				}
@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement
 
 				res = GetChild("Welririx.AssetManagement.AttributeType", 
 					"AttributeType", ref tmp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode)tmp).Code = _attributeBaseData.ATTRIBUTETYPE;
 				}
@@ -593,7 +593,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -620,7 +620,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;
@@ -656,7 +656,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -684,7 +684,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.Int32", Convert.ToString(value)}));
 					break;
@@ -715,7 +715,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.String", Convert.ToString(value)}));
 					break;
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
 						}
 						break;
 					}
-					result = new Result(28011, ResultSeverity.Error, 
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, 
 						LoadLocalString("Component_ErrorInvalidValue", 
 						new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					break;

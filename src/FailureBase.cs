@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.AssetFailureCollection", "AssetFailures", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetFailureCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -109,7 +109,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.Risk.Mgmt.AssetRiskCollection", "AssetRiskHighestFailureDefinition", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Risk.Mgmt.IAssetRiskCollectionBase)retComponent).HighestFailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -122,7 +122,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.Risk.Mgmt.CoFMultiplierCollection", "CoFMultipliers", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Risk.Mgmt.ICoFMultiplierCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -292,7 +292,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.WorkManagement.WorkOrderFailureCollection", "Failures", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Welririx.WorkManagement.IWorkOrderFailureCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -343,7 +343,7 @@ namespace Welririx.AssetManagement {
             {
                 IComponent retComponent;
                 Result oResult = GetChild("Welririx.AssetManagement.Risk.Mgmt.PoFMultiplierCollection", "PoFMultipliers", out retComponent);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((Risk.Mgmt.IPoFMultiplierCollectionBase)retComponent).FailureDefinition = _failureBaseData.FAILKEY;
                 }
@@ -673,7 +673,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM"       :
@@ -700,7 +700,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPFLAG"      :
@@ -727,7 +727,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "EXPDATE"       :
@@ -754,7 +754,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "FAILCODE"      :
@@ -786,7 +786,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "FAILDESC"      :
@@ -813,7 +813,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "FAILKEY"       :
@@ -839,7 +839,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY"         :
@@ -866,7 +866,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM"       :
@@ -893,7 +893,7 @@ namespace Welririx.AssetManagement {
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                        result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 default :

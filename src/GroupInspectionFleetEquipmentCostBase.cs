@@ -244,7 +244,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Resources.IBudgetNumberBase)child).BudgetNumberKey = _groupInspectionFleetEquipmentCostBaseData.DSTBGTKEY;
 				}
@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement
 
         result = GetChild("Welririx.AssetManagement.Fleet.FleetEquipmentType", "EquipmentType", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Core.Business.IComponentCode)child).Code = _groupInspectionFleetEquipmentCostBaseData.EQTYPE;
 				}
@@ -390,7 +390,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.AssetManagement.IAssetBase)child).AssetKey = _groupInspectionFleetEquipmentCostBaseData.EQKEY;
 				}
@@ -463,7 +463,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.AssetManagement.IGroupInspectionBase)child).GroupInspectionKey = _groupInspectionFleetEquipmentCostBaseData.GRPINSPKEY;
 				}
@@ -536,7 +536,7 @@ namespace Welririx.AssetManagement
 
         result = GetChild("Welririx.Resources.Employee", "Operator", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Resources.IEmployeeBase)child).EmployeeID = _groupInspectionFleetEquipmentCostBaseData.OPERATOR;
 				}
@@ -703,7 +703,7 @@ namespace Welririx.AssetManagement
             
 				result = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child, true);
 				
-				if (result[0].Code == 30) // component was not created
+				if (result[0].Code == ResultCode.NewInstance) // component was not created
 				{
           ((Welririx.Resources.IBudgetNumberBase)child).BudgetNumberKey = _groupInspectionFleetEquipmentCostBaseData.SRCBGTKEY;
 				}
@@ -1600,7 +1600,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1628,7 +1628,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1656,7 +1656,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1684,7 +1684,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1712,7 +1712,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
           }
 					break;
 
@@ -1739,7 +1739,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1767,7 +1767,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1795,7 +1795,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1823,7 +1823,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1851,7 +1851,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1879,7 +1879,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1907,7 +1907,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.DateTime", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1935,7 +1935,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.String", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1963,7 +1963,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Decimal", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Decimal", Convert.ToString(value)}));
           }
 					break;
 						
@@ -1991,7 +1991,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Int32", Convert.ToString(value)}));
           }
 					break;
 						
@@ -2019,7 +2019,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Decimal", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Decimal", Convert.ToString(value)}));
           }
 					break;
 						
@@ -2047,7 +2047,7 @@ namespace Welririx.AssetManagement
           }
           else
           {
-            returnResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Double", Convert.ToString(value)}));
+            returnResult = new Welririx.Core.Result(Welririx.Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3] {name, "System.Double", Convert.ToString(value)}));
           }
 					break;
 						

@@ -351,7 +351,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase) child).BudgetNumberKey = _groupInspectionPlantEquipmentCostBaseData.DSTBGTKEY;
 				}
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IComponentCode) child).Code = _groupInspectionPlantEquipmentCostBaseData.EQTYPE;
 				}
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IAssetBase) child).AssetKey = _groupInspectionPlantEquipmentCostBaseData.EQKEY;
 				}
@@ -531,7 +531,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IGroupInspectionBase) child).GroupInspectionKey = _groupInspectionPlantEquipmentCostBaseData.GRPINSPKEY;
 				}
@@ -591,7 +591,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.Resources.Employee", "Operator", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IEmployeeBase) child).EmployeeID = _groupInspectionPlantEquipmentCostBaseData.OPERATOR;
 				}
@@ -733,7 +733,7 @@ namespace Welririx.AssetManagement
 				
 				results = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref child, true);
 				
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewInstance)
 				{
 					((IBudgetNumberBase) child).BudgetNumberKey = _groupInspectionPlantEquipmentCostBaseData.SRCBGTKEY;
 				}
@@ -1551,7 +1551,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1579,7 +1579,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1607,7 +1607,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1635,7 +1635,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1663,7 +1663,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1693,7 +1693,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1721,7 +1721,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1749,7 +1749,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1777,7 +1777,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1805,7 +1805,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1833,7 +1833,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1861,7 +1861,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1889,7 +1889,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1917,7 +1917,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1945,7 +1945,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -1973,7 +1973,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Decimal", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -2001,7 +2001,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						theResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
+						theResults = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
 					}
 					
 					break;

@@ -50,15 +50,15 @@ namespace Welririx.AssetManagement
 		{
 			set
 			{
-				bool flag1 = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool raiseChanged = false;
 				if (this._groupInspectionToolCostBaseData.COSTKEY != value)
 				{
 					this._groupInspectionToolCostBaseData.SetDirty("COSTKEY");
-					flag2 = true;
+					raiseChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					flag1 = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue((object)value))
 				{
@@ -70,9 +70,9 @@ namespace Welririx.AssetManagement
 					this._groupInspectionToolCostBaseData.SetNotNull("COSTKEY");
 					this._groupInspectionToolCostBaseData.COSTKEY = value;
 				}
-				if (flag1)
+				if (notifyParent)
 					this.NotifyParent();
-				if (flag2)
+				if (raiseChanged)
 					this.InternalOnPropertyChanged("COSTKEY", (object)this._groupInspectionToolCostBaseData.COSTKEY);
 			}
 			get
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("COSTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -333,7 +333,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("DSTBGTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("GRPINSPKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("SRCBGTKEY");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.Int32",
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement
 						this._groupInspectionToolCostBaseData.SetNotNull("TOOLCODE");
 						break;
 					}
-					result = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
+					result = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[3]
 					{
 						name,
 						"System.String",

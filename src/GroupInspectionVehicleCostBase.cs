@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _groupInspectionVehicleCostBaseData.DSTBGTKEY;
                 }
@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IGroupInspectionBase)(Welririx.AssetManagement.IGroupInspection)oComponent).GroupInspectionKey = _groupInspectionVehicleCostBaseData.GRPINSPKEY;
                 }
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.Resources.Employee", "Operator", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IEmployeeBase)(Welririx.Resources.IEmployee)oComponent).EmployeeID = _groupInspectionVehicleCostBaseData.OPERATOR;
                 }
@@ -575,7 +575,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)oComponent).BudgetNumberKey = _groupInspectionVehicleCostBaseData.SRCBGTKEY;
                 }
@@ -695,7 +695,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.AssetManagement.Asset", "Vehicle", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IAssetBase)(Welririx.AssetManagement.IAsset)oComponent).AssetKey = _groupInspectionVehicleCostBaseData.VEHKEY;
                 }
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement
                 }
 
                 oResult = this.GetChild("Welririx.AssetManagement.Fleet.VehicleType", "VehicleType", ref oComponent, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
 					((IComponentCode)(Welririx.AssetManagement.Fleet.IVehicleType)oComponent).Code = _groupInspectionVehicleCostBaseData.VEHTYPE;
                 }
@@ -1544,7 +1544,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1570,7 +1570,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1596,7 +1596,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1622,7 +1622,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1648,7 +1648,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1676,7 +1676,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1702,7 +1702,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1728,7 +1728,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1754,7 +1754,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1780,7 +1780,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1806,7 +1806,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1832,7 +1832,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1858,7 +1858,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1884,7 +1884,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1910,7 +1910,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1936,7 +1936,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1962,7 +1962,7 @@ namespace Welririx.AssetManagement
 					}
 					else
 					{
-						returnResult = new Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						returnResult = new Result(ResultCode.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}

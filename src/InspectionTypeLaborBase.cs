@@ -68,7 +68,7 @@ namespace Welririx.AssetManagement
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref oChildCOMP, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IAssetTypeBase)oChildCOMP).AssetType = _inspectionTypeLaborBaseData.ASSETTYPE;
                 }
@@ -177,7 +177,7 @@ namespace Welririx.AssetManagement
                 }
                 oResult = GetChild("Welririx.Resources.JobClass", "JobClassification", ref oChildCOMP, true);
 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewInstance)
                 {
                     ((IComponentCode)oChildCOMP).Code = _inspectionTypeLaborBaseData.JOBCLASS;
                 }
@@ -819,7 +819,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -850,7 +850,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.DateTime", System.Convert.ToString(value)));
@@ -881,7 +881,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Int32", System.Convert.ToString(value)));
@@ -916,7 +916,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -947,7 +947,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Int32", System.Convert.ToString(value)));
@@ -979,7 +979,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Int32", System.Convert.ToString(value)));
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -1041,7 +1041,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.String", System.Convert.ToString(value)));
@@ -1072,7 +1072,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.DateTime", System.Convert.ToString(value)));
@@ -1103,7 +1103,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Double", System.Convert.ToString(value)));
@@ -1134,7 +1134,7 @@ namespace Welririx.AssetManagement
                         else
                         {
                             oResult = new Result(
-                                28011,
+                                ResultCode.Component_ErrorInvalidValue,
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue",
                                                 name,"System.Double", System.Convert.ToString(value)));

@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement
                         _nameplateInformationBaseData.SetNotNull("COMPKEY");
                     }
                     oResult = GetChild("Welririx.AssetManagement.Asset","Asset",ref oComponent, true);
-                    if(oResult[0].Code == 30)
+                    if(oResult[0].Code == ResultCode.NewInstance)
                     {
                         ((IAssetBase)(IAsset) oComponent).AssetKey = _nameplateInformationBaseData.COMPKEY;
                     }
@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement
                         _nameplateInformationBaseData.SetNotNull("NPCODE");
                     }
                     oResult = GetChild("Welririx.AssetManagement.NamePlate","NamePlate",ref oComponent, true);
-                    if(oResult[0].Code == 30)
+                    if(oResult[0].Code == ResultCode.NewInstance)
                     {
                         ((IComponentCode)(INamePlate) oComponent).Code = _nameplateInformationBaseData.NPCODE;
                     }
@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPKEY":
@@ -571,7 +571,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -596,7 +596,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "NPCODE":
@@ -647,7 +647,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "NPVALUE":
@@ -672,7 +672,7 @@ namespace Welririx.AssetManagement
                     }
                     else
                     {
-                        oResult = new Result(28011,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ResultCode.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",new string[] {name,"System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

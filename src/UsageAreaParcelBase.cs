@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement
 				// Result code 30 from GetChild means a new child was created, so it is stamped
 				// with this row's key; otherwise the key is taken from the loaded child so both
 				// sides agree.
-				if(r[0].Code == 30)
+				if(r[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.AssetManagement.IAssetBase)oObject).AssetKey = t.COMPKEY ;
 				}
@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement
 				r = this.GetChild("Welririx.Property.Parcel", "Parcel", ref oObject, true);
 				// Code 30 means a new Parcel was created and takes this row's key; otherwise this
 				// row takes the loaded Parcel's key.
-				if(r[0].Code == 30)
+				if(r[0].Code == ResultCode.NewInstance)
 				{
 					((Welririx.Property.IParcelBase)oObject).ParcelKey = t.PRCLKEY ;
 				}
@@ -746,7 +746,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("ADDBY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
                         break;
                     }
                 case "ADDDTTM":
@@ -764,7 +764,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("ADDDTTM");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "COMPKEY":
@@ -782,7 +782,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("COMPKEY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
                         break;
                     }
                 case "COMPPRCKEY":
@@ -807,7 +807,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("COMPPRCKEY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
                         break;
                     }
                 case "EFFDATE":
@@ -825,7 +825,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("EFFDATE");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "EXPDATE":
@@ -843,7 +843,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("EXPDATE");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "MODBY":
@@ -861,7 +861,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("MODBY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.String", Convert.ToString(value)}));
                         break;
                     }
                 case "MODDTTM":
@@ -879,7 +879,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("MODDTTM");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.DateTime", Convert.ToString(value)}));
                         break;
                     }
                 case "PRCLKEY":
@@ -897,7 +897,7 @@ namespace Welririx.AssetManagement
                             else t.SetNotNull("PRCLKEY");
                         }
                         else
-                            result = new Core.Result(28011, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
+                            result = new Core.Result(Core.ResultCode.Component_ErrorInvalidValue, Welririx.Core.ResultSeverity.Warning, this.LoadLocalString("Component_ErrorInvalidValue" , new string[] {name, "System.Int32", Convert.ToString(value)}));
                         break;
                     }        
 
