@@ -8,6 +8,7 @@ namespace Welririx.AssetManagement.Tests
     {
         private const string M = "Welririx.AssetManagement.", G = M + "GroupInspection", R = "Welririx.Resources.";
         private const string Members = "gcInspKey:int,gcAssetKey:int,gcMeasure:double,gcSummaryCost:float;2,11,1,0;3,12,1,0;4,13,2,0";
+        private static readonly string[] Kinds = { "Contractor", "ExtraItem", "FleetEquipment", "Labor", "PlantEquipment", "Tool", "Vehicle" };
         private static readonly string[] Charge = { "GRPINSPKEY=2", "ChargeDateTime=2026-12-10T08:00", "DSTBGTKEY=2", "SRCBGTKEY=3" };
 
         private string Ok(params string[] args)
@@ -91,7 +92,7 @@ namespace Welririx.AssetManagement.Tests
         public void EachKindOfGroupCostPostsOnAddReversesAndRepostsOnUpdateAndReversesOnDelete()
         {
             Setup();
-            foreach (var kind in new[] { "Contractor", "ExtraItem", "FleetEquipment", "Labor", "PlantEquipment", "Tool", "Vehicle" })
+            foreach (var kind in Kinds)
             {
                 var usage = kind == "Contractor" ? "Usage=4" : kind == "Labor" ? "HoursWorked=4" : "QuantityUsed=4";
                 var add = Cost(kind, usage, "Rate=12.5", "PayType=" + R + "PayType#OT");
@@ -110,10 +111,13 @@ namespace Welririx.AssetManagement.Tests
         public void AGroupCostDeleteWhoseReversalFailsIsRolledBack()
         {
             Setup();
-            var kinds = new[] { "Contractor", "ExtraItem", "FleetEquipment", "Labor", "PlantEquipment", "Tool", "Vehicle" };
-            foreach (var kind in kinds) Ok(new[] { G + kind + "Cost" }.Concat(Charge).Concat(new[] { "Rate=12.5", "PayType=" + R + "PayType#OT", "Add" }).ToArray());
+            foreach (var kind in Kinds)
+            {
+                var add = Cost(kind, "Rate=12.5", "PayType=" + R + "PayType#OT");
+                Assert.True(add.Code == 0, kind + add.Output);
+            }
             Ok(R + "AccountingPeriod", "FiscalYear=2026", "Period=12", "Delete");
-            foreach (var kind in kinds) Assert.Equal(1, Host(G + kind + "Cost", "CostKey=2", "Delete").Code);
+            foreach (var kind in Kinds) Assert.Equal(1, Host(G + kind + "Cost", "CostKey=2", "Delete").Code);
             Assert.Equal(7, new[] { "CONT", "XTRA", "FEQ", "LABR", "PEQ", "TOOL", "VEH" }.Sum(table => Count("GRPINSPCOST" + table)));
         }
 
