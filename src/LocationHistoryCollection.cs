@@ -300,10 +300,10 @@ namespace Welririx.AssetManagement
                 {
                 Water.IMeterReading oBusRule = ServerApplication.NewComponent(m_METERREADINGMoniker,
                                                                                               this.UserInfo) as Water.IMeterReading;
-                ((IBaseAsset)((Water.IMeterReadingBase)oBusRule).WaterMeter).Asset.AutoLoad = false;
                     // If the component is not null
                     if (oBusRule != null)
                     {
+                        ((IBaseAsset)((Water.IMeterReadingBase)oBusRule).WaterMeter).Asset.AutoLoad = false;
                         // Default dUsage to 0
                         dUsage = NullDefault.DoubleDefault;
                         dtInstallDateTime = NullDefault.DateTimeDefault;
