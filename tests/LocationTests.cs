@@ -94,6 +94,8 @@ namespace Welririx.AssetManagement.Tests
             Has("p_dUsage = 36.2", Lh, "GetAVGLastNCycleReads", "10", "1", "2025-10-15", "5");
             // The last cycle's usage at each route address: (35 + 26) / 2.
             Has("p_dUsage = 30.5", Lh, "GetCurrentUsageAVGByRoute", "7", "2025-10-15");
+            // The same cycle's high usage: (3.5 + 2.6) / 2.
+            Has("p_dUsage = 3.05", Lh, "GetCurrentHighUsageAVGByRoute", "7", "2025-10-15");
             // 35/30, 55/31, 45/31 per day, averaged.
             Has("p_dAvgDailyUsage = 1.4642", Lh, "GetAverageDailyUsage", "10", "1", "2025-10-15", "90", "42");
             Has("p_dAvgDailyUsage = 0.0867", Lh, "GetAverageDailyUsageForWaterMeter", "11", "1", "2025-10-15", "90", "High");
