@@ -634,9 +634,9 @@ namespace Welririx.AssetManagement
                {
                   loNetwork.Detail.ID2 = ID;
                }
-               // Each network update replaces oResult, so the value returned reflects only the
-               // last network updated.
-               oResult = loNetwork.Detail.Update();
+               // Each network update is added to oResult, so a failure of any network fails the
+               // whole update.
+               oResult += loNetwork.Detail.Update();
             }
          }
 

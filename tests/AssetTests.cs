@@ -64,6 +64,18 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AnIdChangeRollsBackWhenAnEarlierOfSeveralNetworksFails()
+        {
+            Database.Execute("UPDATE COMPTYPE SET CLASS = @p0 WHERE COMPTYPE = 46", (int)AssetTypeClass.NetworkNode);
+            int node = AddValve("N-1");
+            int first = AddValve("NET-A", "UnitIDAsset=" + Asset + "#" + node);
+            int second = AddValve("NET-B", "UnitIDAsset=" + Asset + "#" + node);
+            Database.Execute("UPDATE COMP SET MAINKEY2 = 99 WHERE COMPKEY = @p0", first);
+            Assert.Equal(1, Host(Valve, "AssetKey=" + node, "ID=N-1A", "Update").Code);
+            Assert.Equal("N-1|NET-A|NET-B", Col("SELECT GROUP_CONCAT(UNITID, '|') FROM (SELECT UNITID FROM COMP WHERE COMPKEY IN (@p0, @p1, @p2) ORDER BY COMPKEY)", node, first, second));
+        }
+
+        [Fact]
         public void DeletingAnAssetResetsTheLinksToIt()
         {
             int site = AddValve("SITE");
