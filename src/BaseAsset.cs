@@ -695,7 +695,7 @@ namespace Welririx.AssetManagement
             {
                oResult = new Result(4584003, ResultSeverity.Warning, "Invalid inspection index");
             }
-            else if (oResult.IsSuccess)
+            else if (oLoadResult.IsSuccess)
             {
 
                // An empty moniker means this asset type keeps no index history, so the method
@@ -745,6 +745,10 @@ namespace Welririx.AssetManagement
                      }
                   }
                }
+            }
+            else
+            {
+               oResult = oLoadResult;
             }
          }
 
