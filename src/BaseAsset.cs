@@ -634,9 +634,9 @@ namespace Welririx.AssetManagement
                {
                   loNetwork.Detail.ID2 = ID;
                }
-               // Each network update replaces oResult, so the value returned reflects only the
-               // last network updated.
-               oResult = loNetwork.Detail.Update();
+               // Each network update is added to oResult, so a failure of any network fails the
+               // whole update.
+               oResult += loNetwork.Detail.Update();
             }
          }
 
@@ -695,7 +695,7 @@ namespace Welririx.AssetManagement
             {
                oResult = new Result(4584003, ResultSeverity.Warning, "Invalid inspection index");
             }
-            else if (oResult.IsSuccess)
+            else if (oLoadResult.IsSuccess)
             {
 
                // An empty moniker means this asset type keeps no index history, so the method
@@ -745,6 +745,10 @@ namespace Welririx.AssetManagement
                      }
                   }
                }
+            }
+            else
+            {
+               oResult = oLoadResult;
             }
          }
 
