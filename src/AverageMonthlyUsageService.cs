@@ -115,9 +115,9 @@ namespace Welririx.AssetManagement {
         if(  unitType.Trim() != NullDefault.StringDefault) {
           filters.Add( new IDOperativeByCommonID(asset.TablesProductFamily , asset.PrettyName + ".UnitType" ,ComparisonOperator.Equal , unitType) );
         }
-        // The installed date must not be later than now, and it must be on or before today's
-        // server date or be null; assets with no installed date are still eligible.
-        filters.Add( new IDOperativeByCommonID(asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanOrEqual , DateTime.Now ) );
+        // The installed date must be on or before now or today's server date, or be null;
+        // assets with no installed date are still eligible.
+        nests.Add( new IDOperativeByCommonID(asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanOrEqual , DateTime.Now ) );
         nests.Add( new IDOperativeByCommonID( asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.LessThanOrEqual , ServerApplication.GetDateToday() ) );
         nests.Add( new IDOperativeByCommonID( asset.TablesProductFamily , asset.PrettyName + ".InstalledDate" ,ComparisonOperator.Is , "null" ) );
         filters.Add( new IDOpNestCollection( nests , Concatinator.Or ,Concatinator.And) );

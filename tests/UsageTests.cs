@@ -176,6 +176,18 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void GetAssetsTakesAPumpWithNoInstallDate()
+        {
+            AddPump(2, "DATED");
+            Database.Execute("INSERT INTO COMP (COMPKEY, COMPTYPE, UNITID) VALUES (3, 44, 'NODATE')");
+            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, UNITID, USGTOT, AVGMONUSG) VALUES (3, 44, 'NODATE', 0, 0)");
+            var output = Host("Welririx.AssetManagement.AverageMonthlyUsageService", "GetAssets", "Welririx.AssetManagement.AssetType#44", "", "user",
+                "Welririx.AssetManagement.Water.WaterPumpCollection").Output;
+            Assert.Contains("assets = 2 member(s)", output);
+            Assert.Contains("UNITID=\"NODATE\"", output);
+        }
+
+        [Fact]
         public void CalculateUsageIsTheDailyUsageOverAYearByMonth()
         {
             var pump = New<IAvgMonthlyUsageAsset>(Pump);
