@@ -130,6 +130,9 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration
                 {
                     DBOperativeCollection cWhere = new DBOperativeCollection();
                     DBOperativeCollection cOrderBy = new DBOperativeCollection();
+                    // Pages are read in asset key order, so no asset falls in two pages or in none.
+                    cOrderBy.Add(new IDOperativeByCommonID(
+                        assetTemplate.TablesProductFamily, assetTemplate.PrettyName + ".Asset", OrderByDirection.Ascending));
                     if (unitType.Trim() != NullDefault.StringDefault)
                     {
                         cWhere.Add(new IDOperativeByCommonID(
@@ -159,7 +162,7 @@ namespace Welririx.AssetManagement.BatchProcesses.AvgMonthlyUsageGeneration
                     cAssets.StartRecord = _lastRecordStart;
                     cAssets.MaxRecords = _commitNumber;
                     cAssets.AutoPage = false;
-                    oResult += cAssets.Load(cWhere, false);
+                    oResult += cAssets.Load(null, cWhere, cOrderBy);
                     // A short page means the last page has been read. For example, with a size of
                     // 500, a page of 320 records ends paging and moves the start by 320.
                     if (cAssets.Count < _commitNumber)
