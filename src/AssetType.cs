@@ -1530,7 +1530,7 @@ namespace Welririx.AssetManagement
         {
             // A detail page is added to the browser node on every call. The node is created first
             // if needed, because reading BrowserNode goes through the Created-on-first-use getter.
-            PageConfigElement browserDetailPage = AssetTypeConfiguration.BrowserNode.AddPage();
+            PageConfigElement browserDetailPage = BrowserNode.AddPage();
             browserDetailPage.Moniker = "Welririx.AssetManagement.Asset";
             switch (this.Class)
             {

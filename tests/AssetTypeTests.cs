@@ -93,6 +93,18 @@ namespace Welririx.AssetManagement.Tests
         }
 
         [Fact]
+        public void AddedAndRepairedTypesGetTheirBrowserNode()
+        {
+            AddType(500, "Hydrant");
+            Assert.Equal(0, Host(Type, "Description=Kerb", "Class=segment", "Add").Code);
+            Database.Execute("INSERT INTO COMPTYPE (COMPTYPE, CLASS, COMPCODE, COMPDESC) VALUES (600, 2, 'USER', 'Culvert')");
+            Assert.Equal(0, Host(Type, "AssetType=600", "Load", "+", "RepairMissingConfiguration").Code);
+            var config = Config("AssetManagement");
+            foreach (var page in new[] { "AssetBrowserDetail.ascx", "AssetBrowserDetail_SegmentPar.ascx", "AssetBrowserDetail_MainPar.ascx" })
+                Assert.Contains("<Page Moniker=\"Welririx.AssetManagement.Asset\" PageFileName=\"" + page + "\"", config);
+        }
+
+        [Fact]
         public void PurchasedAssetTypesNeedALicence()
         {
             AddType(500, "Hydrant");

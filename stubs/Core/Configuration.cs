@@ -252,8 +252,8 @@ namespace Welririx.Core.ConfigurationNew.Derived.AssetManagement
         public AssetTypeEventsConfigElement AssetTypeEvents { get { var c = Child("Events", false); return c == null ? null : new AssetTypeEventsConfigElement(c); } }
         public void CreateAssetTypeEventsNode() { Child("Events", true); }
 
-        /// <summary>The node of the type in the asset browser, created on first use.</summary>
-        public NodeConfigElement BrowserNode { get { return new NodeConfigElement(Child("BrowserNode", true)); } }
+        /// <summary>The node of the type in the asset browser; null until CreateBrowserNode makes it.</summary>
+        public NodeConfigElement BrowserNode { get { var c = Child("BrowserNode", false); return c == null ? null : new NodeConfigElement(c); } }
         public void CreateBrowserNode() { Child("BrowserNode", true); }
     }
 
