@@ -1163,11 +1163,17 @@ namespace Welririx.AssetManagement
                     // static, so every instance and user shares it. It is never cleared, so a
                     // renamed item is not seen until the process restarts.
                     string accessCacheID = GetAccessCacheID(accessPath, permissionType);
-                    // This read is made outside the lock, and the write in
-                    // AddWorkOrderAccessPathToCache is made inside it.
-                    if (_workOrderAccessPaths.ContainsKey(accessCacheID))
+                    // The read is made under the same lock as the write in
+                    // AddWorkOrderAccessPathToCache.
+                    string accessName;
+                    bool cached;
+                    lock (_workOrderAccessPaths)
                     {
-                        accessPath.Add(_workOrderAccessPaths[accessCacheID]);
+                        cached = _workOrderAccessPaths.TryGetValue(accessCacheID, out accessName);
+                    }
+                    if (cached)
+                    {
+                        accessPath.Add(accessName);
                     }
                     else
                     {
