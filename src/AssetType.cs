@@ -2252,6 +2252,9 @@ namespace Welririx.AssetManagement
                             // CreateNewAssetTypeAccess writes the Edit access id into the node, so it is saved again.
                             this.MakeConfigurationWritable().Save(string.Format("Added in {0} by {1}.", this.GetType().Name, this.UserInfo.UserName));
                         }
+                    }
+                    if (RC.IsSuccess)
+                    {
                         RC = CommitTransaction("A_1048_2656");
                     }
                     else
@@ -2321,6 +2324,9 @@ namespace Welririx.AssetManagement
                             this.AssetTypeConfiguration.TypeId = this.AssetType;
                             this.MakeConfigurationWritable().Save(string.Format("Updated in {0} by {1}.", this.GetType().Name, this.UserInfo.UserName));
                             RC += this.LoadByKey();
+                        }
+                        if (RC.IsSuccess)
+                        {
                             RC = this.CommitTransaction("U_1048_2656");
                         }
                         else
