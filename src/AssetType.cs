@@ -1163,11 +1163,17 @@ namespace Welririx.AssetManagement
                     // static, so every instance and user shares it. It is never cleared, so a
                     // renamed item is not seen until the process restarts.
                     string accessCacheID = GetAccessCacheID(accessPath, permissionType);
-                    // This read is made outside the lock, and the write in
-                    // AddWorkOrderAccessPathToCache is made inside it.
-                    if (_workOrderAccessPaths.ContainsKey(accessCacheID))
+                    // The read is made under the same lock as the write in
+                    // AddWorkOrderAccessPathToCache.
+                    string accessName;
+                    bool cached;
+                    lock (_workOrderAccessPaths)
                     {
-                        accessPath.Add(_workOrderAccessPaths[accessCacheID]);
+                        cached = _workOrderAccessPaths.TryGetValue(accessCacheID, out accessName);
+                    }
+                    if (cached)
+                    {
+                        accessPath.Add(accessName);
                     }
                     else
                     {
@@ -1530,7 +1536,7 @@ namespace Welririx.AssetManagement
         {
             // A detail page is added to the browser node on every call. The node is created first
             // if needed, because reading BrowserNode goes through the Created-on-first-use getter.
-            PageConfigElement browserDetailPage = AssetTypeConfiguration.BrowserNode.AddPage();
+            PageConfigElement browserDetailPage = BrowserNode.AddPage();
             browserDetailPage.Moniker = "Welririx.AssetManagement.Asset";
             switch (this.Class)
             {
@@ -2246,6 +2252,9 @@ namespace Welririx.AssetManagement
                             // CreateNewAssetTypeAccess writes the Edit access id into the node, so it is saved again.
                             this.MakeConfigurationWritable().Save(string.Format("Added in {0} by {1}.", this.GetType().Name, this.UserInfo.UserName));
                         }
+                    }
+                    if (RC.IsSuccess)
+                    {
                         RC = CommitTransaction("A_1048_2656");
                     }
                     else
@@ -2315,6 +2324,9 @@ namespace Welririx.AssetManagement
                             this.AssetTypeConfiguration.TypeId = this.AssetType;
                             this.MakeConfigurationWritable().Save(string.Format("Updated in {0} by {1}.", this.GetType().Name, this.UserInfo.UserName));
                             RC += this.LoadByKey();
+                        }
+                        if (RC.IsSuccess)
+                        {
                             RC = this.CommitTransaction("U_1048_2656");
                         }
                         else
