@@ -179,10 +179,10 @@ namespace Welririx.AssetManagement.Tests
         public void GetAssetsTakesAPumpWithNoInstallDate()
         {
             AddPump(2, "DATED");
-            Database.Execute("INSERT INTO COMP (COMPKEY, COMPTYPE, UNITID) VALUES (3, 44, 'NODATE')");
-            Database.Execute("INSERT INTO WPUMP (COMPKEY, COMPTYPE, UNITID, USGTOT, AVGMONUSG) VALUES (3, 44, 'NODATE', 0, 0)");
+            AddPump(3, "NODATE");
+            Database.Execute("UPDATE WPUMP SET INSTDATE = NULL WHERE COMPKEY = 3");
             var output = Host("Welririx.AssetManagement.AverageMonthlyUsageService", "GetAssets", "Welririx.AssetManagement.AssetType#44", "", "user",
-                "Welririx.AssetManagement.Water.WaterPumpCollection").Output;
+                Pump + "Collection").Output;
             Assert.Contains("assets = 2 member(s)", output);
             Assert.Contains("UNITID=\"NODATE\"", output);
         }
